@@ -1,0 +1,40 @@
+using System;
+using System.Data ;
+using Frame;
+
+namespace Parameters
+{
+    public class os_ComputerLogin
+    {
+        public o_ComputerLogin[] objs;
+        public bool isValid;
+
+        public os_ComputerLogin()
+        {
+
+
+            isValid = false;
+        }
+
+
+        public bool Mapping(DataSet ds)
+        {
+            if (ds == null) return false;
+            if (ds.Tables.Count == 0) return false;
+            if (ds .Tables [0].Rows.Count<1)  return false;
+
+            isValid = true;
+            DataTable dt = ds.Tables[0];
+            objs = new o_ComputerLogin[dt.Rows.Count];
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                objs[i] = new o_ComputerLogin();
+                objs[i].Mapping(dt.Rows[i]);
+            }
+
+
+            return true;
+        }
+
+    }
+}
