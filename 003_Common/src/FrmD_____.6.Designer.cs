@@ -8,7 +8,6 @@ using DevComponents.DotNetBar;
 using Frame;
 using Frame.Class;
 using Frame.Print;
-using PassPortId;
 namespace Common
 {    
 	public partial class FrmD_特殊药品:FrmBaseDialog

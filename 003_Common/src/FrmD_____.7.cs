@@ -7,7 +7,6 @@ using DevComponents.DotNetBar;
 using Frame;
 using Frame.Class;
 using Frame.Print;
-using PassPortId;
 namespace Common
 {
     /// <summary>
