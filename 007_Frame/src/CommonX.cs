@@ -16,7 +16,7 @@ using Microsoft.Win32;
 
 namespace Frame
 {
-  public class CommonX
+  public partial class CommonX
   {
     static string Regist_AppName;//注册表项名称
     static FrmD_CommonDialog FrmD_Msg;

@@ -8,7 +8,7 @@ namespace Frame
     /// <summary>
     /// 保存日志文件
     /// </summary>
-    public class SaveLog
+    public partial class SaveLog
     {
         //保存SQL语句的列表
         private static readonly int max_sql_count = 120;

@@ -18,6 +18,7 @@ namespace Frame
         /// set before any method here is called.
         /// </summary>
         public static string str_program_name = "";
+        public static int spid = 0;//本程序登记的会话ID(get_spid), 退出时 kill_spid
 
         /// <summary>
         /// Returns an empty string when login is allowed; any other value is the message to show.
@@ -150,7 +151,7 @@ namespace Frame
 
             // Retail is the default, standalone wholesale uses its own key, and the chain edition
             // overrides both.
-            if (!global_Set.is_连锁版 && global_Set.ShopType == SoltaLix.Comm.Type_Shop.批发)
+            if (!global_Set.is_连锁版 && global_Set.ShopType == Type_Shop.批发)
                 key = enum_程序名称.Gsp_New_Pi.ToString(); //这个key 不要变
 
             if (global_Set.is_连锁版)

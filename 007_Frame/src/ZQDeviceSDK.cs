@@ -1,4 +1,3 @@
-using EntityDto;
 using Frame;
 
 

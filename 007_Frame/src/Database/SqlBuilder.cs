@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace Frame.Database
+{
+    /// <summary>
+    /// 生成单表的 Insert / Update 语句: SetTableName, 逐个 AddField, 更新时 SetUpdateWhere.
+    /// 字符串值单引号加倍后放在 '' 中, 日期为 'yyyy-MM-dd HH:mm:ss', 数值按不变区域格式;
+    /// null, DBNull 和 DateTime.MinValue 写作 null.
+    /// </summary>
+    public class SqlBuilder
+    {
+        public const string SqlConst_Select = "select";
+        public const string SqlConst_Delete = "delete";
+
+        private string _TableName = "";
+        private List<string> _Fields = new List<string>();
+        private List<string> _Values = new List<string>();
+        private string _Where = "";
+
+        public void SetTableName(string strTableName)
+        {
+            _TableName = strTableName;
+        }
+
+        /// <summary>
+        /// 增加一个字段及其值. 值的类型不能写入数据库时(如 CommonX.ReturnPropertyResult
+        /// 找不到属性时返回的 false)返回 false, 不加入该字段
+        /// </summary>
+        public bool AddField(string strFieldName, object oValue)
+        {
+            string strValue = SqlValue(oValue);
+            if (strValue == null) return false;
+            _Fields.Add(SqlName(strFieldName));
+            _Values.Add(strValue);
+            return true;
+        }
+
+        /// <summary>
+        /// 更新语句的条件: 字段 = 值 (值的类型不支持时写作 null, 不更新任何行)
+        /// </summary>
+        public void SetUpdateWhere(string strFieldName, object oValue)
+        {
+            _Where = SqlName(strFieldName) + "=" + (SqlValue(oValue) ?? "null");
+        }
+
+        public string GetSql_Insert()
+        {
+            return "insert into " + _TableName + "(" + string.Join(",", _Fields) + ") values(" + string.Join(",", _Values) + ")";
+        }
+
+        public string GetSql_Update()
+        {
+            string[] sets = new string[_Fields.Count];
+            for (int i = 0; i < _Fields.Count; i++)
+                sets[i] = _Fields[i] + "=" + _Values[i];
+            string sql = "update " + _TableName + " set " + string.Join(",", sets);
+            if (_Where != "") sql += " where " + _Where;
+            return sql;
+        }
+
+        private static string SqlName(string strFieldName)
+        {
+            strFieldName = strFieldName.Trim();
+            if (strFieldName.StartsWith("[")) return strFieldName;
+            return "[" + strFieldName + "]";
+        }
+
+        /// <summary>
+        /// 值的 SQL 写法; 不支持的类型返回 null
+        /// </summary>
+        private static string SqlValue(object oValue)
+        {
+            if (oValue == null || oValue is DBNull) return "null";
+            if (oValue is string) return "'" + ((string)oValue).Replace("'", "''") + "'";
+            if (oValue is DateTime)
+            {
+                DateTime dt = (DateTime)oValue;
+                if (dt == DateTime.MinValue) return "null";
+                return "'" + dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
+            }
+            if (oValue is Enum) return Convert.ToInt64(oValue).ToString(CultureInfo.InvariantCulture);
+            if (oValue is int || oValue is long || oValue is short || oValue is byte || oValue is decimal
+                || oValue is double || oValue is float || oValue is uint || oValue is ulong || oValue is ushort || oValue is sbyte)
+                return Convert.ToString(oValue, CultureInfo.InvariantCulture);
+            return null;
+        }
+    }
+}
