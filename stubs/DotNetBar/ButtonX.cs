@@ -1,0 +1,205 @@
+// Stand-in for the DevComponents DotNetBar ButtonX (a Windows Forms Button) and its menu items
+// (BaseItem, ButtonItem, LabelItem): a ButtonX with sub-items opens them as a drop-down menu when clicked.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public class ButtonX : Button
+    {
+        public ButtonX()
+        {
+            SubItems = new SubItemsCollection();
+        }
+
+        /// <summary>Colour set of the button; Flat gives a flat Windows Forms button.</summary>
+        public eButtonColor ColorTable
+        {
+            get { return _colorTable; }
+            set { _colorTable = value; FlatStyle = value == eButtonColor.Flat ? FlatStyle.Flat : FlatStyle.Standard; }
+        }
+        private eButtonColor _colorTable = eButtonColor.BlueWithBackground;
+
+        public eDotNetBarStyle Style { get; set; }
+        public eHotTrackingStyle HotTrackingStyle { get; set; }
+        public ePopupSide PopupSide { get; set; }
+        public eRenderMode RenderMode { get; set; }
+
+        public eImagePosition ImagePosition
+        {
+            get { return _imagePosition; }
+            set
+            {
+                _imagePosition = value;
+                TextImageRelation = value == eImagePosition.Top ? TextImageRelation.ImageAboveText
+                    : value == eImagePosition.Bottom ? TextImageRelation.TextAboveImage
+                    : value == eImagePosition.Right ? TextImageRelation.TextBeforeImage
+                    : TextImageRelation.ImageBeforeText;
+            }
+        }
+        private eImagePosition _imagePosition;
+
+        public eButtonTextAlignment TextAlignment
+        {
+            get { return _textAlignment; }
+            set
+            {
+                _textAlignment = value;
+                TextAlign = value == eButtonTextAlignment.Left ? ContentAlignment.MiddleLeft
+                    : value == eButtonTextAlignment.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleCenter;
+            }
+        }
+        private eButtonTextAlignment _textAlignment = eButtonTextAlignment.Center;
+
+        /// <summary>Image drawn at this size instead of its own, when not empty.</summary>
+        public Size ImageFixedSize
+        {
+            get { return _imageFixedSize; }
+            set { _imageFixedSize = value; ApplyImageSize(); }
+        }
+        private Size _imageFixedSize = Size.Empty;
+        private Image _ownImage;
+
+        public new Image Image
+        {
+            get { return _ownImage; }
+            set { _ownImage = value; ApplyImageSize(); }
+        }
+
+        private void ApplyImageSize()
+        {
+            if (_ownImage != null && !_imageFixedSize.IsEmpty)
+                base.Image = new Bitmap(_ownImage, _imageFixedSize);
+            else
+                base.Image = _ownImage;
+        }
+
+        /// <summary>A checked button is drawn pressed-in (flat, with the check colour).</summary>
+        public bool Checked
+        {
+            get { return _checked; }
+            set
+            {
+                _checked = value;
+                Invalidate();
+            }
+        }
+        private bool _checked;
+
+        public bool Expanded { get; set; }
+
+        /// <summary>Items shown as a drop-down menu under the button when it is clicked.</summary>
+        public SubItemsCollection SubItems { get; private set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (SubItems.Count == 0)
+                return;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (BaseItem item in SubItems)
+                if (item.Visible)
+                    menu.Items.Add(item.CreateMenuItem());
+            Expanded = true;
+            menu.Closed += (s, a) => Expanded = false;
+            menu.Show(this, new Point(0, Height));
+        }
+
+        protected override void OnPaint(PaintEventArgs pevent)
+        {
+            base.OnPaint(pevent);
+            if (_checked)
+                ControlPaint.DrawBorder3D(pevent.Graphics, ClientRectangle, Border3DStyle.Sunken);
+        }
+    }
+
+    public class SubItemsCollection : List<BaseItem>
+    {
+    }
+
+    /// <summary>An item of a menu, tab strip or bar; shown as a menu item where it drops down.</summary>
+    [ToolboxItem(false), DesignTimeVisible(false)]
+    public class BaseItem : Component
+    {
+        public BaseItem() { }
+
+        public BaseItem(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public string Name { get; set; }
+        public object Tag { get; set; }
+
+        private string _text = "";
+        public virtual string Text
+        {
+            get { return _text; }
+            set { _text = value ?? ""; OnTextChanged(); }
+        }
+
+        private bool _visible = true;
+        public virtual bool Visible
+        {
+            get { return _visible; }
+            set { _visible = value; OnVisibleChanged(); }
+        }
+
+        private Image _image;
+        public virtual Image Image
+        {
+            get { return _image; }
+            set { _image = value; OnTextChanged(); }
+        }
+
+        public event EventHandler Click;
+
+        /// <summary>Raises Click, as a mouse click on the item does.</summary>
+        public virtual void RaiseClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected virtual void OnTextChanged() { }
+        protected virtual void OnVisibleChanged() { }
+
+        internal virtual ToolStripItem CreateMenuItem()
+        {
+            ToolStripMenuItem mi = new ToolStripMenuItem(Text, Image);
+            mi.Click += (s, e) => RaiseClick();
+            return mi;
+        }
+
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+
+    public class ButtonItem : BaseItem
+    {
+        public ButtonItem() { }
+
+        public ButtonItem(string name, string text)
+        {
+            Name = name;
+            Text = text;
+        }
+
+        public eImagePosition ImagePosition { get; set; }
+        public string OptionGroup { get; set; }
+        public bool ThemeAware { get; set; }
+        public bool Checked { get; set; }
+    }
+
+    public class LabelItem : BaseItem
+    {
+        internal override ToolStripItem CreateMenuItem()
+        {
+            return new ToolStripLabel(Text, Image);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+// Stand-in for the DevComponents DotNetBar.Controls TextBoxX (a TextBox), DataGridViewX (a DataGridView),
+// ComboBoxEx (a ComboBox that draws its items' text itself when owner-drawn) and ReflectionImage (a
+// PictureBox).
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        private Color _backColorBeforeFocus;
+
+        public TextBoxX()
+        {
+            Border = new ElementStyle();
+        }
+
+        public ElementStyle Border { get; private set; }
+
+        /// <summary>Grey hint text while the box is empty; kept for the callers.</summary>
+        public string WatermarkText { get; set; } = "";
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+
+        /// <summary>When set, the box takes FocusHighlightColor as back colour while it has the focus.</summary>
+        public bool FocusHighlightEnabled { get; set; }
+        public Color FocusHighlightColor { get; set; } = Color.FromArgb(255, 255, 213);
+
+        protected override void OnEnter(EventArgs e)
+        {
+            if (FocusHighlightEnabled)
+            {
+                _backColorBeforeFocus = BackColor;
+                BackColor = FocusHighlightColor;
+            }
+            base.OnEnter(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (FocusHighlightEnabled && !_backColorBeforeFocus.IsEmpty)
+                BackColor = _backColorBeforeFocus;
+            base.OnLeave(e);
+        }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool PaintEnhancedSelection { get; set; } = true;
+
+        /// <summary>When set, the headers of the selected cells' columns are drawn as selected.</summary>
+        public bool HighlightSelectedColumnHeaders { get; set; } = true;
+    }
+
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+        public string WatermarkText { get; set; } = "";
+
+        /// <summary>Draws the item's text (ComboItem's Text, or the display member) when DrawMode asks for it.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < Items.Count)
+            {
+                object item = Items[e.Index];
+                Image image = (item as DevComponents.Editors.ComboItem)?.Image;
+                Rectangle r = e.Bounds;
+                if (image != null)
+                {
+                    e.Graphics.DrawImage(image, r.X + 1, r.Y + (r.Height - image.Height) / 2);
+                    r = new Rectangle(r.X + image.Width + 3, r.Y, r.Width - image.Width - 3, r.Height);
+                }
+                TextRenderer.DrawText(e.Graphics, GetItemText(item), e.Font, r, e.ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
+    }
+
+    public class ReflectionImage : PictureBox
+    {
+        public ReflectionImage()
+        {
+            BackgroundStyle = new ElementStyle();
+            SizeMode = PictureBoxSizeMode.CenterImage;
+        }
+
+        public ElementStyle BackgroundStyle { get; private set; }
+    }
+}

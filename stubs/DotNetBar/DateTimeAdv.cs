@@ -1,0 +1,136 @@
+// Stand-in for the DevComponents Editors.DateTimeAdv controls: DateTimeInput (a Windows Forms
+// DateTimePicker) and MonthCalendarAdv (a MonthCalendar; its marked dates are the calendar's bolded dates).
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+
+namespace DevComponents.Editors.DateTimeAdv
+{
+    /// <summary>The look of a DateTimeInput's drop-down calendar; kept for the Designer files.</summary>
+    public class MonthCalendarItem
+    {
+        public DateTime[] AnnuallyMarkedDates { get; set; } = new DateTime[0];
+        public DateTime[] MarkedDates { get; set; } = new DateTime[0];
+        public DateTime[] MonthlyMarkedDates { get; set; } = new DateTime[0];
+        public DayOfWeek[] WeeklyMarkedDays { get; set; } = new DayOfWeek[0];
+        public DateTime DisplayMonth { get; set; }
+        public bool ClearButtonVisible { get; set; }
+        public bool TodayButtonVisible { get; set; }
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
+        public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
+    }
+
+    public class DateTimeInput : DateTimePicker
+    {
+        public DateTimeInput()
+        {
+            BackgroundStyle = new ElementStyle();
+            ButtonDropDown = new InputButtonSettings();
+            MonthCalendar = new MonthCalendarItem();
+        }
+
+        public new eDateTimePickerFormat Format
+        {
+            get
+            {
+                return base.Format == DateTimePickerFormat.Custom ? eDateTimePickerFormat.Custom
+                    : base.Format == DateTimePickerFormat.Short ? eDateTimePickerFormat.Short : eDateTimePickerFormat.Long;
+            }
+            set
+            {
+                base.Format = value == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom
+                    : value == eDateTimePickerFormat.Short ? DateTimePickerFormat.Short : DateTimePickerFormat.Long;
+            }
+        }
+
+        public ElementStyle BackgroundStyle { get; private set; }
+        public InputButtonSettings ButtonDropDown { get; private set; }
+        public MonthCalendarItem MonthCalendar { get; private set; }
+        public eDotNetBarStyle Style { get; set; }
+        public bool AllowEmptyState { get; set; }
+        public bool AutoAdvance { get; set; }
+        public bool AutoSelectDate { get; set; }
+        public bool FocusHighlightEnabled { get; set; }
+        public eInputFieldNavigation FieldNavigation { get; set; }
+    }
+
+    public enum eDayPaintParts { None, Background, Text, All }
+
+    /// <summary>A day cell of a MonthCalendarAdv.</summary>
+    public class DayLabel
+    {
+        public DateTime Date { get; set; }
+        public bool TrackMouse { get; set; }
+    }
+
+    public class DayPaintEventArgs : EventArgs
+    {
+        private readonly Graphics _graphics;
+        private readonly Rectangle _bounds;
+        private readonly DayLabel _day;
+        private readonly Font _font;
+
+        public DayPaintEventArgs(Graphics graphics, Rectangle bounds, DayLabel day, Font font)
+        {
+            _graphics = graphics;
+            _bounds = bounds;
+            _day = day;
+            _font = font;
+            RenderParts = eDayPaintParts.All;
+        }
+
+        public eDayPaintParts RenderParts { get; set; }
+
+        public void PaintBackground()
+        {
+            _graphics.FillRectangle(SystemBrushes.Window, _bounds);
+        }
+
+        public void PaintText(Color color)
+        {
+            TextRenderer.DrawText(_graphics, _day.Date.Day.ToString(), _font, _bounds, color,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+    }
+
+    public delegate void DayPaintEventHandler(object sender, DayPaintEventArgs e);
+
+    /// <summary>A month calendar; Windows Forms draws its days itself, so PaintLabel is not raised.</summary>
+    public class MonthCalendarAdv : MonthCalendar
+    {
+        public MonthCalendarAdv()
+        {
+            BackgroundStyle = new ElementStyle();
+            BackgroundStyle.Changed += (s, e) =>
+            {
+                Color back = BackgroundStyle.GetBackColor();
+                if (!back.IsEmpty)
+                    BackColor = back;
+            };
+        }
+
+        public ElementStyle BackgroundStyle { get; private set; }
+        public ElementStyle CommandsBackgroundStyle { get; } = new ElementStyle();
+        public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
+        public bool ContainerControlProcessDialogKey { get; set; }
+        public DayOfWeek[] WeeklyMarkedDays { get; set; } = new DayOfWeek[0];
+
+        public DateTime[] MarkedDates { get { return BoldedDates; } set { BoldedDates = value; } }
+        public DateTime[] AnnuallyMarkedDates { get { return AnnuallyBoldedDates; } set { AnnuallyBoldedDates = value; } }
+        public DateTime[] MonthlyMarkedDates { get { return MonthlyBoldedDates; } set { MonthlyBoldedDates = value; } }
+
+        /// <summary>Kept; a Windows Forms calendar shows the months around its selection.</summary>
+        public DateTime DisplayMonth { get; set; }
+
+        /// <summary>Without MultiSelect only one day can be selected.</summary>
+        public bool MultiSelect
+        {
+            get { return MaxSelectionCount > 1; }
+            set { if (!value) MaxSelectionCount = 1; }
+        }
+
+        public event DayPaintEventHandler PaintLabel;
+    }
+}
