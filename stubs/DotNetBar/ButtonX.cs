@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents DotNetBar ButtonX (a Windows Forms Button) and its menu items
-// (BaseItem, ButtonItem, LabelItem): a ButtonX with sub-items opens them as a drop-down menu when clicked.
+// (BaseItem, ButtonItem, LabelItem) and Bar (a ToolStrip): setting a ButtonX's Expanded opens its sub-items
+// as a drop-down menu.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -89,24 +90,35 @@ namespace DevComponents.DotNetBar
         }
         private bool _checked;
 
-        public bool Expanded { get; set; }
+        private ContextMenuStrip _menu;
 
-        /// <summary>Items shown as a drop-down menu under the button when it is clicked.</summary>
-        public SubItemsCollection SubItems { get; private set; }
-
-        protected override void OnClick(EventArgs e)
+        /// <summary>Setting it opens the sub-items as a drop-down menu under the button; false closes it.</summary>
+        public bool Expanded
         {
-            base.OnClick(e);
-            if (SubItems.Count == 0)
-                return;
-            ContextMenuStrip menu = new ContextMenuStrip();
-            foreach (BaseItem item in SubItems)
-                if (item.Visible)
-                    menu.Items.Add(item.CreateMenuItem());
-            Expanded = true;
-            menu.Closed += (s, a) => Expanded = false;
-            menu.Show(this, new Point(0, Height));
+            get { return _menu != null; }
+            set
+            {
+                if (value == Expanded)
+                    return;
+                if (!value)
+                {
+                    _menu.Close();
+                    return;
+                }
+                if (SubItems.Count == 0)
+                    return;
+                ContextMenuStrip menu = new ContextMenuStrip();
+                foreach (BaseItem item in SubItems)
+                    if (item.Visible)
+                        menu.Items.Add(item.CreateMenuItem());
+                menu.Closed += (s, a) => { if (_menu == menu) _menu = null; };
+                _menu = menu;
+                menu.Show(this, new Point(0, Height));
+            }
         }
+
+        /// <summary>Items shown as a drop-down menu under the button when Expanded is set.</summary>
+        public SubItemsCollection SubItems { get; private set; }
 
         protected override void OnPaint(PaintEventArgs pevent)
         {
@@ -192,6 +204,7 @@ namespace DevComponents.DotNetBar
         public eImagePosition ImagePosition { get; set; }
         public string OptionGroup { get; set; }
         public bool ThemeAware { get; set; }
+        public bool GlobalItem { get; set; }
         public bool Checked { get; set; }
     }
 
@@ -201,5 +214,18 @@ namespace DevComponents.DotNetBar
         {
             return new ToolStripLabel(Text, Image);
         }
+    }
+}
+
+namespace DevComponents.DotNetBar
+{
+    /// <summary>A tool bar.</summary>
+    public class Bar : ToolStrip, ISupportInitialize
+    {
+        public bool AntiAlias { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+
+        void ISupportInitialize.BeginInit() { SuspendLayout(); }
+        void ISupportInitialize.EndInit() { ResumeLayout(); }
     }
 }

@@ -20,6 +20,8 @@ namespace DevComponents.DotNetBar.Controls
 
         /// <summary>Grey hint text while the box is empty; kept for the callers.</summary>
         public string WatermarkText { get; set; } = "";
+        public bool WatermarkEnabled { get; set; } = true;
+        public Font WatermarkFont { get; set; }
         public eWatermarkBehavior WatermarkBehavior { get; set; }
 
         /// <summary>When set, the box takes FocusHighlightColor as back colour while it has the focus.</summary>
@@ -47,9 +49,17 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool PaintEnhancedSelection { get; set; } = true;
-
-        /// <summary>When set, the headers of the selected cells' columns are drawn as selected.</summary>
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
+
+        public void BeginInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((System.ComponentModel.ISupportInitialize)this).EndInit();
+        }
     }
 
     public class ComboBoxEx : ComboBox

@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents Editors.DateTimeAdv controls: DateTimeInput (a Windows Forms
-// DateTimePicker) and MonthCalendarAdv (a MonthCalendar; its marked dates are the calendar's bolded dates).
+// DateTimePicker that can also be empty: Value DateTime.MinValue, shown blank) and MonthCalendarAdv (a
+// MonthCalendar; its marked dates are the calendar's bolded dates).
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,8 +23,14 @@ namespace DevComponents.Editors.DateTimeAdv
         public ElementStyle NavigationBackgroundStyle { get; } = new ElementStyle();
     }
 
-    public class DateTimeInput : DateTimePicker
+    public class DateTimeInput : DateTimePicker, System.ComponentModel.ISupportInitialize
     {
+        private bool _empty;
+        private bool _byCode;
+        private DateTime _readOnlyValue;
+        private eDateTimePickerFormat _format = eDateTimePickerFormat.Long;
+        private string _customFormat;
+
         public DateTimeInput()
         {
             BackgroundStyle = new ElementStyle();
@@ -33,23 +40,120 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public new eDateTimePickerFormat Format
         {
-            get
-            {
-                return base.Format == DateTimePickerFormat.Custom ? eDateTimePickerFormat.Custom
-                    : base.Format == DateTimePickerFormat.Short ? eDateTimePickerFormat.Short : eDateTimePickerFormat.Long;
-            }
+            get { return _format; }
+            set { _format = value; ApplyFormat(); }
+        }
+
+        public new string CustomFormat
+        {
+            get { return _customFormat; }
+            set { _customFormat = value; ApplyFormat(); }
+        }
+
+        /// <summary>The date, or DateTime.MinValue while empty; setting a date before MinDate empties the input.</summary>
+        public new DateTime Value
+        {
+            get { return _empty ? DateTime.MinValue : base.Value; }
             set
             {
-                base.Format = value == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom
-                    : value == eDateTimePickerFormat.Short ? DateTimePickerFormat.Short : DateTimePickerFormat.Long;
+                _byCode = true;
+                try
+                {
+                    if (value < MinDate && AllowEmptyState)
+                    {
+                        _empty = true;
+                        ApplyFormat();
+                    }
+                    else
+                    {
+                        base.Value = value < MinDate ? MinDate : value > MaxDate ? MaxDate : value;
+                        SetFilled();
+                    }
+                    _readOnlyValue = base.Value;
+                }
+                finally
+                {
+                    _byCode = false;
+                }
             }
         }
+
+        public override string Text
+        {
+            get { return _empty ? "" : base.Text; }
+            set
+            {
+                _byCode = true;
+                try
+                {
+                    base.Text = value;
+                    SetFilled();
+                    _readOnlyValue = base.Value;
+                }
+                finally
+                {
+                    _byCode = false;
+                }
+            }
+        }
+
+        /// <summary>While set, the user can't change the date; code still can.</summary>
+        public bool IsInputReadOnly
+        {
+            get { return _isInputReadOnly; }
+            set { _isInputReadOnly = value; _readOnlyValue = base.Value; }
+        }
+        private bool _isInputReadOnly;
+
+        private void SetFilled()
+        {
+            if (!_empty)
+                return;
+            _empty = false;
+            ApplyFormat();
+        }
+
+        private void ApplyFormat()
+        {
+            if (_empty)
+            {
+                base.Format = DateTimePickerFormat.Custom;
+                base.CustomFormat = " ";
+                return;
+            }
+            base.CustomFormat = _customFormat;
+            base.Format = _format == eDateTimePickerFormat.Custom ? DateTimePickerFormat.Custom
+                : _format == eDateTimePickerFormat.Short ? DateTimePickerFormat.Short : DateTimePickerFormat.Long;
+        }
+
+        protected override void OnValueChanged(EventArgs eventargs)
+        {
+            if (_isInputReadOnly && !_byCode)
+            {
+                _byCode = true;
+                base.Value = _readOnlyValue;
+                _byCode = false;
+                return;
+            }
+            SetFilled();
+            base.OnValueChanged(eventargs);
+        }
+
+        protected override void OnCloseUp(EventArgs eventargs)
+        {
+            if (!_isInputReadOnly)
+                SetFilled();
+            base.OnCloseUp(eventargs);
+        }
+
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
 
         public ElementStyle BackgroundStyle { get; private set; }
         public InputButtonSettings ButtonDropDown { get; private set; }
         public MonthCalendarItem MonthCalendar { get; private set; }
         public eDotNetBarStyle Style { get; set; }
-        public bool AllowEmptyState { get; set; }
+        public bool AllowEmptyState { get; set; } = true;
         public bool AutoAdvance { get; set; }
         public bool AutoSelectDate { get; set; }
         public bool FocusHighlightEnabled { get; set; }

@@ -12,7 +12,7 @@ namespace DevComponents.DotNetBar
         ItemBackground, ItemBorder, ItemText, ItemPressedBackground, ItemPressedBackground2, ItemPressedBorder,
         ItemPressedText, ItemHotBackground, ItemHotBackground2, ItemSeparator, ButtonText, Border,
         PanelBackground, PanelBackground2, PanelBorder, PanelText, SplitterBackground, SplitterBackground2,
-        MenuUnusedSide, DockSiteBackColor, DockSiteBackColor2, CustomizeBackground2
+        MenuUnusedSide, DockSiteBackColor, DockSiteBackColor2, CustomizeBackground2, ExplorerBarBackground2
     }
 
     public enum eStyleBorderType { None, Solid, Dash, Dot, DashDot, DashDotDot, Double, Etched, Raised, Lowered, Single, SingleLine }

@@ -20,6 +20,7 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        public eSplitterStyle Style { get; set; }
         public Color BackColor2 { get; set; }
         public eColorSchemePart BackColor2SchemePart { get; set; }
         public Color ExpandFillColor { get; set; }

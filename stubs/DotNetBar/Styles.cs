@@ -25,6 +25,7 @@ namespace DevComponents.DotNetBar
                 case eColorSchemePart.BarDockedBackground2:
                 case eColorSchemePart.DockSiteBackColor2:
                 case eColorSchemePart.CustomizeBackground2:
+                case eColorSchemePart.ExplorerBarBackground2:
                 case eColorSchemePart.MenuUnusedSide: return Color.FromArgb(175, 210, 255);
                 case eColorSchemePart.SplitterBackground: return Color.FromArgb(227, 239, 255);
                 case eColorSchemePart.SplitterBackground2: return Color.FromArgb(175, 210, 255);
@@ -149,6 +150,8 @@ namespace DevComponents.DotNetBar
         public int BorderTopWidth { get { return _borderTopWidth; } set { Set(ref _borderTopWidth, value); } }
         public int BorderBottomWidth { get { return _borderBottomWidth; } set { Set(ref _borderBottomWidth, value); } }
 
+        private Color _borderColor = Color.Empty;
+        public Color BorderColor { get { return _borderColor; } set { Set(ref _borderColor, value); } }
         private Color _borderBottomColor = Color.Empty;
         public Color BorderBottomColor { get { return _borderBottomColor; } set { Set(ref _borderBottomColor, value); } }
         private eColorSchemePart _borderColorSchemePart;
@@ -171,7 +174,8 @@ namespace DevComponents.DotNetBar
         /// <summary>Draws the border lines that are set, inside bounds.</summary>
         public void PaintBorder(Graphics g, Rectangle bounds)
         {
-            Color all = SchemeColors.Get(_borderColorSchemePart == eColorSchemePart.None ? eColorSchemePart.Border : _borderColorSchemePart);
+            Color all = !_borderColor.IsEmpty ? _borderColor
+                : SchemeColors.Get(_borderColorSchemePart == eColorSchemePart.None ? eColorSchemePart.Border : _borderColorSchemePart);
             Line(g, _borderLeft, _borderLeftWidth, all, bounds.Left, bounds.Top, bounds.Left, bounds.Bottom - 1);
             Line(g, _borderRight, _borderRightWidth, all, bounds.Right - 1, bounds.Top, bounds.Right - 1, bounds.Bottom - 1);
             Line(g, _borderTop, _borderTopWidth, all, bounds.Left, bounds.Top, bounds.Right - 1, bounds.Top);

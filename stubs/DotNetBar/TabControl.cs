@@ -40,6 +40,11 @@ namespace DevComponents.DotNetBar
             set { _attachedControl = value; Strip?.OnSelectedChanged(); }
         }
 
+        public bool IsSelected
+        {
+            get { return Strip != null && Strip.SelectedTab == this; }
+        }
+
         protected override void OnTextChanged()
         {
             Strip?.Invalidate();
@@ -108,6 +113,10 @@ namespace DevComponents.DotNetBar
         public eTabStripAlignment TabAlignment { get; set; }
         public bool CanReorderTabs { get; set; }
         public bool AutoHideSystemBox { get; set; }
+        public bool AutoSelectAttachedControl { get; set; } = true;
+        public bool CloseButtonVisible { get; set; }
+        public bool CloseButtonOnTabsAlwaysDisplayed { get; set; }
+        public bool ThemeAware { get; set; }
 
         /// <summary>Width (and height, when not zero) of every tab header; empty for headers fitted to their text.</summary>
         public Size FixedTabSize { get; set; } = Size.Empty;
@@ -145,6 +154,18 @@ namespace DevComponents.DotNetBar
 
         internal Control EventSender;
 
+        /// <summary>Selects the next (step 1) or previous (step -1) visible tab; false if there is none.</summary>
+        internal bool SelectStep(int step)
+        {
+            for (int i = Tabs.IndexOf(_selected) + step; i >= 0 && i < Tabs.Count; i += step)
+                if (Tabs[i].Visible)
+                {
+                    SelectedTab = Tabs[i];
+                    return true;
+                }
+            return false;
+        }
+
         private void Select(TabItem tab, eEventSource source)
         {
             if (tab == _selected)
@@ -159,6 +180,8 @@ namespace DevComponents.DotNetBar
         /// <summary>Shows the selected tab's panel and hides the others.</summary>
         protected internal virtual void OnSelectedChanged()
         {
+            if (!AutoSelectAttachedControl)
+                return;
             foreach (TabItem t in Tabs)
                 if (t.AttachedControl != null && t != _selected)
                     t.AttachedControl.Visible = false;
@@ -270,7 +293,7 @@ namespace DevComponents.DotNetBar
     }
 
     /// <summary>Tab headers over the panels of the tabs; the selected tab's panel fills the rest.</summary>
-    public class TabControl : Control
+    public class TabControl : Control, ISupportInitialize
     {
         private readonly TabStrip _strip;
 
@@ -294,6 +317,19 @@ namespace DevComponents.DotNetBar
         public TabItem SelectedTab { get { return _strip.SelectedTab; } set { _strip.SelectedTab = value; } }
 
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;
+
+        public bool SelectNextTab()
+        {
+            return _strip.SelectStep(1);
+        }
+
+        public bool SelectPreviousTab()
+        {
+            return _strip.SelectStep(-1);
+        }
+
+        void ISupportInitialize.BeginInit() { SuspendLayout(); }
+        void ISupportInitialize.EndInit() { ResumeLayout(); }
 
         private int StripHeight
         {
