@@ -56,7 +56,7 @@ namespace Query
             short seriesCounts = 0;         //统计类型数 列数
 
             //加载报表格式
-            gReport.LoadFromFile(FrmBaseFrame.global_Set.ReportPath + @"销售人力费用占比分析模板.grf");
+            gReport.LoadFromFile(global_Set.ReportPath + @"销售人力费用占比分析模板.grf");
 
             gReport.ControlByName("Chart1").AsChart.Title = cb_统计类型.Text;
 

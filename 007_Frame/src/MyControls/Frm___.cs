@@ -9,7 +9,7 @@ namespace Frame.MyControls
     /// <summary>
     /// 统计
     /// </summary>
-    public class Frm_统计 : Frame.MyControls.FrmBaseDialog
+    public class Frm_统计 : Frame.FrmBaseDialog
     {
         public Frm_统计()
         {
