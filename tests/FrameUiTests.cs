@@ -1,0 +1,299 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Frame.MyControls;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// Frame's own windows and controls, opened under Xvfb and driven through their buttons.
+    /// </summary>
+    public class FrameUiTests
+    {
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Set when a step run inside a modal window's message loop failed.</summary>
+        static Exception _failure;
+
+        /// <summary>
+        /// Runs action once the message loop of the next modal window (ShowDialog or MessageBox)
+        /// is running; the action closes whatever it opened. A failing step closes all windows so
+        /// that the test gets back from ShowDialog, and Check rethrows it there.
+        /// </summary>
+        static void WhenIdle(Action action)
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                t.Stop();
+                t.Dispose();
+                try { action(); }
+                catch (Exception ex)
+                {
+                    _failure = _failure ?? ex;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+                }
+            };
+            t.Start();
+        }
+
+        static void Check()
+        {
+            Exception ex = _failure;
+            _failure = null;
+            if (ex != null) throw new Exception("step in a window failed", ex);
+        }
+
+        /// <summary>
+        /// Closes the message box currently shown and returns its text (Mono's message box paints
+        /// the text itself and keeps it in the field msgbox_text).
+        /// </summary>
+        static string CloseMessageBox()
+        {
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            string text = field == null ? box.Text : (string)field.GetValue(box);
+            box.Close();
+            return text;
+        }
+
+        /// <summary>A TextNumBox fed one typed character at a time, as the text box's key handling does.</summary>
+        class TypedBox : TextNumBox
+        {
+            public void Type(string keys)
+            {
+                foreach (char c in keys)
+                {
+                    KeyPressEventArgs e = new KeyPressEventArgs(c);
+                    OnKeyPress(e);
+                    if (!e.Handled) SelectedText = c.ToString();
+                }
+            }
+
+            public void Press(Keys key)
+            {
+                OnKeyDown(new KeyEventArgs(key));
+            }
+        }
+
+        [Fact]
+        public void InputDialog_returns_the_typed_text_on_OK_and_keeps_the_prefilled_text_on_Cancel()
+        {
+            using (Frm_InputDialog frm = new Frm_InputDialog { CaptionText = "批号", PromptText = "请输入批号：", returnText = "旧值" })
+            {
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    Assert.Equal("旧值", frm.txt_returnText.Text);
+                    frm.txt_returnText.Text = "B2024-07";
+                    frm.AcceptButton.PerformClick();
+                });
+                DialogResult result = frm.ShowDialog();
+                Check();
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("B2024-07", frm.returnText);
+            }
+            using (Frm_InputDialog frm = new Frm_InputDialog { returnText = "旧值" })
+            {
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    frm.txt_returnText.Text = "不要的";
+                    frm.CancelButton.PerformClick();
+                });
+                DialogResult result = frm.ShowDialog();
+                Check();
+                Assert.Equal(DialogResult.Cancel, result);
+                Assert.Equal("旧值", frm.returnText);
+            }
+        }
+
+        [Fact]
+        public void TextNumBox_number_boxes_take_only_a_number_of_their_kind()
+        {
+            TypedBox money = new TypedBox { InputType = TextNumBox.enumInputType.Money, DecimalPlaces = 2, AllowNegative = false };
+            money.Type("12a.3-4.59x");
+            Assert.Equal("12.34", money.Text);
+
+            TypedBox count = new TypedBox { InputType = TextNumBox.enumInputType.整数, AllowNegative = true };
+            count.Type("-1-2.5");
+            Assert.Equal("-125", count.Text);
+
+            // A spelling that the windows also use on names is a text box: letters and Chinese go in.
+            TypedBox name = new TypedBox { InputType = TextNumBox.enumInputType.Int };
+            name.Type("阿莫西林abc");
+            Assert.Equal("阿莫西林abc", name.Text);
+        }
+
+        [Fact]
+        public void TextNumBox_text_filters_keep_digits_letters_or_upper_case()
+        {
+            TypedBox ticket = new TypedBox { Input_字符输入控制 = TextNumBox.enum_字符输入控制.只可输入数字 };
+            ticket.Type("12ab3");
+            Assert.Equal("123", ticket.Text);
+
+            TypedBox code = new TypedBox { Input_字符输入控制 = TextNumBox.enum_字符输入控制.数字大写字母 };
+            code.Type("amxl-25");
+            Assert.Equal("AMXL25", code.Text);
+
+            TypedBox remark = new TypedBox { Input_字符输入控制 = TextNumBox.enum_字符输入控制.过滤特殊字符 };
+            remark.Type("O'Neil(1%)");
+            Assert.Equal("ONeil(1)", remark.Text);
+        }
+
+        [Fact]
+        public void TextNumBox_Enter_and_Up_move_the_focus_between_boxes()
+        {
+            using (Form frm = new Form())
+            {
+                TypedBox first = new TypedBox { TabIndex = 0 };
+                TypedBox second = new TypedBox { TabIndex = 1, Top = 30 };
+                TypedBox third = new TypedBox { TabIndex = 2, Top = 60, allowEnter = false };
+                frm.Controls.AddRange(new Control[] { first, second, third });
+                frm.Show();
+                first.Focus();
+                first.Press(Keys.Enter);
+                Assert.True(second.Focused);
+                second.Press(Keys.Down);
+                Assert.True(third.Focused);
+                third.Press(Keys.Enter);
+                Assert.True(third.Focused);
+                third.Press(Keys.Up);
+                Assert.True(second.Focused);
+            }
+        }
+
+        [Fact]
+        public void ChangePassword_refuses_two_different_passwords_and_accepts_two_equal_ones()
+        {
+            using (FrmD_修改密码 frm = new FrmD_修改密码())
+            {
+                string message = null;
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    Find<TextBox>(frm, "txt_Name1").Text = "abc123";
+                    Find<TextBox>(frm, "txt_Name2").Text = "abc124";
+                    WhenIdle(() =>
+                    {
+                        message = CloseMessageBox();
+                        Assert.True(frm.Visible);
+                        Find<TextBox>(frm, "txt_Name2").Text = "abc123";
+                        frm.AcceptButton.PerformClick();
+                    });
+                    frm.AcceptButton.PerformClick();
+                });
+                DialogResult result = frm.ShowDialog();
+                Check();
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Contains("密码不匹配", message);
+                Assert.Equal("abc123", frm._strName1);
+            }
+        }
+
+        [Fact]
+        public void InputPath_asks_for_the_tool_password_hidden_and_returns_it()
+        {
+            using (FrmD_InputPath frm = new FrmD_InputPath { _InputType = "启动" })
+            {
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    TextBox txt = Find<TextBox>(frm, "txt_Name");
+                    Assert.Equal('*', txt.PasswordChar);
+                    txt.Text = "db-tool";
+                    frm.AcceptButton.PerformClick();
+                });
+                DialogResult result = frm.ShowDialog();
+                Check();
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("db-tool", frm._strName);
+            }
+        }
+
+        [Fact]
+        public void Statistics_counts_the_items_per_condition_in_the_result_window()
+        {
+            DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
+            dgv.Columns.Add("c_供应商", "供应商");
+            dgv.Columns.Add("c_品名", "品名");
+            dgv.Columns.Add("c_数量", "数量");
+            foreach (DataGridViewColumn c in dgv.Columns) c.ValueType = typeof(string);
+            dgv.Columns["c_数量"].ValueType = typeof(decimal);
+            dgv.Rows.Add("甲公司", "阿莫西林", 5m);
+            dgv.Rows.Add("甲公司", "布洛芬", 1m);
+            dgv.Rows.Add("甲公司", "阿莫西林", 2m);
+            dgv.Rows.Add("乙公司", "感冒灵", 3m);
+
+            DataTable result = null;
+            using (Frm_统计 frm = new Frm_统计 { dgv_Main = dgv })
+            {
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    CheckedListBox 条件 = Find<CheckedListBox>(frm, "clst_统计条件");
+                    CheckedListBox 项目 = Find<CheckedListBox>(frm, "clst_统计项目");
+                    // Only text and date columns can be counted.
+                    Assert.DoesNotContain("数量", 项目.Items.Cast<object>().Select(o => o.ToString()));
+                    条件.SetItemChecked(条件.Items.IndexOf("供应商"), true);
+                    项目.SetItemChecked(项目.Items.IndexOf("品名"), true);
+                    WhenIdle(() =>
+                    {
+                        Form 结果 = Application.OpenForms.OfType<Frm_统计结果>().Single();
+                        result = (DataTable)Find<DataGridView>(结果, "dgv_结果").DataSource;
+                        结果.Close();
+                        frm.Close();
+                    });
+                    frm.AcceptButton.PerformClick();
+                });
+                frm.ShowDialog();
+                Check();
+            }
+            Assert.Equal(new[] { "甲公司|2|3", "乙公司|1|1" },
+                result.Rows.Cast<DataRow>().Select(r => r["供应商"] + "|" + r["品名(个数)"] + "|" + r["记录数"]).ToArray());
+        }
+
+        [Fact]
+        public void ToolButton_exports_the_grid_without_the_NoShowColumns()
+        {
+            using (Form frm = new Form())
+            {
+                DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
+                frm.Controls.Add(dgv);
+                dgv.Columns.Add("商品ID", "商品ID");
+                dgv.Columns.Add("品名", "品名");
+                dgv.Columns.Add("数量", "数量");
+                dgv.Rows.Add(7, "阿莫西林", 12.5m);
+                dgvToolButton btn = new dgvToolButton { dgv_Using = dgv, NoShowColumns = "商品ID", ExcelCaption = "库存" };
+                frm.Controls.Add(btn);
+                string file = Path.Combine(Path.GetTempPath(), "dgvToolButton_" + Guid.NewGuid().ToString("N") + ".xls");
+                try
+                {
+                    Assert.True(btn.ToExcel(file));
+                    string xls = File.ReadAllText(file);
+                    Assert.Contains("库存", xls);
+                    Assert.Contains("阿莫西林", xls);
+                    Assert.Contains("数量", xls);
+                    Assert.DoesNotContain("商品ID", xls);
+                    Assert.True(dgv.Columns["商品ID"].Visible);
+                }
+                finally
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
+        [Fact]
+        public void BaseFrame_close_button_closes_the_window()
+        {
+            FrmBaseFrame frm = new FrmBaseFrame();
+            frm.Show();
+            Find<Button>(frm, "btn_Close").PerformClick();
+            Assert.True(frm.IsDisposed);
+        }
+    }
+}
