@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using Frame.GlobalVariable;
 using Common;
 
 namespace Query

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Parameters;
 using Frame;
-using Frame.Globle;
 using Common;
 
 namespace Query

@@ -9,7 +9,6 @@ using DataQuery;
 using Dao;
 using Models;
 using FrameCommon.Objects;
-using Frame.FrameCommon;
 using Mirovel.NetInterface.Models;
 using Mirovel.NetInterface;
 using DevComponents.DotNetBar.Controls;

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Frame;
+using Database = Frame.Database;
 using Common;
 using grproLib;
 

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using Frame;
 using Frame.MyControls;
 using DevComponents.DotNetBar.Controls;
-using Frame.Global;
 
 namespace Query
 { 

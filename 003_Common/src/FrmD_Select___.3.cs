@@ -3,7 +3,6 @@ using System.Windows.Forms;
 //*****************
 using Parameters;
 using Frame;
-using Frame.Model;
 using System.Drawing.Printing;
 
 namespace Common

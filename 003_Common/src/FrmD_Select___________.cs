@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using Frame;
 
 namespace Common

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.Class;
 using cn.pe;
 using RightManage.Class;
 using Frame.MyControls;

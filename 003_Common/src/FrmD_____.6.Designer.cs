@@ -6,8 +6,6 @@ using Common;
 using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.Class;
-using Frame.Print;
 using PassPortId;
 namespace Common
 {    

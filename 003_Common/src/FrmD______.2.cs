@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using Frame;
 using Parameters;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
 using Frame;
-using Frame.ControlHelper;
 using Parameters;
 
 namespace Common

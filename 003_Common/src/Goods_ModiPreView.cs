@@ -1,4 +1,4 @@
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

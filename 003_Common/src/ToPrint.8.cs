@@ -3,6 +3,7 @@ using System.Linq;
 using System.Data;
 
 using Frame;
+using Database = Frame.Database;
 
 using Parameters;
 

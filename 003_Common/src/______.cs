@@ -1,5 +1,4 @@
 using Frame;
-using Frame.Control;
 using System;
 using System.Linq;
 using System.Windows.Forms;

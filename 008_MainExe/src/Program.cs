@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using MainExe.MainSpace;
 using Parameters;
 using System.Runtime.InteropServices;

@@ -1,9 +1,6 @@
 using System.Data;
 
 using Frame;
-using Frame.IO;
-using Frame.Scp.Windows;
-using Frame.Communication;
 
 using Facilities;
 using Parameters;

@@ -8,7 +8,6 @@ using SoltaLix.Api.Dao;
 using SoltaLix.Api.Base;
 using SoltaLix.Api.Dml;
 using DrugStudent.DAL;
-using Frame.BpmService;
 using System.Windows;
 
 using System.Windows.Forms;
