@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using Frame;
 using Frame.Database;
@@ -114,6 +116,70 @@ namespace Pharmacy.Tests
             Assert.False(sb.AddField("没有的列", CommonX.ReturnPropertyResult(obj1, "没有的列")));
             sb.SetUpdateWhere("协议ID", obj1.协议ID);
             Assert.Equal("update 协议 set [备注]='O''Brien 的药',[进货额]=1234.5 where [协议ID]=12", sb.GetSql_Update());
+        }
+
+        /// <summary>
+        /// The program's own start steps against the SQL Server stand-in (started on the port of
+        /// the shipped ConnectMsg.xml before the tests): read the connection settings, connect,
+        /// check the software mark, then a parameterised insert of a server setting that
+        /// LoadAll_ServerSetting applies, a query, a failed statement and a transaction that is
+        /// rolled back.
+        /// </summary>
+        [Fact]
+        public void dbFunction_connects_to_the_database_and_rolls_back_a_failed_transaction()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "FrameTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string oldLog = global_Set.save_log_Path, oldConn = global_Set.xml_ConnectMsg;
+            DBConnect db = base_db.dbFunction;
+            try
+            {
+                global_Set.save_log_Path = dir;
+                global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
+                ConnectMsg conMsg = new ConnectMsg();
+                Assert.True(conMsg.Read_XML_File());
+                Assert.True(db.IniConnect(conMsg), db.sErrMsg);
+                Assert.True(db.Check_软件标识());
+
+                db.ExecuteSQL("delete from 全局设置 where 设置名 = @名", new SqlParameter("@名", "Goods_近效期天数"));
+                Assert.True(db.ExecuteSQL("insert into 全局设置 (设置名, 设置值) values (@名, @值)",
+                    new SqlParameter("@名", "Goods_近效期天数"), new SqlParameter("@值", "90")));
+                Assert.True(global_Set.LoadAll_ServerSetting());
+                Assert.Equal(90, global_Set.Goods_近效期天数);
+                Assert.NotEqual(DateTime.MinValue, global_Set.Database_Date);
+                Assert.Equal(1, db.GetIntValue("select count(*) from 全局设置 where 设置名 = 'Goods_近效期天数'"));
+                DataSet ds = db.GetDataSet("select 设置名, 设置值 from 全局设置 where 设置名 = 'Goods_近效期天数'");
+                Assert.Equal("90", ds.Tables[0].Rows[0]["设置值"]);
+                Assert.Null(db.GetDataSet("select * from 全局设置 where 1 = 0"));
+
+                Assert.True(db.ExecuteSQL("update 全局设置 set 设置值 = '1' where 设置名 = '没有这一项'"));
+                Assert.True(db.isModiZero);
+                Assert.False(db.ExecuteSQL("insert into 没有的表 (a) values (1)"));
+                Assert.NotEqual("", db.sErrMsg);
+
+                try
+                {
+                    db.BeginTransaction();
+                    db.ExecuteSQL_throw("update 全局设置 set 设置值 = '120' where 设置名 = 'Goods_近效期天数'");
+                    db.ExecuteSQL_throw("insert into 全局设置 (设置名, 设置值) values ('Goods_近效期天数', '30')");
+                    db.Commit();
+                    Assert.Fail("the duplicate key must fail");
+                }
+                catch (SqlException ex)
+                {
+                    db.RollBack(ex);
+                }
+                Assert.Equal("90", db.GetStringValue("select 设置值 from 全局设置 where 设置名 = 'Goods_近效期天数'"));
+                Assert.True(db.ExecuteSQL("delete from 全局设置 where 设置名 = @名", new SqlParameter("@名", "Goods_近效期天数")));
+            }
+            finally
+            {
+                db.CloseConnect();
+                global_Set.save_log_Path = oldLog;
+                global_Set.xml_ConnectMsg = oldConn;
+                global_Set.Goods_近效期天数 = 180;
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
