@@ -140,6 +140,10 @@ namespace Pharmacy.Tests
                 Assert.True(conMsg.Read_XML_File());
                 Assert.True(db.IniConnect(conMsg), db.sErrMsg);
                 Assert.True(db.Check_软件标识());
+                string mark = DBConnect.str_软件标识;
+                DBConnect.str_软件标识 = "别的软件";
+                Assert.False(db.Check_软件标识());
+                DBConnect.str_软件标识 = mark;
 
                 db.ExecuteSQL("delete from 全局设置 where 设置名 = @名", new SqlParameter("@名", "Goods_近效期天数"));
                 Assert.True(db.ExecuteSQL("insert into 全局设置 (设置名, 设置值) values (@名, @值)",
@@ -156,6 +160,7 @@ namespace Pharmacy.Tests
                 Assert.True(db.isModiZero);
                 Assert.False(db.ExecuteSQL("insert into 没有的表 (a) values (1)"));
                 Assert.NotEqual("", db.sErrMsg);
+                Assert.Throws<NoSendMessageException>(() => db.GetDataSet_NoSendMessage("select * from 没有的表"));
 
                 try
                 {
