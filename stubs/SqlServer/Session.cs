@@ -127,6 +127,7 @@ namespace SqlServerStandIn
             foreach (var t in Query("SELECT name FROM sqlite_temp_master WHERE type='table'").Rows.Select(r => (string)r[0]).ToList())
                 Exec("DROP TABLE temp." + TSql.Quote(t));
             noCount = false;
+            tableColumns.Clear();
             Database = LoginDatabase;
             scope = new Scope();
         }
@@ -466,7 +467,7 @@ namespace SqlServerStandIn
                 case "INSERT":
                     if (!n[1].Is("INTO")) n.Insert(1, Node.Leaf(TK.Word, "INTO"));
                     Output(n);
-                    Plain(n, 0xC3);
+                    Plain(InsertConversions(n), 0xC3);
                     return;
                 case "UPDATE":
                     {
@@ -474,6 +475,7 @@ namespace SqlServerStandIn
                         for (int i = set + 1; i > 0 && i + 2 < n.Count && !n[i].Is("FROM") && !n[i].Is("WHERE"); i++)
                             if ((i == set + 1 || n[i - 1].IsOp(",")) && n[i + 1].IsOp(".") && (n[i].IsName)) n.RemoveRange(i, 2);
                         Output(n);
+                        UpdateConversions(n, set);
                         Plain(n, 0xC5);
                         return;
                     }
@@ -515,8 +517,8 @@ namespace SqlServerStandIn
                         return;
                     }
                 case "EXEC": case "EXECUTE": Execute(n); return;
-                case "CREATE": case "ALTER": Create(n, src); return;
-                case "DROP": Drop(n); return;
+                case "CREATE": case "ALTER": tableColumns.Clear(); Create(n, src); return;
+                case "DROP": tableColumns.Clear(); Drop(n); return;
                 case "BACKUP": Backup(n); return;
                 case "RESTORE": Restore(n); return;
                 case "KILL": case "DBCC": case "CHECKPOINT": case "WAITFOR": case "GRANT": return;
@@ -552,6 +554,106 @@ namespace SqlServerStandIn
             n.RemoveRange(o, e - o);
             n.Add(Node.Leaf(TK.Word, "RETURNING"));
             n.AddRange(cleaned);
+        }
+
+        // ---------------------------------------------------------------- assignment conversions
+
+        readonly Dictionary<string, List<(string name, string decl, bool identity)>> tableColumns =
+            new Dictionary<string, List<(string, string, bool)>>(StringComparer.OrdinalIgnoreCase);
+
+        List<(string name, string decl, bool identity)> TableColumns(string table)
+        {
+            if (tableColumns.TryGetValue(table, out var cols)) return cols;
+            cols = new List<(string, string, bool)>();
+            foreach (var schema in new[] { "temp", "main" })
+            {
+                foreach (var r in Query("PRAGMA " + schema + ".table_info(" + TSql.Quote(table) + ")").Rows)
+                    cols.Add(((string)r[1], (string)r[2], (long)r[5] == 1 && ((string)r[2]).Equals("INTEGER", StringComparison.OrdinalIgnoreCase)));
+                if (cols.Count > 0) break;
+            }
+            if (cols.Count > 0) tableColumns[table] = cols;
+            return cols;
+        }
+
+        /// <summary>The T-SQL type a value is converted to when stored in a column (dates and bits).</summary>
+        static string Conversion(string decl)
+        {
+            decl = (decl ?? "").ToLowerInvariant();
+            if (decl.StartsWith("text_datetime") || decl.StartsWith("text_smalldatetime") || decl.StartsWith("text_date")) return "datetime";
+            if (decl == "bit") return "bit";
+            return null;
+        }
+
+        static List<Node> Converted(List<Node> expr, string type) =>
+            new List<Node> { new Node { Kids = new List<Node> { Node.Leaf(TK.Word, "tcast"), Node.Group(new List<Node>(expr) { Node.Leaf(TK.Op, ","), Node.Leaf(TK.Str, type) }) } } };
+
+        /// <summary>INSERT: dates and bits are stored as SQL Server would convert them; without a
+        /// column list the identity column is left out.</summary>
+        List<Node> InsertConversions(List<Node> n)
+        {
+            int i = 2;
+            string table = ObjectName(n, ref i);
+            var cols = TableColumns(table);
+            if (cols.Count == 0) return n;
+            List<string> names;
+            if (i < n.Count && n[i].Paren) names = TSql.SplitCommas(n[i++].Kids).Select(c => c.Count > 0 ? Name(c[c.Count - 1]) : "").ToList();
+            else
+            {
+                names = cols.Where(c => !c.identity).Select(c => c.name).ToList();
+                if (i < n.Count && !n[i].Is("DEFAULT") && names.Count < cols.Count)
+                    n.Insert(i++, Node.Group(TSql.JoinCommas(names.Select(x => new List<Node> { Node.Leaf(TK.Ident, x) }))));
+            }
+            var conv = names.Select(x => Conversion(cols.FirstOrDefault(c => c.name.Equals(x, StringComparison.OrdinalIgnoreCase)).decl)).ToList();
+            if (conv.All(c => c == null) || i >= n.Count) return n;
+            if (n[i].Is("VALUES"))
+            {
+                for (int k = i + 1; k < n.Count && (n[k].Paren || n[k].IsOp(",")); k++)
+                {
+                    if (!n[k].Paren) continue;
+                    var vals = TSql.SplitCommas(n[k].Kids);
+                    for (int c = 0; c < vals.Count && c < conv.Count; c++)
+                        if (conv[c] != null) vals[c] = Converted(vals[c], conv[c]);
+                    n[k].Kids = TSql.JoinCommas(vals);
+                }
+                return n;
+            }
+            if (!n[i].Is("SELECT")) return n;
+            int ret = n.FindIndex(i, x => x.Is("RETURNING"));
+            var select = ret < 0 ? n.Skip(i).ToList() : n.Skip(i).Take(ret - i).ToList();
+            var cte = names.Select((x, k) => new List<Node> { Node.Leaf(TK.Word, "__c" + k) }).ToList();
+            var items = names.Select((x, k) => conv[k] == null ? cte[k] : Converted(cte[k], conv[k])).ToList();
+            var r = new List<Node> { Node.Leaf(TK.Word, "WITH"), Node.Leaf(TK.Word, "__v"), Node.Group(TSql.JoinCommas(cte)), Node.Leaf(TK.Word, "AS"), Node.Group(select) };
+            r.AddRange(n.Take(i));
+            r.Add(Node.Leaf(TK.Word, "SELECT"));
+            r.AddRange(TSql.JoinCommas(items));
+            r.Add(Node.Leaf(TK.Word, "FROM"));
+            r.Add(Node.Leaf(TK.Word, "__v"));
+            if (ret >= 0) r.AddRange(n.Skip(ret));
+            return r;
+        }
+
+        void UpdateConversions(List<Node> n, int set)
+        {
+            int i = 1;
+            var cols = TableColumns(ObjectName(n, ref i));
+            if (cols.Count == 0 || set < 0) return;
+            int e = set + 1;
+            while (e < n.Count && !n[e].Is("FROM") && !n[e].Is("WHERE") && !n[e].Is("RETURNING")) e++;
+            var items = TSql.SplitCommas(n.GetRange(set + 1, e - set - 1));
+            bool changed = false;
+            for (int k = 0; k < items.Count; k++)
+            {
+                var it = items[k];
+                if (it.Count < 3 || !it[1].IsOp("=")) continue;
+                string conv = Conversion(cols.FirstOrDefault(c => c.name.Equals(Name(it[0]), StringComparison.OrdinalIgnoreCase)).decl);
+                if (conv == null) continue;
+                items[k] = new List<Node> { it[0], it[1] };
+                items[k].AddRange(Converted(it.Skip(2).ToList(), conv));
+                changed = true;
+            }
+            if (!changed) return;
+            n.RemoveRange(set + 1, e - set - 1);
+            n.InsertRange(set + 1, TSql.JoinCommas(items));
         }
 
         void SelectAssign(List<Node> n)
@@ -592,6 +694,7 @@ namespace SqlServerStandIn
             var r = Query(TSql.Render(TSql.Xlate(q), this));
             bool temp = target.StartsWith("#");
             var defs = r.Cols.Select(c => TSql.Quote(c.Name) + " " + TypeText(c));
+            tableColumns.Remove(target);
             Query("CREATE " + (temp ? "TEMP " : "") + "TABLE " + TSql.Quote(target) + " (" + string.Join(", ", defs) + ")");
             InsertRows(target, r);
             Done(0xC1, r.Rows.Count);
@@ -627,8 +730,8 @@ namespace SqlServerStandIn
             ColKind.Decimal => "REAL_decimal(" + c.Precision + "," + c.Scale + ")",
             ColKind.DateTime => "TEXT_datetime",
             ColKind.Guid => "TEXT_uniqueidentifier COLLATE NOCASE",
-            ColKind.VarBinary => "varbinary(max)",
-            _ => c.Max ? "nvarchar(max) COLLATE NOCASE" : "nvarchar(4000) COLLATE NOCASE",
+            ColKind.VarBinary => "varbinary(2147483647)",
+            _ => c.Max ? "nvarchar(2147483647) COLLATE NOCASE" : "nvarchar(4000) COLLATE NOCASE",
         };
 
         void Set(List<Node> n)
@@ -659,6 +762,7 @@ namespace SqlServerStandIn
                 if (item[t].Is("TABLE"))
                 {
                     scope.TableVars.Add(name);
+                    tableColumns.Remove(name);
                     var def = new List<Node> { Node.Leaf(TK.Word, "CREATE"), Node.Leaf(TK.Word, "TABLE"), Node.Leaf(TK.Word, "#"), item[t + 1] };
                     Query(CreateTable(def, name, true));
                     continue;
@@ -943,6 +1047,7 @@ namespace SqlServerStandIn
 
         static string MapType(string type, string args)
         {
+            args = args.Replace("max", "2147483647").Replace("MAX", "2147483647").Replace("Max", "2147483647");
             switch (type)
             {
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "sysname": case "xml":

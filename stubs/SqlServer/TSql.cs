@@ -349,7 +349,7 @@ namespace SqlServerStandIn
             return l;
         }
 
-        static readonly string[] ListEnd = { "FROM", "INTO", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "LIMIT", "EXCEPT", "INTERSECT" };
+        static readonly string[] ListEnd = { "FROM", "INTO", "WHERE", "GROUP", "ORDER", "HAVING", "UNION", "LIMIT", "EXCEPT", "INTERSECT", "RETURNING" };
 
         /// <summary>In a select list, alias = expr becomes expr AS alias.</summary>
         static List<Node> SelectAliases(List<Node> l)

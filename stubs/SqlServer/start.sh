@@ -8,9 +8,9 @@ here="$(cd "$(dirname "$0")" && pwd)"
 port="${1:-14330}"; shift || true
 tmp="${TMPDIR:-/tmp}"
 pidfile="$tmp/sqlserver-standin-$port.pid"; log="$tmp/sqlserver-standin-$port.log"
-dll="$here/bin/Release/net10.0/SqlServer.dll"
+dll="$here/bin/Debug/net10.0/SqlServer.dll"
 if [ ! -f "$dll" ] || [ -n "$(find "$here" -maxdepth 1 -newer "$dll" \( -name '*.cs' -o -name '*.csproj' \))" ]; then
-  dotnet build "$here/SqlServer.csproj" -c Release -nologo -v:q >"$tmp/sqlserver-standin-build.log" 2>&1 || { cat "$tmp/sqlserver-standin-build.log" >&2; exit 1; }
+  dotnet build "$here/SqlServer.csproj" -nologo -v:q >"$tmp/sqlserver-standin-build.log" 2>&1 || { cat "$tmp/sqlserver-standin-build.log" >&2; exit 1; }
 fi
 if [ -f "$pidfile" ] && kill -0 "$(cat "$pidfile")" 2>/dev/null; then
   "$here/stop.sh" "$port"
