@@ -15,6 +15,7 @@ fi
 if [ -f "$pidfile" ] && kill -0 "$(cat "$pidfile")" 2>/dev/null; then
   "$here/stop.sh" "$port"
 fi
+if (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then echo "port $port is already in use" >&2; exit 1; fi
 nohup dotnet "$dll" "$port" "$@" >"$log" 2>&1 &
 echo $! >"$pidfile"
 for _ in $(seq 1 100); do
