@@ -94,9 +94,10 @@ namespace SqlServerStandIn
                         default: throw new SqlError(4002, "The incoming tabular data stream (TDS) protocol stream is incorrect.");
                     }
                 }
-                catch (SqlError e)
+                catch (Exception e) when (e is SqlError || e is SqliteException)
                 {
-                    Out.Message(true, e.Number, 1, e.Class, e.Message, "", 1);
+                    var err = e as SqlError ?? new SqlError(50000, e.Message);
+                    Out.Message(true, err.Number, 1, err.Class, err.Message, "", 1);
                     Out.Done(0xFD, TdsWriter.DoneError, 0, 0);
                 }
                 Tds.Send(stream, 0x04, Out.ToArray(), packetSize);
@@ -124,7 +125,7 @@ namespace SqlServerStandIn
         void ResetConnection(bool rollback)
         {
             if (rollback && tranCount > 0) { Exec("ROLLBACK"); tranCount = 0; }
-            foreach (var t in Query("SELECT name FROM sqlite_temp_master WHERE type='table'").Rows.Select(r => (string)r[0]).ToList())
+            foreach (var t in Query("SELECT name FROM sqlite_temp_master WHERE type='table' AND name NOT LIKE 'sqlite%'").Rows.Select(r => (string)r[0]).ToList())
                 Exec("DROP TABLE temp." + TSql.Quote(t));
             noCount = false;
             tableColumns.Clear();
@@ -174,8 +175,14 @@ namespace SqlServerStandIn
         {
             ushort status = 0;
             try { run(); }
-            catch (SqlError e)
+            catch (Exception x) when (!(x is LoopSignal))
             {
+                var e = x as SqlError;
+                if (e == null)
+                {
+                    Console.Error.WriteLine(x);
+                    e = new SqlError(50000, x.Message);
+                }
                 LastError = e;
                 Out.Message(true, e.Number, 1, e.Class, e.Message, "", 1);
                 status = TdsWriter.DoneError;
@@ -325,8 +332,11 @@ namespace SqlServerStandIn
             return new SqlError(50000, m.Replace("SQLite Error 1: ", "").Trim('\'', ' ', '.') + ".");
         }
 
-        bool Cond(List<Node> cond) =>
-            Convert.ToInt64(Eval(TSql.Xlate(Wrap(cond)), "SELECT CASE WHEN ", " THEN 1 ELSE 0 END") ?? 0L) == 1;
+        bool Cond(List<Node> cond)
+        {
+            try { return Convert.ToInt64(Eval(TSql.Xlate(Wrap(cond)), "SELECT CASE WHEN ", " THEN 1 ELSE 0 END") ?? 0L) == 1; }
+            catch (SqliteException e) { throw Map(e.Message, cond); }
+        }
 
         static List<Node> Wrap(List<Node> n) => n.Select(x => x).ToList();
 
