@@ -5,8 +5,12 @@ using Common;
 using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
+<<<<<<< HEAD
 using Frame.Class;
 using Frame.Print;
+=======
+using PassPortId;
+>>>>>>> framedata
 namespace Common
 {
     /// <summary>

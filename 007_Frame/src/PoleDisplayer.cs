@@ -3,6 +3,7 @@ using System;
 
 using System.IO.Ports;
 using Frame;
+using APIreader = Frame;
 
 namespace Frame
 {
