@@ -91,7 +91,7 @@ namespace MyInstaller
                     string fileName = p.MainModule.FileName.ToLower();
                     // Only these exact full paths under the install folder match, compared
                     // ignoring case, so copies elsewhere keep running.
-                    if (fileName == MSDEPath.ToLower() || fileName == checkManagerPath.ToLower() || fileName == sqlservr.ToLower())
+                    if (fileName == System.IO.Path.GetFullPath(MSDEPath).ToLower() || fileName == System.IO.Path.GetFullPath(checkManagerPath).ToLower() || fileName == System.IO.Path.GetFullPath(sqlservr).ToLower())
                     {
                         p.Kill();
                     }
