@@ -31,7 +31,7 @@ namespace SoltaLix.Api
                 // The file name holds only year and month, and the logger deletes the file before
                 // writing. So each log file keeps just the latest reply for that month, not a
                 // history.
-                string fileName = DateTime.Now.ToString("Open_yyyyMM") + ".txt";
+                string fileName = "Open_" + DateTime.Now.ToString("yyyyMM") + ".txt";
 
                 do_将参数值保存到文件(fileName, iRetn);
 
@@ -63,7 +63,7 @@ namespace SoltaLix.Api
 
             // 解析xml结果
             Root_Base_Out jsonOut = Util_Xml.XmlDeserialize<Root_Base_Out>(iRetn);
-            string fileName = DateTime.Now.ToString("Close_yyyyMM") + ".txt";
+            string fileName = "Close_" + DateTime.Now.ToString("yyyyMM") + ".txt";
 
             do_将参数值保存到文件(fileName, iRetn);
 
@@ -86,7 +86,7 @@ namespace SoltaLix.Api
 
             String inputXml = Util_Xml.XmlSerialize<Data_PersonInfo_In>(dataIn);
 
-            string fileName = DateTime.Now.ToString("GetPersonInfo_Drugstore_Send_yyyyMM") + ".txt";
+            string fileName = "GetPersonInfo_Drugstore_Send_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, inputXml);
 
             String iRetn = "";
@@ -110,7 +110,7 @@ namespace SoltaLix.Api
 
                 // The reply is logged only after a successful parse. Error replies and unparseable
                 // replies are never written to the _return file.
-                fileName = DateTime.Now.ToString("GetPersonInfo_Drugstore_return_yyyyMM") + ".txt";
+                fileName = "GetPersonInfo_Drugstore_return_" + DateTime.Now.ToString("yyyyMM") + ".txt";
                 do_将参数值保存到文件(fileName, iRetn);
             }
             catch (Exception ex)
@@ -132,7 +132,7 @@ namespace SoltaLix.Api
             
             String inputXml = Util_Xml.XmlSerialize<Data_Divide_In>(DataIn);
 
-            string fileName = DateTime.Now.ToString("Divide_Drugstore_Send_yyyyMM") + ".txt";
+            string fileName = "Divide_Drugstore_Send_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, inputXml);
             String iRetn = "";
 
@@ -151,7 +151,7 @@ namespace SoltaLix.Api
                 Data_Divide_Out Out_Info = Util_Xml.XmlDeserialize<Data_Divide_Out>(iRetn);
                 DataOut = Out_Info;
 
-                fileName = DateTime.Now.ToString("Divide_Drugstore_return_yyyyMM") + ".txt";
+                fileName = "Divide_Drugstore_return_" + DateTime.Now.ToString("yyyyMM") + ".txt";
                 do_将参数值保存到文件(fileName, iRetn);
             }
             catch (Exception ex)
@@ -187,7 +187,7 @@ namespace SoltaLix.Api
                 Data_Trade_Out Out_Info = Util_Xml.XmlDeserialize<Data_Trade_Out>(iRetn);
                 DataOut = Out_Info;
 
-                string fileName = DateTime.Now.ToString("Trade_Drugstore_return_yyyyMM") + ".txt";
+                string fileName = "Trade_Drugstore_return_" + DateTime.Now.ToString("yyyyMM") + ".txt";
                 do_将参数值保存到文件(fileName, iRetn);
             }
             catch (Exception ex)
@@ -212,7 +212,7 @@ namespace SoltaLix.Api
 
 			_hObj.RefundmentDivide_Drugstore(tradeno, operatorName, ref iRetn);
             // The reply is logged before the status check, so failed refunds are recorded too.
-            string fileName = DateTime.Now.ToString("RefundmentDivide_Drugstore_return_yyyyMM") + ".txt";
+            string fileName = "RefundmentDivide_Drugstore_return_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, iRetn);
 
             // 解析xml结果
@@ -257,7 +257,7 @@ namespace SoltaLix.Api
 			_hObj.PrintInvoice_Drugstore(inputXml, ref iRetn);
 
 
-            fileName = DateTime.Now.ToString("PrintInvoice_Drugstore_return_yyyyMM") + ".txt";
+            fileName = "PrintInvoice_Drugstore_return_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, iRetn);
             // 解析xml结果
             Root_Base_Out Out = Util_Xml.XmlDeserialize<Root_Base_Out>(iRetn);
@@ -296,7 +296,7 @@ namespace SoltaLix.Api
 			_hObj.GetCardInfo(ref iRetn);
 
 
-            string fileName = DateTime.Now.ToString("GetCardInfo_yyyyMM") + ".txt";
+            string fileName = "GetCardInfo_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, iRetn);     
             // 解析xml结果
             Root_Base_Out Out = Util_Xml.XmlDeserialize<Root_Base_Out>(iRetn);
@@ -333,7 +333,7 @@ namespace SoltaLix.Api
 
 			_hObj.CommitTradeState_Drugstore(tradeno, ref iRetn);
 
-            string fileName = DateTime.Now.ToString("CommitTradeState_Drugstore_yyyyMM") + ".txt";
+            string fileName = "CommitTradeState_Drugstore_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, iRetn);
             // 解析xml结果
             Root_Base_Out Out = Util_Xml.XmlDeserialize<Root_Base_Out>(iRetn);
@@ -371,7 +371,7 @@ namespace SoltaLix.Api
 			_hObj.GetExRxInfo(ref iRetn);
 
 
-            string fileName = DateTime.Now.ToString("GetExRxInfo_yyyyMM") + ".txt";
+            string fileName = "GetExRxInfo_" + DateTime.Now.ToString("yyyyMM") + ".txt";
             do_将参数值保存到文件(fileName, iRetn);
             // 解析xml结果
             Root_Base_Out Out = Util_Xml.XmlDeserialize<Root_Base_Out>(iRetn);
