@@ -926,6 +926,7 @@ namespace SqlServerStandIn
             if (n[i].Is("ALTER")) i++;
             string what = Word(n, i);
             if (n[0].Is("ALTER") && what == "TABLE") { AlterTable(n); return; }
+            if (n[0].Is("ALTER") && what == "DATABASE") return;
             switch (what)
             {
                 case "TABLE": Query(CreateTable(n, null, false)); return;

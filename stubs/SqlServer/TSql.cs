@@ -506,6 +506,7 @@ namespace SqlServerStandIn
             var first = cur[0];
             var prev = cur[cur.Count - 1];
             bool HasTop(string w) => cur.Any(c => c.Is(w));
+            if (prev.Is("WITH")) return false;
             switch (n.Up)
             {
                 case "SELECT":
