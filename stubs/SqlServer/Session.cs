@@ -215,7 +215,7 @@ namespace SqlServerStandIn
         void Begin()
         {
             if (tranCount++ > 0) return;
-            Exec("BEGIN");
+            Exec("BEGIN IMMEDIATE");
             tranId++;
             Out.EnvChangeBytes(8, TranBytes(), new byte[0]);
         }
@@ -314,7 +314,7 @@ namespace SqlServerStandIn
                     catch (SqlError e) { LastError = e; Run(t.Catch); }
                     break;
                 case Simple s:
-                    try { Statement(s.N, s.Src); }
+                    try { Statement(Wrap(s.N), s.Src); }
                     catch (SqliteException e) { throw Map(e.Message, s.N); }
                     break;
             }
@@ -338,7 +338,7 @@ namespace SqlServerStandIn
             catch (SqliteException e) { throw Map(e.Message, cond); }
         }
 
-        static List<Node> Wrap(List<Node> n) => n.Select(x => x).ToList();
+        static List<Node> Wrap(List<Node> n) => n.Select(x => x.Clone()).ToList();
 
         object Eval(List<Node> translated, string before = "SELECT ", string after = "")
         {
@@ -554,7 +554,7 @@ namespace SqlServerStandIn
             if (o < 0) return;
             int e = o + 1;
             while (e < n.Count && !n[e].Is("VALUES") && !n[e].Is("SELECT") && !n[e].Is("WHERE") && !n[e].Is("FROM") && !n[e].Is("DEFAULT") && !n[e].Is("INTO")) e++;
-            var items = n.GetRange(o + 1, e - o - 1).Where((x, k) => true).ToList();
+            var items = n.GetRange(o + 1, e - o - 1);
             var cleaned = new List<Node>();
             for (int i = 0; i < items.Count; i++)
             {

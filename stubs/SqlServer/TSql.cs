@@ -31,7 +31,7 @@ namespace SqlServerStandIn
         public bool IsOp(string op) => Tok != null && Tok.K == TK.Op && Tok.T == op;
         public bool IsName => Tok != null && (Tok.K == TK.Ident || (Tok.K == TK.Word && !TSql.Keywords.Contains(Tok.Up)));
         public string Up => Tok?.Up;
-        public int Pos => Tok != null ? Tok.Pos : Kids.Count > 0 ? Kids[0].Pos - 1 : -1;
+        public Node Clone() => new Node { Tok = Tok, Paren = Paren, Kids = Kids?.Select(k => k.Clone()).ToList() };
         public override string ToString() => TSql.Render(new List<Node> { this }, null);
     }
 
