@@ -138,19 +138,24 @@ namespace service_Manage
             dataColumn1.ColumnName = "IsSelect";
             dataColumn1.ReadOnly = true;
             dataTable1.Columns.Add(dataColumn1);
+            DataColumn dataColumn5 = new DataColumn();
+            dataColumn5.DataType = System.Type.GetType("System.Int32");
+            dataColumn5.ColumnName = "备份服务器编号";
+            dataColumn5.ReadOnly = true;
+            dataTable1.Columns.Add(dataColumn5);
             DataColumn dataColumn2 = new DataColumn();
-            dataColumn2.DataType = System.Type.GetType("System.String");
-            dataColumn2.ColumnName = "日期";
+            dataColumn2.DataType = System.Type.GetType("System.DateTime");
+            dataColumn2.ColumnName = "备份时间";
             dataColumn2.ReadOnly = true;
             dataTable1.Columns.Add(dataColumn2);
             DataColumn dataColumn3 = new DataColumn();
             dataColumn3.DataType = System.Type.GetType("System.Decimal");
-            dataColumn3.ColumnName = "文件大小";
+            dataColumn3.ColumnName = "大小MB";
             dataColumn3.ReadOnly = true;
             dataTable1.Columns.Add(dataColumn3);
             DataColumn dataColumn4 = new DataColumn();
             dataColumn4.DataType = System.Type.GetType("System.String");
-            dataColumn4.ColumnName = "完整文件名";
+            dataColumn4.ColumnName = "文件名称";
             dataColumn4.ReadOnly = true;
             dataTable1.Columns.Add(dataColumn4);
            

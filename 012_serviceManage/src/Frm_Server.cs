@@ -1465,14 +1465,14 @@ namespace service_Manage
             DataView dv = new DataView(dt);
             // recoverytimestr is compared as a string. The fixed yyyy-MM-dd HH:mm:ss layout makes
             // string order match time order.
-            string str_filter = "recoverytimestr<'";
+            string str_filter = "备份时间<'";
             DateTime dtNow = DateTime.Now;
             // This reads the field, not the int_自动删除N天前的备份 parameter. With the default of 30,
             // running on day D selects rows dated before 00:00:00 of day D-30.
             DateTime dtPre= dtNow.AddDays(-_int_自动删除N天前的备份);
             str_filter += dtPre.ToString("yyyy-MM-dd") + " 00:00:00'";//这样recoverytimestr作为字符串，配合yyyy-MM-dd格式化做对比，也能排序，char ascii顺序
             dv.RowFilter = str_filter;
-            dv.Sort = ("recoverytimestr DESC");//倒叙，方便优先处理最久远的备份数据
+            dv.Sort = ("备份时间 ASC");//倒叙，方便优先处理最久远的备份数据
             if (dv.Count < 1)
             {
                 CommonX.Write_显示信息(txt_日志_云备份, "没有可删除的备份");
@@ -1490,7 +1490,7 @@ namespace service_Manage
                 {
                     break;
                 }
-                string recoverfile = DataType.string_from_obj(dv[i]["recoverfile"]);
+                string recoverfile = DataType.string_from_obj(dv[i]["文件名称"]);
                 // Only rows whose file name is non-empty and contains ".rar" are deleted and
                 // counted. Other rows are skipped without reducing the remaining count.
                 if (!(recoverfile.Trim() == "" || !recoverfile.Contains(".rar")))

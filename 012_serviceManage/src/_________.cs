@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using service_Manage.Database;
 using static service_Manage.Database.base_db;
-using service_Manage.renrarix_方法类;
-using service_Manage.renrarix_对话框类;
 
 namespace service_Manage
 {

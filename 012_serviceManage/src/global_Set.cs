@@ -31,6 +31,7 @@ namespace service_Manage
 
         public static string AppStartPath = Application.StartupPath + @"\";
         public static string xmlFileName = AppStartPath + @"MyLocalSet.xml";
+        public static string Is_From_ServerRentInfo_Path = AppStartPath + @"ServerRentInfo.scfg";//租用服务器的标志文件
         public static string save_log_Path = Application.StartupPath + @"\log";
 
         public static string DB_备份目录 = Application.StartupPath + @"\";

@@ -1,4 +1,3 @@
-using LoginRegister;
 using System.IO;
 
 namespace service_Manage.Database
