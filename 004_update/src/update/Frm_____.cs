@@ -192,7 +192,7 @@ namespace update
             dt.Columns.Add("xml路径");
             foreach (string f in list_file)
             {
-                if (File.Exists(f))
+                if (xml.isFileExists(f))
                 {
                     UpdateDescrXml my = new UpdateDescrXml(f);
                     my.loadXML();
