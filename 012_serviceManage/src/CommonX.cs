@@ -22,6 +22,8 @@ namespace service_Manage
         }
 
         static private string Regist_AppName;
+        // rar压缩组件(myRar)，在程序目录下
+        static public string path_dll = @"\myRar.dll";
         // 检查软件进程是否已经启动
         static public bool Is_软件进程已启动()
         {
