@@ -30,7 +30,8 @@ class MsDosListingFS(AbstractedFS):
                 raise
             stamp = time.strftime("%m-%d-%y  %I:%M%p", time.localtime(st.st_mtime))
             size = "<DIR>         " if self.isdir(basedir + "/" + name) else "%20d" % st.st_size
-            yield "%s %s %s\r\n" % (stamp, size, name)
+            line = "%s %s %s\r\n" % (stamp, size, name)
+            yield line.encode("utf8", self.cmd_channel.unicode_errors)
 
 
 def main():
