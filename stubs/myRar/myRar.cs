@@ -5,6 +5,7 @@
 // TestRAR and UnRAR read it back like a RAR archive.
 using System;
 using System.IO;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using SharpCompress.Common;
 using SharpCompress.Readers;
@@ -22,10 +23,18 @@ namespace MibeRixServer
                 {
                     while (reader.MoveToNextEntry())
                     {
-                        if (!reader.Entry.IsDirectory)
+                        if (reader.Entry.IsDirectory) continue;
+                        // SharpCompress checks the CRC of RAR entries, not of ZIP entries: done here.
+                        Crc32 crc = new Crc32();
+                        byte[] buffer = new byte[81920];
+                        using (Stream s = reader.OpenEntryStream())
                         {
-                            reader.WriteEntryTo(Stream.Null);
+                            int n;
+                            while ((n = s.Read(buffer, 0, buffer.Length)) > 0)
+                                crc.Update(new ArraySegment<byte>(buffer, 0, n));
                         }
+                        if (reader.Type == ArchiveType.Zip && reader.Entry.Crc != 0 && reader.Entry.Crc != crc.Value)
+                            return false;
                     }
                 }
                 return true;
@@ -36,11 +45,12 @@ namespace MibeRixServer
             }
         }
 
-        /// <summary>Unpacks the archive into destPath, keeping its folders and overwriting files.</summary>
+        /// <summary>Unpacks the archive into destPath, keeping its folders and overwriting files; false, with nothing unpacked, when it does not test whole.</summary>
         public static bool UnRAR(string destPath, string rarFile, string password)
         {
             try
             {
+                if (!TestRAR(rarFile, password)) return false;
                 destPath = unquote(destPath);
                 Directory.CreateDirectory(destPath);
                 using (IReader reader = open(rarFile, password))

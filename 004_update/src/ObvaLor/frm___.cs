@@ -267,6 +267,8 @@ namespace ObvaLor
             this.lab_当前操作.Text = "正在检查程序状态...";
             log.writeNewLog("程序状态", "检查文件是否被占用");
             string checkpath = new DirectoryInfo(XML.updatePath).Parent.FullName + "\\";
+            this.checkFileResult = true;
+            this.list_占用文件.Clear();
             checkFile(checkpath);
             startTimer();
         }
