@@ -14,9 +14,10 @@ using Xunit;
 namespace Pharmacy.Tests
 {
     /// <summary>
-    /// Starts what the 012 jobs talk to besides the SQL Server stand-in: the maker's web-service
-    /// stand-in (stubs/MakerWebService, on 127.0.0.1:18130 as App.config says) and a real FTP server
-    /// (stubs/FtpServer, pyftpdlib, on 127.0.0.1:18131), each with data of its own in a new folder.
+    /// Starts what the 012 jobs talk to, each with data of its own in a new folder: the maker's
+    /// web-service stand-in (stubs/MakerWebService, on 127.0.0.1:18130 as App.config says), a real FTP
+    /// server (stubs/FtpServer, pyftpdlib, on 127.0.0.1:18131) and the SQL Server stand-in
+    /// (stubs/SqlServer, on 127.0.0.1:18132, its database built from database/schema.sql).
     /// </summary>
     public class Servers012 : IDisposable
     {
@@ -26,6 +27,7 @@ namespace Pharmacy.Tests
         public string AppDir { get { return Path.Combine(Dir, "app"); } }
         readonly Process web;
         readonly Process ftp;
+        readonly Process sql;
 
         public Servers012()
         {
@@ -45,6 +47,7 @@ namespace Pharmacy.Tests
             }
             web = Start("dotnet", "\"" + Path.Combine(root, "stubs/MakerWebService/bin/Debug/net10.0/MakerWebService.dll") + "\" 18130 \"" + DataFile + "\"");
             ftp = Start("/usr/bin/python3", "\"" + Path.Combine(root, "stubs/FtpServer/ftpserver.py") + "\" 18131 \"" + FtpRoot + "\" backup ftppw");
+            sql = Start("dotnet", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" 18132 --db \"" + Path.Combine(Dir, "GSP_New.db") + "\"");
             Thread.Sleep(3000);
         }
 
@@ -55,7 +58,7 @@ namespace Pharmacy.Tests
 
         public void Dispose()
         {
-            foreach (Process p in new[] { web, ftp })
+            foreach (Process p in new[] { web, ftp, sql })
             {
                 try { p.Kill(); } catch { }
             }
@@ -132,6 +135,52 @@ namespace Pharmacy.Tests
                 Assert.Equal("203.0.113.8", RegisteredIP("a2"));
                 Assert.Contains("远程更新IP成功", Find<TextBox>(frm, "txt_日志_动态IP").Text);
                 Assert.Equal("暂停", Find<Label>(frm, "lb_启动状态_动态IP").Text);
+            }
+        }
+
+        // 云备份: the card's database is backed up on the SQL Server, packed with the user's security
+        // password and uploaded by FTP to the card's folder on each of its backup servers; before that,
+        // backups older than 30 days are deleted there, oldest first, as long as more than seven are
+        // left; the day's success is recorded.
+        [Fact]
+        public void Backup_service_backs_up_packs_uploads_and_prunes_old_backups()
+        {
+            string folder = Path.Combine(servers.FtpRoot, "c1");
+            Directory.CreateDirectory(folder);
+            int[] days = { -1, -2, -3, -4, -41, -42, -43, -44, -45, -46 };
+            foreach (int d in days)
+            {
+                string f = Path.Combine(folder, "GSP_New_" + DateTime.Today.AddDays(d).ToString("yyyy-MM-dd") + ".rar");
+                File.WriteAllText(f, "old backup");
+                File.SetLastWriteTime(f, DateTime.Today.AddDays(d).AddHours(10));
+            }
+            global_Set.Is_启用服务_动态IP = false;
+            global_Set.Is_启用服务_云备份 = true;
+            global_Set.Cloud_卡号 = "c1";
+            global_Set.Cloud_密码 = "cp1";
+            global_Set.Cloud_用户安全密码 = "pw012";
+            global_Set.Cloud_最新成功云备份日期 = "";
+            global_Set.sServerName = "127.0.0.1";
+            global_Set.str_实例名或端口号 = ",18132";
+            global_Set.sLoginName = "sa";
+            global_Set.sPassword = "";
+            global_Set.sIniDataBase = "GSP_New";
+            using (Frm_Server frm = new Frm_Server())
+            {
+                SetState(frm, "StateNow_云备份", 1);
+                Call(frm, "backgroundWorker_执行云备份_DoWork", null, null);
+                Call(frm, "backgroundWorker_执行云备份_RunWorkerCompleted", null, null);
+                string log = Find<TextBox>(frm, "txt_日志_云备份").Text;
+
+                string today = Path.Combine(folder, "GSP_New_" + DateTime.Today.ToString("yyyy-MM-dd") + ".rar");
+                Assert.True(File.Exists(today), log);
+                Assert.True(myRar.TestRAR(today, "pw012"));
+                Assert.False(myRar.TestRAR(today, "wrong"));
+                string[] left = days.Take(7).Select(d => "GSP_New_" + DateTime.Today.AddDays(d).ToString("yyyy-MM-dd") + ".rar")
+                    .Concat(new[] { Path.GetFileName(today) }).OrderBy(x => x).ToArray();
+                Assert.Equal(left, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(x => x).ToArray());
+                Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), global_Set.Cloud_最新成功云备份日期);
+                Assert.False(File.Exists(global_Set.DB_备份目录 + "备份.data"));
             }
         }
 
