@@ -48,7 +48,22 @@ namespace Pharmacy.Tests
             web = Start("dotnet", "\"" + Path.Combine(root, "stubs/MakerWebService/bin/Debug/net10.0/MakerWebService.dll") + "\" 18130 \"" + DataFile + "\"");
             ftp = Start("/usr/bin/python3", "\"" + Path.Combine(root, "stubs/FtpServer/ftpserver.py") + "\" 18131 \"" + FtpRoot + "\" backup ftppw");
             sql = Start("dotnet", "\"" + Path.Combine(root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" 18132 --db \"" + Path.Combine(Dir, "GSP_New.db") + "\"");
-            Thread.Sleep(3000);
+            foreach (int port in new[] { 18130, 18131, 18132 })
+            {
+                WaitFor(port);
+            }
+        }
+
+        static void WaitFor(int port)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); ; Thread.Sleep(200))
+            {
+                try
+                {
+                    using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) return;
+                }
+                catch (System.Net.Sockets.SocketException) when (DateTime.Now < end) { }
+            }
         }
 
         static Process Start(string file, string args)
