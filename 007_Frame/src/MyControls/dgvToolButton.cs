@@ -40,6 +40,21 @@ namespace Frame.MyControls
 
         [Category("自定义属性"), Description("合计框：打印时它的文字接在表尾文字后")]
         public Control txt_Total { get; set; }
+
+        [Category("自定义属性"), Description("是否允许导出")]
+        public bool đToExcel_Enabled { get; set; }
+
+        [Category("自定义属性"), Description("菜单中是否出现[导出Excel]")]
+        public bool 出现导出按钮 { get; set; }
+
+        [Category("自定义属性"), Description("菜单中是否出现[打印]")]
+        public bool 出现打印按钮 { get; set; }
+
+        [Category("自定义属性"), Description("关联报表文件以窗体标题命名")]
+        public bool 显示界面和报表名称一致 { get; set; }
+
+        [Category("自定义属性"), Description("单击时由窗体自己的 Click 处理，不弹出菜单")]
+        public bool 是自定义功能 { get; set; }
         #endregion
 
         #region 构造
@@ -61,6 +76,9 @@ namespace Frame.MyControls
             TheHeaderText = "";
             TheEndText = "";
             isToExcelAndPrint = true;
+            đToExcel_Enabled = true;
+            出现导出按钮 = true;
+            出现打印按钮 = true;
             this.menu_工具 = new ContextMenuStrip();
             this.mi_导出Excel = new ToolStripMenuItem("导出Excel(&E)");
             this.mi_打印 = new ToolStripMenuItem("打印(&P)");
@@ -81,7 +99,8 @@ namespace Frame.MyControls
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            if (dgv_Using == null)
+            if (是自定义功能) return;
+            if (dgv_Using == null || !đToExcel_Enabled)
             {
                 MessageBox.Show("没有可导出的表格！");
                 return;
@@ -90,6 +109,25 @@ namespace Frame.MyControls
                 menu_工具.Show(this, new Point(0, this.Height));
             else
                 导出Excel();
+        }
+
+        /// <summary>
+        /// 按 出现导出按钮、出现打印按钮 设置菜单项
+        /// </summary>
+        public void 设置自定义按钮执行()
+        {
+            mi_导出Excel.Visible = 出现导出按钮;
+            mi_打印.Visible = 出现打印按钮;
+        }
+
+        /// <summary>
+        /// 关联报表文件名称(不带扩展名)：显示界面和报表名称一致 时为窗体标题，否则为"窗体名_表格名"
+        /// </summary>
+        public string Get关联报表文件名称()
+        {
+            if (显示界面和报表名称一致) return Get标题();
+            Form frm = FindForm();
+            return (frm == null ? "" : frm.Name + "_") + (dgv_Using == null ? Name : dgv_Using.Name);
         }
 
         private void mi_导出Excel_Click(object sender, EventArgs e)
