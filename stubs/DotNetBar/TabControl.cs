@@ -299,6 +299,8 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
+            // Windows set a transparent BackColor so that the panel behind shows through.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             _strip = new TabStrip { EventSender = this };
             _strip.SelectedTabChanged += (s, e) => SelectedTabChanged?.Invoke(this, e);
             Controls.Add(_strip);
