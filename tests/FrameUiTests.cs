@@ -12,7 +12,9 @@ namespace Pharmacy.Tests
 {
     /// <summary>
     /// Frame's own windows and controls, opened under Xvfb and driven through their buttons.
+    /// The collection keeps them apart from other tests that change global_Set.
     /// </summary>
+    [Collection("global_Set")]
     public class FrameUiTests
     {
         static T Find<T>(Control parent, string name) where T : Control
@@ -284,6 +286,93 @@ namespace Pharmacy.Tests
                 {
                     File.Delete(file);
                 }
+            }
+        }
+
+        [Fact]
+        public void InterfaceTool_opens_for_a_retail_shop_and_its_log_tab_shows_the_export_log()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "FrameUiTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string oldLog = global_Set.save_log_Path;
+            DateTime oldDate = global_Set.Database_Date;
+            try
+            {
+                global_Set.save_log_Path = dir + Path.DirectorySeparatorChar;
+                global_Set.Database_Date = new DateTime(2024, 3, 15);
+                global_Set.ShopType = Type_Shop.零售;
+                using (Frm_接口工具 frm = new Frm_接口工具())
+                {
+                    frm.Show();
+                    Assert.True(Find<RadioButton>(frm, "rb_导出本店").Checked);
+                    Assert.False(Find<RadioButton>(frm, "rb_导出全部店").Visible);
+                    Assert.Equal(new DateTime(2024, 2, 15), Find<DateTimePicker>(frm, "dpt_BegainTime").Value.Date);
+                    // The log file is made on opening; each export adds a line to it.
+                    File.AppendAllText(global_Set.save_log_Path + "log.txt", "2024-03-15执行导出成功库存.txt(成功)\r\n");
+                    var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
+                    tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().Single(t => t.Text == "导出日志");
+                    Assert.Contains("执行导出成功库存.txt(成功)", Find<TextBox>(frm, "txt_日志").Text);
+                }
+            }
+            finally
+            {
+                global_Set.save_log_Path = oldLog;
+                global_Set.Database_Date = oldDate;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void AccountSetManager_saves_the_connection_into_the_settings_and_the_connection_file()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "FrameUiTests_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string oldXml = global_Set.xml_Local_Set, oldConnect = global_Set.xml_ConnectMsg;
+            string[] old = { global_Set.sServerName, global_Set.str_实例名或端口号, global_Set.sIniDataBase, global_Set.sLoginName, global_Set.sPassword };
+            try
+            {
+                global_Set.xml_Local_Set = Path.Combine(dir, "MyLocalSet.xml");
+                global_Set.xml_ConnectMsg = Path.Combine(dir, "ConnectMsg.xml");
+                File.WriteAllText(global_Set.xml_ConnectMsg, "<ConnectMsg><sServerName>127.0.0.1</sServerName><sIniDataBase>GSP_New</sIniDataBase><int_连接数据库超时_秒>15</int_连接数据库超时_秒></ConnectMsg>");
+                string message = null;
+                using (SG_Manager frm = new SG_Manager { _Is_允许进行帐套管理 = true })
+                {
+                    frm.Shown += (s, e) => WhenIdle(() =>
+                    {
+                        Find<TextBox>(frm, "txt_服务器").Text = "db-host";
+                        Find<TextBox>(frm, "txt_实例名或端口号").Text = ",1433";
+                        Find<TextBox>(frm, "txt_登录名").Text = "gsp";
+                        Find<TextBox>(frm, "txt_密码").Text = "pw";
+                        ComboBox 帐套 = Find<ComboBox>(frm, "cb_帐套");
+                        帐套.Text = "";
+                        frm.AcceptButton.PerformClick();
+                        // Without an account set the window stays open and says why.
+                        message = Find<Label>(frm, "lb_提示信息").Text;
+                        Assert.True(frm.Visible);
+                        帐套.Text = "GSP_2024";
+                        frm.AcceptButton.PerformClick();
+                    });
+                    DialogResult result = frm.ShowDialog();
+                    Check();
+                    Assert.Equal(DialogResult.OK, result);
+                }
+                Assert.Equal("请输入服务器和帐套", message);
+                Assert.True(File.Exists(global_Set.xml_Local_Set));
+                global_Set.sServerName = global_Set.sIniDataBase = "";
+                ConnectMsg conMsg = new ConnectMsg();
+                conMsg.Read_XML_File();
+                Assert.Equal("Password=pw;User ID=gsp;Data Source=db-host,1433;Initial Catalog=GSP_2024;Connect Timeout=15;", conMsg.getConnectString());
+            }
+            finally
+            {
+                global_Set.xml_Local_Set = oldXml;
+                global_Set.xml_ConnectMsg = oldConnect;
+                global_Set.sServerName = old[0];
+                global_Set.str_实例名或端口号 = old[1];
+                global_Set.sIniDataBase = old[2];
+                global_Set.sLoginName = old[3];
+                global_Set.sPassword = old[4];
+                Directory.Delete(dir, true);
             }
         }
 
