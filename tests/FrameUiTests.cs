@@ -8,13 +8,15 @@ using Frame.Database;
 using Frame.MyControls;
 using Xunit;
 
+// The windows and the settings tests all use the program's static state (global_Set, the open
+// forms), so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Pharmacy.Tests
 {
     /// <summary>
     /// Frame's own windows and controls, opened under Xvfb and driven through their buttons.
-    /// The collection keeps them apart from other tests that change global_Set.
     /// </summary>
-    [Collection("global_Set")]
     public class FrameUiTests
     {
         static T Find<T>(Control parent, string name) where T : Control
