@@ -111,6 +111,15 @@ namespace SqlServerStandIn
             Tds.ParseLogin7(msg, out User, out string db, out int ps, out bool ext);
             if (ps >= 512 && ps <= 32767) packetSize = ps;
             if (db != "") Database = LoginDatabase = db;
+            // master..sysdatabases: one database file stands for every catalog a client has logged in to.
+            Exec("CREATE TABLE IF NOT EXISTS sysdatabases (name TEXT COLLATE NOCASE PRIMARY KEY, dbid INTEGER, filename TEXT)");
+            using (var c = Conn.CreateCommand())
+            {
+                c.CommandText = "INSERT OR IGNORE INTO sysdatabases SELECT $n, 5 + (SELECT COUNT(*) FROM sysdatabases), $f";
+                c.Parameters.AddWithValue("$n", Database);
+                c.Parameters.AddWithValue("$f", server.DbPath);
+                c.ExecuteNonQuery();
+            }
             Out.EnvChange(1, Database, "master");
             Out.Message(false, 5701, 2, 0, "Changed database context to '" + Database + "'.", "", 1);
             Out.EnvChangeBytes(7, Tds.Collation, new byte[0]);
