@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class ButtonX : Button
+    public class ButtonX : Button, IButtonControl
     {
         public ButtonX()
         {
@@ -115,6 +115,16 @@ namespace DevComponents.DotNetBar
                 _menu = menu;
                 menu.Show(this, new Point(0, Height));
             }
+        }
+
+        /// <summary>
+        /// Clicks the button in code, also while it is hidden (windows hide their OK button and still
+        /// click it in code, e.g. when a date is picked); a disabled button does nothing.
+        /// </summary>
+        public new void PerformClick()
+        {
+            if (Enabled)
+                OnClick(EventArgs.Empty);
         }
 
         /// <summary>Items shown as a drop-down menu under the button when Expanded is set.</summary>

@@ -13,6 +13,7 @@ namespace DevComponents.DotNetBar.Controls
 
         public TextBoxX()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Border = new ElementStyle();
         }
 
@@ -48,6 +49,11 @@ namespace DevComponents.DotNetBar.Controls
 
     public class DataGridViewX : DataGridView
     {
+        public DataGridViewX()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
 
@@ -64,6 +70,11 @@ namespace DevComponents.DotNetBar.Controls
 
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public eDotNetBarStyle Style { get; set; }
         public string WatermarkText { get; set; } = "";
 

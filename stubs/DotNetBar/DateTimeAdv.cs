@@ -33,6 +33,7 @@ namespace DevComponents.Editors.DateTimeAdv
 
         public DateTimeInput()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             BackgroundStyle = new ElementStyle();
             ButtonDropDown = new InputButtonSettings();
             MonthCalendar = new MonthCalendarItem();
@@ -78,23 +79,11 @@ namespace DevComponents.Editors.DateTimeAdv
             }
         }
 
+        /// <summary>The date as shown; set, it is parsed as a date in the current culture, an empty text empties the input.</summary>
         public override string Text
         {
             get { return _empty ? "" : base.Text; }
-            set
-            {
-                _byCode = true;
-                try
-                {
-                    base.Text = value;
-                    SetFilled();
-                    _readOnlyValue = base.Value;
-                }
-                finally
-                {
-                    _byCode = false;
-                }
-            }
+            set { Value = string.IsNullOrEmpty(value) ? DateTime.MinValue : DateTime.Parse(value); }
         }
 
         /// <summary>While set, the user can't change the date; code still can.</summary>
@@ -206,6 +195,7 @@ namespace DevComponents.Editors.DateTimeAdv
     {
         public MonthCalendarAdv()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             BackgroundStyle = new ElementStyle();
             BackgroundStyle.Changed += (s, e) =>
             {

@@ -46,6 +46,7 @@ namespace DevComponents.Editors
     {
         public IntegerInput()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             BackgroundStyle = new ElementStyle();
             ButtonFreeText = new InputButtonSettings();
             Minimum = int.MinValue;

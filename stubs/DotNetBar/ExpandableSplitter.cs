@@ -7,6 +7,11 @@ namespace DevComponents.DotNetBar
 {
     public class ExpandableSplitter : Splitter
     {
+        public ExpandableSplitter()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         private eColorSchemePart _backColorSchemePart;
 
         public eColorSchemePart BackColorSchemePart

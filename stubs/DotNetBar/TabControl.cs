@@ -102,7 +102,7 @@ namespace DevComponents.DotNetBar
             Tabs = new TabsCollection(this);
             ColorScheme = new TabColorScheme();
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw
-                | ControlStyles.UserPaint, true);
+                | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             Height = 26;
         }
 
@@ -237,7 +237,9 @@ namespace DevComponents.DotNetBar
         {
             Graphics g = e.Graphics;
             Color back = ColorScheme.TabBackground.IsEmpty ? SchemeColors.Get(eColorSchemePart.PanelBackground) : ColorScheme.TabBackground;
-            g.Clear(back);
+            for (Control c = this; back.A < 255 && c != null; c = c.Parent)
+                back = c.BackColor; // a transparent strip shows the first opaque container's colour
+            g.Clear(back.A < 255 ? SystemColors.Control : back);
             Rectangle[] bounds = TabBounds(g);
             using (Pen border = new Pen(SchemeColors.Get(eColorSchemePart.PanelBorder)))
             {
@@ -299,9 +301,11 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             _strip = new TabStrip { EventSender = this };
             _strip.SelectedTabChanged += (s, e) => SelectedTabChanged?.Invoke(this, e);
             Controls.Add(_strip);
+            UpdateStripHeight();
         }
 
         public TabsCollection Tabs { get { return _strip.Tabs; } }
@@ -311,8 +315,8 @@ namespace DevComponents.DotNetBar
         public eTabStripAlignment TabAlignment { get { return _strip.TabAlignment; } set { _strip.TabAlignment = value; } }
         public bool CanReorderTabs { get { return _strip.CanReorderTabs; } set { _strip.CanReorderTabs = value; } }
         public bool AutoHideSystemBox { get { return _strip.AutoHideSystemBox; } set { _strip.AutoHideSystemBox = value; } }
-        public Size FixedTabSize { get { return _strip.FixedTabSize; } set { _strip.FixedTabSize = value; PerformLayout(); } }
-        public Font SelectedTabFont { get { return _strip.SelectedTabFont; } set { _strip.SelectedTabFont = value; PerformLayout(); } }
+        public Size FixedTabSize { get { return _strip.FixedTabSize; } set { _strip.FixedTabSize = value; UpdateStripHeight(); } }
+        public Font SelectedTabFont { get { return _strip.SelectedTabFont; } set { _strip.SelectedTabFont = value; UpdateStripHeight(); } }
         public int SelectedTabIndex { get { return _strip.SelectedTabIndex; } set { _strip.SelectedTabIndex = value; } }
         public TabItem SelectedTab { get { return _strip.SelectedTab; } set { _strip.SelectedTab = value; } }
 
@@ -331,37 +335,43 @@ namespace DevComponents.DotNetBar
         void ISupportInitialize.BeginInit() { SuspendLayout(); }
         void ISupportInitialize.EndInit() { ResumeLayout(); }
 
-        private int StripHeight
+        private int _stripHeight;
+
+        /// <summary>The tab headers take the top of the control, as high as the tab font needs.</summary>
+        private void UpdateStripHeight()
         {
-            get
-            {
-                Font f = _strip.SelectedTabFont ?? Font;
-                return Math.Max(FixedTabSize.Height, Math.Max(f.Height, Font.Height) + 10);
-            }
+            Font f = _strip.SelectedTabFont ?? Font;
+            _stripHeight = Math.Max(FixedTabSize.Height, Math.Max(f.Height, Font.Height) + 10);
+            _strip.SetBounds(0, 0, ClientSize.Width, _stripHeight);
         }
 
-        /// <summary>The room under the tab headers, where the docked panels go.</summary>
+        /// <summary>The room under the tab headers, where docked panels go.</summary>
         public override Rectangle DisplayRectangle
         {
             get
             {
                 Rectangle r = ClientRectangle;
-                int h = StripHeight;
-                return new Rectangle(r.X, r.Y + h, r.Width, Math.Max(0, r.Height - h));
+                return new Rectangle(r.X, r.Y + _stripHeight, r.Width, Math.Max(0, r.Height - _stripHeight));
             }
         }
 
-        protected override void OnLayout(LayoutEventArgs levent)
+        protected override void OnSizeChanged(EventArgs e)
         {
-            _strip.SetBounds(0, 0, ClientSize.Width, StripHeight);
-            base.OnLayout(levent);
+            UpdateStripHeight();
+            base.OnSizeChanged(e);
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            UpdateStripHeight();
+            PerformLayout();
         }
 
         protected override void OnFontChanged(EventArgs e)
         {
             base.OnFontChanged(e);
-            _strip.Font = Font;
-            PerformLayout();
+            UpdateStripHeight();
         }
     }
 
