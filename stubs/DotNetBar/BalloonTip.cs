@@ -14,14 +14,10 @@ namespace DevComponents.DotNetBar
         private readonly Dictionary<Control, string> _captions = new Dictionary<Control, string>();
         private Control _shown;
 
-        public BalloonTip()
-        {
-            _tip.Popup += (s, e) => _tip.ToolTipTitle = Caption(e.AssociatedControl);
-        }
-
-        public BalloonTip(IContainer container) : this()
+        public BalloonTip(IContainer container)
         {
             container.Add(this);
+            _tip.Popup += (s, e) => _tip.ToolTipTitle = Caption(e.AssociatedControl);
         }
 
         public eBallonStyle Style

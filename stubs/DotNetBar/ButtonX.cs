@@ -180,7 +180,7 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
 
         /// <summary>Raises Click, as a mouse click on the item does.</summary>
-        public virtual void RaiseClick()
+        internal void RaiseClick()
         {
             Click?.Invoke(this, EventArgs.Empty);
         }
@@ -203,19 +203,10 @@ namespace DevComponents.DotNetBar
 
     public class ButtonItem : BaseItem
     {
-        public ButtonItem() { }
-
-        public ButtonItem(string name, string text)
-        {
-            Name = name;
-            Text = text;
-        }
-
         public eImagePosition ImagePosition { get; set; }
         public string OptionGroup { get; set; }
         public bool ThemeAware { get; set; }
         public bool GlobalItem { get; set; }
-        public bool Checked { get; set; }
     }
 
     public class LabelItem : BaseItem

@@ -149,7 +149,7 @@ namespace DevComponents.Editors.DateTimeAdv
         public eInputFieldNavigation FieldNavigation { get; set; }
     }
 
-    public enum eDayPaintParts { None, Background, Text, All }
+    public enum eDayPaintParts { None, All }
 
     /// <summary>A day cell of a MonthCalendarAdv.</summary>
     public class DayLabel

@@ -10,7 +10,7 @@ namespace DevComponents.Editors
 {
     public enum eDateTimePickerFormat { Long, Short, Custom }
 
-    public enum eInputFieldNavigation { Free, Tab, Arrows }
+    public enum eInputFieldNavigation { Free }
 
     /// <summary>A button on an input control and the key that presses it.</summary>
     public class InputButtonSettings
@@ -22,18 +22,9 @@ namespace DevComponents.Editors
     [ToolboxItem(false), DesignTimeVisible(false)]
     public class ComboItem : Component
     {
-        public ComboItem() { }
-
-        public ComboItem(string text)
-        {
-            Text = text;
-        }
-
         public string Text { get; set; } = "";
         public Image Image { get; set; }
-        public StringAlignment TextAlignment { get; set; }
         public StringAlignment TextLineAlignment { get; set; }
-        public object Tag { get; set; }
 
         /// <summary>The combo box shows this text for the item.</summary>
         public override string ToString()

@@ -4,7 +4,7 @@ using System;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eDotNetBarStyle { OfficeXP, Office2003, VS2005, Office2007, StyleManagerControlled, Office2010, Windows7, Metro, StyleManager }
+    public enum eDotNetBarStyle { VS2005, Office2007, StyleManagerControlled, Office2010, StyleManager }
 
     public enum eColorSchemePart
     {
@@ -15,9 +15,9 @@ namespace DevComponents.DotNetBar
         MenuUnusedSide, DockSiteBackColor, DockSiteBackColor2, CustomizeBackground2, ExplorerBarBackground2
     }
 
-    public enum eStyleBorderType { None, Solid, Dash, Dot, DashDot, DashDotDot, Double, Etched, Raised, Lowered, Single, SingleLine }
+    public enum eStyleBorderType { None, Solid, DashDot, Single, SingleLine }
 
-    public enum eBorderType { None, Sunken, Raised, Etched, Bump, SingleLine, DoubleLine }
+    public enum eBorderType { None, Etched, SingleLine }
 
     [Flags]
     public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8, All = Left | Right | Top | Bottom }
@@ -32,33 +32,30 @@ namespace DevComponents.DotNetBar
 
     public enum eImagePosition { Left, Right, Top, Bottom }
 
-    public enum ePopupSide { Default, Left, Right, Top, Bottom }
+    public enum ePopupSide { Default }
 
-    public enum eHotTrackingStyle { Default, None, Image, Color }
+    public enum eHotTrackingStyle { Default }
 
-    public enum eRenderMode { Global, Instance, Custom }
+    public enum eRenderMode { Global }
 
-    public enum eStyleTextAlignment { Near, Center, Far }
+    public enum eStyleTextAlignment { Near, Center }
 
-    public enum eCornerType { Inherit, Square, Rounded, Diagonal }
+    public enum eCornerType { Rounded }
 
     public enum eBallonStyle { Balloon, Alert }
 
     public enum eTabStripStyle
-    {
-        Flat, Office2003, OneNote, VS2005, VS2005Document, VS2005Dock, VS2005Dockside, Office2007Document,
-        Office2007Dock, SimulatedTheme, Metro, Office2007
-    }
+    { VS2005, VS2005Dock, VS2005Dockside, Office2007Document, Office2007Dock, SimulatedTheme, Office2007 }
 
-    public enum eTabLayoutType { FitContainer, FixedWithNavigationBox, MultilineNoNavigationBox, MultilineWithNavigationBox, SingleLine, MultiLine }
+    public enum eTabLayoutType { FixedWithNavigationBox, MultilineWithNavigationBox, SingleLine, MultiLine }
 
-    public enum eTabStripAlignment { Top, Bottom, Left, Right }
+    public enum eTabStripAlignment { Top, Left }
 
-    public enum eSplitterStyle { Office2007, Office2003, Mozilla, Default }
+    public enum eSplitterStyle { Office2007, Mozilla }
 
     public enum eWatermarkBehavior { HideOnFocus, HideNonEmpty }
 
-    public enum eShortcut { None, F2, F4, AltDown, CtrlDown, CtrlEnter }
+    public enum eShortcut { None, F2, AltDown }
 
-    public enum eEventSource { Code, Mouse, Keyboard }
+    public enum eEventSource { Code, Mouse }
 }

@@ -8,9 +8,9 @@ using System.Drawing;
 namespace DevComponents.DotNetBar
 {
     /// <summary>Colours of the scheme parts, so that a part named instead of a colour still gives one.</summary>
-    public static class SchemeColors
+    internal static class SchemeColors
     {
-        public static Color Get(eColorSchemePart part)
+        internal static Color Get(eColorSchemePart part)
         {
             switch (part)
             {
@@ -189,10 +189,8 @@ namespace DevComponents.DotNetBar
                 return;
             using (Pen pen = new Pen(color, width))
             {
-                if (type == eStyleBorderType.Dash) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
-                else if (type == eStyleBorderType.Dot) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dot;
-                else if (type == eStyleBorderType.DashDot) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
-                else if (type == eStyleBorderType.DashDotDot) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDotDot;
+                if (type == eStyleBorderType.DashDot)
+                    pen.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
                 g.DrawLine(pen, x1, y1, x2, y2);
             }
         }
@@ -201,16 +199,14 @@ namespace DevComponents.DotNetBar
     /// <summary>One stop of a tab's background gradient.</summary>
     public class BackgroundColorBlend
     {
-        public BackgroundColorBlend() { }
-
         public BackgroundColorBlend(Color color, float position)
         {
             Color = color;
             Position = position;
         }
 
-        public Color Color { get; set; }
-        public float Position { get; set; }
+        public Color Color { get; private set; }
+        public float Position { get; private set; }
     }
 
     public class BackgroundColorBlendCollection : List<BackgroundColorBlend>
