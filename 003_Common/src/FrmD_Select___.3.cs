@@ -609,7 +609,7 @@ namespace Common
             // always returns true, whether or not the selection moved.
             if (_NowControl == NowControl.Goods)
             {
-                _NowDgv = (DataGridView)dgv_Goods;
+                _NowDgv = dgv_Goods;
                 if (_NowDgv.Rows.Count > 0 && _NowDgv.CurrentRow.Index > 0)
                 {
                     _NowDgv.CurrentCell = _NowDgv.Rows[_NowDgv.CurrentRow.Index - 1].Cells[colFen_GoodsPinYin.Name];
@@ -628,7 +628,7 @@ namespace Common
             // Moving within the stock grid leaves the Enter state unchanged.
             if (_NowControl == NowControl.NowLib)
             {
-                _NowDgv = (DataGridView)dgv_NowLib;
+                _NowDgv = dgv_NowLib;
                 if (_NowDgv.Rows.Count > 0 && _NowDgv.CurrentRow.Index > 0)
                 {
                     _NowDgv.CurrentCell = _NowDgv.Rows[_NowDgv.CurrentRow.Index - 1].Cells[colFen_Goods_ID.Name];
@@ -644,7 +644,7 @@ namespace Common
         {
             if (_NowControl == NowControl.Goods)
             {
-                _NowDgv = (DataGridView)dgv_Goods;
+                _NowDgv = dgv_Goods;
                 if (_NowDgv.Rows.Count > 0 && _NowDgv.CurrentRow.Index < _NowDgv.Rows.Count - 1)
                 {
                     _NowDgv.CurrentCell = _NowDgv.Rows[_NowDgv.CurrentRow.Index + 1].Cells[colFen_GoodsPinYin.Name];
@@ -658,7 +658,7 @@ namespace Common
             }
             if (_NowControl == NowControl.NowLib)
             {
-                _NowDgv = (DataGridView)dgv_NowLib;
+                _NowDgv = dgv_NowLib;
                 if (_NowDgv.Rows.Count > 0 && _NowDgv.CurrentRow.Index < _NowDgv.Rows.Count - 1)
                 {
                     _NowDgv.CurrentCell = _NowDgv.Rows[_NowDgv.CurrentRow.Index + 1].Cells[colFen_Goods_ID.Name];

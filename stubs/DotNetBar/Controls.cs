@@ -57,6 +57,12 @@ namespace DevComponents.DotNetBar.Controls
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
 
+        /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
+        public void DataSourceDefault(object dataSource)
+        {
+            DataSource = dataSource;
+        }
+
         public void BeginInit()
         {
             ((System.ComponentModel.ISupportInitialize)this).BeginInit();
