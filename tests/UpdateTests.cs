@@ -1,0 +1,233 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using MibeRixServer;
+using ObvaLor;
+using update;
+using UpdateUntil;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    // The update classes keep their paths and settings in statics and run message loops: one at a time.
+    [CollectionDefinition("update", DisableParallelization = true)]
+    public class UpdateCollection { }
+
+    /// <summary>
+    /// 004_update on a program folder (app, with Update\ and its update.xml) and an update folder
+    /// (share\App, descriptors and packages) made here. Paths end in "\" as the code builds them
+    /// (MONO_IOMAP=all).
+    /// </summary>
+    [Collection("update")]
+    public class UpdateTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "UpdateTests_" + Guid.NewGuid().ToString("N"));
+        private readonly string app, upd, share, copierLog;
+
+        public UpdateTests()
+        {
+            app = Path.Combine(root, "app");
+            upd = Path.Combine(app, "Update");
+            share = Path.Combine(root, "share");
+            copierLog = Path.Combine(root, "copier.log");
+            foreach (string d in new[] { "升级包", "新软件文件", "原软件备份" })
+                Directory.CreateDirectory(Path.Combine(upd, d));
+            Directory.CreateDirectory(Path.Combine(app, "data"));
+            System.IO.File.WriteAllText(Path.Combine(app, "main.txt"), "1.0");
+            System.IO.File.WriteAllText(Path.Combine(app, "data", "locked.dat"), "records");
+            System.IO.File.WriteAllText(Path.Combine(upd, "update.xml"),
+                "<item><serverpath>" + share + "</serverpath><updatepath></updatepath><newversion></newversion><date></date>"
+                + "<description></description><recover>false</recover><isfinishdownload>false</isfinishdownload><mainDate></mainDate></item>");
+            Directory.CreateDirectory(Path.Combine(share, "App"));
+            descriptor("0.9");
+            descriptor("1.1");
+            descriptor("1.2");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(root, true);
+        }
+
+        private void descriptor(string v)
+        {
+            System.IO.File.WriteAllText(Path.Combine(share, "App", v + ".xml"),
+                "<item><number>" + v + "</number><date>2024-0" + v[2] + "-01</date><description>版本" + v + "</description><rarpath>" + v + ".rar</rarpath></item>");
+        }
+
+        // A package as the maker packs it: the new files, and Copy\UpdateCopy.exe, which here only notes where it was started from.
+        private string package(string v)
+        {
+            string pkg = Path.Combine(root, "pkg" + v);
+            Directory.CreateDirectory(Path.Combine(pkg, "Copy"));
+            System.IO.File.WriteAllText(Path.Combine(pkg, "main.txt"), v);
+            CompilerResults r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(
+                new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(pkg, "Copy", "UpdateCopy.exe") },
+                "class C { static void Main() { System.IO.File.AppendAllText(@\"" + copierLog + "\", typeof(C).Assembly.Location + \"\\n\"); } }");
+            Assert.False(r.Errors.HasErrors);
+            Assert.True(myRar.RAR(pkg, Path.Combine(share, "App") + "/", v + ".rar", ""));
+            return Path.Combine(share, "App", v + ".rar");
+        }
+
+        // What the updater reads from <its folder>\update.xml.
+        private void settings(string updatepath, string newversion)
+        {
+            XML.updatePath = app + "\\";
+            XML xml = new XML("\\Update\\update.xml");
+            xml.loadXML();
+            xml.setUpdatepath(updatepath);
+            xml.setNewVersion(newversion);
+        }
+
+        // Frm_升级 as update.exe starts it from <app>\Update\.
+        private Frm_升级 updater(params string[] args)
+        {
+            XML.updatePath = upd + "\\";
+            XML.upateRarPath = XML.updatePath + "升级包\\";
+            XML.updateNoRarPath = XML.updatePath + "新软件文件\\";
+            XML.updateBackResorce = XML.updatePath + "原软件备份\\";
+            new Log(XML.updatePath);
+            Frm_升级 form = args.Length == 1 ? new Frm_升级(args[0]) : new Frm_升级(args[0], args[1], args[2]);
+            form.copypath = XML.updatePath;
+            return form;
+        }
+
+        // Runs the form's message loop; dialog is called with each other window that opens, and the form
+        // is closed once done says so. After 60 s it closes every window it finds, message boxes too.
+        private static void run(Form form, Action<Form> dialog, Func<bool> done = null)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            Timer watch = new Timer { Interval = 200 };
+            watch.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
+                    dialog(f);
+                if (done != null && done())
+                    form.Close();
+                if (DateTime.Now > end)
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        f.Close();
+            };
+            watch.Start();
+            Application.Run(form);
+            watch.Stop();
+            Assert.True(DateTime.Now <= end, "the updater did not finish");
+        }
+
+        private string[] copierStarts()
+        {
+            for (int i = 0; i < 100 && !System.IO.File.Exists(copierLog); i++)
+                System.Threading.Thread.Sleep(100);
+            return System.IO.File.Exists(copierLog) ? System.IO.File.ReadAllLines(copierLog).Select(l => l.Replace('\\', '/')).ToArray() : new string[0];
+        }
+
+        private static T control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        [DllImport("libc")] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern int flock(int fd, int operation);
+        [DllImport("libc")] private static extern int close(int fd);
+
+        // Frm_升级提示 lists the versions newer than the running one, newest first, and stores the chosen package in update.xml.
+        [Fact]
+        public void Frm_升级提示_offers_the_newer_versions_and_stores_the_chosen_one()
+        {
+            System.IO.File.WriteAllText(Path.Combine(share, "App", "1.1.rar"), "");
+            System.IO.File.WriteAllText(Path.Combine(share, "App", "1.2.rar"), "");
+            XML.updatePath = app + "\\";
+            using (Frm_升级提示 form = new Frm_升级提示("1.0", "App"))
+            {
+                form.Show();
+                ComboBox versions = control<ComboBox>(form, "cb_可升级版本");
+                Assert.Equal(new[] { "1.2", "1.1" }, versions.Items.Cast<System.Data.DataRowView>().Select(r => r["版本"].ToString()));
+                Assert.Equal("版本1.2", control<Control>(form, "txt_更新内容").Text);
+
+                versions.SelectedIndex = 1;
+                control<Button>(form, "btn_确定").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            string stored = System.IO.File.ReadAllText(Path.Combine(upd, "update.xml")).Replace('\\', '/');
+            Assert.Contains("<updatepath>" + share + "/App/1.1.rar</updatepath>", stored);
+            Assert.Contains("<newversion>1.1</newversion>", stored);
+            Assert.Contains("<description>版本1.1</description>", stored);
+        }
+
+        // The updater copies the package, tests and unpacks it, lists the file another program holds,
+        // carries on after 重试 once it is free, backs the program up and starts the package's copier.
+        [Fact]
+        public void Frm_升级_updates_from_the_package_after_a_locked_file_is_freed()
+        {
+            settings(package("1.1"), "1.1");
+            string locked = Path.Combine(app, "data", "locked.dat");
+            int fd = open(locked, 2);
+            Assert.Equal(0, flock(fd, 2));
+            string listed = null;
+
+            run(updater("1.0"), f =>
+            {
+                if (f is FrmD_出错文件 && listed == null)
+                {
+                    listed = control<Control>(f, "txt_文件列表").Text;
+                    close(fd);
+                    control<Button>(f, "btn_重试").PerformClick();
+                }
+            });
+
+            Assert.Equal(locked, listed.Replace('\\', '/').Trim());
+            Assert.True(System.IO.File.Exists(Path.Combine(upd, "升级包", "1.1.rar")));
+            Assert.Equal("1.1", System.IO.File.ReadAllText(Path.Combine(upd, "新软件文件", "1.1", "main.txt")));
+            Assert.Equal("1.0", System.IO.File.ReadAllText(Path.Combine(upd, "原软件备份", "1.0", "main.txt")));
+            Assert.Equal("records", System.IO.File.ReadAllText(Path.Combine(upd, "原软件备份", "1.0", "data", "locked.dat")));
+            Assert.Equal(new[] { Path.Combine(upd, "新软件文件", "1.1", "Copy", "UpdateCopy.exe") }, copierStarts());
+        }
+
+        // 恢复: the copier of the unpacked package goes into the highest backup, and is started from there.
+        [Fact]
+        public void Frm_升级_restores_the_highest_backup()
+        {
+            Assert.True(myRar.UnRAR(Path.Combine(upd, "新软件文件", "1.2"), package("1.2"), ""));
+            Directory.CreateDirectory(Path.Combine(upd, "原软件备份", "0.9"));
+            Directory.CreateDirectory(Path.Combine(upd, "原软件备份", "1.0"));
+
+            run(updater("1.2", "App", "恢复"), f => { });
+
+            Assert.Equal(new[] { Path.Combine(upd, "原软件备份", "1.0", "Copy", "UpdateCopy.exe") }, copierStarts());
+        }
+
+        // A damaged package stops the update with the code's question (提示, OK/Cancel); Cancel leaves it stopped, nothing unpacked.
+        [Fact]
+        public void Frm_升级_stops_on_a_damaged_package()
+        {
+            string rar = package("1.2");
+            byte[] bytes = System.IO.File.ReadAllBytes(rar);
+            Array.Clear(bytes, bytes.Length / 2, 64);
+            System.IO.File.WriteAllBytes(rar, bytes);
+            settings(rar, "1.2");
+            Frm_升级 form = updater("1.1");
+            string asked = null, state = null;
+
+            run(form, f =>
+            {
+                if (asked == null)
+                {
+                    asked = f.Text;
+                    f.Controls.OfType<Button>().Single(b => b.DialogResult == DialogResult.Cancel || b.Text == "Cancel").PerformClick();
+                }
+            }, () =>
+            {
+                if (asked != null && form.is停止程序)
+                    state = control<Label>(form, "lab_当前操作").Text;
+                return state != null;
+            });
+
+            Assert.Equal("提示", asked);
+            Assert.Equal("升级出错,无法继续升级!", state);
+            Assert.False(Directory.Exists(Path.Combine(upd, "新软件文件", "1.2")));
+        }
+    }
+}
