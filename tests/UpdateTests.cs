@@ -38,9 +38,12 @@ namespace Pharmacy.Tests
             Directory.CreateDirectory(Path.Combine(app, "data"));
             System.IO.File.WriteAllText(Path.Combine(app, "main.txt"), "1.0");
             System.IO.File.WriteAllText(Path.Combine(app, "data", "locked.dat"), "records");
-            System.IO.File.WriteAllText(Path.Combine(upd, "update.xml"),
-                "<item><serverpath>" + share + "</serverpath><updatepath></updatepath><newversion></newversion><date></date>"
-                + "<description></description><recover>false</recover><isfinishdownload>false</isfinishdownload><mainDate></mainDate></item>");
+            // The settings as shipped (004_update/update.xml), pointed at the update folder.
+            System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "update.xml"), Path.Combine(upd, "update.xml"));
+            XML.updatePath = app + "\\";
+            XML xml = new XML("\\Update\\update.xml");
+            xml.loadXML();
+            xml.setServerPath(share);
             Directory.CreateDirectory(Path.Combine(share, "App"));
             descriptor("0.9");
             descriptor("1.1");
@@ -75,9 +78,7 @@ namespace Pharmacy.Tests
         // What the updater reads from <its folder>\update.xml.
         private void settings(string updatepath, string newversion)
         {
-            XML.updatePath = app + "\\";
             XML xml = new XML("\\Update\\update.xml");
-            xml.loadXML();
             xml.setUpdatepath(updatepath);
             xml.setNewVersion(newversion);
         }
