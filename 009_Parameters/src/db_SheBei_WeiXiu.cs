@@ -5,7 +5,7 @@ using Frame.Database;
 
 
 namespace Parameters{
-	public class db_SheBei_WeiXiu : base_db
+	public partial class db_SheBei_WeiXiu : base_db
 	{
 		#region 构造函数
 		public db_SheBei_WeiXiu()

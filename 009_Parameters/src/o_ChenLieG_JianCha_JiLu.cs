@@ -9,7 +9,7 @@ namespace Parameters
  /// One inspection record for displayed stock. Every field starts at a fixed default, so a value
  /// never read from a row stays 0, an empty string or DateTime.MinValue.
  /// </summary>
- public class o_ChenLieG_JianCha_JiLu
+ public partial class o_ChenLieG_JianCha_JiLu
   {
   
    private int _检查记录ID ;
@@ -188,6 +188,7 @@ namespace Parameters
      if( i >= 0 ){
      if(dr["检查计划ID"]!=System.DBNull.Value) _检查计划ID=int.Parse(dr["检查计划ID"].ToString());
      }
+     Mapping_状态(dr);
  	 
      	
          

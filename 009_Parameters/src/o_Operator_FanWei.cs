@@ -5,7 +5,7 @@ using Frame;
  
 namespace Parameters
 {
-	public class o_Operator_FanWei
+	public partial class o_Operator_FanWei
     {	
 		#region  属性定义
 

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+
+namespace Parameters
+{
+    public class biz_Goods
+    {
+        public biz_Goods()
+        {
+        }
+
+        public static bool Add(o_Goods obj1)
+        {
+            db_Goods db = new db_Goods();
+            return db.Insert(obj1);
+        }
+
+        public static bool Add(o_Goods obj1, ref int autoID)
+        {
+            db_Goods db = new db_Goods();
+            return db.Insert(obj1, ref autoID);
+        }
+
+        public static bool Modify(o_Goods obj1)
+        {
+            db_Goods db = new db_Goods();
+            return db.Update(obj1);
+        }
+
+        public static bool Modify(o_Goods obj1, string fieldList)
+        {
+            db_Goods db = new db_Goods();
+            return db.Update(obj1, fieldList);
+        }
+
+        public static os_Goods QueryAll()
+        {
+            db_Goods db = new db_Goods();
+            DataSet ds = db.SelectAll();
+            os_Goods os = new os_Goods();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
+
+        public static o_Goods Query_oByID(string str_商品ID)
+        {
+            db_Goods db = new db_Goods();
+            DataSet ds = db.SelectByID(str_商品ID);
+            os_Goods os = new os_Goods();
+            if (os.Mapping(ds))
+                return os.objs[0];
+            else
+                return null;
+        }
+
+        public static o_Goods Query_oByCond(string cond)
+        {
+            db_Goods db = new db_Goods();
+            DataSet ds = db.SelectByCond(cond);
+            os_Goods os = new os_Goods();
+            if (os.Mapping(ds))
+                return os.objs[0];
+            else
+                return null;
+        }
+
+        public static os_Goods Query_osByCond(string cond)
+        {
+            db_Goods db = new db_Goods();
+            DataSet ds = db.SelectByCond(cond);
+            os_Goods os = new os_Goods();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
+    }
+}

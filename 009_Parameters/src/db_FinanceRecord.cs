@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_FinanceRecord : Frame.Database.base_db
+    {
+        public db_FinanceRecord()
+        {
+        }
+
+        public bool Insert(o_FinanceRecord obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("FinanceRecord");
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("金额", obj1.金额);
+            sb.AddField("收入或支出", obj1.收入或支出);
+            sb.AddField("已作废", obj1.已作废);
+            sb.AddField("经办人", obj1.经办人);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("备注", obj1.备注);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_FinanceRecord obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("FinanceRecord");
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("金额", obj1.金额);
+            sb.AddField("收入或支出", obj1.收入或支出);
+            sb.AddField("已作废", obj1.已作废);
+            sb.AddField("经办人", obj1.经办人);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("备注", obj1.备注);
+            sb.SetUpdateWhere("资产分类ID", obj1.资产分类ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_FinanceRecord obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("FinanceRecord");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("资产分类ID", obj1.资产分类ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_资产分类ID)
+        {
+            string strSql = "delete from FinanceRecord where 资产分类ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_资产分类ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from FinanceRecord order by 资产分类ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_资产分类ID)
+        {
+            string strSql = "select * from FinanceRecord where 资产分类ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_资产分类ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from FinanceRecord where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

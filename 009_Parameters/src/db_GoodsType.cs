@@ -1,0 +1,62 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_GoodsType : Frame.Database.base_db
+    {
+        public db_GoodsType()
+        {
+        }
+
+        public bool Insert(o_GoodsType obj1, ref int autoID)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("GoodsType");
+            sb.AddField("分类编号", obj1.分类编号);
+            sb.AddField("名称", obj1.名称);
+            sb.AddField("上级ID", obj1.上级ID);
+            sb.AddField("序号", obj1.序号);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Update(o_GoodsType obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("GoodsType");
+            sb.AddField("分类编号", obj1.分类编号);
+            sb.AddField("名称", obj1.名称);
+            sb.AddField("上级ID", obj1.上级ID);
+            sb.AddField("序号", obj1.序号);
+            sb.SetUpdateWhere("分类ID", obj1.分类ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_分类ID)
+        {
+            string strSql = "delete from GoodsType where 分类ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_分类ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from GoodsType order by 分类ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_分类ID)
+        {
+            string strSql = "select * from GoodsType where 分类ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_分类ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from GoodsType " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

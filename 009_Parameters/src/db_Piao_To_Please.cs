@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_Piao_To_Please : Frame.Database.base_db
+    {
+        public db_Piao_To_Please()
+        {
+        }
+
+        public bool Insert(o_Piao_To_Please obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Piao_To_Please");
+            sb.AddField("从门店ID", obj1.从门店ID);
+            sb.AddField("到门店ID", obj1.到门店ID);
+            sb.AddField("票号", obj1.票号);
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("时间", obj1.时间);
+            sb.AddField("调库方式", obj1.调库方式);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("请货员", obj1.请货员);
+            sb.AddField("品种数", obj1.品种数);
+            sb.AddField("审核状态", obj1.审核状态);
+            sb.AddField("是否打印", obj1.是否打印);
+            sb.AddField("备注", obj1.备注);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Insert(o_Piao_To_Please obj1, ref int autoID)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Piao_To_Please");
+            sb.AddField("从门店ID", obj1.从门店ID);
+            sb.AddField("到门店ID", obj1.到门店ID);
+            sb.AddField("票号", obj1.票号);
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("时间", obj1.时间);
+            sb.AddField("调库方式", obj1.调库方式);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("请货员", obj1.请货员);
+            sb.AddField("品种数", obj1.品种数);
+            sb.AddField("审核状态", obj1.审核状态);
+            sb.AddField("是否打印", obj1.是否打印);
+            sb.AddField("备注", obj1.备注);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Update(o_Piao_To_Please obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Piao_To_Please");
+            sb.AddField("从门店ID", obj1.从门店ID);
+            sb.AddField("到门店ID", obj1.到门店ID);
+            sb.AddField("票号", obj1.票号);
+            sb.AddField("日期", obj1.日期);
+            sb.AddField("时间", obj1.时间);
+            sb.AddField("调库方式", obj1.调库方式);
+            sb.AddField("操作员", obj1.操作员);
+            sb.AddField("请货员", obj1.请货员);
+            sb.AddField("品种数", obj1.品种数);
+            sb.AddField("审核状态", obj1.审核状态);
+            sb.AddField("是否打印", obj1.是否打印);
+            sb.AddField("备注", obj1.备注);
+            sb.SetUpdateWhere("请货票ID", obj1.请货票ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_Piao_To_Please obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Piao_To_Please");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("请货票ID", obj1.请货票ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_请货票ID)
+        {
+            string strSql = "delete from Piao_To_Please where 请货票ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_请货票ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from Piao_To_Please order by 请货票ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_请货票ID)
+        {
+            string strSql = "select * from Piao_To_Please where 请货票ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_请货票ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from Piao_To_Please where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

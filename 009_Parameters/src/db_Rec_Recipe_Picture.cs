@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_Rec_Recipe_Picture : Frame.Database.base_db
+    {
+        public db_Rec_Recipe_Picture()
+        {
+        }
+
+        public bool Insert(o_Rec_Recipe_Picture obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Rec_Recipe_Picture");
+            sb.AddField("数据", obj1.数据);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Insert(o_Rec_Recipe_Picture obj1, ref int autoID)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Rec_Recipe_Picture");
+            sb.AddField("数据", obj1.数据);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Update(o_Rec_Recipe_Picture obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Rec_Recipe_Picture");
+            sb.AddField("数据", obj1.数据);
+            sb.SetUpdateWhere("记录ID", obj1.记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_Rec_Recipe_Picture obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Rec_Recipe_Picture");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("记录ID", obj1.记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_记录ID)
+        {
+            string strSql = "delete from Rec_Recipe_Picture where 记录ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_记录ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from Rec_Recipe_Picture order by 记录ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_记录ID)
+        {
+            string strSql = "select * from Rec_Recipe_Picture where 记录ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_记录ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from Rec_Recipe_Picture where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

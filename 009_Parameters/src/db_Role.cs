@@ -1,0 +1,13 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_Role : Frame.Database.base_db
+    {
+        public db_Role()
+        {
+        }
+    }
+}

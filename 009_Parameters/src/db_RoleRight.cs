@@ -1,0 +1,44 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_RoleRight : Frame.Database.base_db
+    {
+        public db_RoleRight()
+        {
+        }
+
+        public bool Insert(o_RoleRight obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("RoleRight");
+            sb.AddField("角色ID", obj1.角色ID);
+            sb.AddField("权限ID", obj1.权限ID);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_RoleRight obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("RoleRight");
+            sb.SetUpdateWhere("角色ID", obj1.角色ID);
+            string strSql = sb.GetSql_Update() + " and [权限ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.权限ID));
+        }
+
+        public bool Delete(string str_角色ID, string str_权限ID)
+        {
+            string strSql = "delete from RoleRight where 角色ID=@ID1 and 权限ID=@ID2";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_角色ID), new SqlParameter("@ID2", str_权限ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from RoleRight order by 角色ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

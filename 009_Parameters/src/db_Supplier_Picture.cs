@@ -1,0 +1,94 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_Supplier_Picture : Frame.Database.base_db
+    {
+        public db_Supplier_Picture()
+        {
+        }
+
+        public bool Insert(o_Supplier_Picture obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Supplier_Picture");
+            sb.AddField("关联类型", obj1.关联类型);
+            sb.AddField("关联ID", obj1.关联ID);
+            sb.AddField("明细类型", obj1.明细类型);
+            sb.AddField("图片格式", obj1.图片格式);
+            sb.AddField("长度", obj1.长度);
+            sb.AddField("备注", obj1.备注);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Insert(o_Supplier_Picture obj1, ref int autoID)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Supplier_Picture");
+            sb.AddField("关联类型", obj1.关联类型);
+            sb.AddField("关联ID", obj1.关联ID);
+            sb.AddField("明细类型", obj1.明细类型);
+            sb.AddField("图片格式", obj1.图片格式);
+            sb.AddField("长度", obj1.长度);
+            sb.AddField("备注", obj1.备注);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Update(o_Supplier_Picture obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Supplier_Picture");
+            sb.AddField("关联类型", obj1.关联类型);
+            sb.AddField("关联ID", obj1.关联ID);
+            sb.AddField("明细类型", obj1.明细类型);
+            sb.AddField("图片格式", obj1.图片格式);
+            sb.AddField("长度", obj1.长度);
+            sb.AddField("备注", obj1.备注);
+            sb.SetUpdateWhere("PIC_ID", obj1.PIC_ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_Supplier_Picture obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Supplier_Picture");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("PIC_ID", obj1.PIC_ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_PIC_ID)
+        {
+            string strSql = "delete from Supplier_Picture where PIC_ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_PIC_ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from Supplier_Picture order by PIC_ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_PIC_ID)
+        {
+            string strSql = "select * from Supplier_Picture where PIC_ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_PIC_ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from Supplier_Picture where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

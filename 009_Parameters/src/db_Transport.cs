@@ -1,0 +1,109 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_Transport : Frame.Database.base_db
+    {
+        public db_Transport()
+        {
+        }
+
+        public bool Insert(o_Transport obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Transport");
+            sb.AddField("运输单类型", obj1.运输单类型);
+            sb.AddField("门店ID", obj1.门店ID);
+            sb.AddField("发货地址", obj1.发货地址);
+            sb.AddField("发货日期及时间", obj1.发货日期及时间);
+            sb.AddField("收货单位", obj1.收货单位);
+            sb.AddField("收货地址", obj1.收货地址);
+            sb.AddField("收货日期及时间", obj1.收货日期及时间);
+            sb.AddField("录入日期", obj1.录入日期);
+            sb.AddField("记录状态", obj1.记录状态);
+            sb.AddField("车辆状况", obj1.车辆状况);
+            sb.AddField("货单号", obj1.货单号);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Insert(o_Transport obj1, ref int autoID)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Transport");
+            sb.AddField("运输单类型", obj1.运输单类型);
+            sb.AddField("门店ID", obj1.门店ID);
+            sb.AddField("发货地址", obj1.发货地址);
+            sb.AddField("发货日期及时间", obj1.发货日期及时间);
+            sb.AddField("收货单位", obj1.收货单位);
+            sb.AddField("收货地址", obj1.收货地址);
+            sb.AddField("收货日期及时间", obj1.收货日期及时间);
+            sb.AddField("录入日期", obj1.录入日期);
+            sb.AddField("记录状态", obj1.记录状态);
+            sb.AddField("车辆状况", obj1.车辆状况);
+            sb.AddField("货单号", obj1.货单号);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Update(o_Transport obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Transport");
+            sb.AddField("运输单类型", obj1.运输单类型);
+            sb.AddField("门店ID", obj1.门店ID);
+            sb.AddField("发货地址", obj1.发货地址);
+            sb.AddField("发货日期及时间", obj1.发货日期及时间);
+            sb.AddField("收货单位", obj1.收货单位);
+            sb.AddField("收货地址", obj1.收货地址);
+            sb.AddField("收货日期及时间", obj1.收货日期及时间);
+            sb.AddField("录入日期", obj1.录入日期);
+            sb.AddField("记录状态", obj1.记录状态);
+            sb.AddField("车辆状况", obj1.车辆状况);
+            sb.AddField("货单号", obj1.货单号);
+            sb.SetUpdateWhere("药品运输记录ID", obj1.药品运输记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_Transport obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("Transport");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("药品运输记录ID", obj1.药品运输记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_药品运输记录ID)
+        {
+            string strSql = "delete from Transport where 药品运输记录ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_药品运输记录ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from Transport order by 药品运输记录ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_药品运输记录ID)
+        {
+            string strSql = "select * from Transport where 药品运输记录ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_药品运输记录ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from Transport where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public class db_WenShiDu_File : Frame.Database.base_db
+    {
+        public db_WenShiDu_File()
+        {
+        }
+
+        public bool Insert(o_WenShiDu_File obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("WenShiDu_File");
+            sb.AddField("类型", obj1.类型);
+            sb.AddField("对应帐明细ID", obj1.对应帐明细ID);
+            sb.AddField("对应票ID", obj1.对应票ID);
+            sb.AddField("文件内容", obj1.文件内容);
+            sb.AddField("文件格式", obj1.文件格式);
+            sb.AddField("长度", obj1.长度);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("已审核", obj1.已审核);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_WenShiDu_File obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("WenShiDu_File");
+            sb.AddField("类型", obj1.类型);
+            sb.AddField("对应帐明细ID", obj1.对应帐明细ID);
+            sb.AddField("对应票ID", obj1.对应票ID);
+            sb.AddField("文件内容", obj1.文件内容);
+            sb.AddField("文件格式", obj1.文件格式);
+            sb.AddField("长度", obj1.长度);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("已审核", obj1.已审核);
+            sb.SetUpdateWhere("记录ID", obj1.记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Update(o_WenShiDu_File obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("WenShiDu_File");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("记录ID", obj1.记录ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        public bool Delete(string str_记录ID)
+        {
+            string strSql = "delete from WenShiDu_File where 记录ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_记录ID));
+        }
+
+        public DataSet SelectAll()
+        {
+            string strSql = "select * from WenShiDu_File order by 记录ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        public DataSet SelectByID(string str_记录ID)
+        {
+            string strSql = "select * from WenShiDu_File where 记录ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_记录ID));
+        }
+
+        public DataSet SelectByCond(string cond)
+        {
+            string strSql = "select * from WenShiDu_File where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+    }
+}
