@@ -192,3 +192,87 @@ GO
 INSERT INTO 操作员 (门店ID, 科室ID, 输入码, 权限类别, 姓名, 有效日期, 密码, 是否停用, 销售优惠限额, 启用折扣分类使用权, 编号, 信息员, 是否跨店查询所有门店)
 VALUES (1, 0, N'GLY', N'管理员', N'管理员', '2099-12-31', N'202cb962ac59075b964b07152d234b70', N'否', 0, 0, N'001', 0, 0)
 GO
+
+-- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
+
+-- Stock (Parameters.o_NowLib, db_NowLib): one row per batch of a goods in a shop's warehouse.
+CREATE TABLE NowLib (
+    库存ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    商品ID int NOT NULL,
+    货位 nvarchar(50) NULL,
+    数量 decimal(18,4) NOT NULL DEFAULT 0,
+    采购税点 decimal(18,4) NULL,
+    批号 nvarchar(50) NULL,
+    有效期 datetime NULL,
+    显示进价 decimal(18,4) NULL,
+    实际进价 decimal(18,4) NOT NULL DEFAULT 0,
+    供应商ID int NULL,
+    入库日期 datetime NULL,
+    销完日期 datetime NULL,
+    采购带票 int NULL,
+    采购付款方式 int NULL,
+    生产日期 datetime NULL,
+    锁定 int NULL,
+    灭菌批号 nvarchar(50) NULL,
+    电子检验报告查验码 nvarchar(100) NULL,
+    上次养护检查日期 datetime NULL
+)
+GO
+
+-- The stock as at the last closing (the next closing's opening stock), and the copy of the stock that a
+-- closing works on; the main program clears both every day when daily closing is off.
+CREATE TABLE NowLib0 (
+    库存ID int NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    商品ID int NOT NULL,
+    批号 nvarchar(50) NULL,
+    有效期 datetime NULL,
+    数量 decimal(18,4) NOT NULL,
+    实际进价 decimal(18,4) NOT NULL
+)
+GO
+CREATE TABLE NowLibTmp (
+    库存ID int NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    商品ID int NOT NULL,
+    批号 nvarchar(50) NULL,
+    有效期 datetime NULL,
+    数量 decimal(18,4) NOT NULL,
+    实际进价 decimal(18,4) NOT NULL
+)
+GO
+
+-- The closing record (Parameters.o_DayReport_Lib, db_DayReport_Lib): per shop, warehouse and closing date.
+CREATE TABLE 表_日结帐结余表 (
+    日结帐记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    日期 datetime NOT NULL,
+    期初金额 decimal(18,2) NULL,
+    入库金额 decimal(18,2) NULL,
+    调库金额 decimal(18,2) NULL,
+    出库金额 decimal(18,2) NULL,
+    成本金额 decimal(18,2) NULL,
+    结余金额 decimal(18,2) NULL,
+    优惠金额 decimal(18,2) NULL,
+    利润 decimal(18,2) NULL,
+    内部调入金额 decimal(18,2) NULL,
+    内部调出金额 decimal(18,2) NULL,
+    外部调入金额 decimal(18,2) NULL,
+    外部调出金额 decimal(18,2) NULL
+)
+GO
+
+-- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used.
+CREATE TABLE 日结账单据 (
+    日期 datetime NOT NULL PRIMARY KEY,
+    状态 nvarchar(20) NOT NULL,
+    记录时间 datetime NULL
+)
+GO
+
+-- ===== end of daily closing =====

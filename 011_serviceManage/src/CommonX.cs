@@ -11,6 +11,7 @@ using System.Net.Sockets;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections.Generic;
+using Frame;
 
 
 namespace service_Manage
@@ -18,6 +19,8 @@ namespace service_Manage
     public class CommonX
     {
         static string Regist_AppName = "金证服务器";
+        //注册表中保存开机启动设置的分组
+        public static string KEY_RUN = "Run";
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool Is_软件进程已启动()

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using service_Manage;
 using Frame.Database;
-using MODEL;
 using Frame;
 namespace service_Manage
 {

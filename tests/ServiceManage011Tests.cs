@@ -1,0 +1,327 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Microsoft.Win32;
+using service_Manage;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// 011_serviceManage, the daily-closing service tool: its window (Frm_Server) started as the
+    /// program starts it, against the SQL Server stand-in of the shipped ConnectMsg.xml, and the
+    /// daily closing (Stock.biz_JieZhang) it runs by hand and by its timer.
+    /// </summary>
+    public class ServiceManage011Tests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "ServiceManage011Tests_" + Guid.NewGuid().ToString("N"));
+        readonly string oldXml = global_Set.xml_Local_Set, oldConn = global_Set.xml_ConnectMsg, oldLog = global_Set.save_log_Path;
+        readonly int oldHour = global_Set.int_小时, oldMinute = global_Set.int_分钟;
+
+        public ServiceManage011Tests()
+        {
+            global_Set.save_log_Path = Path.Combine(dir, "log");
+            Directory.CreateDirectory(global_Set.save_log_Path);
+            global_Set.xml_Local_Set = Path.Combine(dir, "MyLocalSet.xml");
+            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
+            // away from the current time, so that the window's timer does not close on its own
+            global_Set.int_小时 = (DateTime.Now.Hour + 12) % 24;
+        }
+
+        public void Dispose()
+        {
+            global_Set.xml_Local_Set = oldXml;
+            global_Set.xml_ConnectMsg = oldConn;
+            global_Set.save_log_Path = oldLog;
+            global_Set.int_小时 = oldHour;
+            global_Set.int_分钟 = oldMinute;
+            global_Set.is启用日结账 = false;
+            Directory.Delete(dir, true);
+        }
+
+        static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+        }
+
+        static void Handler(object obj, string name)
+        {
+            obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(obj, new object[] { obj, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Disposes the window; its tray icon is disposed by itself first, since Mono's NotifyIcon does
+        /// not join the form's components and its finalizer would otherwise run after the display is gone.
+        /// </summary>
+        static void Close(Frm_Server frm)
+        {
+            Field<NotifyIcon>(frm, "NotifyIcon_托盘").Dispose();
+            frm.Dispose();
+        }
+
+        static Exception _failure;
+
+        /// <summary>Runs action once the next modal window (ShowDialog or MessageBox) is up; a failing step closes them all.</summary>
+        static void WhenIdle(Action action)
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                t.Stop();
+                t.Dispose();
+                try { action(); }
+                catch (Exception ex)
+                {
+                    _failure = _failure ?? ex;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Close();
+                }
+            };
+            t.Start();
+        }
+
+        static void Check()
+        {
+            Exception ex = _failure;
+            _failure = null;
+            if (ex != null) throw new Exception("step in a window failed", ex);
+        }
+
+        /// <summary>Answers the message box on top with its button of that text; returns the box's text (Mono keeps it in msgbox_text).</summary>
+        static string AnswerMessageBox(string button)
+        {
+            Form box = Application.OpenForms.Cast<Form>().Last();
+            var field = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            string text = field == null ? box.Text : (string)field.GetValue(box);
+            box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            return text;
+        }
+
+        static void Connect()
+        {
+            ConnectMsg conMsg = new ConnectMsg();
+            conMsg.Read_XML_File();
+            Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
+        }
+
+        static void Sql(string sql, params SqlParameter[] pars)
+        {
+            Assert.True(base_db.dbFunction.ExecuteSQL(sql, pars), base_db.dbFunction.sErrMsg);
+        }
+
+        static DataTable Query(string sql)
+        {
+            return base_db.dbFunction.GetDataSet(sql, "", false).Tables[0];
+        }
+
+        /// <summary>Daily closing switched on in the server settings, no closing yet, stock of two goods in shop 1's warehouse 1.</summary>
+        static void EnterStockOfTwoGoods()
+        {
+            foreach (string table in new[] { "NowLib", "NowLib0", "NowLibTmp", "表_日结帐结余表", "日结账单据" })
+                Sql("DELETE FROM " + table);
+            Sql("DELETE FROM 全局设置 WHERE 设置名='is启用日结账'");
+            Sql("INSERT INTO 全局设置 (设置名, 设置值) VALUES ('is启用日结账', 'True')");
+            AddStock(101, "A2401", 10, 2.5m);
+            AddStock(102, "B2402", 4, 12m);
+        }
+
+        static void AddStock(int goods, string batch, decimal quantity, decimal price)
+        {
+            Sql("INSERT INTO NowLib (门店ID, 仓库ID, 商品ID, 批号, 数量, 实际进价) VALUES (1, 1, @商品ID, @批号, @数量, @实际进价)",
+                new SqlParameter("@商品ID", goods), new SqlParameter("@批号", batch), new SqlParameter("@数量", quantity), new SqlParameter("@实际进价", price));
+        }
+
+        /// <summary>
+        /// The program's start: the window loads the local settings (writing them first when
+        /// missing), checks the database connection on Shown and goes to the tray, and puts itself
+        /// in the registry's Run key; unticking "开机启动此程序" takes it out again.
+        /// </summary>
+        [Fact]
+        public void Tool_starts_checks_the_database_goes_to_the_tray_and_starts_with_Windows()
+        {
+            string exe = Application.ExecutablePath, exeName = exe.Substring(exe.LastIndexOf(@"\") + 1);
+            const string runKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run\", toolKey = @"SOFTWARE\金证服务器\Run\日记账服务管理工具";
+            base_db.dbFunction.CloseConnect();
+            Frm_Server frm = new Frm_Server();
+            try
+            {
+                frm.Show();
+                for (int i = 0; i < 100 && frm.Visible; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                Assert.False(frm.Visible);
+                Assert.False(frm.IsDisposed);
+                Assert.True(File.Exists(global_Set.xml_Local_Set));
+                Assert.Equal(ConnectionState.Open, base_db.dbFunction.DbConnect1.State);
+                Assert.Equal(exe, Registry.LocalMachine.OpenSubKey(runKey).GetValue(exeName));
+                Assert.Equal("", Registry.LocalMachine.OpenSubKey(toolKey).GetValue("Frm_Server"));
+                Assert.Contains(global_Set.int_小时 + "点", Field<Label>(frm, "txt_定时时间").Text);
+
+                Field<CheckBox>(frm, "chk_开机启动").Checked = false;
+                Assert.Equal(definecs.CommandDefine.ResStart, Registry.LocalMachine.OpenSubKey(toolKey).GetValue("Frm_Server"));
+                Assert.Equal("False", Registry.LocalMachine.OpenSubKey(runKey).GetValue(exeName));
+            }
+            finally
+            {
+                Close(frm);
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(runKey, true)) key?.DeleteValue(exeName, false);
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(toolKey, true)) key?.DeleteValue("Frm_Server", false);
+            }
+        }
+
+        /// <summary>
+        /// The closing time dialog refuses an hour or minute out of range and keeps the old time;
+        /// a right time is kept and saved to the local settings.
+        /// </summary>
+        [Fact]
+        public void Closing_time_dialog_refuses_a_wrong_time_and_saves_a_right_one()
+        {
+            global_Set.int_小时 = 23;
+            global_Set.int_分钟 = 0;
+            string refused = null;
+            using (FrmD_设置日结账时间 frm = new FrmD_设置日结账时间())
+            {
+                frm.Shown += (s, e) => WhenIdle(() =>
+                {
+                    Assert.Equal("23", Field<TextBox>(frm, "txt_小时").Text);
+                    Field<TextBox>(frm, "txt_小时").Text = "24";
+                    WhenIdle(() => refused = AnswerMessageBox("OK"));
+                    Field<Button>(frm, "btn_确定").PerformClick();
+                    Assert.True(frm.Visible);
+                    Assert.Equal(23, global_Set.int_小时);
+
+                    Field<TextBox>(frm, "txt_小时").Text = "6";
+                    Field<TextBox>(frm, "txt_分钟").Text = "30";
+                    Field<Button>(frm, "btn_确定").PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, frm.ShowDialog());
+                Check();
+            }
+            Assert.StartsWith("请输入正确的时间", refused);
+            global_Set.int_小时 = 0;
+            global_Set.int_分钟 = 0;
+            Assert.Equal("", global_Set.LoadAll_LocalSetting());
+            Assert.Equal(6, global_Set.int_小时);
+            Assert.Equal(30, global_Set.int_分钟);
+        }
+
+        /// <summary>
+        /// "执行结账" after its confirmation closes the stock of two goods: the stock is kept as
+        /// the closed stock, the closing record holds its value (10 × 2.5 + 4 × 12), the day's
+        /// document is saved and the shop is marked closed. A second closing on the same day is
+        /// refused, and none runs while daily closing is off.
+        /// </summary>
+        [Fact]
+        public void Closing_by_hand_closes_the_stock_and_records_it_once_a_day()
+        {
+            Connect();
+            EnterStockOfTwoGoods();
+            Frm_Server frm = new Frm_Server();
+            try
+            {
+                string question = null;
+                WhenIdle(() => question = AnswerMessageBox("OK"));
+                Handler(frm, "btn_手工总日结账_Click");
+                Check();
+                Assert.Contains("手工执行", question);
+                Assert.Contains("日结账操作成功", Field<TextBox>(frm, "txt_日志").Text);
+            }
+            finally
+            {
+                Close(frm);
+            }
+
+            DataTable record = Query("SELECT * FROM 表_日结帐结余表");
+            Assert.Single(record.Rows);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(record.Rows[0]["日期"]));
+            Assert.Equal(0m, Convert.ToDecimal(record.Rows[0]["期初金额"]));
+            Assert.Equal(73m, Convert.ToDecimal(record.Rows[0]["入库金额"]));
+            Assert.Equal(73m, Convert.ToDecimal(record.Rows[0]["结余金额"]));
+            DataTable closed = Query("SELECT 商品ID, 数量 FROM NowLib0 ORDER BY 商品ID");
+            Assert.Equal(new[] { "101:10", "102:4" }, closed.Rows.Cast<DataRow>().Select(r => r["商品ID"] + ":" + Convert.ToDecimal(r["数量"]).ToString("0")));
+            Assert.Empty(Query("SELECT * FROM NowLibTmp").Rows);
+            Assert.Equal("已使用过", Query("SELECT 状态 FROM 日结账单据").Rows.Cast<DataRow>().Single()["状态"]);
+            Assert.Equal("已结", Query("SELECT 结帐状态 FROM 门店 WHERE 门店ID=1").Rows[0][0]);
+
+            Assert.EndsWith("已经日结账", Stock.biz_JieZhang.do_每日定时日结账操作());
+            Assert.Single(Query("SELECT * FROM 表_日结帐结余表").Rows);
+
+            Sql("UPDATE 全局设置 SET 设置值='False' WHERE 设置名='is启用日结账'");
+            Sql("DELETE FROM 表_日结帐结余表");
+            Assert.Equal("未启用日结账功能", Stock.biz_JieZhang.do_每日定时日结账操作());
+            Assert.Empty(Query("SELECT * FROM 表_日结帐结余表").Rows);
+        }
+
+        /// <summary>
+        /// The window's timer closes at the set hour and minute: after yesterday's closing, 3 of
+        /// goods 101 sold (3 × 2.5 out) and a new batch of goods 102 in (2 × 12), today's record
+        /// opens with yesterday's stock value and ends with today's.
+        /// </summary>
+        [Fact]
+        public void Timer_closes_at_the_set_time_from_the_last_closed_stock()
+        {
+            Connect();
+            EnterStockOfTwoGoods();
+            Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
+            Sql("UPDATE 表_日结帐结余表 SET 日期=DATEADD(day, -1, 日期)");
+            Sql("UPDATE NowLib SET 数量=7 WHERE 商品ID=101");
+            AddStock(102, "B2409", 2, 12m);
+
+            Frm_Server frm = new Frm_Server();
+            try
+            {
+                for (int i = 0; i < 3 && !Field<TextBox>(frm, "txt_日志").Text.Contains("日结账"); i++)
+                {
+                    global_Set.int_小时 = DateTime.Now.Hour;
+                    global_Set.int_分钟 = DateTime.Now.Minute;
+                    Handler(frm, "timer_动态IP倒计时_Tick");
+                }
+                Assert.Contains("日结账操作成功", Field<TextBox>(frm, "txt_日志").Text);
+            }
+            finally
+            {
+                Close(frm);
+            }
+
+            DataRow today = Query("SELECT * FROM 表_日结帐结余表 ORDER BY 日期 DESC").Rows[0];
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(today["日期"]));
+            Assert.Equal(73m, Convert.ToDecimal(today["期初金额"]));
+            Assert.Equal(24m, Convert.ToDecimal(today["入库金额"]));
+            Assert.Equal(7.5m, Convert.ToDecimal(today["出库金额"]));
+            Assert.Equal(89.5m, Convert.ToDecimal(today["结余金额"]));
+            Assert.Equal(3, Query("SELECT * FROM NowLib0").Rows.Count);
+        }
+
+        /// <summary>
+        /// The main program's daily upkeep while daily closing is off: the backup tables are
+        /// emptied and the last used day's document is saved once; no date yet saves nothing.
+        /// </summary>
+        [Fact]
+        public void Daily_upkeep_clears_the_backup_tables_and_saves_the_used_day_once()
+        {
+            Connect();
+            EnterStockOfTwoGoods();
+            Sql("INSERT INTO NowLib0 (库存ID, 门店ID, 仓库ID, 商品ID, 数量, 实际进价) VALUES (1, 1, 1, 101, 10, 2.5)");
+            Sql("INSERT INTO NowLibTmp (库存ID, 门店ID, 仓库ID, 商品ID, 数量, 实际进价) VALUES (1, 1, 1, 101, 10, 2.5)");
+
+            Stock.biz_JieZhang.ClearNowLib0();
+            Assert.True(Stock.biz_JieZhang.ClearNowLibTmp());
+            Assert.True(Stock.biz_JieZhang.SaveDoc_已使用过(""));
+            Assert.True(Stock.biz_JieZhang.SaveDoc_已使用过("2024-03-05"));
+            Assert.True(Stock.biz_JieZhang.SaveDoc_已使用过("2024-03-05"));
+
+            Assert.Empty(Query("SELECT * FROM NowLib0").Rows);
+            Assert.Empty(Query("SELECT * FROM NowLibTmp").Rows);
+            Assert.Equal(2, Query("SELECT * FROM NowLib").Rows.Count);
+            DataTable docs = Query("SELECT 日期 FROM 日结账单据");
+            Assert.Equal(new DateTime(2024, 3, 5), Convert.ToDateTime(docs.Rows.Cast<DataRow>().Single()["日期"]));
+        }
+    }
+}
