@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using SoltaLix.Api.DataUtils;
-using SoltaLix.Api.CommonUtils;
 
 namespace Parameters
 {

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Web;
 using SoltaLix.Api;
-using Frame.DataBase;
-using Frame.DataBase.SqlServer;
 
 namespace Parameters
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using SoltaLix.Com_Class;
 
 namespace Parameters
 {

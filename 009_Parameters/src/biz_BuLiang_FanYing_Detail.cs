@@ -1,11 +1,7 @@
 using System.Data;
 
 using Frame;
-using Frame.IO;
-using Frame.Scp.Windows;
-using Frame.Communication;
 
-using Facilities;
 using Parameters;
 
 namespace Parameters

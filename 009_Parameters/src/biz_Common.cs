@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Datalayer;
 using Parameters;
 using Frame;
 

@@ -2,12 +2,10 @@ using System;
 using System.Data;
 
 #region	  --2010年10月13日 11:49:58 公用方法段(biz_CustomerType.cs)
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using Frame.Database;
 #endregion
-using Frame.Function;
 using System.Data.SqlClient;
-using Frame.Exceptions;
 using Parameters;
 using System.Windows.Forms;
 

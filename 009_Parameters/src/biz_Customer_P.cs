@@ -59,5 +59,23 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>
+        /// 客户的各证照 (已填有效期的) 是否已过期 (早于数据库日期); 都未过期时返回空串
+        /// </summary>
+        public static string Check_证照有效期(o_Customer_P oCustomer)
+        {
+            DateTime dt = Frame.global_Set.Database_Date.Date;
+            string str = "";
+            if (oCustomer.营业执照有效期 != DateTime.MinValue && oCustomer.营业执照有效期.Date < dt) str += "营业执照,";
+            if (oCustomer.许可证有效期 != DateTime.MinValue && oCustomer.许可证有效期.Date < dt) str += "许可证,";
+            if (oCustomer.认证证书有效期 != DateTime.MinValue && oCustomer.认证证书有效期.Date < dt) str += "认证证书,";
+            if (oCustomer.质保协议有效期 != DateTime.MinValue && oCustomer.质保协议有效期.Date < dt) str += "质保协议,";
+            if (oCustomer.委托书有效期 != DateTime.MinValue && oCustomer.委托书有效期.Date < dt) str += "委托书,";
+            if (oCustomer.器械许可证有效期 != DateTime.MinValue && oCustomer.器械许可证有效期.Date < dt) str += "器械许可证,";
+            if (oCustomer.食品许可证有效期 != DateTime.MinValue && oCustomer.食品许可证有效期.Date < dt) str += "食品许可证,";
+            if (str == "") return "";
+            return oCustomer.顾客名称 + " 的" + str.TrimEnd(',') + "已过期";
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System.Data;//引入该命名空间可以使用DataSet
 using System.Windows.Forms;
+using Data = Parameters;
 
 namespace Parameters
 {

@@ -4,15 +4,9 @@ using System.Runtime;
 using System.Data;
 using System.Data.SqlClient;
 using SoltaLix.Api;
-using SoltaLix.Api.Dao;
-using SoltaLix.Api.Base;
-using SoltaLix.Api.Dml;
-using DrugStudent.DAL;
-using Frame.BpmService;
 using System.Windows;
 
 using System.Windows.Forms;
-using DrugStudent.Code;
 using System.Drawing.Imaging;
 
 

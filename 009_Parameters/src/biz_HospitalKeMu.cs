@@ -59,5 +59,35 @@ namespace Parameters
             else
                 return null;
         }
+
+        public static os_HospitalKeMu Query_osByDataView(DataView dv)
+        {
+            os_HospitalKeMu os = new os_HospitalKeMu();
+            if (os.Mapping(dv))
+                return os;
+            else
+                return null;
+        }
+
+        /// <summary>
+        /// 去掉逗号分隔的编号列表中上级编号已在列表中的项 (编号可带引号)
+        /// </summary>
+        public static string get优化的列表(string str_列表, string str_编号或名称)
+        {
+            string[] items = str_列表.Split(',');
+            System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
+            foreach (string item in items)
+            {
+                string code = item.Trim().Trim('\'');
+                bool is_下级 = false;
+                foreach (string other in items)
+                {
+                    string o = other.Trim().Trim('\'');
+                    if (o != "" && o.Length < code.Length && code.StartsWith(o)) { is_下级 = true; break; }
+                }
+                if (!is_下级 && item.Trim() != "") list.Add(item.Trim());
+            }
+            return string.Join(",", list.ToArray());
+        }
     }
 }

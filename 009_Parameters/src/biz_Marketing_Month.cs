@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Frame;
 using Frame.Database;
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 
 namespace Parameters
 {    

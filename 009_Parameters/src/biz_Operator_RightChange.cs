@@ -37,5 +37,72 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>
+        /// 给操作员增加、删除权限 (权限ID 以逗号分隔), 在一个事务中. 成功返回空串
+        /// </summary>
+        public static string do_保存权限(int int_操作员ID, string str_增加权限IDs, string str_删除权限IDs)
+        {
+            Frame.Database.base_db.dbFunction.BeginTransaction();
+            try
+            {
+                do_改权限_throwException(int_操作员ID, str_增加权限IDs, str_删除权限IDs);
+                Frame.Database.base_db.dbFunction.Commit();
+                return "";
+            }
+            catch (Exception ex)
+            {
+                Frame.Database.base_db.dbFunction.RollBack(ex);
+                return ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// 审核权限变更申请: 按申请增加、删除操作员的权限, 并保存申请的审核结果
+        /// </summary>
+        public static bool do_审核(o_Operator_RightChange oRightChange)
+        {
+            Frame.Database.base_db.dbFunction.BeginTransaction();
+            try
+            {
+                if (oRightChange.是否审核 == 1 && oRightChange.是否作废 == 0)
+                    do_改权限_throwException(oRightChange.操作员ID, oRightChange.增加权限IDs, oRightChange.删除权限IDs);
+                if (!Modify(oRightChange, "是否审核,审核人,审核日期,是否作废,作废原因"))
+                    throw new Exception("保存权限变更申请的审核结果失败");
+                Frame.Database.base_db.dbFunction.Commit();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Frame.Database.base_db.dbFunction.RollBack(ex);
+                return false;
+            }
+        }
+
+        private static void do_改权限_throwException(int int_操作员ID, string str_增加权限IDs, string str_删除权限IDs)
+        {
+            db_OperatorRight db = new db_OperatorRight();
+            foreach (string str_ID in (str_删除权限IDs ?? "").Split(','))
+            {
+                int int_权限ID;
+                if (!int.TryParse(str_ID.Trim(), out int_权限ID)) continue;
+                o_OperatorRight o = new o_OperatorRight();
+                o.操作员ID = int_操作员ID;
+                o.权限ID = int_权限ID;
+                if (db.TestExist(o) && !db.Delete(int_操作员ID.ToString(), int_权限ID.ToString()))
+                    throw new Exception("删除权限失败, 权限ID:" + int_权限ID);
+            }
+            foreach (string str_ID in (str_增加权限IDs ?? "").Split(','))
+            {
+                int int_权限ID;
+                if (!int.TryParse(str_ID.Trim(), out int_权限ID)) continue;
+                o_OperatorRight o = new o_OperatorRight();
+                o.操作员ID = int_操作员ID;
+                o.权限ID = int_权限ID;
+                o.权限值 = "y";
+                if (!db.TestExist(o) && !db.Insert(o))
+                    throw new Exception("增加权限失败, 权限ID:" + int_权限ID);
+            }
+        }
     }
 }

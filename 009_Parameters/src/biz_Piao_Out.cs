@@ -1,5 +1,4 @@
 using System.Data;
-using multiLanguage;
 
 namespace Parameters
 {

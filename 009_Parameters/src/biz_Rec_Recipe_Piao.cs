@@ -1,7 +1,6 @@
 using System.Data;
 using Frame;
 using Frame.Database;
-using Frame.Database.Model;
 
 namespace Parameters
 {

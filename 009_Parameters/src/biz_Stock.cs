@@ -1,10 +1,8 @@
 #region	  --2010年10月13日 11:49:58 公用方法段(biz_Stock.cs)
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 using Frame.Database;
 #endregion
-using Frame.Function;
 using System.Data.SqlClient;
-using Frame.Exceptions;
 using Parameters;
 using System.Windows.Forms;
 

@@ -1,6 +1,5 @@
 using System.Data;
 
-using lib_SqlServerDAL;
 
 
 namespace Parameters

@@ -9,10 +9,10 @@ namespace Parameters
         {
         }
 
-        public static o_YJM Query_oByID()
+        public static o_YJM Query_oByID(string str_产品编码)
         {
             db_YJM db = new db_YJM();
-            DataSet ds = db.SelectByID();
+            DataSet ds = db.SelectByID(str_产品编码);
             os_YJM os = new os_YJM();
             if (os.Mapping(ds))
                 return os.objs[0];

@@ -42,5 +42,19 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>
+        /// 帐中有品名 (str_类型 为 "输入码" 时按输入码) 包含 str_商品 的商品的销售票的条件: " and 销售票ID in (...)"
+        /// </summary>
+        public static string GetPiaoIDsByCond(string str_商品, string str_类型)
+        {
+            string strSql = "select distinct a.销售票ID from Zhang_Out a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID where "
+                + (str_类型 == "输入码" ? "b.输入码" : "b.品名") + " like @商品";
+            DataSet ds = dbParam.GetDataSet(strSql, new System.Data.SqlClient.SqlParameter("@商品", "%" + str_商品 + "%"));
+            if (ds == null) return " and 1=0";
+            string str = "";
+            foreach (DataRow dr in ds.Tables[0].Rows) str += "," + dr[0].ToString();
+            return " and 销售票ID in (" + str.Substring(1) + ")";
+        }
     }
 }

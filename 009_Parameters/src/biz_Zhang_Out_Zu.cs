@@ -1,6 +1,5 @@
 using System.Data;
 
-using Utility;
 namespace Parameters
 {
     /// <summary>

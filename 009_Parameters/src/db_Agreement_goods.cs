@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using Frame;
 using Frame.Database;
-using Frame.Database.base_db;
+using static Frame.Database.base_db;
 
 namespace Parameters
 {
@@ -10,7 +10,7 @@ namespace Parameters
     /// <summary>
     /// 数据库访问类 协议包含商品表 db_Agreement_goods
     /// </summary>
-    public class db_Agreement_goods : dbFunction
+    public partial class db_Agreement_goods : base_db
     {
         /// <summary>
         /// 根据条件查询协议名称 返回多个

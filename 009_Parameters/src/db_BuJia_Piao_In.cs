@@ -1,6 +1,7 @@
 using System;
 using System.Data ;
 using Frame;
+using Database = Frame.Database;
 
 namespace Parameters
     {

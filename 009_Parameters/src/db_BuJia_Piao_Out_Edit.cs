@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 using Frame;
 using Frame.Database;
-using SoltaLix.Api.OfflineManagement.Common;
 
 namespace Parameters
 {

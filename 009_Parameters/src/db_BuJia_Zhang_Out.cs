@@ -114,5 +114,36 @@ namespace Parameters
             string strSql = "select * from BuJia_Zhang_Out where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 销售退补价票的帐及商品信息
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID(string str_销售退补价票ID)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where a.销售退补价票ID=@ID order by a.销售退补价帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@ID", str_销售退补价票ID));
+        }
+
+        /// <summary>
+        /// 销售退补价帐、票及商品信息; cond 为条件
+        /// </summary>
+        public DataSet SelectZhangInfo(string cond)
+        {
+            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by a.销售退补价帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 销售退补价帐 (销售退补价帐表): str_语句 为完整的查询语句, 或以 where 开头的条件
+        /// </summary>
+        public DataSet Select_销售帐(string str_语句)
+        {
+            if (str_语句.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbParam.GetDataSet(str_语句);
+            string strSql = "select 销售退补价帐表.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out 销售退补价帐表"
+                + " left join [Parameters].[Goods] b on 销售退补价帐表.商品ID=b.商品ID " + str_语句;
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

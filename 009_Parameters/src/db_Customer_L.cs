@@ -174,5 +174,57 @@ namespace Parameters
             string strSql = "select * from Customer_L where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 满足条件的会员, 按 str_排序 排序
+        /// </summary>
+        public DataSet SelectCustomerByCond(string cond, string str_排序)
+        {
+            string strSql = "select * from Customer_L where " + cond + (str_排序.Trim() == "" ? "" : " order by " + str_排序);
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 满足条件的前 str_行数 个会员 (str_行数 为空时全部)
+        /// </summary>
+        public DataSet SelectTop1000CustomerByCond(string cond, string str_行数)
+        {
+            int int_行数;
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Customer_L where " + cond + " order by 顾客ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 满足条件的前 str_行数 个会员; is_降序 时按顾客ID从大到小
+        /// </summary>
+        public DataSet SelectTop1000CustomerByCond(string cond, string str_行数, bool is_降序)
+        {
+            int int_行数;
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Customer_L where " + cond
+                + " order by 顾客ID" + (is_降序 ? " desc" : "");
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 会员消费排行: 满足条件的销售票按会员汇总 (cond 为销售票的条件, str_条件 为另加的条件)
+        /// </summary>
+        public DataSet Select_会员消费分析(string cond, string str_条件)
+        {
+            string strSql = "select c.顾客ID,c.顾客名称,c.会员等级,c.联系电话,count(p.销售票ID) as 消费次数,sum(p.销售总额) as 消费金额,sum(p.利润) as 利润"
+                + " from 销售票 p inner join Customer_L c on p.顾客ID=c.顾客ID where " + cond + (str_条件.Trim() == "" ? "" : " and " + str_条件)
+                + " group by c.顾客ID,c.顾客名称,c.会员等级,c.联系电话 order by sum(p.销售总额) desc";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 批发客户排行: 满足条件的销售票按批发客户汇总
+        /// </summary>
+        public DataSet Select_批发客户分析(string cond, string str_条件)
+        {
+            string strSql = "select c.顾客ID,c.顾客名称,count(p.销售票ID) as 销售次数,sum(p.销售总额) as 销售金额,sum(p.利润) as 利润,sum(p.欠款金额) as 欠款金额"
+                + " from 销售票 p inner join Customer c on p.顾客ID=c.顾客ID where " + cond + (str_条件.Trim() == "" ? "" : " and " + str_条件)
+                + " group by c.顾客ID,c.顾客名称 order by sum(p.销售总额) desc";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

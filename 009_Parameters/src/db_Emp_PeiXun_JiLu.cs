@@ -87,5 +87,13 @@ namespace Parameters
             string strSql = "select * from Emp_PeiXun_JiLu where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 执行给出的培训记录查询语句
+        /// </summary>
+        public DataSet QueryNumber(string strSql)
+        {
+            return dbFunction.GetDataSet(strSql);
+        }
     }
 }

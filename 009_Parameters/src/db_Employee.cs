@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Frame.Database;
 using Frame;
-using Frame.DevExpressX;
 
 namespace Parameters
 {

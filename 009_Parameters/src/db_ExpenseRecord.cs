@@ -80,5 +80,30 @@ namespace Parameters
             string strSql = "select * from ExpenseRecord where 1=1 " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 费用记录 (未作废的在前); cond 以 and 开头
+        /// </summary>
+        public DataSet Select_费用记录(string cond)
+        {
+            string strSql = "select * from ExpenseRecord where 1=1 " + cond + " order by 已作废,日期,费用记录ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        public bool Modify_作废记录(int int_费用记录ID)
+        {
+            string strSql = "update ExpenseRecord set 已作废=1 where 费用记录ID=@费用记录ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@费用记录ID", int_费用记录ID));
+        }
+
+        /// <summary>
+        /// 日期范围内未作废的费用按日期和费用分类汇总
+        /// </summary>
+        public DataSet Select_费用统计(string str_开始日期, string str_结束日期)
+        {
+            string strSql = "select convert(varchar(10),日期,120) as 日期,费用分类ID,sum(金额) as 金额 from ExpenseRecord"
+                + " where 已作废=0 and 日期>=@开始 and 日期<@结束 group by convert(varchar(10),日期,120),费用分类ID order by 1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@开始", DateTime.Parse(str_开始日期)), new SqlParameter("@结束", DateTime.Parse(str_结束日期).AddDays(1)));
+        }
     }
 }

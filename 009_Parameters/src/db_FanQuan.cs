@@ -14,6 +14,8 @@ namespace Parameters
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("FanQuan");
+            sb.AddField("满额金额", obj1.满额金额);
+            sb.AddField("返券金额", obj1.返券金额);
             string strSql = sb.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql);
         }
@@ -22,6 +24,8 @@ namespace Parameters
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("FanQuan");
+            sb.AddField("满额金额", obj1.满额金额);
+            sb.AddField("返券金额", obj1.返券金额);
             string strSql = sb.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql, ref autoID);
         }
@@ -30,6 +34,8 @@ namespace Parameters
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("FanQuan");
+            sb.AddField("满额金额", obj1.满额金额);
+            sb.AddField("返券金额", obj1.返券金额);
             sb.SetUpdateWhere("返券ID", obj1.返券ID);
             string strSql = sb.GetSql_Update();
             return dbFunction.ExecuteSQL(strSql);

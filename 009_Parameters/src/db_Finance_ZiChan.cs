@@ -5,7 +5,7 @@ using Frame.Database;
 using Frame;
 namespace Parameters
 {
-    public class db_Finance_ZiChan : base_db
+    public partial class db_Finance_ZiChan : base_db
     {
         ///<summary>
         ///构造函数

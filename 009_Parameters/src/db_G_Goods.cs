@@ -84,5 +84,38 @@ namespace Parameters
             string strSql = "select * from G_Goods where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 同 Insert, 出错时抛出异常
+        /// </summary>
+        public bool Insert_ThrowException(o_G_Goods obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("G_Goods");
+            sb.AddField("特殊药品类型", obj1.特殊药品类型);
+            sb.AddField("商品名称", obj1.商品名称);
+            sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
+            sb.AddField("是否冷藏品", obj1.是否冷藏品);
+            string strSql = sb.GetSql_Insert();
+            dbFunction.ExecuteSQL_throw(strSql);
+            return true;
+        }
+
+        /// <summary>
+        /// 同 Update, 出错时抛出异常
+        /// </summary>
+        public bool Update_ThrowException(o_G_Goods obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("G_Goods");
+            sb.AddField("特殊药品类型", obj1.特殊药品类型);
+            sb.AddField("商品名称", obj1.商品名称);
+            sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
+            sb.AddField("是否冷藏品", obj1.是否冷藏品);
+            sb.SetUpdateWhere("首营品种ID", obj1.首营品种ID);
+            string strSql = sb.GetSql_Update();
+            dbFunction.ExecuteSQL_throw(strSql);
+            return true;
+        }
     }
 }

@@ -108,5 +108,15 @@ namespace Parameters
             string strSql = "select * from G_YH_dangAn1 where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 商品养护档案及商品信息; cond 以 and 开头
+        /// </summary>
+        public DataSet Select_养护档案(string cond)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.剂型,b.产地,b.储存条件 from G_YH_dangAn1 a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where 1=1 " + cond + " order by a.养护档案ID";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

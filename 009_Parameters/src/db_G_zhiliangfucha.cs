@@ -144,5 +144,16 @@ namespace Parameters
             string strSql = "select * from G_zhiliangfucha where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 质量复查单: 复查记录及商品、供应商、门店信息
+        /// </summary>
+        public DataSet Select_质量复查单(int int_质量复查记录ID)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.名称 as 供应商名称,d.名称 as 门店名称 from G_zhiliangfucha a"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID left join Supplier c on a.供应商ID=c.供应商ID left join 门店 d on a.门店ID=d.门店ID"
+                + " where a.质量复查记录ID=@ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@ID", int_质量复查记录ID));
+        }
     }
 }

@@ -87,5 +87,15 @@ namespace Parameters
             string strSql = "select * from GoodsPrice_L where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 前 str_top 条零售价记录及商品品名; cond 以 and 开头
+        /// </summary>
+        public DataSet SelectPriceBycond(string cond, string str_top)
+        {
+            string strSql = "select top " + int.Parse(str_top).ToString() + " a.*,b.品名 from GoodsPrice_L a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where 1=1 " + cond + " order by a.零售价记录ID desc";
+            return dbFunction.GetDataSet(strSql);
+        }
     }
 }

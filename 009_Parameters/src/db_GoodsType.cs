@@ -58,5 +58,26 @@ namespace Parameters
             string strSql = "select * from GoodsType " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 新分类的编号: 上级分类编号后接三位顺序号 (上级为 null 时为顶层)
+        /// </summary>
+        public string Get新编号(o_GoodsType oParent)
+        {
+            string str_上级编号 = oParent == null ? "" : oParent.分类编号;
+            int int_上级ID = oParent == null ? 0 : oParent.分类ID;
+            DataSet ds = dbParam.GetDataSet("select 分类编号 from GoodsType where 上级ID=@上级ID", new SqlParameter("@上级ID", int_上级ID));
+            int int_最大 = 0;
+            if (ds != null)
+            {
+                foreach (DataRow dr in ds.Tables[0].Rows)
+                {
+                    string str = dr["分类编号"].ToString();
+                    int i;
+                    if (str.Length > str_上级编号.Length && int.TryParse(str.Substring(str_上级编号.Length), out i) && i > int_最大) int_最大 = i;
+                }
+            }
+            return str_上级编号 + (int_最大 + 1).ToString("000");
+        }
     }
 }

@@ -82,5 +82,16 @@ namespace Parameters
             string strSql = "select * from HospitalKeMu_Goods where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 批发客户能否经营该商品: 商品没有诊疗科目限制, 或其诊疗科目在客户的执业科目中
+        /// </summary>
+        public bool isOk_检测批发客户的医疗科目控制(int int_商品ID, int int_顾客ID)
+        {
+            if (dbParam.GetInt("select count(*) from HospitalKeMu_Goods where 商品ID=@商品ID", new SqlParameter("@商品ID", int_商品ID)) == 0) return true;
+            string strSql = "select count(*) from HospitalKeMu_Goods a inner join Customer_P_HospitalMu b on a.科目分类ID=b.科目分类ID"
+                + " where a.商品ID=@商品ID and b.批发客户ID=@顾客ID";
+            return dbParam.GetInt(strSql, new SqlParameter("@商品ID", int_商品ID), new SqlParameter("@顾客ID", int_顾客ID)) > 0;
+        }
     }
 }

@@ -93,5 +93,22 @@ namespace Parameters
             string strSql = "select * from JiHua where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 采购计划及门店名称; cond 为条件
+        /// </summary>
+        public DataSet Select_请货计划查询(string cond)
+        {
+            string strSql = "select a.*,b.名称 as 门店名称 from JiHua a left join 门店 b on a.门店ID=b.门店ID where " + cond + " order by a.日期,a.采购计划ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 执行给出的计划明细查询语句
+        /// </summary>
+        public DataSet Get_读取智能采购计划(string strSql)
+        {
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

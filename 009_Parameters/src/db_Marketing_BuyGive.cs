@@ -20,7 +20,7 @@ namespace Parameters
         
         
             string sql = @"select * from  Marketing_BuyGive where "+cond;
-            return this.dbFunction.GetDataSet(sql);
+            return dbFunction.GetDataSet(sql);
         
         }
 
@@ -61,7 +61,7 @@ namespace Parameters
             }
           
                                 
-            return this.dbFunction.GetDataSet(sql);
+            return dbFunction.GetDataSet(sql);
         
         }
 
@@ -88,7 +88,7 @@ namespace Parameters
                     + cond
                     + " ";
             }
-            return this.dbFunction.GetDataSet(sql);
+            return dbFunction.GetDataSet(sql);
         
         }
 

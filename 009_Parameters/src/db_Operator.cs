@@ -141,5 +141,91 @@ namespace Parameters
             string strSql = "select * from Operator where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 属于 (strYesNo 为 "是") 或不属于 (其他) 该角色的操作员
+        /// </summary>
+        public DataSet SelectByRoleID(string strRoleID, string strYesNo)
+        {
+            string strSql = "select * from 操作员 where 操作员ID " + (strYesNo == "是" ? "in" : "not in")
+                + " (select 操作员ID from 操作员角色 where 角色ID=@角色ID) order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@角色ID", strRoleID));
+        }
+
+        public DataSet SelectAllByCond(string cond)
+        {
+            string strSql = "select * from 操作员 where " + cond + " order by 操作员ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 操作员及其门店名称; 条件中门店为 Shop.门店信息ID
+        /// </summary>
+        public DataSet SelectByCond_操作员详细信息(string cond)
+        {
+            string strSql = "select a.*,Shop.门店名称 from 操作员 a left join (select 门店ID as 门店信息ID,名称 as 门店名称 from 门店) Shop"
+                + " on a.门店ID=Shop.门店信息ID where " + cond + " order by a.操作员ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 改密码 (传入的已是加密后的密码)
+        /// </summary>
+        public bool ChangePassword(string str_操作员ID, string str_密码)
+        {
+            string strSql = "update 操作员 set 密码=@密码 where 操作员ID=@操作员ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@密码", str_密码), new SqlParameter("@操作员ID", str_操作员ID));
+        }
+
+        /// <summary>
+        /// 数据库服务器的当前时间
+        /// </summary>
+        public DateTime getServerDateTime()
+        {
+            return dbFunction.GetDateTimeValue("select getdate()");
+        }
+
+        public DataSet SelectByOffice(string sOfficeID)
+        {
+            string strSql = "select * from 操作员 where 科室ID=@科室ID order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@科室ID", sOfficeID));
+        }
+
+        public DataSet SelectByJobOffice(string sJob, string sOfficeID)
+        {
+            string strSql = "select * from 操作员 where 岗位=@岗位 and 科室ID=@科室ID order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@岗位", sJob), new SqlParameter("@科室ID", sOfficeID));
+        }
+
+        /// <summary>
+        /// 操作员的销售优惠限额
+        /// </summary>
+        public decimal GetMaxYouHuiJinE(string str_操作员ID)
+        {
+            return dbParam.GetDecimal("select 销售优惠限额 from 操作员 where 操作员ID=@操作员ID", new SqlParameter("@操作员ID", str_操作员ID));
+        }
+
+        /// <summary>
+        /// 有权打开该窗口 (权限的菜单标题) 的操作员 (T.Operator 操作员ID, T.ShopID 门店ID, T.cName 姓名);
+        /// sWhere 以 and 开头. 没有时返回 null
+        /// </summary>
+        public DataSet return_Operators(string str_窗口名称, Frame.Type_Shop type_门店, string sWhere)
+        {
+            string strSql = "select * from (select a.操作员ID as Operator,a.操作员ID as id,a.门店ID as ShopID,a.门店ID as iShopID,a.姓名 as cName"
+                + " from 操作员 a where a.操作员ID in (select 操作员ID from 操作员权限 where 权限ID in (select 权限ID from 权限 where 菜单标题=@名称"
+                + " and (程序分类 is null or 程序分类='' or 程序分类=@门店类型)))) T where 1=1 " + sWhere;
+            return dbParam.GetDataSet(strSql, new SqlParameter("@名称", str_窗口名称), new SqlParameter("@门店类型", type_门店.ToString()));
+        }
+
+        /// <summary>
+        /// 有该业务权限 (业务权限名称) 的操作员 (id 操作员ID, cName 姓名, iShopID 门店ID); sWhere 为条件. 没有时返回 null
+        /// </summary>
+        public DataSet return_Operators_业务权限(string str_业务权限名称, Frame.Type_Shop type_门店, string sWhere)
+        {
+            string strSql = "select * from (select a.操作员ID as id,a.操作员ID as Operator,a.姓名 as cName,a.门店ID as iShopID,a.门店ID as ShopID"
+                + " from 操作员 a where a.操作员ID in (select 操作员ID from 操作员权限 where 权限ID in (select 权限ID from 权限 where 业务权限名称=@名称"
+                + " and (程序分类 is null or 程序分类='' or 程序分类=@门店类型)))) T where " + sWhere;
+            return dbParam.GetDataSet(strSql, new SqlParameter("@名称", str_业务权限名称), new SqlParameter("@门店类型", type_门店.ToString()));
+        }
     }
 }

@@ -120,5 +120,20 @@ namespace Parameters
             string strSql = "select * from PanDianDetail where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        public bool DeleteByCond(string cond)
+        {
+            string strSql = "delete from PanDianDetail where " + cond;
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 按盘点数量写入满足条件的明细的差异数量 (盘点数量 - 库存数量) 和操作员
+        /// </summary>
+        public bool AutoWrite_操作员库存差异(string cond, string str_操作员)
+        {
+            string strSql = "update PanDianDetail set 差异数量=盘点数量-库存数量,操作员=@操作员 where " + cond;
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@操作员", str_操作员));
+        }
     }
 }

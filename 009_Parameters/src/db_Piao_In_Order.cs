@@ -1,5 +1,4 @@
 using System;
-using Frame.Business;
 using Frame.Database;
 using System.Data;
 using Frame;

@@ -232,5 +232,89 @@ namespace Parameters
             strSql += cond.Trim().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? "1=1 " + cond : cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 执行给出的调库票查询语句
+        /// </summary>
+        public DataSet SelectByCond_选择调库票(string strSql)
+        {
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调库票及门店名称; cond 为条件
+        /// </summary>
+        public DataSet SelectPiaoInfoByCond(string cond)
+        {
+            string strSql = "select a.*,b.名称 as 从门店,c.名称 as 到门店 from Piao_To a left join 门店 b on a.从门店ID=b.门店ID left join 门店 c on a.到门店ID=c.门店ID"
+                + " where " + cond + " order by a.日期,a.调库票ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调库票及门店名称; cond 为票的条件, str_帐条件 为帐的条件 (可为空): 只取有满足帐条件的帐的票
+        /// </summary>
+        public DataSet SelectPiaoInfoByCond(string cond, string str_帐条件)
+        {
+            if (str_帐条件.Trim() == "") return SelectPiaoInfoByCond(cond);
+            return SelectPiaoInfoByCond(cond + " and a.调库票ID in (select 调库票ID from Zhang_To where " + str_帐条件 + ")");
+        }
+
+        /// <summary>
+        /// 调库票及其帐、商品信息; cond 为条件
+        /// </summary>
+        public DataSet selectPiaoZhangByCond(string cond)
+        {
+            string strSql = "select a.票号,a.日期,a.从门店ID,a.到门店ID,a.调库方式,a.审核状态,z.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To z"
+                + " inner join Piao_To a on z.调库票ID=a.调库票ID left join [Parameters].[Goods] b on z.商品ID=b.商品ID where " + cond
+                + " order by a.日期,z.调库帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调入本店的调库票 (品种数_票 为品种数); cond 为票的条件, str_日期条件 为另加的条件
+        /// </summary>
+        public DataSet SelectIn_PiaoToInforByCond(string cond, string str_日期条件)
+        {
+            string strSql = "select * from (select a.*,a.品种数 as 品种数_票,a.日期 as SystemDate,b.名称 as 从门店 from Piao_To a left join 门店 b on a.从门店ID=b.门店ID) t"
+                + " where " + cond + (str_日期条件.Trim() == "" ? "" : " and " + str_日期条件) + " order by 日期,调库票ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调入的调库帐及商品信息; cond 为条件
+        /// </summary>
+        public DataSet SelectIn_PiaoToZhangInforByCond(string cond)
+        {
+            return selectPiaoZhangByCond(cond);
+        }
+
+        /// <summary>
+        /// 调出的调库票; cond 为票的条件, str_日期条件 为另加的条件
+        /// </summary>
+        public DataSet SelectOut_PiaoToInforByCond(string cond, string str_日期条件)
+        {
+            string strSql = "select * from (select a.*,a.品种数 as 品种数_票,a.日期 as SystemDate,b.名称 as 到门店 from Piao_To a left join 门店 b on a.到门店ID=b.门店ID) t"
+                + " where " + cond + (str_日期条件.Trim() == "" ? "" : " and " + str_日期条件) + " order by 日期,调库票ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 调出的调库帐: 满足两个条件之一的 (已审核的、已调出的)
+        /// </summary>
+        public DataSet SelectOut_PiaoTo_ZhangInforBycond(string str_已审核条件, string str_已调出条件)
+        {
+            return selectPiaoZhangByCond("((" + str_已审核条件 + ") or (" + str_已调出条件 + "))");
+        }
+
+        /// <summary>
+        /// 调出票的配送及时情况: 启运到到货的天数与运输时限; cond 为条件
+        /// </summary>
+        public DataSet SelectOut_配送及时情况查询(string cond)
+        {
+            string strSql = "select a.*,datediff(day,a.启运时间,a.到货时间) as 运输天数,case when datediff(day,a.启运时间,a.到货时间)>a.运输时限 then '超时' else '及时' end as 配送情况"
+                + " from Piao_To a where " + cond + " order by a.日期,a.调库票ID";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

@@ -204,5 +204,21 @@ namespace Parameters
             string strSql = "select * from Piao_To_Edit where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 调库票中储存条件与仓库储存条件不一致的商品 (调入时看到仓库, 退入时看从仓库); 一致时返回空串
+        /// </summary>
+        public string Query_仓库存储条件_商品存储条件_一致性检测(int int_调库票ID, string str_调入or退入)
+        {
+            string str_仓库 = str_调入or退入 == "退入" ? "a.从仓库ID" : "a.到仓库ID";
+            string strSql = "select b.品名,b.储存条件,c.仓库名称,c.储存条件 as 仓库储存条件 from Zhang_To a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " inner join 销售_仓库 c on " + str_仓库 + "=c.仓库ID where a.调库票ID=@调库票ID and isnull(b.储存条件,'')<>'' and isnull(b.储存条件,'')<>isnull(c.储存条件,'')";
+            DataSet ds = dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", int_调库票ID));
+            if (ds == null) return "";
+            string str = "";
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                str += dr["品名"] + "(储存条件:" + dr["储存条件"] + ") 与仓库 " + dr["仓库名称"] + "(储存条件:" + dr["仓库储存条件"] + ") 不一致\r\n";
+            return str;
+        }
     }
 }

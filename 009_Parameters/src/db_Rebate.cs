@@ -74,5 +74,11 @@ namespace Parameters
             string strSql = "select * from Rebate where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        public DataSet QueryByCond(string cond)
+        {
+            string strSql = "select * from Rebate where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Frame;
 using Frame.Database;
-using Frame.Check;
 
 namespace Parameters
 {

@@ -6,7 +6,7 @@ using Frame.Database;
 
 namespace Parameters
 {
-    public class db_Rec_Recipe_Piao : base_db
+    public partial class db_Rec_Recipe_Piao : base_db
     {
         /// <summary>
         /// 根据条件查询电子处方单

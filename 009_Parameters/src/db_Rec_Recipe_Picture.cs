@@ -12,30 +12,34 @@ namespace Parameters
 
         public bool Insert(o_Rec_Recipe_Picture obj1)
         {
+            int autoID = 0;
+            return Insert(obj1, ref autoID);
+        }
+
+        private bool Insert_不含图片(o_Rec_Recipe_Picture obj1, ref int autoID)
+        {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Rec_Recipe_Picture");
-            sb.AddField("数据", obj1.数据);
+            sb.AddField("处方药品购买记录ID", obj1.处方药品购买记录ID);
             string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
         }
 
         public bool Insert(o_Rec_Recipe_Picture obj1, ref int autoID)
         {
-            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Rec_Recipe_Picture");
-            sb.AddField("数据", obj1.数据);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            if (!Insert_不含图片(obj1, ref autoID)) return false;
+            obj1.记录ID = autoID;
+            return Update_图片(obj1);
         }
 
         public bool Update(o_Rec_Recipe_Picture obj1)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Rec_Recipe_Picture");
-            sb.AddField("数据", obj1.数据);
+            sb.AddField("处方药品购买记录ID", obj1.处方药品购买记录ID);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
             string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            return dbFunction.ExecuteSQL(strSql) && Update_图片(obj1);
         }
 
         public bool Update(o_Rec_Recipe_Picture obj1, string fieldList)
@@ -74,6 +78,23 @@ namespace Parameters
         {
             string strSql = "select * from Rec_Recipe_Picture where " + cond;
             return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 图片 (数据) 以 PNG 经参数写入
+        /// </summary>
+        private bool Update_图片(o_Rec_Recipe_Picture obj1)
+        {
+            SqlParameter par = new SqlParameter("@数据", SqlDbType.Image);
+            if (obj1.数据 == null)
+                par.Value = DBNull.Value;
+            else
+            {
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                obj1.数据.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                par.Value = ms.ToArray();
+            }
+            return dbFunction.ExecuteSQL("update Rec_Recipe_Picture set 数据=@数据 where 记录ID=@ID", par, new SqlParameter("@ID", obj1.记录ID));
         }
     }
 }

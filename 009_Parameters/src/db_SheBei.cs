@@ -123,5 +123,14 @@ namespace Parameters
             string strSql = "select * from SheBei where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 设备及其门店名称
+        /// </summary>
+        public DataSet SelectByCond_门店(string cond)
+        {
+            string strSql = "select a.*,b.名称 as 门店名称 from SheBei a left join 门店 b on a.门店ID=b.门店ID where " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Parameters
 	/// <summary>
 	/// database of 门店表
 	/// </summary>
-	public  class db_Shop:base_db
+	public partial class db_Shop:base_db
 	{
         /// <summary>
 		/// Constructor of database of 门店表

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Frame;
 using Frame.Database;
 
-using Model;
 
 namespace Parameters
 {

@@ -104,5 +104,32 @@ namespace Parameters
             string strSql = "select * from ShuiPiaoList_P where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 删除满足条件的未完成 (是否完成='0') 的税票清单
+        /// </summary>
+        public bool Delete_草稿(string cond)
+        {
+            string strSql = "delete from ShuiPiaoList_P where 是否完成='0' and " + cond;
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 满足条件的未完成税票清单置为完成
+        /// </summary>
+        public bool Update_完成(string cond)
+        {
+            string strSql = "update ShuiPiaoList_P set 是否完成='1' where 是否完成='0' and " + cond;
+            return dbFunction.ExecuteSQL(strSql);
+        }
+
+        /// <summary>
+        /// 满足条件的清单的下一个序号 (最大序号 + 1)
+        /// </summary>
+        public int SelectMax_序号(string cond)
+        {
+            string strSql = "select isnull(max(序号),0)+1 from ShuiPiaoList_P where " + cond;
+            return dbFunction.GetIntValue(strSql);
+        }
     }
 }

@@ -216,5 +216,24 @@ namespace Parameters
             string strSql = "select * from Supplier where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 满足条件的前 str_行数 个供应商 (str_行数 为空时全部); cond 以 and 开头
+        /// </summary>
+        public DataSet SelectTop1000ByCond(string cond, string str_行数)
+        {
+            int int_行数;
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Supplier where 1=1 " + cond + " order by 供应商ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 供应商的采购入库票及开票情况 (已开票金额、未开票金额); cond 为条件
+        /// </summary>
+        public DataSet Query_供应商开票查询(string cond)
+        {
+            string strSql = "select a.*,b.名称 as 供应商名称 from Piao_In a inner join Supplier b on a.供应商ID=b.供应商ID where " + cond + " order by a.日期,a.入库票ID";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

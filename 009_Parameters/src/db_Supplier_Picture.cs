@@ -12,19 +12,11 @@ namespace Parameters
 
         public bool Insert(o_Supplier_Picture obj1)
         {
-            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Supplier_Picture");
-            sb.AddField("关联类型", obj1.关联类型);
-            sb.AddField("关联ID", obj1.关联ID);
-            sb.AddField("明细类型", obj1.明细类型);
-            sb.AddField("图片格式", obj1.图片格式);
-            sb.AddField("长度", obj1.长度);
-            sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            int autoID = 0;
+            return Insert(obj1, ref autoID);
         }
 
-        public bool Insert(o_Supplier_Picture obj1, ref int autoID)
+        private bool Insert_不含图片(o_Supplier_Picture obj1, ref int autoID)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Supplier_Picture");
@@ -36,6 +28,13 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             string strSql = sb.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql, ref autoID);
+        }
+
+        public bool Insert(o_Supplier_Picture obj1, ref int autoID)
+        {
+            if (!Insert_不含图片(obj1, ref autoID)) return false;
+            obj1.PIC_ID = autoID;
+            return Update_图片(obj1);
         }
 
         public bool Update(o_Supplier_Picture obj1)
@@ -50,7 +49,7 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("PIC_ID", obj1.PIC_ID);
             string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            return dbFunction.ExecuteSQL(strSql) && Update_图片(obj1);
         }
 
         public bool Update(o_Supplier_Picture obj1, string fieldList)
@@ -89,6 +88,30 @@ namespace Parameters
         {
             string strSql = "select * from Supplier_Picture where " + cond;
             return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 图片 (数据) 以 PNG 经参数写入
+        /// </summary>
+        private bool Update_图片(o_Supplier_Picture obj1)
+        {
+            SqlParameter par = new SqlParameter("@数据", SqlDbType.Image);
+            if (obj1.数据 == null)
+                par.Value = DBNull.Value;
+            else
+            {
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
+                obj1.数据.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                par.Value = ms.ToArray();
+            }
+            return dbFunction.ExecuteSQL("update Supplier_Picture set 数据=@数据 where PIC_ID=@ID", par, new SqlParameter("@ID", obj1.PIC_ID));
+        }
+
+        public DataSet SelectByGroupAndName(string str_关联类型, string str_明细类型, int int_关联ID)
+        {
+            string strSql = "select * from Supplier_Picture where 关联类型=@关联类型 and 明细类型=@明细类型 and 关联ID=@关联ID order by PIC_ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@关联类型", str_关联类型), new SqlParameter("@明细类型", str_明细类型),
+                new SqlParameter("@关联ID", int_关联ID));
         }
     }
 }

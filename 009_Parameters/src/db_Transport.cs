@@ -105,5 +105,25 @@ namespace Parameters
             string strSql = "select * from Transport where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 满足条件的最后一条运输记录
+        /// </summary>
+        public DataSet Query_最后运输记录(string cond)
+        {
+            string strSql = "select top 1 * from Transport where " + cond + " order by 药品运输记录ID desc";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 运输单 (transport.单号 为运输记录ID) 及其运输的票; cond 以 and 开头, str_排序 为排序 (可为空)
+        /// </summary>
+        public DataSet Select_运输单查询(string cond, string str_排序)
+        {
+            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,b.销售票ID from Transport a"
+                + " left join Transport_Piaoout b on a.药品运输记录ID=b.药品运输记录ID) transport where 1=1 " + cond
+                + " order by " + (str_排序.Trim() == "" ? "transport.药品运输记录ID" : str_排序);
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

@@ -111,5 +111,14 @@ namespace Parameters
             string strSql = "select * from YH_JiHuaDetail where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 删除养护计划的所有明细
+        /// </summary>
+        public bool Delete_by_票ID(string str_养护计划ID)
+        {
+            string strSql = "delete from YH_JiHuaDetail where 养护计划ID=@养护计划ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@养护计划ID", str_养护计划ID));
+        }
     }
 }

@@ -10,10 +10,10 @@ namespace Parameters
         {
         }
 
-        public DataSet SelectByID()
+        public DataSet SelectByID(string str_产品编码)
         {
-            string strSql = "select * from YJM where ";
-            return dbFunction.GetDataSet(strSql, );
+            string strSql = "select * from YJM where 产品编码=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_产品编码));
         }
 
         public DataSet SelectByCond(string cond)

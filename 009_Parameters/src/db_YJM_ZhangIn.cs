@@ -6,7 +6,7 @@ using System.Data;
 
 namespace Parameters
 {
-    public class db_YJM_ZhangIn : base_db
+    public partial class db_YJM_ZhangIn : base_db
     {
         #region 专门功能方法
 

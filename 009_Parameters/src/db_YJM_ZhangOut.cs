@@ -6,7 +6,7 @@ using Frame.Database;
 
 namespace Parameters
 {
-    public class db_YJM_ZhangOut : base_db
+    public partial class db_YJM_ZhangOut : base_db
     {
         #region 专门功能方法
 

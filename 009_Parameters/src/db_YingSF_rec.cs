@@ -8,7 +8,7 @@ namespace Parameters
 	/// <summary>
 	/// db_YingSF_rec
 	/// </summary>
-	public class db_YingSF_rec : base_db
+	public partial class db_YingSF_rec : base_db
 	{
         #region 按条件查询应付账(批发 或 配送)
 

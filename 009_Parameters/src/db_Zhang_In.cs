@@ -198,5 +198,36 @@ namespace Parameters
             string strSql = "select * from Zhang_In where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 入库票的帐及商品信息
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID(string str_入库票ID)
+        {
+            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,a.数量*a.实际进价 as 进货金额,a.数量*a.批发价 as 批发金额1"
+                + " from Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.入库票ID=@入库票ID order by a.序号,a.入库帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@入库票ID", str_入库票ID));
+        }
+
+        /// <summary>
+        /// 帐中商品的品名 (str_类型 为 "输入码" 时按输入码) 包含 str_商品 的入库票ID
+        /// </summary>
+        public DataSet GetPiaoIDs(string str_商品, string str_类型)
+        {
+            string strSql = "select distinct a.入库票ID from Zhang_In a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID where "
+                + (str_类型 == "输入码" ? "b.输入码" : "b.品名") + " like @商品 order by a.入库票ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@商品", "%" + str_商品 + "%"));
+        }
+
+        /// <summary>
+        /// 采购退货的帐 (数量小于0) 及其复核 (验收) 记录; cond 为条件
+        /// </summary>
+        public DataSet Select_采购退回复核记录(string cond)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.票号,c.日期,c.供应商ID,d.名称 as 供应商名称"
+                + " from Zhang_In a inner join Piao_In c on a.入库票ID=c.入库票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " left join Supplier d on c.供应商ID=d.供应商ID where a.数量<0 and " + cond + " order by c.日期,a.入库帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

@@ -195,5 +195,24 @@ namespace Parameters
             string strSql = "select * from Zhang_In_Edit where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 入库票所有帐的采购税点、是否带票、付款方式
+        /// </summary>
+        public bool UpDate_税点_是否带票_付款方式(int int_入库票ID, decimal deci_税点, int int_是否带票, int int_付款方式)
+        {
+            string strSql = "update Zhang_In_Edit set 采购税点=@采购税点,是否带票=@是否带票,付款方式=@付款方式 where 入库票ID=@入库票ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@采购税点", deci_税点), new SqlParameter("@是否带票", int_是否带票),
+                new SqlParameter("@付款方式", int_付款方式), new SqlParameter("@入库票ID", int_入库票ID));
+        }
+
+        /// <summary>
+        /// 删除入库票的帐; cond 为另加的条件 (以 and 开头, 可为空)
+        /// </summary>
+        public bool DeleteByPiao(string str_入库票ID, string cond)
+        {
+            string strSql = "delete from Zhang_In_Edit where 入库票ID=@入库票ID " + cond;
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@入库票ID", str_入库票ID));
+        }
     }
 }

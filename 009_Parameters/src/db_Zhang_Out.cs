@@ -95,5 +95,126 @@ namespace Parameters
             string strSql = "select * from Zhang_Out where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 销售票的帐及商品信息
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID(string str_销售票ID)
+        {
+            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,a.实收金额 as 金额,a.成本金额 as 成本"
+                + " from Zhang_Out a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.销售票ID=@销售票ID order by a.序号,a.销售帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@销售票ID", str_销售票ID));
+        }
+
+        /// <summary>
+        /// 满足条件的销售帐及商品信息 (含税票用的 计量单位、规格型号、商品名称); cond 以 and 开头
+        /// </summary>
+        public DataSet SelectZhangInfoByCond(string cond)
+        {
+            string strSql = "select a.*,b.品名 as 商品名称,b.规格 as 规格型号,b.单位 as 计量单位,b.税率 from Zhang_Out a"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where 1=1 " + cond + " order by a.销售票ID,a.序号";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 票中是否有冷藏品
+        /// </summary>
+        public bool is_包含冷藏品(int int_销售票ID)
+        {
+            string strSql = "select count(*) from Zhang_Out a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.销售票ID=@销售票ID and b.是否冷藏品=1";
+            return dbParam.GetInt(strSql, new SqlParameter("@销售票ID", int_销售票ID)) > 0;
+        }
+
+        /// <summary>
+        /// 销售票按返券规则的返券金额: 实收金额合计每满 满额金额 返 返券金额
+        /// </summary>
+        public decimal return_返券金额(int int_销售票ID, o_FanQuan oFanQuan)
+        {
+            if (oFanQuan == null || oFanQuan.满额金额 <= 0) return 0m;
+            decimal dec_金额 = dbParam.GetDecimal("select sum(实收金额) from Zhang_Out where 销售票ID=@销售票ID", new SqlParameter("@销售票ID", int_销售票ID));
+            if (dec_金额 <= 0) return 0m;
+            return Math.Floor(dec_金额 / oFanQuan.满额金额) * oFanQuan.返券金额;
+        }
+
+        /// <summary>
+        /// 某顾客某商品的历史销售明细; cond 为另加的条件 (如日期范围)
+        /// </summary>
+        public DataSet Select_历史销售记录明细(int int_商品ID, int int_顾客ID, string cond)
+        {
+            string strSql = "select b.日期,b.票号,a.批号,a.有效期,a.数量,a.实际售价,a.实收金额,a.备注 from Zhang_Out a inner join 销售票 b on a.销售票ID=b.销售票ID"
+                + " where a.商品ID=@商品ID and b.顾客ID=@顾客ID and " + cond + " order by b.日期 desc";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@商品ID", int_商品ID), new SqlParameter("@顾客ID", int_顾客ID));
+        }
+
+        /// <summary>
+        /// 客户是否有回执单所关联的销售票还是草稿
+        /// </summary>
+        public bool is_存在草稿回执单_批发客户(int int_顾客ID)
+        {
+            string strSql = "select count(*) from G_HuiZhi where 单位ID=@顾客ID and 关联票ID in (select 销售票ID from Piao_Out_Edit)";
+            return dbParam.GetInt(strSql, new SqlParameter("@顾客ID", int_顾客ID)) > 0;
+        }
+
+        /// <summary>
+        /// 客户是否有银行转账单所关联的销售票还是草稿
+        /// </summary>
+        public bool is_存在草稿银行转账回执单_批发客户(int int_顾客ID)
+        {
+            string strSql = "select count(*) from G_ZhuanZhang where 单位ID=@顾客ID and 关联票ID in (select 销售票ID from Piao_Out_Edit)";
+            return dbParam.GetInt(strSql, new SqlParameter("@顾客ID", int_顾客ID)) > 0;
+        }
+
+        /// <summary>
+        /// 销售帐的出库复核记录; cond 为条件
+        /// </summary>
+        public DataSet Select_出库复核记录(string cond)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.票号,c.日期,c.顾客ID from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by c.日期,a.销售帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 按商品药品分类汇总的销售; cond 为条件
+        /// </summary>
+        public DataSet Select_品分类查询(string cond)
+        {
+            string strSql = "select b.药品分类,sum(a.数量) as 数量,sum(a.件数) as 件数,sum(a.实收金额) as 金额,sum(a.成本金额) as 成本金额,sum(a.利润) as 利润"
+                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where " + cond + " group by b.药品分类 order by b.药品分类";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 按商品药品分类汇总的销售额、成本额和利润; cond 为条件
+        /// </summary>
+        public DataSet Select商品分类利润(string cond)
+        {
+            string strSql = "select b.药品分类,sum(a.实收金额) as 销售额,sum(a.成本金额) as 成本额,sum(a.利润) as 利润"
+                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where " + cond + " group by b.药品分类 order by b.药品分类";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 按营业员汇总的销售; cond 为条件
+        /// </summary>
+        public DataSet SelectOperatorSellOutInformation(string cond)
+        {
+            string strSql = "select c.业务员,count(distinct c.销售票ID) as 票数,sum(a.数量) as 数量,sum(a.实收金额) as 金额,sum(a.成本金额) as 成本金额,sum(a.利润) as 利润"
+                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID where " + cond + " group by c.业务员 order by c.业务员";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 会员消费明细 (数量、成本金额、销售金额、积分变动); cond 为条件
+        /// </summary>
+        public DataSet query_会员查询报表(string cond)
+        {
+            string strSql = "select c.日期,c.票号,d.顾客名称,b.品名,b.规格,a.数量,a.成本金额,a.实收金额 as 销售金额,c.本次积分 as 积分变动"
+                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID inner join Customer_L d on c.顾客ID=d.顾客ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by c.日期";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

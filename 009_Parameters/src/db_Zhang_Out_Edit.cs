@@ -82,5 +82,46 @@ namespace Parameters
             string strSql = "select * from Zhang_Out_Edit where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 销售草稿票按商品汇总的数量及商品的限购数量 (零_数量 为本票数量, 购买数量 为限购数量)
+        /// </summary>
+        public DataSet Select_销售帐_商品ID_数量(int int_销售票ID)
+        {
+            string strSql = "select a.商品ID,b.品名,sum(a.数量) as 零_数量,sum(a.数量) as 数量,isnull(max(b.预警上限),0) as 购买数量"
+                + " from Zhang_Out_Edit a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.销售票ID=@销售票ID group by a.商品ID,b.品名";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@销售票ID", int_销售票ID));
+        }
+
+        /// <summary>
+        /// 同一身份证当天 (含本草稿票) 已购的含麻黄碱商品数量 (零_数量) 与本票的数量 (购买数量)
+        /// </summary>
+        public DataSet Select_销售帐_商品ID_数量(string str_身份证号, int int_销售票ID, DateTime date_日期)
+        {
+            string strSql = "select a.商品ID,b.品名,sum(a.数量) as 购买数量,isnull((select sum(z.数量) from Zhang_Out z inner join 销售票 p on z.销售票ID=p.销售票ID"
+                + " where z.商品ID=a.商品ID and p.身份证号=@身份证号 and p.日期>=@日期 and p.日期<@次日),0) as 零_数量"
+                + " from Zhang_Out_Edit a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.销售票ID=@销售票ID and b.是否含麻黄碱=1 group by a.商品ID,b.品名";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@身份证号", str_身份证号), new SqlParameter("@日期", date_日期.Date),
+                new SqlParameter("@次日", date_日期.Date.AddDays(1)), new SqlParameter("@销售票ID", int_销售票ID));
+        }
+
+        /// <summary>
+        /// 满足条件的销售草稿帐的数量合计 (下级ID 为商品ID)
+        /// </summary>
+        public decimal Get_商品销售数(string cond)
+        {
+            string strSql = "select sum(数量) from (select *,商品ID as 下级ID from Zhang_Out_Edit) a where " + cond;
+            return dbFunction.GetDecimalValue(strSql);
+        }
+
+        /// <summary>
+        /// 销售退货草稿票的帐及商品信息 (销售金额_销售单明细 为实收金额)
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID_销售退货收货记录查询(string str_销售票ID)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,a.实收金额 as 销售金额_销售单明细 from Zhang_Out_Edit a"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.销售票ID=@销售票ID order by a.序号,a.销售帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@销售票ID", str_销售票ID));
+        }
     }
 }

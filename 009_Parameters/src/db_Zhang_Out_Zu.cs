@@ -81,5 +81,11 @@ namespace Parameters
             string strSql = "select * from Zhang_Out_Zu where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        public bool deleteBy销售组ID(string str_销售组ID)
+        {
+            string strSql = "delete from Zhang_Out_Zu where 销售组ID=@销售组ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@销售组ID", str_销售组ID));
+        }
     }
 }

@@ -208,5 +208,95 @@ namespace Parameters
             strSql += cond.Trim().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? "1=1 " + cond : cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 调库票的帐及商品信息
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID(string str_调库票ID)
+        {
+            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地 from Zhang_To a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where a.调库票ID=@调库票ID order by a.序号,a.调库帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", str_调库票ID));
+        }
+
+        /// <summary>
+        /// 调库票的帐合计: 调库金额 (数量*进价)、配送金额 (数量*配送价)、品种数
+        /// </summary>
+        public DataSet Query_调库帐合计(int int_调库票ID)
+        {
+            string strSql = "select isnull(sum(数量*进价),0) as 调库金额,isnull(sum(数量*配送价),0) as 配送金额,count(distinct 商品ID) as 品种数"
+                + " from Zhang_To where 调库票ID=@调库票ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", int_调库票ID));
+        }
+
+        /// <summary>
+        /// 票中是否有冷藏品
+        /// </summary>
+        public bool is_包含冷藏品(int int_调库票ID)
+        {
+            string strSql = "select count(*) from Zhang_To a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.调库票ID=@调库票ID and b.是否冷藏品=1";
+            return dbParam.GetInt(strSql, new SqlParameter("@调库票ID", int_调库票ID)) > 0;
+        }
+
+        /// <summary>
+        /// 调库票中金额不等于数量*进价的帐 (帐不平); 没有时返回 null
+        /// </summary>
+        public DataSet Check_帐平(int int_调库票ID)
+        {
+            string strSql = "select * from Zhang_To where 调库票ID=@调库票ID and abs(金额-数量*进价)>0.01";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", int_调库票ID));
+        }
+
+        /// <summary>
+        /// 调库票的帐汇总: 品种数、调库金额 (金额合计)、配送金额、利润
+        /// </summary>
+        public DataSet Select_票汇总(int int_调库票ID)
+        {
+            string strSql = "select count(distinct 商品ID) as 品种数,isnull(sum(金额),0) as 调库金额,isnull(sum(配送金额),0) as 配送金额,isnull(sum(利润),0) as 利润"
+                + " from Zhang_To where 调库票ID=@调库票ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", int_调库票ID));
+        }
+
+        /// <summary>
+        /// 调拨退货 (退货票) 的帐; cond 为条件
+        /// </summary>
+        public DataSet Query_调拨退出(string cond)
+        {
+            string strSql = "select a.* from Zhang_To a inner join Piao_To b on a.调库票ID=b.调库票ID where b.退货票=1 and " + cond;
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 请货票已调出的各商品数量合计
+        /// </summary>
+        public DataSet Query_商品ID_数量(string str_请货票ID)
+        {
+            string strSql = "select a.商品ID,sum(a.数量) as 数量 from Zhang_To a inner join Piao_To b on a.调库票ID=b.调库票ID"
+                + " where b.请货票ID=@请货票ID group by a.商品ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@请货票ID", str_请货票ID));
+        }
+
+        /// <summary>
+        /// 调库帐的出库复核记录; cond 为条件
+        /// </summary>
+        public DataSet Select_调拨出库复核记录(string cond)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.票号,c.日期,c.从门店ID,c.到门店ID from Zhang_To a inner join Piao_To c on a.调库票ID=c.调库票ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by c.日期,a.调库帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 请货商品汇总: 请货数量、请货金额 (按最新进价), 及门店的库存数量、库存金额; cond 为请货票的条件
+        /// </summary>
+        public DataSet Select_请货商品汇总(string cond, int int_门店ID)
+        {
+            string strSql = "select a.商品ID,b.品名,b.规格,b.单位,b.产地,sum(a.数量) as 请货数量,sum(a.数量*b.最新进价) as 请货金额,"
+                + "isnull((select sum(n.数量) from NowLib n where n.商品ID=a.商品ID and n.门店ID=@门店ID),0) as 库存数量,"
+                + "isnull((select sum(n.数量*n.实际进价) from NowLib n where n.商品ID=a.商品ID and n.门店ID=@门店ID),0) as 库存金额"
+                + " from Zhang_To_Please a inner join Piao_To_Please c on a.请货票ID=c.请货票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where " + cond + " group by a.商品ID,b.品名,b.规格,b.单位,b.产地 order by b.品名";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@门店ID", int_门店ID));
+        }
     }
 }

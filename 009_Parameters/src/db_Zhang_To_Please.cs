@@ -22,5 +22,26 @@ namespace Parameters
             string strSql = sb.GetSql_Insert();
             return dbFunction.ExecuteSQL(strSql);
         }
+
+        /// <summary>
+        /// 请货票的帐及商品信息
+        /// </summary>
+        public DataSet SelectZhangInfoByPiaoID(string str_请货票ID)
+        {
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To_Please a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " where a.请货票ID=@请货票ID order by a.请货帐ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@请货票ID", str_请货票ID));
+        }
+
+        /// <summary>
+        /// 请货票及其帐、商品信息; cond 为条件
+        /// </summary>
+        public DataSet selectPiaoZhangByCond(string cond)
+        {
+            string strSql = "select c.票号,c.日期,c.从门店ID,c.到门店ID,c.审核状态,a.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To_Please a"
+                + " inner join Piao_To_Please c on a.请货票ID=c.请货票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond
+                + " order by c.日期,a.请货帐ID";
+            return dbParam.GetDataSet(strSql);
+        }
     }
 }

@@ -147,5 +147,69 @@ namespace Parameters
             string strSql = "select * from ZiZhi where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
+
+        /// <summary>
+        /// 同 Insert, 出错时抛出异常
+        /// </summary>
+        public bool Insert_ThrowException(o_ZiZhi obj1)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("ZiZhi");
+            sb.AddField("人员类型", obj1.人员类型);
+            sb.AddField("供应商或客户ID", obj1.供应商或客户ID);
+            sb.AddField("姓名", obj1.姓名);
+            sb.AddField("职务", obj1.职务);
+            sb.AddField("身份证号", obj1.身份证号);
+            sb.AddField("资格证号", obj1.资格证号);
+            sb.AddField("授权商品范围", obj1.授权商品范围);
+            sb.AddField("授权区域", obj1.授权区域);
+            sb.AddField("授权起始日期", obj1.授权起始日期);
+            sb.AddField("授权结束日期", obj1.授权结束日期);
+            sb.AddField("授权人", obj1.授权人);
+            sb.AddField("人员备注", obj1.人员备注);
+            sb.AddField("查询核实人", obj1.查询核实人);
+            sb.AddField("查询日期", obj1.查询日期);
+            sb.AddField("审核人", obj1.审核人);
+            sb.AddField("审核日期", obj1.审核日期);
+            sb.AddField("审核备注", obj1.审核备注);
+            sb.AddField("批发顾客类型", obj1.批发顾客类型);
+            sb.AddField("备案结束日期", obj1.备案结束日期);
+            sb.AddField("品种控制", obj1.品种控制);
+            sb.AddField("特殊药品经营权", obj1.特殊药品经营权);
+            sb.AddField("药品分类IDs", obj1.药品分类IDs);
+            sb.AddField("回撤原因", obj1.回撤原因);
+            sb.AddField("质管停用", obj1.质管停用);
+            sb.AddField("停用原因", obj1.停用原因);
+            string strSql = sb.GetSql_Insert();
+            dbFunction.ExecuteSQL_throw(strSql);
+            return true;
+        }
+
+        /// <summary>
+        /// 同 Update, 出错时抛出异常
+        /// </summary>
+        public bool Update_ThrowException(o_ZiZhi obj1, string fieldList)
+        {
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("ZiZhi");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("人员ID", obj1.人员ID);
+            string strSql = sb.GetSql_Update();
+            dbFunction.ExecuteSQL_throw(strSql);
+            return true;
+        }
+
+        /// <summary>
+        /// 资质人员 (str_人员类型 为空时不限类型); cond 以 and 开头
+        /// </summary>
+        public DataSet select_ziZhi管理(string cond, string str_人员类型)
+        {
+            string strSql = "select * from ZiZhi where 1=1 " + (str_人员类型.Trim() == "" ? "" : "and 人员类型=@人员类型 ") + cond + " order by 人员ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@人员类型", str_人员类型));
+        }
     }
 }

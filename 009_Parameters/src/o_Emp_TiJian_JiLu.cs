@@ -1,5 +1,4 @@
 using System;
-using System.noSQLData;
 using Frame;
 
 namespace Parameters

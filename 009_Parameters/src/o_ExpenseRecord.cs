@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Frame.Open;
 //此声明空间，不允许删除
 namespace Parameters
 {

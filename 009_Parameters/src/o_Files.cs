@@ -34,6 +34,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("关联类型") >= 0 && dr["关联类型"] != DBNull.Value) _关联类型 = dr["关联类型"].ToString();
             if (dr.Table.Columns.IndexOf("文件名称") >= 0 && dr["文件名称"] != DBNull.Value) _文件名称 = dr["文件名称"].ToString();
             if (dr.Table.Columns.IndexOf("文件格式") >= 0 && dr["文件格式"] != DBNull.Value) _文件格式 = dr["文件格式"].ToString();
+            if (dr.Table.Columns.IndexOf("数据") >= 0 && dr["数据"] != DBNull.Value) _数据 = (byte[])dr["数据"];
             if (dr.Table.Columns.IndexOf("长度") >= 0 && dr["长度"] != DBNull.Value) _长度 = int.Parse(dr["长度"].ToString());
             if (dr.Table.Columns.IndexOf("备注") >= 0 && dr["备注"] != DBNull.Value) _备注 = dr["备注"].ToString();
             if (dr.Table.Columns.IndexOf("FileID") >= 0 && dr["FileID"] != DBNull.Value) _FileID = int.Parse(dr["FileID"].ToString());

@@ -17,6 +17,8 @@ namespace Parameters
         public decimal 会员价4 { get { return _会员价4; } set { _会员价4 = value; } }
         private decimal _零售价;
         public decimal 零售价 { get { return _零售价; } set { _零售价 = value; } }
+        private int _商品ID;
+        public int 商品ID { get { return _商品ID; } set { _商品ID = value; } }
         public o_GoodsPrice_L()
         {
             _零售价记录ID = 0;
@@ -25,6 +27,12 @@ namespace Parameters
             _会员价3 = 0m;
             _会员价4 = 0m;
             _零售价 = 0m;
+            _商品ID = 0;
+        }
+
+        public void Mapping(DataRowView drv)
+        {
+            Mapping(drv.Row);
         }
 
         public void Mapping(DataRow dr)
@@ -35,6 +43,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("会员价3") >= 0 && dr["会员价3"] != DBNull.Value) _会员价3 = decimal.Parse(dr["会员价3"].ToString());
             if (dr.Table.Columns.IndexOf("会员价4") >= 0 && dr["会员价4"] != DBNull.Value) _会员价4 = decimal.Parse(dr["会员价4"].ToString());
             if (dr.Table.Columns.IndexOf("零售价") >= 0 && dr["零售价"] != DBNull.Value) _零售价 = decimal.Parse(dr["零售价"].ToString());
+            if (dr.Table.Columns.IndexOf("商品ID") >= 0 && dr["商品ID"] != DBNull.Value) _商品ID = int.Parse(dr["商品ID"].ToString());
         }
     }
 }

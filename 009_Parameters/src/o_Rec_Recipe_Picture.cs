@@ -7,18 +7,21 @@ namespace Parameters
     {
         private int _记录ID;
         public int 记录ID { get { return _记录ID; } set { _记录ID = value; } }
-        private string _数据;
-        public string 数据 { get { return _数据; } set { _数据 = value; } }
+        private System.Drawing.Image _数据;
+        public System.Drawing.Image 数据 { get { return _数据; } set { _数据 = value; } }
+        private int _处方药品购买记录ID;
+        public int 处方药品购买记录ID { get { return _处方药品购买记录ID; } set { _处方药品购买记录ID = value; } }
         public o_Rec_Recipe_Picture()
         {
             _记录ID = 0;
-            _数据 = "";
+            _处方药品购买记录ID = 0;
         }
 
         public void Mapping(DataRow dr)
         {
             if (dr.Table.Columns.IndexOf("记录ID") >= 0 && dr["记录ID"] != DBNull.Value) _记录ID = int.Parse(dr["记录ID"].ToString());
-            if (dr.Table.Columns.IndexOf("数据") >= 0 && dr["数据"] != DBNull.Value) _数据 = dr["数据"].ToString();
+            if (dr.Table.Columns.IndexOf("数据") >= 0 && dr["数据"] != DBNull.Value) _数据 = System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])dr["数据"]));
+            if (dr.Table.Columns.IndexOf("处方药品购买记录ID") >= 0 && dr["处方药品购买记录ID"] != DBNull.Value) _处方药品购买记录ID = int.Parse(dr["处方药品购买记录ID"].ToString());
         }
     }
 

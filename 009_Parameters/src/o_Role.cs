@@ -7,14 +7,26 @@ namespace Parameters
     {
         private int _角色ID;
         public int 角色ID { get { return _角色ID; } set { _角色ID = value; } }
+        private string _角色名称;
+        public string 角色名称 { get { return _角色名称; } set { _角色名称 = value; } }
+        private string _角色类别;
+        public string 角色类别 { get { return _角色类别; } set { _角色类别 = value; } }
+        private string _权限值;
+        public string 权限值 { get { return _权限值; } set { _权限值 = value; } }
         public o_Role()
         {
             _角色ID = 0;
+            _角色名称 = "";
+            _角色类别 = "";
+            _权限值 = "";
         }
 
         public void Mapping(DataRow dr)
         {
             if (dr.Table.Columns.IndexOf("角色ID") >= 0 && dr["角色ID"] != DBNull.Value) _角色ID = int.Parse(dr["角色ID"].ToString());
+            if (dr.Table.Columns.IndexOf("角色名称") >= 0 && dr["角色名称"] != DBNull.Value) _角色名称 = dr["角色名称"].ToString();
+            if (dr.Table.Columns.IndexOf("角色类别") >= 0 && dr["角色类别"] != DBNull.Value) _角色类别 = dr["角色类别"].ToString();
+            if (dr.Table.Columns.IndexOf("权限值") >= 0 && dr["权限值"] != DBNull.Value) _权限值 = dr["权限值"].ToString();
         }
     }
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 #region	  --2011年1月18日 10:56:06 公用方法段(o_Transport_Piaoout.cs)
 using Frame.Database;
-using Frame.Function;
 #endregion
 
 namespace Parameters

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Frame.DataBase;
-using Frame.DataBase.SqlServer;
 
 namespace Parameters
 {
