@@ -6,8 +6,6 @@ using Common;
 using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-using Frame.Class;
-using Frame.Print;
 namespace Common
 {    
 	public partial class FrmD_特殊药品:FrmBaseDialog
