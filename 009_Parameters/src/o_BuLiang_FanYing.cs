@@ -43,8 +43,8 @@ namespace Parameters
         public string 患者名称 { get { return _患者名称; } set { _患者名称 = value; } }
         private string _患者性别;
         public string 患者性别 { get { return _患者性别; } set { _患者性别 = value; } }
-        private string _出生日期;
-        public string 出生日期 { get { return _出生日期; } set { _出生日期 = value; } }
+        private DateTime _出生日期;
+        public DateTime 出生日期 { get { return _出生日期; } set { _出生日期 = value; } }
         private string _民族;
         public string 民族 { get { return _民族; } set { _民族 = value; } }
         private string _体重;
@@ -90,7 +90,7 @@ namespace Parameters
             _其它 = "";
             _患者名称 = "";
             _患者性别 = "";
-            _出生日期 = "";
+            _出生日期 = DateTime.MinValue;
             _民族 = "";
             _体重 = "";
             _电话 = "";
@@ -126,7 +126,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("其它") >= 0 && dr["其它"] != DBNull.Value) _其它 = dr["其它"].ToString();
             if (dr.Table.Columns.IndexOf("患者名称") >= 0 && dr["患者名称"] != DBNull.Value) _患者名称 = dr["患者名称"].ToString();
             if (dr.Table.Columns.IndexOf("患者性别") >= 0 && dr["患者性别"] != DBNull.Value) _患者性别 = dr["患者性别"].ToString();
-            if (dr.Table.Columns.IndexOf("出生日期") >= 0 && dr["出生日期"] != DBNull.Value) _出生日期 = dr["出生日期"].ToString();
+            if (dr.Table.Columns.IndexOf("出生日期") >= 0 && dr["出生日期"] != DBNull.Value) _出生日期 = DateTime.Parse(dr["出生日期"].ToString());
             if (dr.Table.Columns.IndexOf("民族") >= 0 && dr["民族"] != DBNull.Value) _民族 = dr["民族"].ToString();
             if (dr.Table.Columns.IndexOf("体重") >= 0 && dr["体重"] != DBNull.Value) _体重 = dr["体重"].ToString();
             if (dr.Table.Columns.IndexOf("电话") >= 0 && dr["电话"] != DBNull.Value) _电话 = dr["电话"].ToString();

@@ -45,10 +45,10 @@ namespace Parameters
         public decimal 初次欠款金额 { get { return _初次欠款金额; } set { _初次欠款金额 = value; } }
         private decimal _优惠金额;
         public decimal 优惠金额 { get { return _优惠金额; } set { _优惠金额 = value; } }
-        private string _找零;
-        public string 找零 { get { return _找零; } set { _找零 = value; } }
-        private string _存零;
-        public string 存零 { get { return _存零; } set { _存零 = value; } }
+        private decimal _找零;
+        public decimal 找零 { get { return _找零; } set { _找零 = value; } }
+        private decimal _存零;
+        public decimal 存零 { get { return _存零; } set { _存零 = value; } }
         private decimal _本次积分;
         public decimal 本次积分 { get { return _本次积分; } set { _本次积分 = value; } }
         private decimal _利润;
@@ -181,8 +181,8 @@ namespace Parameters
             _欠款金额 = 0m;
             _初次欠款金额 = 0m;
             _优惠金额 = 0m;
-            _找零 = "";
-            _存零 = "";
+            _找零 = 0m;
+            _存零 = 0m;
             _本次积分 = 0m;
             _利润 = 0m;
             _现金收银 = "";
@@ -262,8 +262,8 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("欠款金额") >= 0 && dr["欠款金额"] != DBNull.Value) _欠款金额 = decimal.Parse(dr["欠款金额"].ToString());
             if (dr.Table.Columns.IndexOf("初次欠款金额") >= 0 && dr["初次欠款金额"] != DBNull.Value) _初次欠款金额 = decimal.Parse(dr["初次欠款金额"].ToString());
             if (dr.Table.Columns.IndexOf("优惠金额") >= 0 && dr["优惠金额"] != DBNull.Value) _优惠金额 = decimal.Parse(dr["优惠金额"].ToString());
-            if (dr.Table.Columns.IndexOf("找零") >= 0 && dr["找零"] != DBNull.Value) _找零 = dr["找零"].ToString();
-            if (dr.Table.Columns.IndexOf("存零") >= 0 && dr["存零"] != DBNull.Value) _存零 = dr["存零"].ToString();
+            if (dr.Table.Columns.IndexOf("找零") >= 0 && dr["找零"] != DBNull.Value) _找零 = decimal.Parse(dr["找零"].ToString());
+            if (dr.Table.Columns.IndexOf("存零") >= 0 && dr["存零"] != DBNull.Value) _存零 = decimal.Parse(dr["存零"].ToString());
             if (dr.Table.Columns.IndexOf("本次积分") >= 0 && dr["本次积分"] != DBNull.Value) _本次积分 = decimal.Parse(dr["本次积分"].ToString());
             if (dr.Table.Columns.IndexOf("利润") >= 0 && dr["利润"] != DBNull.Value) _利润 = decimal.Parse(dr["利润"].ToString());
             if (dr.Table.Columns.IndexOf("现金收银") >= 0 && dr["现金收银"] != DBNull.Value) _现金收银 = dr["现金收银"].ToString();

@@ -97,8 +97,8 @@ namespace Parameters
         public int 首营企业ID { get { return _首营企业ID; } set { _首营企业ID = value; } }
         private string _所属门店IDs;
         public string 所属门店IDs { get { return _所属门店IDs; } set { _所属门店IDs = value; } }
-        private int _是否审核;
-        public int 是否审核 { get { return _是否审核; } set { _是否审核 = value; } }
+        private string _是否审核;
+        public string 是否审核 { get { return _是否审核; } set { _是否审核 = value; } }
         private int _质管停用;
         public int 质管停用 { get { return _质管停用; } set { _质管停用 = value; } }
         private string _电子监管网企业ID;
@@ -151,7 +151,7 @@ namespace Parameters
             _食品许可证有效期 = DateTime.MinValue;
             _首营企业ID = 0;
             _所属门店IDs = "";
-            _是否审核 = 0;
+            _是否审核 = "";
             _质管停用 = 0;
             _电子监管网企业ID = "";
         }
@@ -204,7 +204,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("食品许可证有效期") >= 0 && dr["食品许可证有效期"] != DBNull.Value) _食品许可证有效期 = DateTime.Parse(dr["食品许可证有效期"].ToString());
             if (dr.Table.Columns.IndexOf("首营企业ID") >= 0 && dr["首营企业ID"] != DBNull.Value) _首营企业ID = int.Parse(dr["首营企业ID"].ToString());
             if (dr.Table.Columns.IndexOf("所属门店IDs") >= 0 && dr["所属门店IDs"] != DBNull.Value) _所属门店IDs = dr["所属门店IDs"].ToString();
-            if (dr.Table.Columns.IndexOf("是否审核") >= 0 && dr["是否审核"] != DBNull.Value) _是否审核 = int.Parse(dr["是否审核"].ToString());
+            if (dr.Table.Columns.IndexOf("是否审核") >= 0 && dr["是否审核"] != DBNull.Value) _是否审核 = dr["是否审核"].ToString();
             if (dr.Table.Columns.IndexOf("质管停用") >= 0 && dr["质管停用"] != DBNull.Value) _质管停用 = int.Parse(dr["质管停用"].ToString());
             if (dr.Table.Columns.IndexOf("电子监管网企业ID") >= 0 && dr["电子监管网企业ID"] != DBNull.Value) _电子监管网企业ID = dr["电子监管网企业ID"].ToString();
         }
