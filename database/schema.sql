@@ -192,3 +192,2149 @@ GO
 INSERT INTO 操作员 (门店ID, 科室ID, 输入码, 权限类别, 姓名, 有效日期, 密码, 是否停用, 销售优惠限额, 启用折扣分类使用权, 编号, 信息员, 是否跨店查询所有门店)
 VALUES (1, 0, N'GLY', N'管理员', N'管理员', '2099-12-31', N'202cb962ac59075b964b07152d234b70', N'否', 0, 0, N'001', 0, 0)
 GO
+
+-- ===== Parameters (009): tables of the entity, data and business classes written for Parameters, and the
+-- tables of the existing Parameters classes they read or write. One table per family, its columns named and
+-- typed as the family's o_ entity (int, nvarchar, decimal, datetime, varbinary for pictures and files). =====
+
+-- Goods live in the Parameters schema (db_Goods writes [Parameters].[Goods]).
+CREATE SCHEMA Parameters
+GO
+
+-- Roles carry their shop type and an enabled mark (Frm_OperatorRight lists 角色类别 = shop type and 权限值 = '1').
+ALTER TABLE 角色 ADD 角色类别 nvarchar(50) NULL
+GO
+ALTER TABLE 角色 ADD 权限值 nvarchar(10) NULL
+GO
+
+-- o_Agreement_Supplier (db_Agreement_Supplier)
+-- o_Agreement_Supplier (db_Agreement_Supplier)
+-- o_Agreement_Supplier (db_Agreement_Supplier)
+CREATE TABLE Agreement_Supplier (
+    [协议ID] int NOT NULL,
+    [供应商ID] int NOT NULL,
+    PRIMARY KEY ([协议ID], [供应商ID])
+)
+GO
+
+-- o_BaoJia_Piao (db_BaoJia_Piao)
+CREATE TABLE BaoJia_Piao (
+    [报价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [日期] datetime NULL,
+    [报价票号] nvarchar(200) NULL,
+    [总金额] decimal(18,4) NULL,
+    [已使用] int NULL
+)
+GO
+
+-- o_BuJia_Piao_In_Edit (db_BuJia_Piao_In_Edit)
+CREATE TABLE BuJia_Piao_In_Edit (
+    [采购退补价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [原采购票ID] int NULL,
+    [供应商ID] int NULL,
+    [原采购员] nvarchar(200) NULL,
+    [退补价品种数] int NULL,
+    [总退补金额] decimal(18,4) NULL,
+    [已付退补金额] decimal(18,4) NULL,
+    [结余退补金额] decimal(18,4) NULL,
+    [申请人] nvarchar(200) NULL,
+    [审核人] nvarchar(200) NULL,
+    [票备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_BuJia_Zhang_In (db_BuJia_Zhang_In)
+CREATE TABLE BuJia_Zhang_In (
+    [采购退补价帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [采购退补价票ID] int NULL,
+    [原帐记录ID] int NULL,
+    [商品ID] int NULL,
+    [批号] nvarchar(200) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [生产日期] datetime NULL,
+    [有效期] datetime NULL,
+    [原数量] decimal(18,4) NULL,
+    [退补价数量] decimal(18,4) NULL,
+    [新进价] decimal(18,4) NULL,
+    [原进价] decimal(18,4) NULL,
+    [退补差价] decimal(18,4) NULL,
+    [退补金额] decimal(18,4) NULL,
+    [帐备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_BuJia_Zhang_Out (db_BuJia_Zhang_Out)
+CREATE TABLE BuJia_Zhang_Out (
+    [销售退补价帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [原帐记录ID] int NULL,
+    [销售退补价票ID] int NULL,
+    [商品ID] int NULL,
+    [批号] nvarchar(200) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [生产日期] datetime NULL,
+    [有效期] datetime NULL,
+    [原数量] decimal(18,4) NULL,
+    [退补价数量] decimal(18,4) NULL,
+    [新售价] decimal(18,4) NULL,
+    [原售价] decimal(18,4) NULL,
+    [退补差价] decimal(18,4) NULL,
+    [退补金额] decimal(18,4) NULL,
+    [帐备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_BuJia_Zhang_Out_Edit (db_BuJia_Zhang_Out_Edit)
+CREATE TABLE BuJia_Zhang_Out_Edit (
+    [销售退补价帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [销售退补价票ID] int NULL,
+    [原帐记录ID] int NULL,
+    [商品ID] int NULL,
+    [批号] nvarchar(200) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [生产日期] datetime NULL,
+    [有效期] datetime NULL,
+    [原数量] decimal(18,4) NULL,
+    [退补价数量] decimal(18,4) NULL,
+    [新售价] decimal(18,4) NULL,
+    [原售价] decimal(18,4) NULL,
+    [退补差价] decimal(18,4) NULL,
+    [退补金额] decimal(18,4) NULL,
+    [帐备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_ChaiLing (db_ChaiLing)
+CREATE TABLE ChaiLing (
+    [拆零记录ID] int NULL,
+    [拆零日期] datetime NULL,
+    [拆零时间] datetime NULL,
+    [门店ID] int NULL,
+    [产品ID] int NULL,
+    [拆后产品ID] int NULL,
+    [原库存量] decimal(18,4) NULL,
+    [拆前数量] decimal(18,4) NULL,
+    [拆后数量] decimal(18,4) NULL,
+    [拆零比率] decimal(18,4) NULL,
+    [进价] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [拆后进价] decimal(18,4) NULL,
+    [拆后单位] nvarchar(200) NULL,
+    [拆后规格] nvarchar(200) NULL,
+    [拆后包装] int NULL,
+    [拆后仓库ID] int NULL,
+    [拆后货位] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [拆零备注] nvarchar(1000) NULL,
+    [库存ID] int NULL,
+    [审核人] nvarchar(200) NULL,
+    [灭菌批号] nvarchar(200) NULL
+)
+GO
+
+-- o_Customer_L (db_Customer_L)
+CREATE TABLE Customer_L (
+    [顾客ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [顾客名称] nvarchar(200) NULL,
+    [拼音码] nvarchar(200) NULL,
+    [条码] nvarchar(200) NULL,
+    [证件号码] nvarchar(200) NULL,
+    [会员等级] int NULL,
+    [开户日期] datetime NULL,
+    [开户地点] nvarchar(200) NULL,
+    [开户门店ID] int NULL,
+    [业务员] nvarchar(200) NULL,
+    [积分] decimal(18,4) NULL,
+    [累计金额] decimal(18,4) NULL,
+    [联系电话] nvarchar(200) NULL,
+    [顾客地址] nvarchar(1000) NULL,
+    [应收额] decimal(18,4) NULL,
+    [预收款] decimal(18,4) NULL,
+    [是否允许欠款] int NULL,
+    [是否默认顾客] int NULL,
+    [已停用] int NULL,
+    [上次积分兑现] nvarchar(200) NULL,
+    [上次兑现说明] nvarchar(1000) NULL,
+    [顾客备注] nvarchar(1000) NULL,
+    [既往病史] nvarchar(1000) NULL,
+    [医保类型] nvarchar(200) NULL,
+    [职业类别] nvarchar(200) NULL,
+    [是否使用] int NULL,
+    [下次购药日期] datetime NULL,
+    [会员生日] datetime NULL,
+    [性别] nvarchar(200) NULL,
+    [邮箱] nvarchar(200) NULL,
+    [用户密码] nvarchar(200) NULL,
+    [月度优惠使用日期] datetime NULL,
+    [月度优惠关联票ID] int NULL,
+    [最新消费日期] datetime NULL,
+    [活动通知方式] nvarchar(200) NULL
+)
+GO
+
+-- o_Customer_P_HospitalMu (db_Customer_P_HospitalMu)
+CREATE TABLE Customer_P_HospitalMu (
+    [批发客户ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [科目分类ID] int NULL
+)
+GO
+
+-- o_Customer_P_goods (db_Customer_P_goods)
+CREATE TABLE Customer_P_goods (
+    [批发客户ID] int NOT NULL,
+    [客户人员ID] int NOT NULL,
+    [商品ID] int NOT NULL,
+    [维护人] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    PRIMARY KEY ([批发客户ID], [客户人员ID], [商品ID])
+)
+GO
+
+-- o_DayCheck_Customer_L (db_DayCheck_Customer_L)
+CREATE TABLE DayCheck_Customer_L (
+    [顾客ID] int NOT NULL,
+    PRIMARY KEY ([顾客ID])
+)
+GO
+
+-- o_DayCheck_NowGoods (db_DayCheck_NowGoods)
+CREATE TABLE DayCheck_NowGoods (
+    [商品ID] int NOT NULL,
+    PRIMARY KEY ([商品ID])
+)
+GO
+
+-- o_DayCheck_Supplier (db_DayCheck_Supplier)
+CREATE TABLE DayCheck_Supplier (
+    [供应商ID] int NOT NULL,
+    [应付额] decimal(18,4) NULL,
+    [预付款] decimal(18,4) NULL,
+    PRIMARY KEY ([供应商ID])
+)
+GO
+
+-- o_Dept (db_Dept)
+CREATE TABLE Dept (
+    [部门ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [所属门店ID] int NULL,
+    [名称] nvarchar(200) NULL,
+    [负责人] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_Emp_HuaMingCe (db_Emp_HuaMingCe)
+CREATE TABLE Emp_HuaMingCe (
+    [员工ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [姓名] nvarchar(200) NULL,
+    [职务] nvarchar(200) NULL,
+    [性别] nvarchar(200) NULL,
+    [出生年月] datetime NULL,
+    [民族] nvarchar(200) NULL,
+    [籍贯] nvarchar(200) NULL,
+    [学历] nvarchar(200) NULL,
+    [所学专业] nvarchar(200) NULL,
+    [参加工作时间] datetime NULL,
+    [政治面貌] nvarchar(200) NULL,
+    [技术职称] nvarchar(200) NULL,
+    [评定时间] datetime NULL,
+    [是否执业药师] nvarchar(200) NULL,
+    [岗位] nvarchar(200) NULL,
+    [岗位性质] nvarchar(200) NULL,
+    [部门] nvarchar(200) NULL,
+    [健康证号] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [是否离职] nvarchar(200) NULL
+)
+GO
+
+-- o_Emp_PeiXun_JiLu (db_Emp_PeiXun_JiLu)
+CREATE TABLE Emp_PeiXun_JiLu (
+    [培训记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [培训计划ID] int NULL,
+    [员工ID] int NULL,
+    [培训时间] datetime NULL,
+    [考核结果ID] int NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_Emp_TiJian_JiHua (db_Emp_TiJian_JiHua)
+CREATE TABLE Emp_TiJian_JiHua (
+    [体检计划编号] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [计划时间] nvarchar(200) NULL,
+    [人数] int NULL,
+    [医疗机构] nvarchar(200) NULL
+)
+GO
+
+-- o_Emp_TiJian_JiLu (db_Emp_TiJian_JiLu)
+CREATE TABLE Emp_TiJian_JiLu (
+    [体检记录编号] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [员工ID] int NULL,
+    [体检计划编号] int NULL,
+    [健康状况] nvarchar(200) NULL,
+    [原始报告单号] nvarchar(200) NULL,
+    [体检时间] datetime NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_ExpenseRecord (db_ExpenseRecord)
+CREATE TABLE ExpenseRecord (
+    [费用记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [日期] datetime NULL,
+    [金额] decimal(18,4) NULL,
+    [费用分类ID] int NULL,
+    [经办人] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [已作废] int NULL,
+    [费用说明] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_FaPiaoRecord (db_FaPiaoRecord)
+CREATE TABLE FaPiaoRecord (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [开据日期] datetime NULL,
+    [发票类型] nvarchar(200) NULL,
+    [单位ID] int NULL,
+    [单据号] nvarchar(200) NULL,
+    [票面金额] decimal(18,4) NULL,
+    [备注] nvarchar(1000) NULL,
+    [操作员] nvarchar(200) NULL,
+    [已作废] int NULL
+)
+GO
+
+-- o_FaPiaoRecord_detail (db_FaPiaoRecord_detail)
+CREATE TABLE FaPiaoRecord_detail (
+    [明细记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [记录ID] int NULL,
+    [关联票ID] int NULL,
+    [关联票审核日期] datetime NULL,
+    [关联票票号] nvarchar(200) NULL,
+    [关联票金额] decimal(18,4) NULL
+)
+GO
+
+-- o_FanQuan (db_FanQuan)
+CREATE TABLE FanQuan (
+    [返券ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [满额金额] decimal(18,4) NULL,
+    [返券金额] decimal(18,4) NULL
+)
+GO
+
+-- o_FinanceRecord (db_FinanceRecord)
+CREATE TABLE FinanceRecord (
+    [资产分类ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [日期] datetime NULL,
+    [金额] decimal(18,4) NULL,
+    [收入或支出] nvarchar(200) NULL,
+    [已作废] int NULL,
+    [经办人] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_Finance_JingYing (db_Finance_JingYing)
+CREATE TABLE Finance_JingYing (
+    [经营分类ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [收入或支出] nvarchar(200) NULL,
+    [名称] nvarchar(200) NULL,
+    [付款默认] int NULL,
+    [系统字段] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_G_Goods (db_G_Goods)
+CREATE TABLE G_Goods (
+    [首营品种ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [特殊药品类型] nvarchar(200) NULL,
+    [商品名称] nvarchar(200) NULL,
+    [是否含麻黄碱] int NULL,
+    [是否冷藏品] int NULL
+)
+GO
+
+-- o_G_Goods_ZLdangAn1 (db_G_Goods_ZLdangAn1)
+CREATE TABLE G_Goods_ZLdangAn1 (
+    [质量档案ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [商品ID] int NULL,
+    [质量档案编号] nvarchar(200) NULL,
+    [品种类别] nvarchar(200) NULL,
+    [质量标准] nvarchar(200) NULL,
+    [GMP证书号] nvarchar(200) NULL,
+    [生产许可证号] nvarchar(200) NULL,
+    [首营企业审核表号] nvarchar(200) NULL,
+    [首营品种审批表号] nvarchar(200) NULL,
+    [营业执照号] nvarchar(200) NULL,
+    [许可期限至] nvarchar(200) NULL,
+    [首营企业审核日期] datetime NULL,
+    [首营品种审批日期] datetime NULL,
+    [首批进货日期] datetime NULL,
+    [生产企业电话] nvarchar(200) NULL,
+    [生产企业传真] nvarchar(200) NULL,
+    [实地考察人员] nvarchar(200) NULL,
+    [生产企业Email] nvarchar(200) NULL,
+    [建档原因目的] nvarchar(1000) NULL,
+    [包装标签说明书] nvarchar(1000) NULL
+)
+GO
+
+-- o_G_Goods_ZLdangAn2 (db_G_Goods_ZLdangAn2)
+CREATE TABLE G_Goods_ZLdangAn2 (
+    [质量记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [进货日期] datetime NULL,
+    [产品批号] nvarchar(200) NULL,
+    [进货数量] int NULL,
+    [质量情况] nvarchar(1000) NULL,
+    [原因分析] nvarchar(1000) NULL,
+    [处理措施] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_G_YH_dangAn1 (db_G_YH_dangAn1)
+CREATE TABLE G_YH_dangAn1 (
+    [养护档案ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [商品ID] int NULL,
+    [建档日期] datetime NULL,
+    [用途] nvarchar(200) NULL,
+    [内包装] nvarchar(200) NULL,
+    [外包装] nvarchar(200) NULL,
+    [中包装] nvarchar(200) NULL,
+    [体积] nvarchar(200) NULL,
+    [生产企业电话] nvarchar(200) NULL,
+    [生产企业邮编地址] nvarchar(1000) NULL,
+    [建档目的] nvarchar(200) NULL,
+    [质量标准] nvarchar(200) NULL,
+    [检验项目] nvarchar(200) NULL
+)
+GO
+
+-- o_G_ZhuanZhang (db_G_ZhuanZhang)
+CREATE TABLE G_ZhuanZhang (
+    [关联票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [关联票类型] nvarchar(200) NULL,
+    [单位ID] int NULL,
+    [开票日期] datetime NULL,
+    [开户行] nvarchar(200) NULL,
+    [账号] nvarchar(200) NULL
+)
+GO
+
+-- o_G_zhiliangfucha (db_G_zhiliangfucha)
+CREATE TABLE G_zhiliangfucha (
+    [质量复查记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [日期] datetime NULL,
+    [来源] nvarchar(200) NULL,
+    [关联草稿票ID] int NULL,
+    [关联正式票ID] int NULL,
+    [关联草稿明细ID] int NULL,
+    [关联正式明细ID] int NULL,
+    [商品ID] int NULL,
+    [仓库ID] int NULL,
+    [库存ID] int NULL,
+    [数量] decimal(18,4) NULL,
+    [生产日期] datetime NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [供应商ID] int NULL,
+    [复查原因] nvarchar(1000) NULL,
+    [复查情况] nvarchar(1000) NULL,
+    [复查结论] nvarchar(1000) NULL,
+    [申请人] nvarchar(200) NULL,
+    [复查人] nvarchar(200) NULL,
+    [已审核] int NULL,
+    [备注] nvarchar(1000) NULL,
+    [复查日期] datetime NULL,
+    [时间] datetime NULL
+)
+GO
+
+-- o_GoodsPrice_L (db_GoodsPrice_L)
+CREATE TABLE GoodsPrice_L (
+    [零售价记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [会员价1] decimal(18,4) NULL,
+    [会员价2] decimal(18,4) NULL,
+    [会员价3] decimal(18,4) NULL,
+    [会员价4] decimal(18,4) NULL,
+    [零售价] decimal(18,4) NULL,
+    [商品ID] int NULL
+)
+GO
+
+-- o_GoodsType (db_GoodsType)
+CREATE TABLE GoodsType (
+    [分类ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [分类编号] nvarchar(200) NULL,
+    [名称] nvarchar(200) NULL,
+    [上级ID] int NULL,
+    [序号] int NULL
+)
+GO
+
+-- o_Goods_ChanDi (db_Goods_ChanDi)
+CREATE TABLE Goods_ChanDi (
+    [产地ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [输入码] nvarchar(200) NULL,
+    [产地] nvarchar(200) NULL
+)
+GO
+
+-- o_Goods_Lock (db_Goods_Lock)
+CREATE TABLE Goods_Lock (
+    [商品锁定ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [批号] nvarchar(200) NULL
+)
+GO
+
+-- o_Goods_TeShu (db_Goods_TeShu)
+CREATE TABLE Goods_TeShu (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+-- o_HospitalKeMu_Goods (db_HospitalKeMu_Goods)
+CREATE TABLE HospitalKeMu_Goods (
+    [商品ID] int NOT NULL,
+    [科目分类ID] int NOT NULL,
+    PRIMARY KEY ([商品ID], [科目分类ID])
+)
+GO
+
+-- o_HuoWei (db_HuoWei)
+CREATE TABLE HuoWei (
+    [货位ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [仓库ID] int NULL,
+    [部门ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_JiFen_DuiXian (db_JiFen_DuiXian)
+CREATE TABLE JiFen_DuiXian (
+    [兑现记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [顾客ID] int NULL,
+    [门店ID] int NULL,
+    [日期] datetime NULL,
+    [兑现商品数量] decimal(18,4) NULL,
+    [消耗积分] decimal(18,4) NULL,
+    [积分余额] decimal(18,4) NULL,
+    [兑现商品] nvarchar(200) NULL,
+    [兑现商品ID] int NULL,
+    [操作员] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [积分兑现或积分调整] nvarchar(200) NULL,
+    [销售票ID] int NULL
+)
+GO
+
+-- o_JiHua (db_JiHua)
+CREATE TABLE JiHua (
+    [采购计划ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [日期] datetime NULL,
+    [拟采购金额] decimal(18,4) NULL,
+    [预计够卖天数] int NULL,
+    [门店ID] int NULL,
+    [是否审核] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [票号] nvarchar(200) NULL
+)
+GO
+
+-- o_MarkLib (db_MarkLib)
+CREATE TABLE MarkLib (
+    [库存ID] int NOT NULL,
+    PRIMARY KEY ([库存ID])
+)
+GO
+
+-- o_Marketing_Class (db_Marketing_Class)
+CREATE TABLE Marketing_Class (
+    [主题ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+-- o_Marketing_Count (db_Marketing_Count)
+CREATE TABLE Marketing_Count (
+    [商品ID] int NOT NULL,
+    [最大单次销售量] decimal(18,4) NULL,
+    [控制原因] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL,
+    PRIMARY KEY ([商品ID])
+)
+GO
+
+-- o_Marketing_Date (db_Marketing_Date)
+CREATE TABLE Marketing_Date (
+    [促销项ID] int NOT NULL,
+    [日期] datetime NOT NULL,
+    [备注] nvarchar(1000) NULL,
+    PRIMARY KEY ([促销项ID], [日期])
+)
+GO
+
+-- o_Marketing_Month (db_Marketing_Month)
+CREATE TABLE Marketing_Month (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [会员等级] int NULL,
+    [满额金额] decimal(18,4) NULL,
+    [一月] decimal(18,4) NULL,
+    [二月] decimal(18,4) NULL,
+    [三月] decimal(18,4) NULL,
+    [四月] decimal(18,4) NULL,
+    [五月] decimal(18,4) NULL,
+    [六月] decimal(18,4) NULL,
+    [七月] decimal(18,4) NULL,
+    [八月] decimal(18,4) NULL,
+    [九月] decimal(18,4) NULL,
+    [十月] decimal(18,4) NULL,
+    [十一月] decimal(18,4) NULL,
+    [十二月] decimal(18,4) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_PanDian (db_PanDian)
+CREATE TABLE PanDian (
+    [盘点ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [开始日期] datetime NULL,
+    [完成日期] datetime NULL,
+    [差异数量] decimal(18,4) NULL,
+    [差异金额] decimal(18,4) NULL,
+    [盘点结束] int NULL,
+    [盘点方式] int NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_PanDianDetail (db_PanDianDetail)
+CREATE TABLE PanDianDetail (
+    [仓库ID] int NULL,
+    [序号] int NULL,
+    [批号] nvarchar(200) NULL,
+    [库存ID] int NULL,
+    [有效期] datetime NULL,
+    [生产日期] datetime NULL,
+    [盘点明细ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [盘点ID] int NULL,
+    [商品ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [进价] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [库存数量] decimal(18,4) NULL,
+    [盘点数量] decimal(18,4) NULL,
+    [差异数量] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [本机号] int NULL
+)
+GO
+
+-- o_Piao_Out_TuiHuo_Order (db_Piao_Out_TuiHuo_Order)
+CREATE TABLE Piao_Out_TuiHuo_Order (
+    [订单票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [部门ID] int NULL,
+    [顾客ID] int NULL,
+    [业务员部门ID] int NULL,
+    [票号] nvarchar(200) NULL,
+    [单据号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [是否带票] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [订单成本] decimal(18,4) NULL,
+    [订单总额] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [业务员] nvarchar(200) NULL,
+    [开票员] nvarchar(200) NULL,
+    [票状态] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [标记] int NULL,
+    [客户人员ID] int NULL
+)
+GO
+
+-- o_Piao_Out_velvevik (db_Piao_Out_velvevik)
+CREATE TABLE Piao_Out_velvevik (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [销售票ID_历史] int NULL,
+    [销售票ID_草稿] int NULL,
+    [就诊类型] nvarchar(200) NULL,
+    [购药方式] nvarchar(200) NULL,
+    [北京医保交易流水号] nvarchar(200) NULL,
+    [费用总金额] decimal(18,4) NULL,
+    [基金支付金额] decimal(18,4) NULL,
+    [现金支付金额] decimal(18,4) NULL,
+    [个人账户支付金额] decimal(18,4) NULL,
+    [北京医保交易成功] int NULL,
+    [北京医保交易流水号_退费分解新生成] nvarchar(200) NULL,
+    [北京医保收费单据号] nvarchar(200) NULL,
+    [北京医保交易日期] datetime NULL,
+    [个人账户余额] decimal(18,4) NULL,
+    [个人数字证书ID] nvarchar(200) NULL,
+    [交易签名结果] nvarchar(200) NULL,
+    [支付信息_费用总金额] decimal(18,4) NULL,
+    [支付信息_医保内总金额] decimal(18,4) NULL,
+    [支付信息_医保外总金额] decimal(18,4) NULL,
+    [支付信息_本次付起付线金额] decimal(18,4) NULL,
+    [支付信息_个人自付2] decimal(18,4) NULL,
+    [支付信息_药店大额支付金额] decimal(18,4) NULL,
+    [支付信息_药店大额自付金额] decimal(18,4) NULL,
+    [支付信息_超大额自付金额] decimal(18,4) NULL,
+    [支付信息_补充保险支付金额] decimal(18,4) NULL,
+    [支付信息_军残补助保险金额] decimal(18,4) NULL,
+    [分类汇总_西药金额] decimal(18,4) NULL,
+    [分类汇总_中成药] decimal(18,4) NULL,
+    [分类汇总_中草药] decimal(18,4) NULL,
+    [医保应用号] nvarchar(200) NULL,
+    [挂起状态] nvarchar(200) NULL
+)
+GO
+
+-- o_Piao_To (db_Piao_To)
+CREATE TABLE Piao_To (
+    [调库票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [从门店ID] int NULL,
+    [到门店ID] int NULL,
+    [票号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [调库方式] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [收货员] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [调库金额] decimal(18,4) NULL,
+    [审核状态] nvarchar(200) NULL,
+    [是否打印] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [标记] int NULL,
+    [请货票ID] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [运输时限] int NULL,
+    [运输状况] nvarchar(200) NULL,
+    [出库复核] int NULL,
+    [配送金额] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [退货票] int NULL,
+    [拣货员] nvarchar(200) NULL,
+    [已拣货] int NULL,
+    [已申请调拨退货] int NULL,
+    [调拨退货原因] nvarchar(1000) NULL,
+    [收货日期] datetime NULL,
+    [调拨退货审批不同意原因] nvarchar(1000) NULL,
+    [流通码] nvarchar(200) NULL,
+    [拣货日期] datetime NULL,
+    [拣货时间] datetime NULL,
+    [复核人] nvarchar(200) NULL,
+    [复核日期] datetime NULL,
+    [复核时间] datetime NULL,
+    [收货时间] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收日期] datetime NULL,
+    [验收时间] datetime NULL,
+    [入库人员] nvarchar(200) NULL,
+    [入库日期] datetime NULL,
+    [入库时间] datetime NULL,
+    [已收款额] decimal(18,4) NULL,
+    [未收款额] decimal(18,4) NULL,
+    [已付款额] decimal(18,4) NULL,
+    [未付款额] decimal(18,4) NULL,
+    [应收应付票] int NULL
+)
+GO
+
+-- o_Piao_To_Edit (db_Piao_To_Edit)
+CREATE TABLE Piao_To_Edit (
+    [调库票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [从门店ID] int NULL,
+    [到门店ID] int NULL,
+    [票号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [调库方式] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [收货员] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [调库金额] decimal(18,4) NULL,
+    [审核状态] nvarchar(200) NULL,
+    [是否打印] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [请货票ID] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [运输时限] int NULL,
+    [运输状况] nvarchar(200) NULL,
+    [配送金额] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [退货票] int NULL,
+    [拣货员] nvarchar(200) NULL,
+    [已拣货] int NULL,
+    [已申请调拨退货] int NULL,
+    [调拨退货原因] nvarchar(1000) NULL,
+    [调拨退货审批不同意原因] nvarchar(1000) NULL,
+    [拣货日期] datetime NULL,
+    [拣货时间] datetime NULL,
+    [复核人] nvarchar(200) NULL,
+    [复核日期] datetime NULL,
+    [复核时间] datetime NULL,
+    [收货时间] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收日期] datetime NULL,
+    [验收时间] datetime NULL,
+    [入库人员] nvarchar(200) NULL,
+    [入库日期] datetime NULL,
+    [入库时间] datetime NULL
+)
+GO
+
+-- o_Piao_To_Please (db_Piao_To_Please)
+CREATE TABLE Piao_To_Please (
+    [请货票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [从门店ID] int NULL,
+    [到门店ID] int NULL,
+    [票号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [调库方式] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [请货员] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [审核状态] nvarchar(200) NULL,
+    [是否打印] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_QiJuJianDing (db_QiJuJianDing)
+CREATE TABLE QiJuJianDing (
+    [器具检定ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [器具名称] nvarchar(200) NULL,
+    [使用部门] nvarchar(200) NULL,
+    [制造厂商] nvarchar(200) NULL,
+    [规格型号] nvarchar(200) NULL,
+    [测量范围] nvarchar(1000) NULL,
+    [分度值] nvarchar(200) NULL,
+    [准确度等级] nvarchar(200) NULL,
+    [检定周期] nvarchar(200) NULL,
+    [是否审核] int NULL
+)
+GO
+
+-- o_Rebate (db_Rebate)
+CREATE TABLE Rebate (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [药品折扣分类ID] int NULL,
+    [会员等级] int NULL,
+    [折扣] decimal(18,4) NULL,
+    [是否积分] int NULL,
+    [是否会员日] int NULL
+)
+GO
+
+-- o_Rec_Recipe_Picture (db_Rec_Recipe_Picture)
+CREATE TABLE Rec_Recipe_Picture (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [数据] varbinary(max) NULL,
+    [处方药品购买记录ID] int NULL
+)
+GO
+
+-- o_SalePolicy (db_SalePolicy)
+CREATE TABLE SalePolicy (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [商品ID] int NULL,
+    [政策类型] nvarchar(200) NULL,
+    [政策内容] nvarchar(1000) NULL,
+    [客户ID] int NULL,
+    [原因] nvarchar(1000) NULL
+)
+GO
+
+-- o_SheBei (db_SheBei)
+CREATE TABLE SheBei (
+    [设备ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [设备编号] nvarchar(200) NULL,
+    [文档编号] nvarchar(200) NULL,
+    [序号] nvarchar(200) NULL,
+    [设备名称] nvarchar(200) NULL,
+    [规格型号] nvarchar(200) NULL,
+    [生产厂家] nvarchar(200) NULL,
+    [购置价格] decimal(18,4) NULL,
+    [购置日期] datetime NULL,
+    [启用日期] datetime NULL,
+    [配置地点] nvarchar(200) NULL,
+    [用途] nvarchar(200) NULL,
+    [使用维护负责人] nvarchar(200) NULL,
+    [购买单位] nvarchar(200) NULL,
+    [责任部门] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [是否已停用] nvarchar(200) NULL
+)
+GO
+
+-- o_ShuiPiaoList_P (db_ShuiPiaoList_P)
+CREATE TABLE ShuiPiaoList_P (
+    [主键ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [购货单位] nvarchar(200) NULL,
+    [单位ID] int NULL,
+    [购货税号] nvarchar(200) NULL,
+    [发票号] nvarchar(200) NULL,
+    [日期时间] datetime NULL,
+    [税率] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [门店ID] int NULL,
+    [批次号] int NULL,
+    [数量] decimal(18,4) NULL,
+    [金额] decimal(18,4) NULL,
+    [卖价] decimal(18,4) NULL,
+    [单价] decimal(18,4) NULL,
+    [销售额] decimal(18,4) NULL,
+    [税额] decimal(18,4) NULL,
+    [序号] int NULL,
+    [商品名称] nvarchar(200) NULL,
+    [规格型号] nvarchar(200) NULL,
+    [计量单位] nvarchar(200) NULL,
+    [商品ID] int NULL,
+    [是否完成] nvarchar(1) NULL DEFAULT ('0')
+)
+GO
+
+-- o_Supplier (db_Supplier)
+CREATE TABLE Supplier (
+    [供应商ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [应付额] decimal(18,4) NULL,
+    [预付款] decimal(18,4) NULL,
+    [名称] nvarchar(200) NULL,
+    [药品分类IDs] nvarchar(1000) NULL,
+    [药监编号] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [地址] nvarchar(1000) NULL,
+    [仓库地址] nvarchar(1000) NULL,
+    [法人] nvarchar(200) NULL,
+    [公司电话] nvarchar(200) NULL,
+    [供方编号] nvarchar(200) NULL,
+    [建档时间] datetime NULL,
+    [经营方式] nvarchar(200) NULL,
+    [开户行] nvarchar(200) NULL,
+    [联系电话] nvarchar(200) NULL,
+    [联系人] nvarchar(200) NULL,
+    [全称] nvarchar(200) NULL,
+    [认证证书有效期] datetime NULL,
+    [输入码] nvarchar(200) NULL,
+    [税号] nvarchar(200) NULL,
+    [特殊药品经营权] nvarchar(200) NULL,
+    [委托书有效期] datetime NULL,
+    [许可证编号] nvarchar(200) NULL,
+    [许可证有效期] datetime NULL,
+    [主要产品] nvarchar(200) NULL,
+    [质量认证情况] nvarchar(1000) NULL,
+    [质量证书编号] nvarchar(200) NULL,
+    [可经营冷藏品] int NULL,
+    [年产值] nvarchar(200) NULL,
+    [应收额] decimal(18,4) NULL,
+    [营业执照编号] nvarchar(200) NULL,
+    [营业执照有效期] datetime NULL,
+    [邮政编码] nvarchar(200) NULL,
+    [品种控制] int NULL,
+    [启用电子监管] int NULL,
+    [帐号] nvarchar(200) NULL,
+    [质保协议有效期] datetime NULL,
+    [质保协议起始日期] datetime NULL,
+    [质量机构负责人] nvarchar(200) NULL,
+    [质量机构联系方式] nvarchar(200) NULL,
+    [质量机构人数] int NULL,
+    [器械许可证有效期] datetime NULL,
+    [食品许可证有效期] datetime NULL,
+    [首营企业ID] int NULL,
+    [所属门店IDs] nvarchar(1000) NULL,
+    [是否审核] nvarchar(200) NULL,
+    [质管停用] int NULL,
+    [电子监管网企业ID] nvarchar(200) NULL
+)
+GO
+
+-- o_Supplier_Picture (db_Supplier_Picture)
+CREATE TABLE Supplier_Picture (
+    [PIC_ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [关联类型] nvarchar(200) NULL,
+    [关联ID] int NULL,
+    [明细类型] nvarchar(200) NULL,
+    [图片格式] nvarchar(200) NULL,
+    [数据] varbinary(max) NULL,
+    [长度] int NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_TongGao (db_TongGao)
+CREATE TABLE TongGao (
+    [通告ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [从门店ID] int NULL,
+    [到门店ID] nvarchar(200) NULL,
+    [发布日期] datetime NULL,
+    [发布人] nvarchar(200) NULL,
+    [接收人] nvarchar(200) NULL,
+    [发送内容] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL,
+    [阅读门店ID] nvarchar(200) NULL
+)
+GO
+
+-- o_Transport (db_Transport)
+CREATE TABLE Transport (
+    [药品运输记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [运输单类型] nvarchar(200) NULL,
+    [门店ID] int NULL,
+    [发货地址] nvarchar(1000) NULL,
+    [发货日期及时间] datetime NULL,
+    [收货单位] int NULL,
+    [收货地址] nvarchar(1000) NULL,
+    [收货日期及时间] datetime NULL,
+    [录入日期] datetime NULL,
+    [记录状态] nvarchar(200) NULL,
+    [车辆状况] nvarchar(200) NULL,
+    [货单号] nvarchar(200) NULL
+)
+GO
+
+-- o_Transport_Piaoout (db_Transport_Piaoout)
+CREATE TABLE Transport_Piaoout (
+    [运输销售票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [药品运输记录ID] int NULL,
+    [销售票ID] int NULL
+)
+GO
+
+-- o_Transport_State (db_Transport_State)
+CREATE TABLE Transport_State (
+    [药品运输状态记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+-- o_WenShiDu_File (db_WenShiDu_File)
+CREATE TABLE WenShiDu_File (
+    [记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [类型] nvarchar(200) NULL,
+    [对应帐明细ID] int NULL,
+    [对应票ID] int NULL,
+    [文件内容] varbinary(max) NULL,
+    [文件格式] nvarchar(200) NULL,
+    [长度] int NULL,
+    [备注] nvarchar(1000) NULL,
+    [已审核] int NULL
+)
+GO
+
+-- o_YH_JiHuaDetail (db_YH_JiHuaDetail)
+CREATE TABLE YH_JiHuaDetail (
+    [养护计划明细ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [养护计划ID] int NULL,
+    [商品ID] int NULL,
+    [来源] nvarchar(200) NULL,
+    [入库日期] datetime NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [备注] nvarchar(1000) NULL,
+    [仓库ID] int NULL,
+    [库存ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [养护级别] nvarchar(200) NULL,
+    [上次养护日期] datetime NULL
+)
+GO
+
+-- o_YH_Operator_Lib (db_YH_Operator_Lib)
+CREATE TABLE YH_Operator_Lib (
+    [操作员ID] int NOT NULL,
+    [养护仓库ID] int NOT NULL,
+    [备注] nvarchar(1000) NULL,
+    PRIMARY KEY ([操作员ID], [养护仓库ID])
+)
+GO
+
+-- o_YH_YHJH (db_YH_YHJH)
+CREATE TABLE YH_YHJH (
+    [定期生成养护计划规则ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [每月几号执行] int NULL,
+    [读取重点养护药品] int NULL,
+    [读取首营品种] int NULL,
+    [在库时间大于的天数] int NULL,
+    [近效期的天数] int NULL,
+    [药品分类IDs] nvarchar(1000) NULL,
+    [是否启用] int NULL,
+    [类型] nvarchar(200) NULL,
+    [重点养护间隔天数] int NULL,
+    [普通养护间隔天数] int NULL,
+    [生成条数] int NULL,
+    [仓库IDs] nvarchar(1000) NULL
+)
+GO
+
+-- o_YJM (db_YJM)
+CREATE TABLE YJM (
+    [产品编码] nvarchar(200) NULL,
+    [药品类型] nvarchar(200) NULL,
+    [生产企业] nvarchar(200) NULL,
+    [药品通用名] nvarchar(200) NULL,
+    [剂型] nvarchar(200) NULL,
+    [制剂规格] nvarchar(200) NULL,
+    [包装规格] nvarchar(200) NULL,
+    [批准文号] nvarchar(200) NULL,
+    [商品名] nvarchar(200) NULL,
+    [药品本位码] nvarchar(200) NULL,
+    [包装比例] nvarchar(200) NULL,
+    [包装级别] nvarchar(200) NULL
+)
+GO
+
+-- o_Zhang_In (db_Zhang_In)
+CREATE TABLE Zhang_In (
+    [入库帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [入库票ID] int NULL,
+    [商品ID] int NULL,
+    [库存ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际金额] decimal(18,4) NULL,
+    [批发价] decimal(18,4) NULL,
+    [无税批发价] decimal(18,4) NULL,
+    [批发价限价] decimal(18,4) NULL,
+    [无税批发限价] decimal(18,4) NULL,
+    [零售价] decimal(18,4) NULL,
+    [序号] int NULL,
+    [验收日期] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其它] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL,
+    [已付款] int NULL,
+    [已付款说明] nvarchar(1000) NULL,
+    [是否带票] int NULL,
+    [付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [退货原因] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [选单退货原采购帐ID] int NULL,
+    [电子检验报告查验码] nvarchar(200) NULL,
+    [是否开票] int NULL
+)
+GO
+
+-- o_Zhang_In_Edit (db_Zhang_In_Edit)
+CREATE TABLE Zhang_In_Edit (
+    [入库帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [入库票ID] int NULL,
+    [商品ID] int NULL,
+    [库存ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际金额] decimal(18,4) NULL,
+    [批发价] decimal(18,4) NULL,
+    [无税批发价] decimal(18,4) NULL,
+    [批发价限价] decimal(18,4) NULL,
+    [无税批发限价] decimal(18,4) NULL,
+    [零售价] decimal(18,4) NULL,
+    [序号] int NULL,
+    [验收日期] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其它] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL,
+    [已付款] int NULL,
+    [已付款说明] nvarchar(1000) NULL,
+    [是否带票] int NULL,
+    [付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [退货原因] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [选单退货原采购帐ID] int NULL,
+    [电子检验报告查验码] nvarchar(200) NULL
+)
+GO
+
+-- o_Zhang_In_Edit_Temp (db_Zhang_In_Edit_Temp)
+CREATE TABLE Zhang_In_Edit_Temp (
+    [入库帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [入库票ID] int NULL,
+    [商品ID] int NULL,
+    [库存ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际金额] decimal(18,4) NULL,
+    [批发价] decimal(18,4) NULL,
+    [无税批发价] decimal(18,4) NULL,
+    [批发价限价] decimal(18,4) NULL,
+    [无税批发限价] decimal(18,4) NULL,
+    [零售价] decimal(18,4) NULL,
+    [序号] int NULL,
+    [验收日期] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其它] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL,
+    [已付款] int NULL,
+    [已付款说明] nvarchar(1000) NULL,
+    [是否带票] int NULL,
+    [付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [退货原因] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [选单退货原采购帐ID] int NULL,
+    [电子检验报告查验码] nvarchar(200) NULL
+)
+GO
+
+-- o_Zhang_Out (db_Zhang_Out)
+CREATE TABLE Zhang_Out (
+    [销售帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [销售票ID] int NULL,
+    [商品ID] int NULL,
+    [库存ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [协议售价] decimal(18,4) NULL,
+    [折前售价] decimal(18,4) NULL,
+    [实际售价] decimal(18,4) NULL,
+    [成本金额] decimal(18,4) NULL,
+    [实收金额] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [序号] int NULL,
+    [质量情况] nvarchar(1000) NULL,
+    [复核结论] nvarchar(1000) NULL,
+    [复核人] nvarchar(200) NULL,
+    [复核人2] nvarchar(200) NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其它] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [验收日期] datetime NULL,
+    [备注] nvarchar(1000) NULL,
+    [供应商ID] int NULL,
+    [营销分类ID] int NULL,
+    [促销标记] nvarchar(200) NULL,
+    [促销项ID] int NULL,
+    [是否积分] int NULL,
+    [采购带票] int NULL,
+    [已付款] int NULL,
+    [已付款说明] nvarchar(1000) NULL,
+    [采购付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [退货原因] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [选单退货原销售帐ID] int NULL,
+    [电子检验报告查验码] nvarchar(200) NULL,
+    [是否开票] int NULL,
+    [微信卡券code] nvarchar(200) NULL
+)
+GO
+
+-- o_Zhang_Out_Edit (db_Zhang_Out_Edit)
+CREATE TABLE Zhang_Out_Edit (
+    [销售帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [销售票ID] int NULL,
+    [商品ID] int NULL,
+    [库存ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [协议售价] decimal(18,4) NULL,
+    [折前售价] decimal(18,4) NULL,
+    [实际售价] decimal(18,4) NULL,
+    [成本金额] decimal(18,4) NULL,
+    [实收金额] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [序号] int NULL,
+    [质量情况] nvarchar(1000) NULL,
+    [复核结论] nvarchar(1000) NULL,
+    [复核人] nvarchar(200) NULL,
+    [复核人2] nvarchar(200) NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其它] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [验收日期] datetime NULL,
+    [备注] nvarchar(1000) NULL,
+    [供应商ID] int NULL,
+    [营销分类ID] int NULL,
+    [促销标记] nvarchar(200) NULL,
+    [促销项ID] int NULL,
+    [是否积分] int NULL,
+    [采购带票] int NULL,
+    [已付款] int NULL,
+    [已付款说明] nvarchar(1000) NULL,
+    [采购付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [退货原因] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [选单退货原销售帐ID] int NULL,
+    [电子检验报告查验码] nvarchar(200) NULL,
+    [北京医保外配处方明细流水号] nvarchar(200) NULL,
+    [北京医保外配处方流水号] nvarchar(200) NULL,
+    [微信卡券code] nvarchar(200) NULL
+)
+GO
+
+-- o_Zhang_Out_Zu (db_Zhang_Out_Zu)
+CREATE TABLE Zhang_Out_Zu (
+    [销售组帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [销售组ID] int NULL,
+    [商品ID] int NULL,
+    [数量] decimal(18,4) NULL
+)
+GO
+
+-- o_Zhang_To (db_Zhang_To)
+CREATE TABLE Zhang_To (
+    [调库帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [调库票ID] int NULL,
+    [商品ID] int NULL,
+    [从仓库ID] int NULL,
+    [从货位] nvarchar(200) NULL,
+    [到仓库ID] int NULL,
+    [到货位] nvarchar(200) NULL,
+    [临时仓库ID] int NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [进价] decimal(18,4) NULL,
+    [金额] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [序号] int NULL,
+    [库存ID] int NULL,
+    [临时库存ID] int NULL,
+    [到库库存ID] int NULL,
+    [生产日期] datetime NULL,
+    [验收日期] datetime NULL,
+    [验收人] nvarchar(200) NULL,
+    [验收包装] nvarchar(200) NULL,
+    [验收标签] nvarchar(200) NULL,
+    [验收说明书] nvarchar(1000) NULL,
+    [验收性状] nvarchar(200) NULL,
+    [验收合格证] nvarchar(200) NULL,
+    [验收其他] nvarchar(200) NULL,
+    [验收结论] nvarchar(1000) NULL,
+    [到货温度] decimal(18,4) NULL,
+    [验收合格数量] decimal(18,4) NULL,
+    [验收人2] nvarchar(200) NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [验收不合格数量] decimal(18,4) NULL,
+    [验收不合格原因] nvarchar(1000) NULL,
+    [拒收数量] decimal(18,4) NULL,
+    [拒收原因] nvarchar(1000) NULL,
+    [复核质量情况] nvarchar(1000) NULL,
+    [复核结论] nvarchar(1000) NULL,
+    [复核人] nvarchar(200) NULL,
+    [复核人2] nvarchar(200) NULL,
+    [配送价] decimal(18,4) NULL,
+    [配送金额] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [供应商ID] int NULL,
+    [出库复核不合格数量] decimal(18,4) NULL,
+    [出库复核不合格原因] nvarchar(1000) NULL
+)
+GO
+
+-- o_Zhang_To_Please (db_Zhang_To_Please)
+CREATE TABLE Zhang_To_Please (
+    [请货帐ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [请货票ID] int NULL,
+    [商品ID] int NULL,
+    [数量] decimal(18,4) NULL,
+    [帐备注] nvarchar(1000) NULL,
+    [历史销售数量] decimal(18,4) NULL
+)
+GO
+
+-- o_ZiZhi (db_ZiZhi)
+CREATE TABLE ZiZhi (
+    [人员ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [人员类型] nvarchar(200) NULL,
+    [供应商或客户ID] int NULL,
+    [姓名] nvarchar(200) NULL,
+    [职务] nvarchar(200) NULL,
+    [身份证号] nvarchar(200) NULL,
+    [资格证号] nvarchar(200) NULL,
+    [授权商品范围] nvarchar(1000) NULL,
+    [授权区域] nvarchar(200) NULL,
+    [授权起始日期] datetime NULL,
+    [授权结束日期] datetime NULL,
+    [授权人] nvarchar(200) NULL,
+    [人员备注] nvarchar(1000) NULL,
+    [查询核实人] nvarchar(200) NULL,
+    [查询日期] datetime NULL,
+    [审核人] nvarchar(200) NULL,
+    [审核日期] datetime NULL,
+    [审核备注] nvarchar(1000) NULL,
+    [批发顾客类型] nvarchar(200) NULL,
+    [备案结束日期] datetime NULL,
+    [品种控制] int NULL,
+    [特殊药品经营权] nvarchar(200) NULL,
+    [药品分类IDs] nvarchar(1000) NULL,
+    [回撤原因] nvarchar(1000) NULL,
+    [质管停用] int NULL,
+    [停用原因] nvarchar(1000) NULL
+)
+GO
+
+-- o_ZiZhi_Temp (db_ZiZhi_Temp)
+CREATE TABLE ZiZhi_Temp (
+    [首营人员ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [人员类型] nvarchar(200) NULL,
+    [首营企业或客户ID] int NULL,
+    [姓名] nvarchar(200) NULL,
+    [职务] nvarchar(200) NULL,
+    [身份证号] nvarchar(200) NULL,
+    [资格证号] nvarchar(200) NULL,
+    [授权商品范围] nvarchar(1000) NULL,
+    [授权区域] nvarchar(200) NULL,
+    [授权起始日期] datetime NULL,
+    [授权结束日期] datetime NULL,
+    [授权人] nvarchar(200) NULL,
+    [人员备注] nvarchar(1000) NULL,
+    [查询核实人] nvarchar(200) NULL,
+    [查询日期] datetime NULL,
+    [审核人] nvarchar(200) NULL,
+    [审核日期] datetime NULL,
+    [审核备注] nvarchar(1000) NULL,
+    [批发顾客类型] nvarchar(200) NULL,
+    [备案结束日期] datetime NULL,
+    [品种控制] int NULL,
+    [特殊药品经营权] nvarchar(200) NULL,
+    [药品分类IDs] nvarchar(1000) NULL,
+    [已转正式] int NULL
+)
+GO
+
+-- o_Goods (db_Goods)
+CREATE TABLE [Parameters].[Goods] (
+    [商品ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [首营品种ID] int NULL,
+    [品名] nvarchar(200) NULL,
+    [通用名] nvarchar(200) NULL,
+    [英文名] nvarchar(200) NULL,
+    [规格] nvarchar(200) NULL,
+    [单位] nvarchar(200) NULL,
+    [包装] int NULL,
+    [输入码] nvarchar(200) NULL,
+    [中标价] int NULL,
+    [协议售价] decimal(18,4) NULL,
+    [零售价] decimal(18,4) NULL,
+    [会员价1] decimal(18,4) NULL,
+    [会员价2] decimal(18,4) NULL,
+    [会员价3] decimal(18,4) NULL,
+    [会员价4] decimal(18,4) NULL,
+    [批发价] decimal(18,4) NULL,
+    [无税批发价] decimal(18,4) NULL,
+    [最新进价] decimal(18,4) NULL,
+    [产地] nvarchar(200) NULL,
+    [有效期限] nvarchar(200) NULL,
+    [GMP认证] nvarchar(200) NULL,
+    [条码] nvarchar(200) NULL,
+    [批准文号] nvarchar(200) NULL,
+    [预警上限] int NULL,
+    [预警下限] int NULL,
+    [注册商标] nvarchar(200) NULL,
+    [自定义分类] nvarchar(200) NULL,
+    [是否处方] nvarchar(200) NULL,
+    [内用或外用] nvarchar(200) NULL,
+    [性状] nvarchar(200) NULL,
+    [储存条件] nvarchar(200) NULL,
+    [默认仓库ID] int NULL,
+    [默认货位] nvarchar(200) NULL,
+    [商品备注] nvarchar(1000) NULL,
+    [通用名编码] nvarchar(200) NULL,
+    [特殊药品类型] nvarchar(200) NULL,
+    [暂停使用] nvarchar(200) NULL,
+    [拆后ID] int NULL,
+    [拆零比率] decimal(18,4) NULL,
+    [折扣分类ID] int NULL,
+    [功能分类] nvarchar(200) NULL,
+    [药品分类] nvarchar(200) NULL,
+    [剂型] nvarchar(200) NULL,
+    [是否使用] int NULL,
+    [商品说明] nvarchar(1000) NULL,
+    [产地代码] nvarchar(200) NULL,
+    [统一批发价限价] decimal(18,4) NULL,
+    [统一无税批发价限价] decimal(18,4) NULL,
+    [税率] decimal(18,4) NULL,
+    [药品分类ID] int NULL,
+    [批件有效期] datetime NULL,
+    [生产厂家] nvarchar(200) NULL,
+    [自编码字段] nvarchar(200) NULL,
+    [是否拆零药品] int NULL,
+    [经营日期] datetime NULL,
+    [是否含麻黄碱] int NULL,
+    [启用药监码] int NULL,
+    [配送价] decimal(18,4) NULL,
+    [不生成采购计划] int NULL,
+    [是否冷藏品] int NULL,
+    [是否重点养护] int NULL,
+    [分类编号] nvarchar(200) NULL,
+    [电子监管网药品ID] nvarchar(200) NULL,
+    [生产厂家代码] nvarchar(200) NULL,
+    [对接时空商品编号] nvarchar(200) NULL
+)
+GO
+
+-- o_Customer_P (db_Customer_P)
+CREATE TABLE Customer (
+    [顾客ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [连接ID] int NULL,
+    [顾客名称] nvarchar(200) NULL,
+    [审核编号] nvarchar(200) NULL,
+    [拼音码] nvarchar(200) NULL,
+    [条码] nvarchar(200) NULL,
+    [是否允许欠款] int NULL,
+    [客户档案编号] nvarchar(200) NULL,
+    [客户机构] nvarchar(200) NULL,
+    [详细地址] nvarchar(1000) NULL,
+    [负责人] nvarchar(200) NULL,
+    [邮政编码] nvarchar(200) NULL,
+    [电子邮件] nvarchar(200) NULL,
+    [传真] nvarchar(200) NULL,
+    [联系人] nvarchar(200) NULL,
+    [联系电话] nvarchar(200) NULL,
+    [许可证单位名称] nvarchar(200) NULL,
+    [许可证号] nvarchar(200) NULL,
+    [许可证许可范围] nvarchar(1000) NULL,
+    [许可证有效期] datetime NULL,
+    [许可证注册地址] nvarchar(1000) NULL,
+    [许可证发证机关] nvarchar(200) NULL,
+    [营业执照单位名称] nvarchar(200) NULL,
+    [营业执照注册号] nvarchar(200) NULL,
+    [营业执照法人] nvarchar(200) NULL,
+    [营业执照注册资金] nvarchar(200) NULL,
+    [营业执照经营范围] nvarchar(1000) NULL,
+    [营业执照经营方式] nvarchar(200) NULL,
+    [营业执照注册地址] nvarchar(1000) NULL,
+    [营业执照发照机关] nvarchar(200) NULL,
+    [销售部审核意见] nvarchar(1000) NULL,
+    [销售部签名] nvarchar(200) NULL,
+    [销售部签日期] datetime NULL,
+    [质量管理部意见] nvarchar(1000) NULL,
+    [质量管理部签名] nvarchar(200) NULL,
+    [质量管理部签日期] datetime NULL,
+    [财务部审核意见] nvarchar(1000) NULL,
+    [财务部签名] nvarchar(200) NULL,
+    [财务部签日期] datetime NULL,
+    [审批意见] nvarchar(1000) NULL,
+    [审批签名] nvarchar(200) NULL,
+    [审批签日期] datetime NULL,
+    [填报人] nvarchar(200) NULL,
+    [是否审核] nvarchar(200) NULL,
+    [应收额] decimal(18,4) NULL,
+    [应付额] decimal(18,4) NULL,
+    [预收款] decimal(18,4) NULL,
+    [开户行] nvarchar(200) NULL,
+    [帐号] nvarchar(200) NULL,
+    [税号] nvarchar(200) NULL,
+    [公司电话] nvarchar(200) NULL,
+    [默认付款方式] nvarchar(200) NULL,
+    [信用额度] decimal(18,4) NULL,
+    [特殊药品经营权] nvarchar(200) NULL,
+    [所属区域] nvarchar(200) NULL,
+    [委托书有效期] datetime NULL,
+    [质保协议有效期] datetime NULL,
+    [营业执照有效期] datetime NULL,
+    [认证证书有效期] datetime NULL,
+    [器械许可证有效期] datetime NULL,
+    [食品许可证有效期] datetime NULL,
+    [付款预警天数] int NULL,
+    [暂停来往] nvarchar(200) NULL,
+    [是否使用] int NULL,
+    [财务停用] int NULL,
+    [质管停用] int NULL,
+    [药监编号] nvarchar(200) NULL,
+    [品种控制] int NULL,
+    [药品分类IDs] nvarchar(1000) NULL,
+    [可经营冷藏品] int NULL,
+    [回撤原因] nvarchar(1000) NULL,
+    [电子监管网企业ID] nvarchar(200) NULL,
+    [启用电子监管] int NULL,
+    [默认业务员] nvarchar(200) NULL
+)
+GO
+
+-- o_Piao_In (db_Piao_In)
+CREATE TABLE Piao_In (
+    [付款额] decimal(18,4) NULL,
+    [欠款额] decimal(18,4) NULL,
+    [未开票金额] decimal(18,4) NULL,
+    [已开票金额] decimal(18,4) NULL,
+    [时间] datetime NULL,
+    [审核状态] nvarchar(200) NULL,
+    [审核人] nvarchar(200) NULL,
+    [入库方式] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [入库总额] decimal(18,4) NULL,
+    [入库票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [备注] nvarchar(1000) NULL,
+    [部门ID] int NULL,
+    [采购员] nvarchar(200) NULL,
+    [供应商ID] int NULL,
+    [供应商名称] nvarchar(200) NULL,
+    [门店ID] int NULL,
+    [是否带票] int NULL,
+    [供货方人员ID] int NULL,
+    [日期] datetime NULL,
+    [票号] nvarchar(200) NULL,
+    [单据号] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [操作员] nvarchar(200) NULL,
+    [付款方式] int NULL,
+    [标记] int NULL,
+    [订单票ID] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [运输时限] int NULL,
+    [运输状况] nvarchar(200) NULL,
+    [直调类型] nvarchar(200) NULL,
+    [经理审核] nvarchar(200) NULL,
+    [经理签字] nvarchar(200) NULL,
+    [经理审核时间] datetime NULL,
+    [财务审核] nvarchar(200) NULL,
+    [财务签字] nvarchar(200) NULL,
+    [财务审核时间] datetime NULL,
+    [质管审核] nvarchar(200) NULL,
+    [质管签字] nvarchar(200) NULL,
+    [质管签字日期] datetime NULL,
+    [确认报损报溢] nvarchar(200) NULL,
+    [随货同行单] nvarchar(200) NULL,
+    [退货订单ID] int NULL
+)
+GO
+
+-- o_Piao_In_Edit (db_Piao_In_Edit)
+CREATE TABLE Piao_In_Edit (
+    [门店ID] int NULL,
+    [部门ID] int NULL,
+    [供应商ID] int NULL,
+    [单据号] nvarchar(200) NULL,
+    [入库方式] nvarchar(200) NULL,
+    [供应商名称] nvarchar(200) NULL,
+    [票号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [品种数] int NULL,
+    [入库总额] decimal(18,4) NULL,
+    [付款额] decimal(18,4) NULL,
+    [欠款额] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [采购员] nvarchar(200) NULL,
+    [是否带票] int NULL,
+    [审核状态] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [付款方式] int NULL,
+    [审核人] nvarchar(200) NULL,
+    [订单票ID] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [供货方人员ID] int NULL,
+    [运输时限] int NULL,
+    [运输状况] nvarchar(200) NULL,
+    [直调类型] nvarchar(200) NULL,
+    [经理审核] nvarchar(200) NULL,
+    [经理签字] nvarchar(200) NULL,
+    [经理审核时间] datetime NULL,
+    [财务审核] nvarchar(200) NULL,
+    [财务签字] nvarchar(200) NULL,
+    [财务审核时间] datetime NULL,
+    [质管审核] nvarchar(200) NULL,
+    [质管签字] nvarchar(200) NULL,
+    [质管签字日期] datetime NULL,
+    [确认报损报溢] nvarchar(200) NULL,
+    [随货同行单] nvarchar(200) NULL,
+    [退货订单ID] int NULL,
+    [入库票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+-- o_Piao_Out (db_Piao_Out)
+CREATE TABLE 销售票 (
+    [销售票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [部门ID] int NULL,
+    [批发or零售] nvarchar(200) NULL,
+    [顾客ID] int NULL,
+    [业务员部门ID] int NULL,
+    [出库方式] nvarchar(200) NULL,
+    [票号] nvarchar(200) NULL,
+    [单据号] nvarchar(200) NULL,
+    [顾客名称] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [是否带票] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [付款方式] int NULL,
+    [成本金额] decimal(18,4) NULL,
+    [销售总额] decimal(18,4) NULL,
+    [已收款额] decimal(18,4) NULL,
+    [欠款金额] decimal(18,4) NULL,
+    [初次欠款金额] decimal(18,4) NULL,
+    [优惠金额] decimal(18,4) NULL,
+    [找零] decimal(18,4) NULL,
+    [存零] decimal(18,4) NULL,
+    [本次积分] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [现金收银] nvarchar(200) NULL,
+    [现金金额] decimal(18,4) NULL,
+    [资产分类ID] int NULL,
+    [资产分类金额] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [业务员] nvarchar(200) NULL,
+    [收款员] nvarchar(200) NULL,
+    [开票员] nvarchar(200) NULL,
+    [审核状态] nvarchar(200) NULL,
+    [是否复核] nvarchar(200) NULL,
+    [收款机号] nvarchar(200) NULL,
+    [退货提出方式] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [标记] int NULL,
+    [记账日期] datetime NULL,
+    [积分兑现记录ID] int NULL,
+    [是否中药票] int NULL,
+    [中药付数] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [业务审核] nvarchar(200) NULL,
+    [业务审核人] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [票件数] decimal(18,4) NULL,
+    [购买顾客] nvarchar(200) NULL,
+    [身份证号] nvarchar(200) NULL,
+    [电话] nvarchar(200) NULL,
+    [直调类型] nvarchar(200) NULL,
+    [客户人员ID] int NULL,
+    [顾客地址] nvarchar(1000) NULL,
+    [提货员] nvarchar(200) NULL,
+    [提货时间] datetime NULL,
+    [开户行] nvarchar(200) NULL,
+    [账号] nvarchar(200) NULL,
+    [中医医师] nvarchar(200) NULL,
+    [返券金额] decimal(18,4) NULL,
+    [流通码] nvarchar(200) NULL,
+    [审前总积分] decimal(18,4) NULL,
+    [其他收银] decimal(18,4) NULL,
+    [资产分类ID2] int NULL,
+    [已开票金额] decimal(18,4) NULL,
+    [未开票金额] decimal(18,4) NULL,
+    [微信支付状态] nvarchar(200) NULL,
+    [微信单号] nvarchar(200) NULL,
+    [销售出库票ID] int NULL,
+    [初次优惠金额] decimal(18,4) NULL,
+    [退货订单ID] int NULL,
+    [北京医保交易挂起] int NULL
+)
+GO
+
+-- o_Piao_Out_Edit (db_Piao_Out_Edit)
+CREATE TABLE Piao_Out_Edit (
+    [销售票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [部门ID] int NULL,
+    [批发or零售] nvarchar(200) NULL,
+    [顾客ID] int NULL,
+    [业务员部门ID] int NULL,
+    [出库方式] nvarchar(200) NULL,
+    [票号] nvarchar(200) NULL,
+    [单据号] nvarchar(200) NULL,
+    [顾客名称] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [是否带票] nvarchar(200) NULL,
+    [品种数] int NULL,
+    [付款方式] int NULL,
+    [成本金额] decimal(18,4) NULL,
+    [销售总额] decimal(18,4) NULL,
+    [已收款额] decimal(18,4) NULL,
+    [欠款金额] decimal(18,4) NULL,
+    [初次欠款金额] decimal(18,4) NULL,
+    [优惠金额] decimal(18,4) NULL,
+    [找零] decimal(18,4) NULL,
+    [存零] decimal(18,4) NULL,
+    [本次积分] decimal(18,4) NULL,
+    [利润] decimal(18,4) NULL,
+    [现金收银] nvarchar(200) NULL,
+    [现金金额] decimal(18,4) NULL,
+    [资产分类ID] int NULL,
+    [资产分类金额] decimal(18,4) NULL,
+    [操作员] nvarchar(200) NULL,
+    [业务员] nvarchar(200) NULL,
+    [收款员] nvarchar(200) NULL,
+    [开票员] nvarchar(200) NULL,
+    [审核状态] nvarchar(200) NULL,
+    [是否复核] nvarchar(200) NULL,
+    [收款机号] nvarchar(200) NULL,
+    [退货提出方式] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [记账日期] datetime NULL,
+    [积分兑现记录ID] int NULL,
+    [是否中药票] int NULL,
+    [中药付数] int NULL,
+    [运输单位] nvarchar(200) NULL,
+    [发运地点] nvarchar(200) NULL,
+    [启运时间] datetime NULL,
+    [运输工具] nvarchar(200) NULL,
+    [到货时间] datetime NULL,
+    [收货人员] nvarchar(200) NULL,
+    [收货审核] int NULL,
+    [验收审核] int NULL,
+    [票件数] decimal(18,4) NULL,
+    [购买顾客] nvarchar(200) NULL,
+    [身份证号] nvarchar(200) NULL,
+    [电话] nvarchar(200) NULL,
+    [直调类型] nvarchar(200) NULL,
+    [客户人员ID] int NULL,
+    [业务审核] nvarchar(200) NULL,
+    [业务审核人] nvarchar(200) NULL,
+    [顾客地址] nvarchar(1000) NULL,
+    [提货员] nvarchar(200) NULL,
+    [提货时间] datetime NULL,
+    [开户行] nvarchar(200) NULL,
+    [账号] nvarchar(200) NULL,
+    [中医医师] nvarchar(200) NULL,
+    [北京医保交易挂起] int NULL,
+    [审前总积分] decimal(18,4) NULL,
+    [其他收银] decimal(18,4) NULL,
+    [资产分类ID2] int NULL,
+    [微信支付状态] nvarchar(200) NULL,
+    [微信单号] nvarchar(200) NULL,
+    [销售出库票ID] int NULL,
+    [初次优惠金额] decimal(18,4) NULL,
+    [退货订单ID] int NULL
+)
+GO
+
+-- o_NowLib (db_NowLib)
+CREATE TABLE NowLib (
+    [库存ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [商品ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [供应商ID] int NULL,
+    [入库日期] datetime NULL,
+    [销完日期] datetime NULL,
+    [采购带票] int NULL,
+    [采购付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [锁定] int NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [电子检验报告查验码] nvarchar(200) NULL,
+    [上次养护检查日期] datetime NULL
+)
+GO
+
+-- o_Lib (db_Lib)
+CREATE TABLE 销售_仓库 (
+    [仓库ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [仓库名称] nvarchar(200) NULL,
+    [图片编号] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [仓库属性] nvarchar(200) NULL,
+    [序号] int NULL,
+    [标记] int NULL,
+    [停售] int NULL,
+    [禁止外调] int NULL,
+    [整货库] int NULL,
+    [储存条件] nvarchar(200) NULL
+)
+GO
+
+-- o_BuJia_Piao_In (db_BuJia_Piao_In)
+CREATE TABLE BuJia_Piao_In (
+    [采购退补价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [原采购票ID] int NULL,
+    [供应商ID] int NULL,
+    [原采购员] nvarchar(200) NULL,
+    [退补价品种数] int NULL,
+    [总退补金额] decimal(18,4) NULL,
+    [已付退补金额] decimal(18,4) NULL,
+    [结余退补金额] decimal(18,4) NULL,
+    [申请人] nvarchar(200) NULL,
+    [审核人] nvarchar(200) NULL,
+    [票备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_BuJia_Piao_Out (db_BuJia_Piao_Out)
+CREATE TABLE 销售退补价票 (
+    [销售退补价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [日期] datetime NULL,
+    [时间] datetime NULL,
+    [原销售票ID] int NULL,
+    [批发或零售] nvarchar(200) NULL,
+    [顾客ID] int NULL,
+    [原业务员] nvarchar(200) NULL,
+    [退补价品种数] int NULL,
+    [总退补金额] decimal(18,4) NULL,
+    [已收退补金额] decimal(18,4) NULL,
+    [结余退补金额] decimal(18,4) NULL,
+    [申请人] nvarchar(200) NULL,
+    [审核人] nvarchar(200) NULL,
+    [票备注] nvarchar(1000) NULL
+)
+GO
+
+-- o_G_HuiZhi (db_G_HuiZhi)
+CREATE TABLE G_HuiZhi (
+    [关联票类型] nvarchar(200) NULL,
+    [关联票ID] int NULL,
+    [单位ID] int NULL,
+    [开票日期] datetime NULL,
+    [回执日期] datetime NULL,
+    [回执编号] nvarchar(200) NULL,
+    [回执状态] nvarchar(200) NULL,
+    [回执备注] nvarchar(1000) NULL,
+    [回执操作员] nvarchar(200) NULL,
+    [回执ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+
+-- o_YingSF_rec (db_YingSF_rec)
+CREATE TABLE tb_YingSF (
+    [付款记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [单位ID] int NULL,
+    [门店ID] int NULL,
+    [批发零售] int NULL,
+    [收款或付款] nvarchar(200) NULL,
+    [来源] nvarchar(200) NULL,
+    [来源明细] nvarchar(200) NULL,
+    [单据号] nvarchar(200) NULL,
+    [日期] datetime NULL,
+    [资产分类ID] int NULL,
+    [金额] decimal(18,4) NULL,
+    [优惠额] decimal(18,4) NULL,
+    [付款人] nvarchar(200) NULL,
+    [收款人] nvarchar(200) NULL,
+    [操作员] nvarchar(200) NULL,
+    [已作废] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL,
+    [开户行] nvarchar(200) NULL,
+    [帐号] nvarchar(200) NULL,
+    [付款确认] int NULL
+)
+GO
+
+-- o_YingSF_rec_detail (db_YingSF_rec_detail)
+CREATE TABLE YingSF_rec_detail (
+    [明细ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [付款记录ID] int NULL,
+    [关联票ID] int NULL,
+    [修改金额] decimal(18,4) NULL,
+    [修改优惠额] decimal(18,4) NULL
+)
+GO
+
+-- o_YingSF_rec_Invalid (db_YingSF_rec_Invalid)
+CREATE TABLE YingSF_rec_Invalid (
+    [作废ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [用预收预付款付款] int NULL,
+    [作废日期] datetime NULL,
+    [作废时间] datetime NULL,
+    [作废人] nvarchar(200) NULL,
+    [作废金额] decimal(18,4) NULL,
+    [作废优惠额] decimal(18,4) NULL,
+    [作废备注] nvarchar(1000) NULL,
+    [付款记录ID] int NULL,
+    [记录类型] nvarchar(200) NULL,
+    [收款或付款] nvarchar(200) NULL,
+    [顾客IDor供应商ID] int NULL,
+    [批发or零售] nvarchar(200) NULL,
+    [记录日期] datetime NULL,
+    [门店ID] int NULL
+)
+GO
+
+-- o_Zhang_Out_VelveVik (db_Zhang_Out_VelveVik)
+CREATE TABLE Zhang_Out_VelveVik (
+    [明细记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [记录ID] int NULL,
+    [项目序号] int NULL,
+    [处方序号] int NULL,
+    [药店系统项目代码] nvarchar(200) NULL,
+    [医保项目代码] nvarchar(200) NULL,
+    [医保项目名称] nvarchar(200) NULL,
+    [项目类别] nvarchar(200) NULL,
+    [单价] decimal(18,4) NULL,
+    [数量] decimal(18,4) NULL,
+    [项目总金额] decimal(18,4) NULL,
+    [医保内总金额] decimal(18,4) NULL,
+    [医保外总金额] decimal(18,4) NULL,
+    [个人自付2] decimal(18,4) NULL,
+    [分解状态] nvarchar(200) NULL,
+    [收费类别] nvarchar(200) NULL,
+    [外配处方明细流水号] nvarchar(200) NULL,
+    [外配处方流水号] nvarchar(200) NULL,
+    [社区优惠金额] decimal(18,4) NULL,
+    [社区优惠比例] int NULL
+)
+GO
+
+-- o_Customer_velvevik (db_Customer_velvevik)
+CREATE TABLE Customer_velvevik (
+    [card_no] nvarchar(200) NOT NULL,
+    [医保应用号] nvarchar(200) NULL,
+    [公民身份证号] nvarchar(200) NULL,
+    [姓名] nvarchar(200) NULL,
+    [性别] nvarchar(200) NULL,
+    [出生日期] nvarchar(200) NULL,
+    [转诊医院编码] nvarchar(200) NULL,
+    [转诊时限] nvarchar(200) NULL,
+    [参保人员类别] nvarchar(200) NULL,
+    [是否在红名单] nvarchar(200) NULL,
+    [是否本人定点医院] nvarchar(200) NULL,
+    [是否本人慢病定点医院] nvarchar(200) NULL,
+    [个人帐户余额] nvarchar(200) NULL,
+    [慢病编码] nvarchar(200) NULL,
+    [险种类型] nvarchar(200) NULL,
+    [预提人员标识] nvarchar(200) NULL,
+    [军残等级] nvarchar(200) NULL,
+    [在院标识] nvarchar(200) NULL,
+    PRIMARY KEY ([card_no])
+)
+GO
+
+-- Stock with the names the stock queries read (db_NowLib reads vw_NowLib).
+CREATE VIEW vw_NowLib AS
+SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
+    b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称
+FROM NowLib a
+LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
+LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
+LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
+LEFT JOIN 门店 e ON a.门店ID = e.门店ID
+GO
+
+-- ===== end of Parameters (009) =====

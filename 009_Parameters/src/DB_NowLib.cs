@@ -289,7 +289,7 @@ namespace Parameters
         /// <returns>DataSet</returns>
         public System.Data.DataSet SelectByCond(string cond)
         {
-            string Sql = "SELECT * " + cond;
+            string Sql = "SELECT * FROM NowLib " + cond;
 
             return dbFunction.GetDataSet(Sql);
         }

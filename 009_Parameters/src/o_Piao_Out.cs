@@ -5,6 +5,8 @@ namespace Parameters
 {
     public class o_Piao_Out
     {
+        private int _销售票ID;
+        public int 销售票ID { get { return _销售票ID; } set { _销售票ID = value; } }
         private int _门店ID;
         public int 门店ID { get { return _门店ID; } set { _门店ID = value; } }
         private int _部门ID;
@@ -157,10 +159,11 @@ namespace Parameters
         public decimal 初次优惠金额 { get { return _初次优惠金额; } set { _初次优惠金额 = value; } }
         private int _退货订单ID;
         public int 退货订单ID { get { return _退货订单ID; } set { _退货订单ID = value; } }
-        private int _销售票ID;
-        public int 销售票ID { get { return _销售票ID; } set { _销售票ID = value; } }
+        private int _北京医保交易挂起;
+        public int 北京医保交易挂起 { get { return _北京医保交易挂起; } set { _北京医保交易挂起 = value; } }
         public o_Piao_Out()
         {
+            _销售票ID = 0;
             _门店ID = 0;
             _部门ID = 0;
             _批发or零售 = "";
@@ -237,11 +240,12 @@ namespace Parameters
             _销售出库票ID = 0;
             _初次优惠金额 = 0m;
             _退货订单ID = 0;
-            _销售票ID = 0;
+            _北京医保交易挂起 = 0;
         }
 
         public void Mapping(DataRow dr)
         {
+            if (dr.Table.Columns.IndexOf("销售票ID") >= 0 && dr["销售票ID"] != DBNull.Value) _销售票ID = int.Parse(dr["销售票ID"].ToString());
             if (dr.Table.Columns.IndexOf("门店ID") >= 0 && dr["门店ID"] != DBNull.Value) _门店ID = int.Parse(dr["门店ID"].ToString());
             if (dr.Table.Columns.IndexOf("部门ID") >= 0 && dr["部门ID"] != DBNull.Value) _部门ID = int.Parse(dr["部门ID"].ToString());
             if (dr.Table.Columns.IndexOf("批发or零售") >= 0 && dr["批发or零售"] != DBNull.Value) _批发or零售 = dr["批发or零售"].ToString();
@@ -318,7 +322,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("销售出库票ID") >= 0 && dr["销售出库票ID"] != DBNull.Value) _销售出库票ID = int.Parse(dr["销售出库票ID"].ToString());
             if (dr.Table.Columns.IndexOf("初次优惠金额") >= 0 && dr["初次优惠金额"] != DBNull.Value) _初次优惠金额 = decimal.Parse(dr["初次优惠金额"].ToString());
             if (dr.Table.Columns.IndexOf("退货订单ID") >= 0 && dr["退货订单ID"] != DBNull.Value) _退货订单ID = int.Parse(dr["退货订单ID"].ToString());
-            if (dr.Table.Columns.IndexOf("销售票ID") >= 0 && dr["销售票ID"] != DBNull.Value) _销售票ID = int.Parse(dr["销售票ID"].ToString());
+            if (dr.Table.Columns.IndexOf("北京医保交易挂起") >= 0 && dr["北京医保交易挂起"] != DBNull.Value) _北京医保交易挂起 = int.Parse(dr["北京医保交易挂起"].ToString());
         }
     }
 }

@@ -5,6 +5,8 @@ namespace Parameters
 {
     public class o_Piao_Out_Edit
     {
+        private int _销售票ID;
+        public int 销售票ID { get { return _销售票ID; } set { _销售票ID = value; } }
         private int _门店ID;
         public int 门店ID { get { return _门店ID; } set { _门店ID = value; } }
         private int _部门ID;
@@ -45,10 +47,10 @@ namespace Parameters
         public decimal 初次欠款金额 { get { return _初次欠款金额; } set { _初次欠款金额 = value; } }
         private decimal _优惠金额;
         public decimal 优惠金额 { get { return _优惠金额; } set { _优惠金额 = value; } }
-        private string _找零;
-        public string 找零 { get { return _找零; } set { _找零 = value; } }
-        private string _存零;
-        public string 存零 { get { return _存零; } set { _存零 = value; } }
+        private decimal _找零;
+        public decimal 找零 { get { return _找零; } set { _找零 = value; } }
+        private decimal _存零;
+        public decimal 存零 { get { return _存零; } set { _存零 = value; } }
         private decimal _本次积分;
         public decimal 本次积分 { get { return _本次积分; } set { _本次积分 = value; } }
         private decimal _利润;
@@ -149,10 +151,9 @@ namespace Parameters
         public decimal 初次优惠金额 { get { return _初次优惠金额; } set { _初次优惠金额 = value; } }
         private int _退货订单ID;
         public int 退货订单ID { get { return _退货订单ID; } set { _退货订单ID = value; } }
-        private int _销售票ID;
-        public int 销售票ID { get { return _销售票ID; } set { _销售票ID = value; } }
         public o_Piao_Out_Edit()
         {
+            _销售票ID = 0;
             _门店ID = 0;
             _部门ID = 0;
             _批发or零售 = "";
@@ -173,8 +174,8 @@ namespace Parameters
             _欠款金额 = 0m;
             _初次欠款金额 = 0m;
             _优惠金额 = 0m;
-            _找零 = "";
-            _存零 = "";
+            _找零 = 0m;
+            _存零 = 0m;
             _本次积分 = 0m;
             _利润 = 0m;
             _现金收银 = "";
@@ -225,11 +226,11 @@ namespace Parameters
             _销售出库票ID = 0;
             _初次优惠金额 = 0m;
             _退货订单ID = 0;
-            _销售票ID = 0;
         }
 
         public void Mapping(DataRow dr)
         {
+            if (dr.Table.Columns.IndexOf("销售票ID") >= 0 && dr["销售票ID"] != DBNull.Value) _销售票ID = int.Parse(dr["销售票ID"].ToString());
             if (dr.Table.Columns.IndexOf("门店ID") >= 0 && dr["门店ID"] != DBNull.Value) _门店ID = int.Parse(dr["门店ID"].ToString());
             if (dr.Table.Columns.IndexOf("部门ID") >= 0 && dr["部门ID"] != DBNull.Value) _部门ID = int.Parse(dr["部门ID"].ToString());
             if (dr.Table.Columns.IndexOf("批发or零售") >= 0 && dr["批发or零售"] != DBNull.Value) _批发or零售 = dr["批发or零售"].ToString();
@@ -250,8 +251,8 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("欠款金额") >= 0 && dr["欠款金额"] != DBNull.Value) _欠款金额 = decimal.Parse(dr["欠款金额"].ToString());
             if (dr.Table.Columns.IndexOf("初次欠款金额") >= 0 && dr["初次欠款金额"] != DBNull.Value) _初次欠款金额 = decimal.Parse(dr["初次欠款金额"].ToString());
             if (dr.Table.Columns.IndexOf("优惠金额") >= 0 && dr["优惠金额"] != DBNull.Value) _优惠金额 = decimal.Parse(dr["优惠金额"].ToString());
-            if (dr.Table.Columns.IndexOf("找零") >= 0 && dr["找零"] != DBNull.Value) _找零 = dr["找零"].ToString();
-            if (dr.Table.Columns.IndexOf("存零") >= 0 && dr["存零"] != DBNull.Value) _存零 = dr["存零"].ToString();
+            if (dr.Table.Columns.IndexOf("找零") >= 0 && dr["找零"] != DBNull.Value) _找零 = decimal.Parse(dr["找零"].ToString());
+            if (dr.Table.Columns.IndexOf("存零") >= 0 && dr["存零"] != DBNull.Value) _存零 = decimal.Parse(dr["存零"].ToString());
             if (dr.Table.Columns.IndexOf("本次积分") >= 0 && dr["本次积分"] != DBNull.Value) _本次积分 = decimal.Parse(dr["本次积分"].ToString());
             if (dr.Table.Columns.IndexOf("利润") >= 0 && dr["利润"] != DBNull.Value) _利润 = decimal.Parse(dr["利润"].ToString());
             if (dr.Table.Columns.IndexOf("现金收银") >= 0 && dr["现金收银"] != DBNull.Value) _现金收银 = dr["现金收银"].ToString();
@@ -302,7 +303,6 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("销售出库票ID") >= 0 && dr["销售出库票ID"] != DBNull.Value) _销售出库票ID = int.Parse(dr["销售出库票ID"].ToString());
             if (dr.Table.Columns.IndexOf("初次优惠金额") >= 0 && dr["初次优惠金额"] != DBNull.Value) _初次优惠金额 = decimal.Parse(dr["初次优惠金额"].ToString());
             if (dr.Table.Columns.IndexOf("退货订单ID") >= 0 && dr["退货订单ID"] != DBNull.Value) _退货订单ID = int.Parse(dr["退货订单ID"].ToString());
-            if (dr.Table.Columns.IndexOf("销售票ID") >= 0 && dr["销售票ID"] != DBNull.Value) _销售票ID = int.Parse(dr["销售票ID"].ToString());
         }
     }
 }

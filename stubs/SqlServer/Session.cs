@@ -929,6 +929,7 @@ namespace SqlServerStandIn
             switch (what)
             {
                 case "TABLE": Query(CreateTable(n, null, false)); return;
+                case "SCHEMA": TSql.Schemas.Add(Name(n[i + 1])); return; // its tables are kept unqualified (as dbo's)
                 case "INDEX":
                     {
                         i++;

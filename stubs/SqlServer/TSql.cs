@@ -246,7 +246,10 @@ namespace SqlServerStandIn
             return list;
         }
 
-        /// <summary>Drops dbo./db.. qualifiers, table hints and COLLATE names.</summary>
+        /// <summary>Schemas made by CREATE SCHEMA: their qualifier is dropped like dbo.</summary>
+        public static readonly HashSet<string> Schemas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Drops dbo./schema./db.. qualifiers, table hints and COLLATE names.</summary>
         static List<Node> StripNames(List<Node> l)
         {
             var r = new List<Node>();
@@ -255,7 +258,7 @@ namespace SqlServerStandIn
                 var n = l[i];
                 if ((n.IsName || n.Tok?.K == TK.Word) && i + 1 < l.Count && l[i + 1].IsOp("."))
                 {
-                    if (string.Equals(n.Tok.T, "dbo", StringComparison.OrdinalIgnoreCase) && i + 2 < l.Count && l[i + 2].IsName) { i++; continue; }
+                    if ((string.Equals(n.Tok.T, "dbo", StringComparison.OrdinalIgnoreCase) || Schemas.Contains(n.Tok.T)) && i + 2 < l.Count && l[i + 2].IsName) { i++; continue; }
                     if (i + 2 < l.Count && l[i + 2].IsOp(".")) { i += 2; continue; }
                     if (i + 3 < l.Count && l[i + 2].Tok != null && string.Equals(l[i + 2].Tok.T, "dbo", StringComparison.OrdinalIgnoreCase) && l[i + 3].IsOp(".")) { i += 3; continue; }
                 }

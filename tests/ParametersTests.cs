@@ -1,0 +1,231 @@
+using System;
+using System.Data;
+using System.IO;
+using Frame;
+using Frame.Database;
+using Parameters;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// The Parameters classes (009): entities and collections, and the data and business classes against
+    /// the SQL Server stand-in (started on the port of the shipped ConnectMsg.xml before the tests).
+    /// </summary>
+    public class ParametersTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "ParametersTests_" + Guid.NewGuid().ToString("N"));
+        readonly string _oldLog = global_Set.save_log_Path, _oldConn = global_Set.xml_ConnectMsg;
+        readonly string _tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        public ParametersTests()
+        {
+            Directory.CreateDirectory(_dir);
+            global_Set.save_log_Path = _dir;
+        }
+
+        public void Dispose()
+        {
+            base_db.dbFunction.CloseConnect();
+            global_Set.save_log_Path = _oldLog;
+            global_Set.xml_ConnectMsg = _oldConn;
+            Directory.Delete(_dir, true);
+        }
+
+        static void Connect()
+        {
+            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
+            ConnectMsg conMsg = new ConnectMsg();
+            Assert.True(conMsg.Read_XML_File());
+            Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
+        }
+
+        int NewSupplier(string name)
+        {
+            o_Supplier o = new o_Supplier();
+            o.名称 = name + _tag;
+            o.全称 = name + _tag + "有限公司";
+            o.应付额 = 100m;
+            o.营业执照有效期 = new DateTime(2030, 6, 30);
+            int id = 0;
+            Assert.True(biz_Supplier.Add(o, ref id), base_db.dbFunction.sErrMsg);
+            return id;
+        }
+
+        int NewGoods(string name, decimal price)
+        {
+            o_Goods o = new o_Goods();
+            o.品名 = name + _tag;
+            o.规格 = "0.25g*24片";
+            o.单位 = "盒";
+            o.零售价 = price;
+            o.拆零比率 = 24m;
+            o.有效期限 = "24";
+            int id = 0;
+            Assert.True(biz_Goods.Add(o, ref id), base_db.dbFunction.sErrMsg);
+            return id;
+        }
+
+        /// <summary>
+        /// A collection maps only a data set with rows; each entity takes the columns the row has,
+        /// parsed to their types, and keeps its defaults for missing columns and NULLs.
+        /// </summary>
+        [Fact]
+        public void Collections_map_the_rows_of_a_data_set_into_entities()
+        {
+            os_Goods os = new os_Goods();
+            Assert.False(os.Mapping(null));
+            DataSet ds = new DataSet();
+            Assert.False(os.Mapping(ds));
+            DataTable dt = ds.Tables.Add();
+            dt.Columns.Add("商品ID", typeof(int));
+            dt.Columns.Add("品名", typeof(string));
+            dt.Columns.Add("零售价", typeof(decimal));
+            dt.Columns.Add("经营日期", typeof(DateTime));
+            Assert.False(os.Mapping(ds));
+            Assert.False(os.isValid);
+
+            dt.Rows.Add(3, "阿莫西林胶囊", 12.5m, new DateTime(2024, 3, 5));
+            dt.Rows.Add(4, DBNull.Value, DBNull.Value, DBNull.Value);
+            Assert.True(os.Mapping(ds));
+            Assert.True(os.isValid);
+            Assert.Equal(2, os.objs.Length);
+            Assert.Equal(3, os.objs[0].商品ID);
+            Assert.Equal("阿莫西林胶囊", os.objs[0].品名);
+            Assert.Equal(12.5m, os.objs[0].零售价);
+            Assert.Equal(new DateTime(2024, 3, 5), os.objs[0].经营日期);
+            Assert.Equal("", os.objs[0].规格);
+            Assert.Equal(4, os.objs[1].商品ID);
+            Assert.Equal("", os.objs[1].品名);
+            Assert.Equal(0m, os.objs[1].零售价);
+            Assert.Equal(DateTime.MinValue, os.objs[1].经营日期);
+        }
+
+        /// <summary>
+        /// Goods: added, read back by id, listed by a condition, one field changed alone, deleted.
+        /// </summary>
+        [Fact]
+        public void Goods_are_added_read_back_by_id_listed_and_changed()
+        {
+            Connect();
+            int id1 = NewGoods("阿莫西林胶囊", 12.5m);
+            int id2 = NewGoods("布洛芬缓释胶囊", 18m);
+            Assert.True(id2 > id1);
+
+            o_Goods o = biz_Goods.Query_oByID(id1.ToString());
+            Assert.True(o != null, base_db.dbFunction.sErrMsg);
+            Assert.Equal("阿莫西林胶囊" + _tag, o.品名);
+            Assert.Equal("0.25g*24片", o.规格);
+            Assert.Equal(12.5m, o.零售价);
+            Assert.Equal(24m, o.拆零比率);
+
+            os_Goods os = biz_Goods.Query_osByCond(" where 品名 like '%" + _tag + "' order by 商品ID");
+            Assert.Equal(new[] { id1, id2 }, Array.ConvertAll(os.objs, g => g.商品ID));
+
+            o.零售价 = 13m;
+            o.品名 = "不存的名字";
+            Assert.True(biz_Goods.Modify(o, "零售价"));
+            o = biz_Goods.Query_oByID(id1.ToString());
+            Assert.Equal(13m, o.零售价);
+            Assert.Equal("阿莫西林胶囊" + _tag, o.品名);
+            Assert.Null(biz_Goods.Query_oByID("0"));
+        }
+
+        /// <summary>
+        /// Wholesale customers and suppliers: added, read back by id and listed; the certificate check
+        /// names the certificates that have expired.
+        /// </summary>
+        [Fact]
+        public void Customers_and_suppliers_are_added_read_back_and_listed()
+        {
+            Connect();
+            o_Customer_P c = new o_Customer_P();
+            c.顾客名称 = "仁和大药房" + _tag;
+            c.信用额度 = 5000m;
+            c.营业执照有效期 = new DateTime(2000, 1, 1);
+            c.许可证有效期 = new DateTime(2099, 1, 1);
+            int cid = 0;
+            Assert.True(biz_Customer_P.Add(c, ref cid), base_db.dbFunction.sErrMsg);
+            o_Customer_P c2 = biz_Customer_P.Query_oByID(cid.ToString());
+            Assert.True(c2 != null, base_db.dbFunction.sErrMsg);
+            Assert.Equal("仁和大药房" + _tag, c2.顾客名称);
+            Assert.Equal(5000m, c2.信用额度);
+            Assert.Single(biz_Customer_P.Query_osByCond(" where 顾客名称 like '%" + _tag + "'").objs);
+            Assert.Equal("仁和大药房" + _tag + " 的营业执照已过期", biz_Customer_P.Check_证照有效期(c2));
+
+            int sid1 = NewSupplier("国药控股");
+            int sid2 = NewSupplier("九州通医药");
+            o_Supplier s = biz_Supplier.Query_oByID(sid1.ToString());
+            Assert.Equal("国药控股" + _tag, s.名称);
+            Assert.Equal(100m, s.应付额);
+            Assert.Equal(new DateTime(2030, 6, 30), s.营业执照有效期);
+            os_Supplier os = biz_Supplier.Query_osByCond("名称 like '%" + _tag + "' order by 供应商ID");
+            Assert.Equal(new[] { sid1, sid2 }, Array.ConvertAll(os.objs, x => x.供应商ID));
+        }
+
+        /// <summary>
+        /// A purchase stock-in slip: auditing the draft puts each line into stock, raises the
+        /// supplier's payable by the slip's debt and moves the slip into the history; stock cannot be
+        /// taken below zero.
+        /// </summary>
+        [Fact]
+        public void Auditing_a_stock_in_slip_puts_its_lines_into_stock()
+        {
+            Connect();
+            int sid = NewSupplier("华润医药");
+            int gid1 = NewGoods("板蓝根颗粒", 15m);
+            int gid2 = NewGoods("维生素C片", 3.5m);
+
+            o_Piao_In_Edit p = new o_Piao_In_Edit();
+            p.门店ID = 1;
+            p.供应商ID = sid;
+            p.入库方式 = PiaoType_采购.采购入库.ToString();
+            p.票号 = "CG" + _tag;
+            p.入库总额 = 260m;
+            p.欠款额 = 260m;
+            int pid = 0;
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+            p.入库票ID = pid;
+            foreach (var line in new[] { new { g = gid1, n = 10m, price = 11m, batch = "B01" }, new { g = gid2, n = 60m, price = 2.5m, batch = "C07" } })
+            {
+                o_Zhang_In_Edit z = new o_Zhang_In_Edit();
+                z.入库票ID = pid;
+                z.商品ID = line.g;
+                z.仓库ID = 1;
+                z.数量 = line.n;
+                z.实际进价 = line.price;
+                z.显示进价 = line.price;
+                z.批号 = line.batch;
+                z.有效期 = new DateTime(2027, 12, 31);
+                Assert.True(biz_Zhang_In_Edit.Add(z), base_db.dbFunction.sErrMsg);
+            }
+
+            int 入库票ID;
+            base_db.dbFunction.BeginTransaction();
+            try
+            {
+                biz_Piao_In_Edit.Auditing_采购入库(p, out 入库票ID);
+                base_db.dbFunction.Commit();
+            }
+            catch (Exception ex)
+            {
+                base_db.dbFunction.RollBack(ex);
+                throw;
+            }
+
+            o_NowLib lib = biz_NowLib.Query_oByCond(" where 商品ID=" + gid1);
+            Assert.Equal(10m, lib.数量);
+            Assert.Equal("B01", lib.批号);
+            Assert.Equal(11m, lib.实际进价);
+            Assert.Equal(sid, lib.供应商ID);
+            Assert.Equal(60m, biz_NowLib.Query_oByCond(" where 商品ID=" + gid2).数量);
+            Assert.Equal(360m, biz_Supplier.Query_oByID(sid.ToString()).应付额);
+            Assert.Null(biz_Piao_In_Edit.Query_oByID(pid.ToString()));
+            Assert.Equal(2, biz_Zhang_In.Query_osByCond("入库票ID=" + 入库票ID).objs.Length);
+
+            Assert.StartsWith("真实库存小于0", biz_NowLib.SaveNowLib_增减库存(lib.库存ID, -11m));
+            Assert.Equal("", biz_NowLib.SaveNowLib_增减库存(lib.库存ID, -4m));
+            Assert.Equal(6m, biz_NowLib.Query_oByID(lib.库存ID.ToString()).数量);
+        }
+    }
+}
