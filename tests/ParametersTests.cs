@@ -227,5 +227,133 @@ namespace Pharmacy.Tests
             Assert.Equal("", biz_NowLib.SaveNowLib_增减库存(lib.库存ID, -4m));
             Assert.Equal(6m, biz_NowLib.Query_oByID(lib.库存ID.ToString()).数量);
         }
+            /// <summary>
+        /// A wholesale customer's payment against a sales slip lowers the slip's debt and the
+        /// customer's receivable by the amount and the discount, and voiding it puts both back; a
+        /// payment that fails half way is rolled back whole.
+        /// </summary>
+        [Fact]
+        public void A_customer_payment_against_a_slip_is_saved_voided_and_rolled_back()
+        {
+            Connect();
+            Type_Shop oldShop = global_Set.ShopType;
+            try
+            {
+                global_Set.ShopType = Type_Shop.P;
+                o_Customer_P c = new o_Customer_P();
+                c.顾客名称 = "同仁堂药店" + _tag;
+                c.应收额 = 500m;
+                int cid = 0;
+                Assert.True(biz_Customer_P.Add(c, ref cid), base_db.dbFunction.sErrMsg);
+                o_Piao_Out p = new o_Piao_Out();
+                p.顾客ID = cid;
+                p.门店ID = 1;
+                p.票号 = "XS" + _tag;
+                p.销售总额 = 500m;
+                p.欠款金额 = 500m;
+                int pid = 0;
+                Assert.True(biz_Piao_Out.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+
+                o_YingSF_rec rec = new o_YingSF_rec();
+                rec.单位ID = cid;
+                rec.门店ID = 1;
+                rec.日期 = new DateTime(2024, 3, 5);
+                rec.收款或付款 = Type_Pay.收款.ToString();
+                rec.来源 = Type_YingSF.客户支付.ToString();
+                rec.金额 = 200m;
+                rec.优惠额 = 20m;
+                rec.已作废 = "0";
+                o_YingSF_rec_detail d = new o_YingSF_rec_detail();
+                d.关联票ID = pid;
+                d.修改金额 = 200m;
+                d.修改优惠额 = 20m;
+                Assert.Equal("", Biz_Transact.Save_YingSF_财务(rec, new[] { d }));
+                o_Piao_Out p2 = biz_Piao_Out.Query_oByID(pid.ToString());
+                Assert.Equal(200m, p2.已收款额);
+                Assert.Equal(280m, p2.欠款金额);
+                Assert.Equal(280m, biz_Customer_P.Query_oByID(cid.ToString()).应收额);
+                Assert.Single(biz_YingSF_rec_detail.Query_osByCond("付款记录ID=" + rec.付款记录ID).objs);
+
+                Assert.Equal("", Biz_Transact.Kill_YingSF_Record(rec));
+                p2 = biz_Piao_Out.Query_oByID(pid.ToString());
+                Assert.Equal(0m, p2.已收款额);
+                Assert.Equal(500m, p2.欠款金额);
+                Assert.Equal(500m, biz_Customer_P.Query_oByID(cid.ToString()).应收额);
+                Assert.Equal("1", rec.已作废);
+
+                o_YingSF_rec bad = new o_YingSF_rec();
+                bad.单位ID = cid;
+                bad.收款或付款 = Type_Pay.收款.ToString();
+                bad.来源 = Type_YingSF.客户支付.ToString();
+                bad.金额 = 50m;
+                o_YingSF_rec_detail d2 = new o_YingSF_rec_detail();
+                d2.关联票ID = pid;
+                d2.修改金额 = 50m;
+                o_YingSF_rec_detail d3 = new o_YingSF_rec_detail();
+                d3.关联票ID = -1;
+                d3.修改金额 = 1m;
+                Assert.NotEqual("", Biz_Transact.Save_YingSF_财务(bad, new[] { d2, d3 }));
+                Assert.Equal(500m, biz_Piao_Out.Query_oByID(pid.ToString()).欠款金额);
+                Assert.Equal(500m, biz_Customer_P.Query_oByID(cid.ToString()).应收额);
+            }
+            finally
+            {
+                global_Set.ShopType = oldShop;
+            }
+        }
+
+        /// <summary>
+        /// The signed-in operator's rights are his own and those of his roles; joining a role he is
+        /// already in changes nothing.
+        /// </summary>
+        [Fact]
+        public void The_operators_rights_come_from_himself_and_his_roles()
+        {
+            Connect();
+            DBConnect db = base_db.dbFunction;
+            int rOwn = 90000 + new Random().Next(9999), rRole = rOwn + 10000, rNone = rOwn + 20000;
+            foreach (int r in new[] { rOwn, rRole, rNone })
+                Assert.True(db.ExecuteSQL("insert into 权限 (权限ID, 权限类别, 业务权限名称) values (@id, '操作', @名称)",
+                    new System.Data.SqlClient.SqlParameter("@id", r), new System.Data.SqlClient.SqlParameter("@名称", "权限" + r)), db.sErrMsg);
+            o_Operator op = new o_Operator();
+            op.门店ID = 1;
+            op.姓名 = "张药师" + _tag;
+            int opid = 0;
+            Assert.True(biz_Operator.Add(op, ref opid), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into 角色 (角色名称, 角色类别, 权限值) values (@名称, '零售', '1')",
+                new System.Data.SqlClient.SqlParameter("@名称", "验收员" + _tag)));
+            int roleID = biz_Role.QueryByCond("角色名称='验收员" + _tag + "'").objs[0].角色ID;
+            o_RoleRight rr = new o_RoleRight();
+            rr.角色ID = roleID;
+            rr.权限ID = rRole;
+            Assert.True(biz_RoleRight.Add(rr));
+            o_OperatorRight orr = new o_OperatorRight();
+            orr.操作员ID = opid;
+            orr.权限ID = rOwn;
+            orr.权限值 = "y";
+            Assert.True(biz_OperatorRight.Add(orr));
+            o_OperatorRole ro = new o_OperatorRole();
+            ro.操作员ID = opid;
+            ro.角色ID = roleID;
+            ro.权限值 = "1";
+            Assert.True(biz_OperatorRole.SaveIt(ro, true));
+            Assert.False(biz_OperatorRole.SaveIt(ro, true));
+            Assert.Equal(roleID, biz_Role.QueryByOperator(opid.ToString()).objs[0].角色ID);
+
+            string oldID = global_Set.sNowOperatorID;
+            try
+            {
+                global_Set.sNowOperatorID = opid.ToString();
+                os_Right rights = biz_Right.os_NowOperatorRights;
+                Assert.True(rights.HaveRight("操作", "权限" + rOwn));
+                Assert.True(rights.HaveRight("操作", "权限" + rRole));
+                Assert.False(rights.HaveRight("操作", "权限" + rNone));
+                Assert.Single(biz_Right.QueryRoleRight("业务权限", opid.ToString(), global_Set.ShopType).objs);
+            }
+            finally
+            {
+                global_Set.sNowOperatorID = oldID;
+            }
+        }
     }
 }

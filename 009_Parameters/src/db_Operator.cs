@@ -13,7 +13,7 @@ namespace Parameters
         public bool Insert(o_Operator obj1)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Operator");
+            sb.SetTableName("操作员");
             sb.AddField("门店ID", obj1.门店ID);
             sb.AddField("科室ID", obj1.科室ID);
             sb.AddField("输入码", obj1.输入码);
@@ -44,7 +44,7 @@ namespace Parameters
         public bool Insert(o_Operator obj1, ref int autoID)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Operator");
+            sb.SetTableName("操作员");
             sb.AddField("门店ID", obj1.门店ID);
             sb.AddField("科室ID", obj1.科室ID);
             sb.AddField("输入码", obj1.输入码);
@@ -75,7 +75,7 @@ namespace Parameters
         public bool Update(o_Operator obj1)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Operator");
+            sb.SetTableName("操作员");
             sb.AddField("门店ID", obj1.门店ID);
             sb.AddField("科室ID", obj1.科室ID);
             sb.AddField("输入码", obj1.输入码);
@@ -107,7 +107,7 @@ namespace Parameters
         public bool Update(o_Operator obj1, string fieldList)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
-            sb.SetTableName("Operator");
+            sb.SetTableName("操作员");
             string[] fields = fieldList.Split(',');
             for (int i = 0; i < fields.Length; i++)
             {
@@ -120,25 +120,25 @@ namespace Parameters
 
         public bool Delete(string str_操作员ID)
         {
-            string strSql = "delete from Operator where 操作员ID=@ID1";
+            string strSql = "delete from 操作员 where 操作员ID=@ID1";
             return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
         public DataSet SelectAll()
         {
-            string strSql = "select * from Operator order by 操作员ID";
+            string strSql = "select * from 操作员 order by 操作员ID";
             return dbFunction.GetDataSet(strSql);
         }
 
         public DataSet SelectByID(string str_操作员ID)
         {
-            string strSql = "select * from Operator where 操作员ID=@ID1";
+            string strSql = "select * from 操作员 where 操作员ID=@ID1";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
         public DataSet SelectByCond(string cond)
         {
-            string strSql = "select * from Operator where " + cond;
+            string strSql = "select * from 操作员 where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
 

@@ -183,7 +183,7 @@ namespace Parameters
         /// <returns>查询结果-数据集</returns>
         public DataSet SelectByCond(string cond)
         {
-            string sql = "select * from YingSF_rec_detail " + cond;
+            string sql = "select * from YingSF_rec_detail where " + cond;
             return dbFunction.GetDataSet(sql);
         }
     }
