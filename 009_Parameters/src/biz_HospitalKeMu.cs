@@ -9,8 +9,9 @@ namespace Parameters
         {
         }
 
-        public static bool Add(o_HospitalKeMu obj1, ref int autoID)
+        public static bool Add(o_HospitalKeMu obj1, out int autoID)
         {
+            autoID = 0;
             db_HospitalKeMu db = new db_HospitalKeMu();
             return db.Insert(obj1, ref autoID);
         }
