@@ -4,7 +4,8 @@
 Usage: python3 .ci/prune.py 007_Frame/Frame.csproj [...]
 Builds the project (its references must be built), and while errors point at files of the project,
 adds those files to the project's "LeftOut" item group with the first error as comment, and builds
-again. With --recheck it first empties that list, so that files that compile now come back in.
+again. With --recheck it first empties that list, so that files that compile now come back in (a
+comment that says why a file stays out, other than a compile error, is kept while the file stays out).
 """
 import os, re, subprocess, sys
 
@@ -41,6 +42,7 @@ def prune(proj, recheck):
     proj = os.path.abspath(proj)
     pdir = os.path.dirname(proj)
     text = open(proj).read()
+    kept = {f: c for f, c in read_left(text).items() if not c.startswith("does not compile yet")}
     left = {} if recheck else read_left(text)
     if recheck:
         write_left(proj, text, left)
@@ -58,7 +60,7 @@ def prune(proj, recheck):
             f = os.path.relpath(os.path.abspath(m.group(1)), pdir)
             if f not in left and f not in new:
                 msg = m.group(4).replace("--", "-")
-                new[f] = "does not compile yet: %s %s" % (m.group(3), msg[:150])
+                new[f] = kept.get(f) or "does not compile yet: %s %s" % (m.group(3), msg[:150])
         if not new:
             for o in other:
                 print(o)
