@@ -6,12 +6,6 @@ using Common;
 using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-<<<<<<< HEAD
-using Frame.Class;
-using Frame.Print;
-=======
-using PassPortId;
->>>>>>> framedata
 namespace Common
 {    
 	public partial class FrmD_特殊药品:FrmBaseDialog

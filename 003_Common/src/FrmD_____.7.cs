@@ -5,12 +5,6 @@ using Common;
 using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-<<<<<<< HEAD
-using Frame.Class;
-using Frame.Print;
-=======
-using PassPortId;
->>>>>>> framedata
 namespace Common
 {
     /// <summary>
