@@ -209,7 +209,7 @@ namespace Common
             base.panel_Top.SuspendLayout();
             base.panel_Main.SuspendLayout();
             this.axZKFPEngX1.BeginInit();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             base.SuspendLayout();
             this.btn_Cancel.Location = new Point(0x98, 9);
             this.btn_Cancel.Size = new Size(0x75, 0x23);
@@ -327,7 +327,7 @@ namespace Common
             base.panel_Main.ResumeLayout(false);
             base.panel_Main.PerformLayout();
             this.axZKFPEngX1.EndInit();
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             base.ResumeLayout(false);
         }
 
