@@ -14,7 +14,6 @@ using RightManage;
 using DevComponents.DotNetBar;
 
 using Parameters;
-using Store;
 
 namespace Common
 {

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Frame;
 using Frame.MyControls;
-using System.Enterprise;
-using System.Entity;
-using System.Param;
 
 
 namespace Common

@@ -5,12 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Frame;
 using DevComponents.DotNetBar;
-using Util_NameSpace;
 using Parameters;
 using Frame.MyControls;
-using Common.PPT;
-using Common.Sql;
-using Common.Enum;
 namespace Common
 {
 	/// <summary>

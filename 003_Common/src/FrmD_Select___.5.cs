@@ -9,24 +9,7 @@ namespace Common
 {
     public partial class FrmD_Select_药品 : FrmBaseDialog
     {
-        /// <summary>
-        /// Identifies which of the two grids a step refers to.
-        /// </summary>
-        private enum NowControl
-        {
-            Goods = 1,
-            NowLib = 2
-        }
-        /// <summary>
-        /// Records how far the Enter-driven refresh has gone. None stops clicks on dgv_Goods from
-        /// refreshing the stock grid; the other two values allow it.
-        /// </summary>
-        private enum KeyEnterNumber
-        { 
-            None = 1,
-            RefreshGoods = 2,
-            RefreshNowLib = 3
-        }
+        // NowControl and KeyEnterNumber: declared in FrmD_Select___.2.cs
 
         /// <summary>
         /// Builds an SQL condition fragment from the search text for the current query mode. A mode

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using Frame;
-using cn.pe;
-using RightManage.Class;
 using Frame.MyControls;
 
 namespace Common

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
-using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
 namespace Common

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
-using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
 namespace Common

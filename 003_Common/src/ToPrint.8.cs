@@ -9,7 +9,7 @@ using Parameters;
 
 namespace Common
 {
-    public static class ToPrint
+    public static partial class ToPrint
     {
 
         /// <summary>

@@ -3,12 +3,11 @@ using System;
 using Frame;
 using System.Data;
 using System.Windows.Forms;
-using msEncode;
 using System.Runtime.CompilerServices;
 
 namespace Common
 {
-    public static class ToPrint
+    public static partial class ToPrint
     {
         #region 外部调库——出库单
         /// <summary>

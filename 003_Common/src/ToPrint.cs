@@ -13,7 +13,7 @@ namespace Common
     /// Each method builds a Frm_PrintBase from a template name, window title and print type, fills
     /// it, and shows it modally.
     /// </summary>
-    public static class ToPrint
+    public static partial class ToPrint
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void print_直调采购单(String str_直调采购票ID )
@@ -23,7 +23,7 @@ namespace Common
             // An empty or non-numeric ID shows nothing. Only the digits of a parsed long are
             // placed into the query text.
             if (!long.TryParse(str_直调采购票ID, out lng_直调采购票ID)) return;
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("直调采购", "", printType.prType_预览_打印); 
+            Frm_PrintBase frmPre = new Frm_PrintBase("直调采购", "", printType.prType_预览_打印); 
 
             string str_SQL = "select * from View_直调采购 where 直调采购票ID = " + lng_直调采购票ID.ToString();
             // The header view fills the form's parameters and the detail view fills its rows.
@@ -41,7 +41,7 @@ namespace Common
             if (str_直调销售票ID == "") return;
             long lng_直调销售票ID;
             if (!long.TryParse(str_直调销售票ID, out lng_直调销售票ID)) return;
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("直调销售", "", printType.prType_预览_打印);
+            Frm_PrintBase frmPre = new Frm_PrintBase("直调销售", "", printType.prType_预览_打印);
 
             string str_SQL = "select * from View_直调销售 where 直调销售票ID = " + lng_直调销售票ID.ToString();
             frmPre.FillParameters_From_SQL(str_SQL);
@@ -89,7 +89,7 @@ namespace Common
             if (oShop != null) str_单位名称 = oShop.名称;
 
             o_Finance_ZiChan oFinance_ZiChan = biz_Finance_ZiChan.Query_oByCond("资产分类ID = " + oRec.资产分类ID);
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str_窗口标题, printType.prType_预览_打印);
+            Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str_窗口标题, printType.prType_预览_打印);
 
             frmPre.set_控件赋值("Ll_单位名称", str_单位名称);
             frmPre.set_控件赋值("Ll_单据编号", oRec.单据号);
@@ -202,7 +202,7 @@ namespace Common
 
             o_Finance_ZiChan oFinance_ZiChan = biz_Finance_ZiChan.Query_oByCond("资产分类ID = " + oRec.资产分类ID);
 
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str窗口标题, printType.prType_预览_打印);
+            Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str窗口标题, printType.prType_预览_打印);
 
             frmPre.set_控件赋值("Ll_单位名称", str_客户名称);
             frmPre.set_控件赋值("Ll_单据编号", oRec.单据号);
@@ -239,7 +239,7 @@ namespace Common
                 // lists sales slips; any other value shows no preview at all.
                 if (ds.Tables[0].Rows[0]["配送类型"].ToString() == "门店出")
                 {
-                    Frame.Frm_PrintBase frmPreLL = new Frm_PrintBase("配送出_门店_连锁配送调库", "配送清单", printType.prType_预览_打印);
+                    Frm_PrintBase frmPreLL = new Frm_PrintBase("配送出_门店_连锁配送调库", "配送清单", printType.prType_预览_打印);
                     frmPreLL.FillParameters_From_DataTable(ds.Tables[0]);
 
                     // Slips are matched through view_lxps_send, where their IDs appear as 供应商票ID
@@ -255,7 +255,7 @@ namespace Common
 
                 if (ds.Tables[0].Rows[0]["配送类型"].ToString() == "门店入")
                 {
-                    Frame.Frm_PrintBase frmPreLL = new Frm_PrintBase("配送入_门店_销售_配送清单", "配送清单", printType.prType_预览_打印);
+                    Frm_PrintBase frmPreLL = new Frm_PrintBase("配送入_门店_销售_配送清单", "配送清单", printType.prType_预览_打印);
                     frmPreLL.FillParameters_From_DataTable(ds.Tables[0]);
 
                     string str_LL_SQL = "SELECT * FROM view_piao_out where  销售票ID IN (SELECT 供应商票ID FROM view_lxps_send where 配送运输单ID IN (" + 运输单ID.ToString() + ")	)";
@@ -352,7 +352,7 @@ namespace Common
 
             o_Finance_ZiChan oFinance_ZiChan = biz_Finance_ZiChan.Query_oByCond("资产分类ID = " + oRec.资产分类ID);
 
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str窗口标题, printType.prType_预览_打印);
+            Frm_PrintBase frmPre = new Frm_PrintBase("收付款", str窗口标题, printType.prType_预览_打印);
 
             frmPre.set_控件赋值("Ll_单位名称", str_客户名称);
             frmPre.set_控件赋值("Ll_单据编号", oRec.单据号);
@@ -388,7 +388,7 @@ namespace Common
             String str_客户名称 = "";
 
 
-            Frame.Frm_PrintBase frmPre = new Frm_PrintBase("收付款", "客户收款", printType.prType_预览_打印);
+            Frm_PrintBase frmPre = new Frm_PrintBase("收付款", "客户收款", printType.prType_预览_打印);
             String str_条码 = "";
             String str_联系电话 = "";
             String str_联系地址 = "";
