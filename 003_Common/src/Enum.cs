@@ -49,6 +49,26 @@ namespace Common
         Type_存储条件 = 16,//存储条件
         Type_会员类型名称 = 17,//会员类型名称
         Libs_带存储条件 = 20,//把存储条件加入到选择窗体中去。
+        // names the other parts use for the same lists
+        None = none,
+        无 = none,
+        门店 = Shop,
+        Small_Items = SmallDoc,
+        基础字典 = SmallDoc,
+        // kinds whose items the calling window fills itself
+        模糊检索 = 21,
+        AllText = 22,
+        都不检查 = 23,
+        资产科目 = 24,
+        资产分类 = 25,
+        资产 = 26,
+        ZiChan = 26,
+        付款方式_预付 = 27,
+        收款方式 = 28,
+        业务员 = 29,
+        商品名 = 30,
+        String = 31,
+        BindingSource_表列划分 = 32,
         Max_None = 9999
     }
 
@@ -56,7 +76,14 @@ namespace Common
     {
         prType_预览_打印 = 0,
         prType_预览_不打印 = 1,
-        prType_直接打印 = 2
+        prType_直接打印 = 2,
+        // report modes the other parts pass; they preview and print like prType_预览_打印
+        纵向 = 3,
+        销售单 = 4,
+        _报表 = 5,
+        Word = 6,
+        other = 7,
+        TwoField = 8
     }
 
     /// <summary>
@@ -103,7 +130,8 @@ namespace Common
         质管部签字,
         经理签字,
         待审核,
-        已审核
+        已审核,
+        添加 = 新增
     }
     #endregion
 }

@@ -441,7 +441,7 @@ namespace Common
 
         private void btn_设置所属门店_Click(object sender, EventArgs e)
         {
-            FrmD_门店s范围控制 frm = new FrmD_门店s范围控制();
+            FrmD_商品门店查看权 frm = new FrmD_商品门店查看权();
             // Passes the current IDs so the picker opens with the existing selection.
             frm._str_门店IDs = Frame.DataType.string_from_obj(txt_所属门店.Tag);
             if (frm.ShowDialog() != DialogResult.OK) return;

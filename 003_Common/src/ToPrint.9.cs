@@ -3,6 +3,7 @@ using System;
 using Frame;
 using System.Data;
 using System.Windows.Forms;
+using msEncode;
 using System.Runtime.CompilerServices;
 
 namespace Common
