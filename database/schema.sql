@@ -124,7 +124,8 @@ CREATE TABLE 权限 (
     是否模式窗口 int NULL,
     是否MDI窗口 int NULL,
     功能说明 nvarchar(500) NULL,
-    是否在右侧边栏 int NULL
+    是否在右侧边栏 int NULL,
+    门店类型 nvarchar(200) NULL  -- RightManage (010): ',1,2,' Type_Shop values the right applies to; empty for all
 )
 GO
 
@@ -148,6 +149,8 @@ GO
 CREATE TABLE 角色 (
     角色ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     角色名称 nvarchar(50) NOT NULL,
+    角色类别 nvarchar(50) NULL,  -- RightManage (010): the shop type the role is for
+    权限值 nvarchar(10) NULL,    -- RightManage (010): '1' in use
     备注 nvarchar(500) NULL
 )
 GO
@@ -192,3 +195,47 @@ GO
 INSERT INTO 操作员 (门店ID, 科室ID, 输入码, 权限类别, 姓名, 有效日期, 密码, 是否停用, 销售优惠限额, 启用折扣分类使用权, 编号, 信息员, 是否跨店查询所有门店)
 VALUES (1, 0, N'GLY', N'管理员', N'管理员', '2099-12-31', N'202cb962ac59075b964b07152d234b70', N'否', 0, 0, N'001', 0, 0)
 GO
+
+-- ===== RightManage (010) and Common (003): operators, rights and roles =====
+
+-- Operators as the operator windows query them (db_Operator.SelectByCond): 操作员门店ID is the shop,
+-- 权限操作员状态 '2' an operator in service, '1' a stopped one.
+CREATE VIEW v_操作员 AS
+SELECT o.*, o.门店ID AS 操作员门店ID, CASE WHEN o.是否停用 = N'是' THEN '1' ELSE '2' END AS 权限操作员状态
+FROM 操作员 o
+GO
+-- The operator list under the names the operator input window (FrmD_InputOperator: 是否删除, 权限) and
+-- the operator drop-down (MyComboBox: shopID) query; operators are deleted for real, so none is marked deleted.
+CREATE VIEW Wh_Operator AS
+SELECT o.*, N'否' AS 是否删除, '' AS 权限 FROM 操作员 o
+GO
+CREATE VIEW cy_Operator AS
+SELECT o.*, o.门店ID AS shopID FROM 操作员 o
+GO
+
+-- Departments (Parameters.o_Dept, db_Dept): an operator's 科室ID.
+CREATE TABLE Dept (
+    部门ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    所属门店ID int NULL,
+    名称 nvarchar(100) NULL,
+    负责人 nvarchar(50) NULL,
+    备注 nvarchar(500) NULL
+)
+GO
+
+-- First start: the business rights (权限类别 '操作', by 业务权限名称) that the operator windows check
+-- (CstR_Right.R_操作员权), held by the first operator so that rights can be managed.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1, N'操作', N'权限列表', 0, N'可以设置操作员的权限')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2, N'操作', N'启用操作员', 0, N'可以停用、启用操作员')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (3, N'操作', N'跨店管理', 0, N'可以管理其他门店的操作员')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1, N'1')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2, N'1')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 3, N'1')
+GO
+
+-- ===== end of RightManage (010) and Common (003) =====

@@ -122,7 +122,7 @@ namespace Parameters
             string sql = "/*db_Operator.SelectByCond_操作员详细信息()*/select Operator.*, Shop.名称 as 所属门店, Dept.名称 as 所属部门, "
                 + "case when isnull(Operator.指纹特征, '') = '' then '' else '已采集' end as 指纹 "
                 + "from 操作员 Operator left join (select 门店ID as 门店信息ID, 名称 from 门店) Shop on Operator.门店ID = Shop.门店信息ID "
-                + "left join 部门 Dept on Operator.科室ID = Dept.部门ID where " + cond + " order by Operator.操作员ID";
+                + "left join Dept on Operator.科室ID = Dept.部门ID where " + cond + " order by Operator.操作员ID";
             return dbFunction.GetDataSet(sql);
         }
 
