@@ -223,19 +223,24 @@ CREATE TABLE Dept (
 )
 GO
 
--- First start: the business rights (权限类别 '操作', by 业务权限名称) that the operator windows check
--- (CstR_Right.R_操作员权), held by the first operator so that rights can be managed.
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1, N'操作', N'权限列表', 0, N'可以设置操作员的权限')
+-- First start: the rights of the operator windows, held by the first operator so that rights can be managed:
+-- the menu of RightManage's windows (权限类别 '按钮', by 菜单标题; 程序访问名称 is the window's class) and the
+-- business rights they check (权限类别 '操作', by 业务权限名称; CstR_Right.R_操作员权).
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1010, N'按钮', 1, 1, N'系统管理', 0, NULL, NULL, N'操作员、权限')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2, N'操作', N'启用操作员', 0, N'可以停用、启用操作员')
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1011, N'按钮', 2, 1, N'操作员', 1010, N'RightManage.dll', N'RightManage.FrmQ_Operator', N'操作员的新增、修改、删除')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (3, N'操作', N'跨店管理', 0, N'可以管理其他门店的操作员')
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1012, N'按钮', 2, 2, N'操作员权限', 1010, N'RightManage.dll', N'RightManage.Frm_OperatorRight', N'操作员的权限和角色')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1, N'1')
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1013, N'按钮', 2, 3, N'操作员权限管理', 1010, N'RightManage.dll', N'RightManage.Frm_Operator_RightChange', N'审核操作员权限的申请')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2, N'1')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1021, N'操作', N'权限列表', 0, N'可以设置操作员的权限')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 3, N'1')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1022, N'操作', N'启用操作员', 0, N'可以停用、启用操作员')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1023, N'操作', N'跨店管理', 0, N'可以管理其他门店的操作员')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 1010 AND 1023
 GO
 
 -- ===== end of RightManage (010) and Common (003) =====

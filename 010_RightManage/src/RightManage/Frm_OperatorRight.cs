@@ -343,8 +343,7 @@ namespace RightManage
             DataView dv0 = dsTmp.Tables[0].DefaultView;
             // Only top-level rows (父权限ID = '0') become children of the root. CreateTreeNode then
             // adds descendants recursively.
-            dv0.RowFilter = "父权限ID = '0'";
-            dv0.Sort = "权限ID Desc";
+            dv0.Sort = "父权限ID";
             DataRowView[] drvTmps = dv0.FindRows(0);//读取第几级菜单
             if (drvTmps.Length == 0) return;
             TreeNode tnTemp = null;
