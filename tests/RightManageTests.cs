@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Parameters;
+using RightManage;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// RightManage's jobs against the SQL Server stand-in (the schema's first shop and operator):
+    /// operators entered through the operator window, rights and roles given and taken back.
+    /// </summary>
+    public class RightManageTests : IDisposable
+    {
+        public RightManageTests()
+        {
+            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
+            ConnectMsg con = new ConnectMsg();
+            Assert.True(con.Read_XML_File());
+            Assert.True(base_db.dbFunction.IniConnect(con), base_db.dbFunction.sErrMsg);
+            global_Set.sNowOperatorID = "1";
+            global_Set.sNowOperatorName = "管理员";
+        }
+
+        public void Dispose()
+        {
+            base_db.dbFunction.ExecuteSQL("delete from 操作员权限 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
+            base_db.dbFunction.ExecuteSQL("delete from 操作员角色 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
+            base_db.dbFunction.ExecuteSQL("delete from 角色权限 where 角色ID in (select 角色ID from 角色 where 角色名称 like 'RM测试%')");
+            base_db.dbFunction.ExecuteSQL("delete from 角色 where 角色名称 like 'RM测试%'");
+            base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 like 'RM测试%'");
+            base_db.dbFunction.CloseConnect();
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Enters a name in a new FrmD_InputOperator and presses OK; returns the message shown, if any.</summary>
+        static string EnterOperator(string name)
+        {
+            string message = null;
+            using (FrmD_InputOperator frm = new FrmD_InputOperator())
+            {
+                frm.Shown += (s, e) =>
+                {
+                    Find<TextBox>(frm, "txt_姓名").Text = name;
+                    Timer t = new Timer { Interval = 50 };
+                    t.Tick += (s2, e2) =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().Last();
+                        if (box == frm) return;
+                        t.Stop();
+                        var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                        message = field == null ? box.Text : (string)field.GetValue(box);
+                        box.Close();
+                        frm.Close();
+                    };
+                    frm.FormClosed += (s3, e3) => t.Stop();
+                    t.Start();
+                    Find<DevComponents.DotNetBar.ButtonX>(frm, "btn_Ok").PerformClick();
+                };
+                DialogResult r = frm.ShowDialog();
+                Assert.True(message != null || r == DialogResult.OK, name + ": " + r + " " + message);
+            }
+            return message;
+        }
+
+        static int Count(string name)
+        {
+            return base_db.dbFunction.GetIntValue("select count(*) from 操作员 where 姓名 = '" + name + "'");
+        }
+
+        [Fact]
+        public void Operators_are_added_through_the_input_window_and_a_missing_or_taken_name_is_refused()
+        {
+            Assert.Null(EnterOperator("RM测试甲"));
+            Assert.Null(EnterOperator("RM测试乙"));
+            Assert.Equal(1, Count("RM测试甲"));
+            o_Operator o = biz_Operator.Query_oByCond("姓名 = 'RM测试乙'");
+            Assert.Equal("否", o.是否停用);
+
+            Assert.Equal("当前操作员名称存在，请更改姓名名称!", EnterOperator("RM测试甲"));
+            Assert.Equal(1, Count("RM测试甲"));
+            Assert.Equal("请先输入操作员姓名", EnterOperator(""));
+        }
+
+        [Fact]
+        public void Rights_come_from_the_operator_and_from_his_roles_and_are_taken_back()
+        {
+            o_Operator o = new o_Operator { 门店ID = 1, 姓名 = "RM测试丙", 是否停用 = "否" };
+            Assert.True(biz_Operator.Add(o));
+            string id = biz_Operator.Query_oByCond("姓名 = 'RM测试丙'").操作员ID.ToString();
+
+            // 1021 权限列表 and 1022 启用操作员 are business rights of the schema's first start
+            Assert.Equal("", biz_Operator_RightChange.do_保存权限(int.Parse(id), "1021,", ""));
+            os_Right own = biz_Right.QueryByOperator("业务权限", id, Type_Shop.零售);
+            Assert.True(own.HaveRight(CstR_Right.R_操作员权.権限, CstR_Right.R_操作员权.权限列表));
+            Assert.Null(biz_Right.QueryRoleRight("业务权限", id, Type_Shop.零售));
+
+            Assert.True(biz_Role.Add(new o_Role { 角色名称 = "RM测试店长", 权限值 = "1" }));
+            o_Role role = biz_Role.QueryByCond("角色名称 = 'RM测试店长'").objs[0];
+            Assert.True(biz_RoleRight.SaveIt(new o_RoleRight { 角色ID = role.角色ID, 权限ID = 1022, 权限值 = "1" }, true));
+            Assert.True(biz_OperatorRole.SaveIt(new o_OperatorRole { 操作员ID = int.Parse(id), 角色ID = role.角色ID, 权限值 = "1" }, true));
+            Assert.False(biz_OperatorRole.isNeed_SaveIt(new o_OperatorRole { 操作员ID = int.Parse(id), 角色ID = role.角色ID }, true));
+            os_Right all = biz_Right.QueryAllByOperator(id, Type_Shop.零售);
+            Assert.True(all.HaveRight("操作", "权限列表"));
+            Assert.True(all.HaveRight("操作", "启用操作员"));
+            Assert.False(all.HaveRight("操作", "跨店管理"));
+
+            Assert.Equal("", biz_Operator_RightChange.do_保存权限(int.Parse(id), "", "1021,"));
+            Assert.Null(biz_Right.QueryByOperator("业务权限", id, Type_Shop.零售));
+            Assert.True(biz_Role.Delete(role.角色ID.ToString()));
+            Assert.Null(biz_Right.QueryAllByOperator(id, Type_Shop.零售));
+        }
+    }
+}
