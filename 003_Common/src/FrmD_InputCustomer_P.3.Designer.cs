@@ -423,7 +423,7 @@ namespace Common
             this.cb_付款方式.allowDown = true;
             this.cb_付款方式.allowEnter = true;
             this.cb_付款方式.allowUp = true;
-            this.cb_付款方式.ContentType = 业务基础数据库.EnumContentType.none;
+            this.cb_付款方式.ContentType = EnumContentType.none;
             this.cb_付款方式.DisplayMember = "Text";
             this.cb_付款方式.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_付款方式.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

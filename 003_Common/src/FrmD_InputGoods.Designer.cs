@@ -49,7 +49,7 @@ namespace Common
 
 
 			//载入特殊药品类型
-			os_Enum os_e=biz_Enum.QueryAll(typeof(e_药品特殊类型));
+			os_Enum os_e=biz_Enum.QueryAll(typeof(Type_特殊药品));
 			if(os_e!=null)
 			{	
 				os_Enum os_tmep=new os_Enum();

@@ -211,7 +211,7 @@ namespace Common
             if ( global_Set.type_商品查询方式 == Type_商品查询方式.自拟编码 ) this.cb_选择商品查询方式.SelectedItem = ci_查询_自编码;
             _is_初始化商品查询方式 = true;
 
-            this.set_输入框_输入法模式(txt_商品名称编码, false, false);
+            set_输入框_输入法模式(txt_商品名称编码, false, false);
 
             this.Refresh_Goods();
         }

@@ -253,7 +253,7 @@ namespace Common
         /// <summary>        
         /// 当前dgv行信息 
         /// </summary>        
-        private DataGridViewX _NowDgv;
+        private DataGridView _NowDgv;
 
         private KeyEnterNumber _keyEnter_tmp;
 

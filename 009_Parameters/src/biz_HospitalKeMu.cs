@@ -9,9 +9,10 @@ namespace Parameters
         {
         }
 
-        public static bool Add(o_HospitalKeMu obj1, ref int autoID)
+        public static bool Add(o_HospitalKeMu obj1, out int autoID)
         {
             db_HospitalKeMu db = new db_HospitalKeMu();
+            autoID = 0;
             return db.Insert(obj1, ref autoID);
         }
 
