@@ -253,7 +253,7 @@ namespace Common
         /// <summary>        
         /// 当前dgv行信息 
         /// </summary>        
-        private DataGridView _NowDgv;
+        private DataGridViewX _NowDgv;
 
         private KeyEnterNumber _keyEnter_tmp;
 

@@ -13,6 +13,7 @@ namespace DevComponents.DotNetBar.Controls
 
         public TextBoxX()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Border = new ElementStyle();
         }
 
@@ -48,8 +49,19 @@ namespace DevComponents.DotNetBar.Controls
 
     public class DataGridViewX : DataGridView
     {
+        public DataGridViewX()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
+
+        /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
+        public void DataSourceDefault(object dataSource)
+        {
+            DataSource = dataSource;
+        }
 
         public void BeginInit()
         {
@@ -64,6 +76,11 @@ namespace DevComponents.DotNetBar.Controls
 
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         public eDotNetBarStyle Style { get; set; }
         public string WatermarkText { get; set; } = "";
 
