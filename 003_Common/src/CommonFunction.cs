@@ -346,6 +346,14 @@ namespace Common
             return (Image)Properties.Resources.ResourceManager.GetObject(sName);
         }
         
+        /// <summary>
+        /// 对话框的字体
+        /// </summary>
+        public static Font GetFont()
+        {
+            return new Font("宋体", 9F);
+        }
+
         #region 选择对话框
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

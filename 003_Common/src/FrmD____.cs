@@ -717,7 +717,7 @@ namespace Common
         {
             this.lb_品种数.Text = "品种数：" + this.dgv_Main.Rows.Count;
             // Total of the 数量 column. For example, rows of 2 and 3.5 show 5.5.
-            this.lb_数量.Text = "数量：" + CommFun.GetSumFrom_Dgv(this.dgv_Main, "数量").ToString(Color .黑色小数位);
+            this.lb_数量.Text = "数量：" + CommFun.GetSumFrom_Dgv(this.dgv_Main, "数量").ToString("0.##");
             if (dgv_Main.Rows.Count == 0)
             {
                 cb_销售组性质.Enabled = true;

@@ -16,6 +16,20 @@ namespace DevComponents.DotNetBar
             SubItems = new SubItemsCollection();
         }
 
+        /// <summary>Text shown when the mouse rests on the button.</summary>
+        public string Tooltip
+        {
+            get { return _tooltip; }
+            set
+            {
+                _tooltip = value ?? "";
+                if (_toolTip == null) _toolTip = new ToolTip();
+                _toolTip.SetToolTip(this, _tooltip);
+            }
+        }
+        private string _tooltip = "";
+        private ToolTip _toolTip;
+
         /// <summary>Colour set of the button; Flat gives a flat Windows Forms button.</summary>
         public eButtonColor ColorTable
         {

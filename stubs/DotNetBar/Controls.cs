@@ -76,6 +76,9 @@ namespace DevComponents.DotNetBar.Controls
 
     public class ComboBoxEx : ComboBox
     {
+        /// <summary>Highlights the box while it has the focus (kept; Windows Forms draws the combo box itself).</summary>
+        public bool FocusHighlightEnabled { get; set; }
+
         public ComboBoxEx()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
