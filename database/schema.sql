@@ -276,6 +276,46 @@ CREATE TABLE 日结账单据 (
 GO
 
 -- ===== end of daily closing =====
+
+-- ===== RightManage (010) and Common (003): operators, rights and roles =====
+
+-- Operators as the operator windows query them (db_Operator.SelectByCond): 操作员门店ID is the shop,
+-- 权限操作员状态 '2' an operator in service, '1' a stopped one.
+CREATE VIEW v_操作员 AS
+SELECT o.*, o.门店ID AS 操作员门店ID, CASE WHEN o.是否停用 = N'是' THEN '1' ELSE '2' END AS 权限操作员状态
+FROM 操作员 o
+GO
+-- The operator list under the names the operator input window (FrmD_InputOperator: 是否删除, 权限) and
+-- the operator drop-down (MyComboBox: shopID) query; operators are deleted for real, so none is marked deleted.
+CREATE VIEW Wh_Operator AS
+SELECT o.*, N'否' AS 是否删除, '' AS 权限 FROM 操作员 o
+GO
+CREATE VIEW cy_Operator AS
+SELECT o.*, o.门店ID AS shopID FROM 操作员 o
+GO
+
+-- First start: the rights of the operator windows, held by the first operator so that rights can be managed:
+-- the menu of RightManage's windows (权限类别 '按钮', by 菜单标题; 程序访问名称 is the window's class) and the
+-- business rights they check (权限类别 '操作', by 业务权限名称; CstR_Right.R_操作员权).
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1010, N'按钮', 1, 1, N'系统管理', 0, NULL, NULL, N'操作员、权限')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1011, N'按钮', 2, 1, N'操作员', 1010, N'RightManage.dll', N'RightManage.FrmQ_Operator', N'操作员的新增、修改、删除')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1012, N'按钮', 2, 2, N'操作员权限', 1010, N'RightManage.dll', N'RightManage.Frm_OperatorRight', N'操作员的权限和角色')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1013, N'按钮', 2, 3, N'操作员权限管理', 1010, N'RightManage.dll', N'RightManage.Frm_Operator_RightChange', N'审核操作员权限的申请')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1021, N'操作', N'权限列表', 0, N'可以设置操作员的权限')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1022, N'操作', N'启用操作员', 0, N'可以停用、启用操作员')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1023, N'操作', N'跨店管理', 0, N'可以管理其他门店的操作员')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 1010 AND 1023
+GO
+
+-- ===== end of RightManage (010) and Common (003) =====
+
 -- ===== Parameters (009): tables of the entity, data and business classes written for Parameters, and the
 -- tables of the existing Parameters classes they read or write. One table per family, its columns named and
 -- typed as the family's o_ entity (int, nvarchar, decimal, datetime, varbinary for pictures and files). =====

@@ -13,6 +13,7 @@ namespace Parameters
         {
             autoID = 0;
             db_HospitalKeMu db = new db_HospitalKeMu();
+            autoID = 0;
             return db.Insert(obj1, ref autoID);
         }
 

@@ -1,8 +1,12 @@
 using System;
 using System.Data;
+using Frame;
 
 namespace Parameters
 {
+    /// <summary>
+    /// 操作员权限变更申请：申请、审核(审核时把申请的增加、删除权限写入操作员权限)
+    /// </summary>
     public class biz_Operator_RightChange
     {
         public biz_Operator_RightChange()
@@ -11,31 +15,34 @@ namespace Parameters
 
         public static bool Add(o_Operator_RightChange obj1)
         {
-            db_Operator_RightChange db = new db_Operator_RightChange();
-            return db.Insert(obj1);
+            return new db_Operator_RightChange().Insert(obj1);
         }
 
-        public static bool Modify(o_Operator_RightChange obj1, string fieldList)
+        public static bool Modify(o_Operator_RightChange obj1)
         {
-            db_Operator_RightChange db = new db_Operator_RightChange();
-            return db.Update(obj1, fieldList);
+            return new db_Operator_RightChange().Update(obj1);
+        }
+
+        /// <summary>
+        /// 修改申请，并把事由(如 "作废")记入程序日志
+        /// </summary>
+        public static bool Modify(o_Operator_RightChange obj1, string str_事由)
+        {
+            bool r = new db_Operator_RightChange().Update(obj1);
+            SaveLog.Write_App("操作员权限申请 " + obj1.权限审核记录ID + " " + str_事由 + (r ? "" : " 失败"));
+            return r;
         }
 
         public static bool Delete(string str_权限审核记录ID)
         {
-            db_Operator_RightChange db = new db_Operator_RightChange();
-            return db.Delete(str_权限审核记录ID);
+            return new db_Operator_RightChange().Delete(str_权限审核记录ID);
         }
 
         public static o_Operator_RightChange Query_oByID(string str_权限审核记录ID)
         {
-            db_Operator_RightChange db = new db_Operator_RightChange();
-            DataSet ds = db.SelectByID(str_权限审核记录ID);
+            DataSet ds = new db_Operator_RightChange().SelectByID(str_权限审核记录ID);
             os_Operator_RightChange os = new os_Operator_RightChange();
-            if (os.Mapping(ds))
-                return os.objs[0];
-            else
-                return null;
+            return os.Mapping(ds) ? os.objs[0] : null;
         }
 
         /// <summary>

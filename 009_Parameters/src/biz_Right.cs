@@ -87,5 +87,19 @@ namespace Parameters
             else
                 return null;
         }
+
+        /// <summary>
+        /// 角色拥有的某组权限 (为空时所有)
+        /// </summary>
+        public static os_Right QueryByRole(string str_权限组, string str_角色ID)
+        {
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectByRole(str_权限组, str_角色ID);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
     }
 }

@@ -104,8 +104,21 @@ namespace Parameters
             return dbFunction.ExecuteSQL(strSql);
         }
 
+        /// <summary>
+        /// 只改 fieldList 中的字段；调用者传的不是字段名而是修改事由(如 CstR_Log.密码置空、"售价管理范围")时，
+        /// 改全部字段并把事由记入程序日志
+        /// </summary>
         public bool Update(o_Operator obj1, string fieldList)
         {
+            foreach (string f in fieldList.Split(','))
+            {
+                if (typeof(o_Operator).GetProperty(f.Trim()) == null)
+                {
+                    bool r = Update(obj1);
+                    Frame.SaveLog.Write_App("操作员 " + obj1.操作员ID + " " + obj1.姓名 + " " + fieldList + (r ? "" : " 失败"));
+                    return r;
+                }
+            }
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("操作员");
             string[] fields = fieldList.Split(',');
@@ -136,9 +149,12 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
+        /// <summary>
+        /// 按条件查操作员；条件还可用 权限操作员状态('2' 在用)和 操作员门店ID (视图 v_操作员)
+        /// </summary>
         public DataSet SelectByCond(string cond)
         {
-            string strSql = "select * from 操作员 where " + cond;
+            string strSql = "select * from v_操作员 where " + cond;
             return dbFunction.GetDataSet(strSql);
         }
 
@@ -152,8 +168,13 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql, new SqlParameter("@角色ID", strRoleID));
         }
 
+        /// <summary>
+        /// 条件，或调用者自己写出的一整条 select 语句(原样执行)
+        /// </summary>
         public DataSet SelectAllByCond(string cond)
         {
+            if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
+                return dbFunction.GetDataSet(cond);
             string strSql = "select * from 操作员 where " + cond + " order by 操作员ID";
             return dbFunction.GetDataSet(strSql);
         }
@@ -163,8 +184,10 @@ namespace Parameters
         /// </summary>
         public DataSet SelectByCond_操作员详细信息(string cond)
         {
-            string strSql = "select a.*,Shop.门店名称 from 操作员 a left join (select 门店ID as 门店信息ID,名称 as 门店名称 from 门店) Shop"
-                + " on a.门店ID=Shop.门店信息ID where " + cond + " order by a.操作员ID";
+            string strSql = "select a.*,Shop.门店名称,Shop.门店名称 as 所属门店,Dept.名称 as 所属部门,"
+                + "case when isnull(a.指纹特征,'')='' then '' else '已采集' end as 指纹"
+                + " from 操作员 a left join (select 门店ID as 门店信息ID,名称 as 门店名称 from 门店) Shop"
+                + " on a.门店ID=Shop.门店信息ID left join Dept on a.科室ID=Dept.部门ID where " + cond + " order by a.操作员ID";
             return dbFunction.GetDataSet(strSql);
         }
 

@@ -6,7 +6,8 @@ namespace Parameters
 {
     /// <summary>
     /// 权限 表: 权限类别 为 菜单/按钮 的是菜单按钮权限, 为 操作 的是业务权限;
-    /// 程序分类 为空时权限适用于所有门店类型, 否则为其门店类型 (Frame.Type_Shop 的名称)
+    /// 程序分类 为空时权限适用于所有门店类型, 否则为其门店类型 (Frame.Type_Shop 的名称);
+    /// 按权限组查时另有 功能代码 (菜单标题) 和 父权限ID (上级菜单ID), 供菜单树使用
     /// </summary>
     public class db_Right : Frame.Database.base_db
     {
@@ -45,7 +46,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectByType(string str_权限组, Frame.Type_Shop type_门店, bool is_按门店类型)
         {
-            string strSql = "select * from 权限 where " + cond_权限组(str_权限组);
+            string strSql = "select *, 菜单标题 as 功能代码, 上级菜单ID as 父权限ID from 权限 where " + cond_权限组(str_权限组);
             if (is_按门店类型) strSql += cond_门店类型("");
             strSql += " order by 菜单层次,菜单顺序,权限ID";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()));
@@ -61,7 +62,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectByCond(string str_权限组, string cond, Frame.Type_Shop type_门店)
         {
-            string strSql = "select * from 权限 where " + cond_权限组(str_权限组) + cond_门店类型("");
+            string strSql = "select *, 菜单标题 as 功能代码, 上级菜单ID as 父权限ID from 权限 where " + cond_权限组(str_权限组) + cond_门店类型("");
             if (cond.Trim() != "") strSql += " and " + cond;
             strSql += " order by 菜单层次,菜单顺序,权限ID";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()));
@@ -89,6 +90,17 @@ namespace Parameters
             strSql += ") order by 菜单层次,菜单顺序,权限ID";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()),
                 new SqlParameter("@操作员ID", str_操作员ID));
+        }
+
+        /// <summary>
+        /// 角色拥有的某权限组 (为空时所有) 的权限
+        /// </summary>
+        public DataSet SelectByRole(string str_权限组, string str_角色ID)
+        {
+            string strSql = "select * from 权限 where 权限ID in (select 权限ID from 角色权限 where 角色ID=@角色ID)";
+            if (str_权限组 != "") strSql += " and " + cond_权限组(str_权限组);
+            strSql += " order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@角色ID", str_角色ID));
         }
 
         /// <summary>

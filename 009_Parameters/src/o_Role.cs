@@ -13,12 +13,15 @@ namespace Parameters
         public string 角色类别 { get { return _角色类别; } set { _角色类别 = value; } }
         private string _权限值;
         public string 权限值 { get { return _权限值; } set { _权限值 = value; } }
+        private string _备注;
+        public string 备注 { get { return _备注; } set { _备注 = value; } }
         public o_Role()
         {
             _角色ID = 0;
             _角色名称 = "";
             _角色类别 = "";
             _权限值 = "";
+            _备注 = "";
         }
 
         public void Mapping(DataRow dr)
@@ -27,6 +30,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("角色名称") >= 0 && dr["角色名称"] != DBNull.Value) _角色名称 = dr["角色名称"].ToString();
             if (dr.Table.Columns.IndexOf("角色类别") >= 0 && dr["角色类别"] != DBNull.Value) _角色类别 = dr["角色类别"].ToString();
             if (dr.Table.Columns.IndexOf("权限值") >= 0 && dr["权限值"] != DBNull.Value) _权限值 = dr["权限值"].ToString();
+            if (dr.Table.Columns.IndexOf("备注") >= 0 && dr["备注"] != DBNull.Value) _备注 = dr["备注"].ToString();
         }
     }
 
