@@ -28,7 +28,7 @@ namespace MainExe
         ///<summary>
         /// 打开数据库工具
         ///</summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void open_数据库管理工具()
         {
             if (!File.Exists(Frame.global_Set.xml_Local_Set))
@@ -64,7 +64,7 @@ namespace MainExe
             frmDataBase._Is_允许进行帐套管理 = true;
             frmDataBase.ShowDialog();
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void open_迷你sql()
         {
             //打开"迷你SQL"程序
@@ -98,11 +98,11 @@ namespace MainExe
             }
         }
 
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void checking_AutoUpdate()
         {
             //检查软件是不是进行了部分更新,如果更新但并没有更新成功则要修复
-            var sou = new AutoUpdate();
+            var sou = new update.ValitedUpdate();
             string sSoftXingZhuan = "英文_软件改变医院类型命令";
             if (!Frame.global_Set.is_连锁版 && Frame.global_Set.ShopType == Frame.Type_Shop.Value_医院版) sSoftXingZhuan = "英文_软件改变医院类型命令_连锁";
             if (!Frame.global_Set.is_连锁版 && Frame.global_Set.ShopType == Frame.Type_Shop.Value_药店版) sSoftXingZhuan = "英文_软件改变药店类型命令_连锁";
@@ -117,7 +117,7 @@ namespace MainExe
                     Environment.Exit(0);
             }
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void setSoft_版本类型()
         {
             //如果是用注册机用药店版, 那把医院版备用文件清掉
@@ -135,7 +135,7 @@ namespace MainExe
         /// <summary>
         /// 检查授权文件
         /// </summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static string check_权限文件(bool is连锁版, Frame.Type_Shop typeShop)
         {
             string snew连锁药店 = Frame.global_Set.AppStartPath + @"lib\hOFqYxDgmZSRfvgLVBqapQ==";
@@ -165,7 +165,7 @@ namespace MainExe
             // to show.
             return "";
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool needClose_强制日结账功能()
         {
             if (Frame.global_Set.is_启用强制日结账 == false)
@@ -217,7 +217,7 @@ namespace MainExe
             // shown, so users without either right cannot enter at all.
             return true;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool checkHave_窗口打开权(string str_窗口名称)
         {
             string sWhere = @"and T.ShopID=" + Frame.global_Set.iShopID.ToString();
@@ -232,7 +232,7 @@ namespace MainExe
         /// <summary>
         /// 应用程序的主入口点。
         /// </summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         [STAThread]
         static void Main(string[] args)
         {
@@ -386,7 +386,7 @@ namespace MainExe
         ///<summary>
         /// 先关进进程再关数据库
         ///</summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void clearConnect()
         {
             try
@@ -404,7 +404,7 @@ namespace MainExe
             }
             catch { ;}
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool ini_环境()
         {
             string sErr = Frame.CommonX.Is_软件进程已启动();
@@ -422,7 +422,7 @@ namespace MainExe
         /// <summary>
         /// 读取本地配置
         /// </summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool Load_本地全局设置()
         {
             // A missing settings file is first written with defaults so the load below has
@@ -473,7 +473,7 @@ namespace MainExe
 
             return true;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool ini_数据库连接()
         {
             Frame.Database.ConnectMsg conMsg = new Frame.Database.ConnectMsg();
@@ -485,7 +485,7 @@ namespace MainExe
             if (Check_软件标识失败(conMsg)) return false;
             return true;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void do_日常数据处理()
         {
             //设定全局变量: 接口文件码
@@ -503,7 +503,7 @@ namespace MainExe
             web_InstallQuery.make_用户号();
             web_InstallQuery.UpLoad_首次安装信息(sType, Frame.global_Set.Used_用户号, Frame.global_Set.sSoftSource);
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void Do_每日执行一次()
         {
             // The date is stored as yyyy-MM-dd text, for example "2024-03-05", so the upkeep runs
@@ -564,7 +564,7 @@ namespace MainExe
         /// <summary>
         /// 是否GridppReport已经注册
         /// </summary>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         static bool IsGridReport_在注册表已注册()
         {
             bool ret = true;
@@ -584,7 +584,7 @@ namespace MainExe
         /// 在正式启动软件前先对GridReport控件进行注册操作
         /// </summary>
         /// <returns></returns>
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool GridReport_注册表的自注册()
         {
             //对GridReport控件进行注册操作
@@ -604,7 +604,7 @@ namespace MainExe
             if (_intReg < 0) return false;
             return true;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool do_弹出数据库设置窗口(Frame.Database.ConnectMsg conMsg)
         {
             // An empty startup database name opens the database manager; the user must restart
@@ -620,7 +620,7 @@ namespace MainExe
             }
             return false;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool Check_软件标识失败(Frame.Database.ConnectMsg conMsg)
         {
             if (!Frame.Database.base_db.dbFunction.Check_软件标识())
@@ -649,7 +649,7 @@ namespace MainExe
             }
             return false;
         }
-        [MethodImp(MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private static bool do_连接数据库失败(Frame.Database.ConnectMsg conMsg)
         {
             // sErrMsg is read only after IniConnect fails, for the message shown below.

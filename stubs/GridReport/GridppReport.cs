@@ -55,6 +55,12 @@ namespace grproLib
             return true;
         }
 
+        /// <summary>Registers the engine with its licence serial number; the stand-in knows no serial numbers and always refuses.</summary>
+        public bool Register(string serialNo)
+        {
+            return false;
+        }
+
         public bool LoadFromStr(string text)
         {
             Reset();

@@ -22,6 +22,12 @@ namespace Frame.com.norvovan.www1
 			return (string)this.Invoke("Check_WenXinZhiFu", new object[] { 卡号, 密码 })[0];
 		}
 
+		[SoapDocumentMethod("http://tempuri.org/UpLoad_首次安装信息", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		public void UpLoad_首次安装信息(string 类型, string 用户号, string 来源)
+		{
+			this.Invoke("UpLoad_首次安装信息", new object[] { 类型, 用户号, 来源 });
+		}
+
 		[SoapDocumentMethod("http://tempuri.org/querySoftXuanChuan", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public o_XuanChuan querySoftXuanChuan(string 软件缩写)
 		{
