@@ -3,15 +3,8 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
-using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-<<<<<<< HEAD
-using Frame.Class;
-using Frame.Print;
-=======
-using PassPortId;
->>>>>>> framedata
 namespace Common
 {    
 	public partial class FrmD_特殊药品:FrmBaseDialog

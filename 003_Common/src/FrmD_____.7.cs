@@ -2,15 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Common;
-using Common.DrawEx;
 using DevComponents.DotNetBar;
 using Frame;
-<<<<<<< HEAD
-using Frame.Class;
-using Frame.Print;
-=======
-using PassPortId;
->>>>>>> framedata
 namespace Common
 {
     /// <summary>
