@@ -328,3 +328,34 @@ CREATE TABLE 日结账单据 (
 GO
 
 -- ===== end of daily closing =====
+
+-- ===== Main program (008): the main window's menu =====
+
+-- The main window's menu is the signed-in operator's menu-button rights (权限类别 '按钮', read by
+-- biz_Right.read_当前操作员权限): a row with 上级菜单ID 0 is a menu; a row under it opens the window whose class is
+-- 程序访问名称 in the assembly DLL名称 (附加信息, when set, is the window's FunctionName; 是否模式窗口 1 opens it modal).
+-- Windows whose part is not built yet are not listed. A window is added with one row here, above the grant at the end.
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2000, N'按钮', 1, 2, N'工具', 0, NULL, NULL, N'框架的工具')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2001, N'按钮', 2, 1, N'接口工具', 2000, N'Frame.dll', N'Frame.Frm_接口工具', N'导出销售、入库、库存记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2100, N'按钮', 1, 3, N'公共', 0, NULL, NULL, N'报表与远程审方')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2101, N'按钮', 2, 1, N'编辑报表', 2100, N'Common.dll', N'Common.Frm_EditReport', N'编辑报表格式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2102, N'按钮', 2, 2, N'远程审方视频', 2100, N'Common.dll', N'Common.VideoChat.Frm_远程审方视频', N'视频会诊客户端')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2200, N'按钮', 1, 4, N'查询', 0, NULL, NULL, N'查询与报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2300, N'按钮', 1, 5, N'财务', 0, NULL, NULL, N'应收应付、开票、费用')
+GO
+-- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2901, N'按钮', 1, 0, N'英文_窗口_日结账窗口', 0, N'强制日结账时的日结账窗口')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2902, N'按钮', 1, 0, N'英文_窗口_连锁结帐窗口', 0, N'强制日结账时的连锁结帐窗口')
+GO
+-- The first operator holds every menu-button right.
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限类别 = N'按钮' AND 权限ID NOT IN (SELECT 权限ID FROM 操作员权限 WHERE 操作员ID = 1)
+GO
+
+-- ===== end of main program (008) =====

@@ -221,7 +221,7 @@ namespace MainExe
         private static bool checkHave_窗口打开权(string str_窗口名称)
         {
             string sWhere = @"and T.ShopID=" + Frame.global_Set.iShopID.ToString();
-            sWhere = sWhere + @" and T.Operator='" + (Frame.global_Set.sNowOperatorID ?? "").Replace("'", "''");
+            sWhere = sWhere + @" and T.Operator='" + (Frame.global_Set.sNowOperatorID ?? "").Replace("'", "''") + "'";
             DataSet ds = new db_Operator().return_Operators(str_窗口名称, Frame.global_Set.ShopType, sWhere);
             if (ds != null)
             {

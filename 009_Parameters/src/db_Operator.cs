@@ -160,7 +160,8 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 有某窗口(菜单标题)权限的操作员，自己的或从角色来的；sWhere 为附加条件
+        /// 有某窗口(菜单标题)权限的操作员，自己的或从角色来的；sWhere 为附加条件，可用别名 T 的 id、cName、
+        /// iShopID/ShopID(门店)、Operator(操作员ID 文本)；没有这样的操作员时为 null
         /// </summary>
         public DataSet return_Operators(string str_窗口名称, Type_Shop shopType, string sWhere)
         {
@@ -177,14 +178,17 @@ namespace Parameters
 
         private DataSet return_有权限的操作员(string str_权限类别, string str_名称列, string str_名称, Type_Shop shopType, string sWhere)
         {
-            string sql = "/*db_Operator.return_Operators()*/select * from 操作员 where isnull(是否停用, '否') <> '是' and 操作员ID in ("
+            string sql = "/*db_Operator.return_Operators()*/select * from (select o.*, o.操作员ID as id, o.姓名 as cName, o.门店ID as iShopID, o.门店ID as ShopID, cast(o.操作员ID as nvarchar(20)) as Operator from 操作员 o) T"
+                + " where isnull(是否停用, '否') <> '是' and 操作员ID in ("
                 + "select a.操作员ID from 操作员权限 a join 权限 r on a.权限ID = r.权限ID where r.权限类别 = @类别 and r." + str_名称列 + " = @名称 and " + db_Right.sql_门店类型("r")
                 + " union select o.操作员ID from 操作员角色 o join 角色权限 j on o.角色ID = j.角色ID join 权限 r on j.权限ID = r.权限ID where r.权限类别 = @类别 and r." + str_名称列 + " = @名称 and " + db_Right.sql_门店类型("r")
                 + ")";
             if (sWhere != null && sWhere.Trim() != "")
                 sql += sWhere.TrimStart().StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? " " + sWhere : " and " + sWhere;
-            return dbFunction.GetDataSet(sql + " order by 操作员ID", new SqlParameter("@类别", str_权限类别), new SqlParameter("@名称", str_名称),
+            DataSet ds = dbFunction.GetDataSet(sql + " order by 操作员ID", new SqlParameter("@类别", str_权限类别), new SqlParameter("@名称", str_名称),
                 new SqlParameter("@门店类型", "%," + (int)shopType + ",%"));
+            //没有这样的操作员时为 null (调用者以 null 为没有)
+            return ds == null || ds.Tables[0].Rows.Count == 0 ? null : ds;
         }
     }
 }

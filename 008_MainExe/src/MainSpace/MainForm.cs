@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
@@ -6,8 +8,7 @@ using Parameters;
 namespace MainExe.MainSpace
 {
     /// <summary>
-    /// 主窗口: 登录(FrmD_登录)后, 菜单按部分列出各部分的功能窗口; 点菜单项时先查当前操作员的窗口打开权,
-    /// 有权才打开. 新窗口加入菜单只需在 allIni 中加一行 add(部分, 窗口名称, 新建窗口).
+    /// 主窗口: 登录(FrmD_登录)后, 菜单列出当前操作员有打开权的各部分功能窗口(权限 表的菜单按钮权限).
     /// </summary>
     public class MainForm : Form
     {
@@ -92,20 +93,39 @@ namespace MainExe.MainSpace
             global_Set.sNowOperatorName = frm._Operator.姓名;
             global_Set.sNowOfficeID = frm._Operator.科室ID;
             global_Set.iShopID = frm._Operator.门店ID;
-            biz_OperatorRight.read_权限缓存(global_Set.sNowOperatorID);
+            biz_Right.read_当前操作员权限();
         }
 
         /// <summary>
-        /// 建立菜单: 每个部分一个菜单, 每个功能窗口一行
+        /// 建立菜单: 当前操作员的菜单按钮权限(权限类别"按钮")按菜单层次、上级菜单ID 排成菜单, 菜单项打开
+        /// 程序访问名称 所指的窗口(在 DLL名称 中); 还没有编入程序的窗口不列出. 加一个窗口只需在 权限 表加一行
         /// </summary>
         public void allIni()
         {
             if (_isIni) return;
             _isIni = true;
-            add("系统", "接口工具", () => new Frm_接口工具());
-            add("系统", "修改密码", do_修改密码);
-            add("公共", "远程审方视频", () => new Common.Frm_远程审方视频());
-            add("系统", "退出", Close);
+            List<o_Right> list = new List<o_Right>(biz_Right.os_NowOperatorRights.objs);
+            list.Sort((a, b) => a.菜单层次 != b.菜单层次 ? a.菜单层次.CompareTo(b.菜单层次)
+                : a.菜单顺序 != b.菜单顺序 ? a.菜单顺序.CompareTo(b.菜单顺序) : a.权限ID.CompareTo(b.权限ID));
+            Dictionary<int, ToolStripMenuItem> dic_菜单 = new Dictionary<int, ToolStripMenuItem>();
+            foreach (o_Right o in list)
+            {
+                if (o.权限类别 != "按钮") continue;
+                ToolStripMenuItem menu = new ToolStripMenuItem(o.菜单标题);
+                dic_菜单[o.权限ID] = menu;
+                if (o.程序访问名称 == "") continue;
+                Type t = Type.GetType(o.程序访问名称 + ", " + Path.GetFileNameWithoutExtension(o.DLL名称), false);
+                ToolStripMenuItem menu_上级;
+                if (t == null || !dic_菜单.TryGetValue(o.上级菜单ID, out menu_上级)) continue;
+                o_Right oRight = o;
+                menu.Click += (s, e) => open(oRight, t);
+                menu_上级.DropDownItems.Add(menu);
+                if (!menu_Main.Items.Contains(menu_上级)) menu_Main.Items.Add(menu_上级);
+            }
+            ToolStripMenuItem menu_系统 = new ToolStripMenuItem("系统");
+            menu_系统.DropDownItems.Add("修改密码", null, (s, e) => do_修改密码());
+            menu_系统.DropDownItems.Add("退出", null, (s, e) => Close());
+            menu_Main.Items.Add(menu_系统);
         }
 
         /// <summary>
@@ -119,44 +139,23 @@ namespace MainExe.MainSpace
             Text = "主程序 " + global_Set.ProgramVersion + " - " + global_Set.sIniDataBase;
         }
 
-        private void add(string str_部分, string str_窗口名称, Func<Form> newForm)
-        {
-            add(str_部分, str_窗口名称, () => open(str_窗口名称, newForm()));
-        }
-
-        private void add(string str_部分, string str_窗口名称, Action action)
-        {
-            ToolStripMenuItem menu_部分 = null;
-            foreach (ToolStripMenuItem m in menu_Main.Items)
-                if (m.Text == str_部分) menu_部分 = m;
-            if (menu_部分 == null) menu_Main.Items.Add(menu_部分 = new ToolStripMenuItem(str_部分));
-            menu_部分.DropDownItems.Add(str_窗口名称, null, (s, e) =>
-            {
-                if (!checkHave_窗口打开权(str_窗口名称))
-                {
-                    MessageBox.Show("您没有打开[" + str_窗口名称 + "]的权限!");
-                    return;
-                }
-                global_Set.sCurrentWindowName = str_窗口名称;
-                action();
-            });
-        }
-
-        private void open(string str_窗口名称, Form frm)
-        {
-            if (frm is FrmBaseFrame) ((FrmBaseFrame)frm).FunctionName = str_窗口名称;
-            if (frm is FrmBaseDialog) { frm.ShowDialog(this); frm.Dispose(); }
-            else frm.Show(this);
-        }
-
         /// <summary>
-        /// 当前操作员在当前门店有无此窗口的打开权(有此权限的操作员中有他)
+        /// 打开菜单项的窗口: 功能名称为附加信息(没有时为菜单标题); 对话框和模式窗口以模式打开
         /// </summary>
-        private bool checkHave_窗口打开权(string str_窗口名称)
+        private void open(o_Right o, Type t)
         {
-            if (str_窗口名称 == "退出" || str_窗口名称 == "修改密码") return true;
-            string sWhere = @"and T.ShopID=" + global_Set.iShopID.ToString() + @" and T.Operator='" + global_Set.sNowOperatorID.Replace("'", "''") + "'";
-            return new db_Operator().return_Operators(str_窗口名称, global_Set.ShopType, sWhere) != null;
+            try
+            {
+                global_Set.sCurrentWindowName = o.菜单标题;
+                Form frm = (Form)Activator.CreateInstance(t);
+                if (frm is FrmBaseFrame) ((FrmBaseFrame)frm).FunctionName = o.附加信息 != "" ? o.附加信息 : o.菜单标题;
+                if (o.是否模式窗口 == 1 || frm is FrmBaseDialog) { frm.ShowDialog(this); frm.Dispose(); }
+                else frm.Show(this);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("打开[" + o.菜单标题 + "]出错:\n\n" + (ex.InnerException ?? ex).Message);
+            }
         }
 
         private void do_修改密码()
