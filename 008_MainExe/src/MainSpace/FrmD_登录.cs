@@ -51,7 +51,6 @@ namespace MainExe.MainSpace
             string sErr = check_登录();
             if (sErr != "")
             {
-                this.DialogResult = DialogResult.None;
                 lb_提示信息.Text = sErr;
                 txt_密码.Focus();
                 txt_密码.SelectAll();
@@ -92,6 +91,7 @@ namespace MainExe.MainSpace
             txt_密码 = new TextBox();
             panel_Main.SuspendLayout();
             SuspendLayout();
+            btn_Ok.DialogResult = DialogResult.None;
             btn_Ok.Click += new EventHandler(btn_Ok_Click);
             lb_Caption.Text = "登录";
             lb_操作员.Location = new System.Drawing.Point(22, 20);
@@ -113,15 +113,15 @@ namespace MainExe.MainSpace
             txt_密码.Size = new System.Drawing.Size(245, 23);
             txt_密码.TabIndex = 1;
             lb_提示信息.ForeColor = System.Drawing.Color.Red;
-            lb_提示信息.Location = new System.Drawing.Point(101, 86);
+            lb_提示信息.Location = new System.Drawing.Point(101, 84);
             lb_提示信息.Name = "lb_提示信息";
-            lb_提示信息.Size = new System.Drawing.Size(300, 20);
+            lb_提示信息.Size = new System.Drawing.Size(310, 34);
             panel_Main.Controls.Add(lb_操作员);
             panel_Main.Controls.Add(cb_操作员);
             panel_Main.Controls.Add(lb_密码);
             panel_Main.Controls.Add(txt_密码);
             panel_Main.Controls.Add(lb_提示信息);
-            ClientSize = new System.Drawing.Size(426, 196);
+            ClientSize = new System.Drawing.Size(426, 206);
             Name = "FrmD_登录";
             Text = "登录";
             StartPosition = FormStartPosition.CenterScreen;

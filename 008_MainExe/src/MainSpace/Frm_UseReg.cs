@@ -38,11 +38,11 @@ namespace MainExe.MainSpace
             global_Set.reg_code = txt_注册码.Text.Trim();
             if (!global_Set.SaveAll_LocalSetting())
             {
-                this.DialogResult = DialogResult.None;
                 MessageBox.Show("保存注册码失败!");
                 return;
             }
             Common.testSomething.rrr = new SymmetryCrypt("TripleDES").EncryptString(global_Set.reg_code);
+            this.DialogResult = DialogResult.OK;
         }
 
         private void InitializeComponent()
@@ -53,6 +53,7 @@ namespace MainExe.MainSpace
             txt_注册码 = new TextBox();
             panel_Main.SuspendLayout();
             SuspendLayout();
+            btn_Ok.DialogResult = DialogResult.None;
             btn_Ok.Click += new EventHandler(btn_Ok_Click);
             lb_Caption.Text = "软件注册";
             lb_用户码.Location = new System.Drawing.Point(22, 20);

@@ -40,6 +40,7 @@ namespace MainExe.MainSpace
             Controls.Add(menu_Main);
             Controls.Add(status_Main);
             MainMenuStrip = menu_Main;
+            Size = new System.Drawing.Size(1024, 720);
             WindowState = FormWindowState.Maximized;
             Load += (s, e) => { allIni(); allLoad(); };
         }

@@ -43,7 +43,6 @@ namespace Stock
 
         private void btn_Ok_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.None;
             string str_Msg = biz_JieZhang.do_每日定时日结账操作();
             MessageBox.Show(str_Msg == "" ? "日结账完成!" : "日结账失败: " + str_Msg);
             refresh_结余();
@@ -56,6 +55,7 @@ namespace Stock
             panel_Main.SuspendLayout();
             SuspendLayout();
             btn_Ok.Text = "日结账(&J)";
+            btn_Ok.DialogResult = DialogResult.None;
             btn_Ok.Click += new EventHandler(btn_Ok_Click);
             btn_Cancel.Text = "关闭(&C)";
             lb_Caption.Text = "日结账";
@@ -100,10 +100,10 @@ namespace Stock
         protected override void refresh_结余()
         {
             base.refresh_结余();
-            os_Shop os = biz_Shop.QueryAll();
-            if (os == null) return;
-            foreach (o_Shop o in os.objs)
-                lb_信息.Text += "    " + o.名称 + "(" + o.门店ID + "): " + o.结帐状态;
+            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet("select 门店ID, 名称, 结帐状态 from 门店 order by 门店ID");
+            if (ds == null) return;
+            foreach (DataRow dr in ds.Tables[0].Rows)
+                lb_信息.Text += "    " + dr["名称"] + "(" + dr["门店ID"] + "): " + dr["结帐状态"];
         }
     }
 }
