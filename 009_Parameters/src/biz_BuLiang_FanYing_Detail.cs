@@ -2,7 +2,6 @@ using System.Data;
 
 using Frame;
 
-using Facilities;
 using Parameters;
 
 namespace Parameters

@@ -1,117 +1,117 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Frame;
-using Frame.Database;
 
 namespace Parameters
 {
     /// <summary>
-    /// 权限表的数据访问。权限类别在表中是 "按钮"(菜单按钮，按 菜单标题 认)和 "操作"(业务权限，按 业务权限名称 认)，
-    /// 界面上称作 "菜单按钮权限" 和 "业务权限"；两种叫法都可以传入。
-    /// 门店类型为空时适用于所有门店类型，否则是 ",1,2," 这样的 Type_Shop 值列表。
-    /// 查询结果另有 功能代码(菜单标题) 和 父权限ID(上级菜单ID)，供菜单树使用。
+    /// 权限 表: 权限类别 为 菜单/按钮 的是菜单按钮权限, 为 操作 的是业务权限;
+    /// 程序分类 为空时权限适用于所有门店类型, 否则为其门店类型 (Frame.Type_Shop 的名称);
+    /// 按权限组查时另有 功能代码 (菜单标题) 和 父权限ID (上级菜单ID), 供菜单树使用
     /// </summary>
-    public class db_Right : base_db
+    public class db_Right : Frame.Database.base_db
     {
-        public const string const_Menu_商品进销查询上层 = "按钮";
-        public const string const_Menu_能看进价利润查看 = "能看进价利润查看";
-        public const string const_Menu_能看金额查询 = "能看金额查询";
-
-        private const string sql_Select = "select r.*, r.菜单标题 as 功能代码, r.上级菜单ID as 父权限ID from 权限 r ";
+        // 商品进销查询的金额和进价利润查看权
+        public const string const_Menu_商品进销查询上层 = "操作";
+        public const string const_Menu_能看金额查询 = "金额查询权";
+        public const string const_Menu_能看进价利润查看 = "进价利润查看权";
 
         public db_Right()
         {
         }
 
         /// <summary>
-        /// 界面上的权限类别名称换成表中的
+        /// 权限组 (菜单按钮权限 / 业务权限) 的条件
         /// </summary>
-        public static string get_权限类别(string str_权限类别)
+        private static string cond_权限组(string str_权限组)
         {
-            if (str_权限类别 == "业务权限") return "操作";
-            if (str_权限类别 == "菜单按钮权限") return "按钮";
-            return str_权限类别;
+            if (str_权限组 == "菜单按钮权限") return "权限类别 in ('菜单','按钮')";
+            if (str_权限组 == "业务权限") return "权限类别='操作'";
+            return "权限类别=@权限组";
         }
 
-        /// <summary>
-        /// 权限(别名 alias)适用于参数 @门店类型 ("%,n,%") 的条件
-        /// </summary>
-        public static string sql_门店类型(string alias)
+        private static string cond_门店类型(string alias)
         {
-            return "(isnull(" + alias + ".门店类型, '') = '' or " + alias + ".门店类型 like @门店类型)";
-        }
-
-        private DataSet Select(string str_权限类别, string cond, Type_Shop shopType, bool is_按门店类型)
-        {
-            string sql = sql_Select + "where r.权限类别 = @类别";
-            if (is_按门店类型) sql += " and " + sql_门店类型("r");
-            if (cond != null && cond.Trim() != "") sql += " and " + cond;
-            return dbFunction.GetDataSet("/*db_Right.Select()*/" + sql + " order by r.菜单顺序, r.权限ID",
-                new SqlParameter("@类别", get_权限类别(str_权限类别)), new SqlParameter("@门店类型", "%," + (int)shopType + ",%"));
-        }
-
-        /// <summary>
-        /// 某类权限中适用于该门店类型、并符合条件 cond 的
-        /// </summary>
-        public DataSet SelectByCond(string str_权限类别, string cond, Type_Shop shopType)
-        {
-            return Select(str_权限类别, cond, shopType, true);
-        }
-
-        /// <summary>
-        /// 某类权限；is_按门店类型 时只要适用于该门店类型的
-        /// </summary>
-        public DataSet SelectByCond(string str_权限类别, Type_Shop shopType, bool is_按门店类型)
-        {
-            return Select(str_权限类别, "", shopType, is_按门店类型);
-        }
-
-        public DataSet SelectByType(string str_权限类别, Type_Shop shopType, bool is_按门店类型)
-        {
-            return Select(str_权限类别, "", shopType, is_按门店类型);
+            return " and (" + alias + "程序分类 is null or " + alias + "程序分类='' or " + alias + "程序分类=@门店类型)";
         }
 
         public DataSet SelectByID(string str_权限ID)
         {
-            return dbFunction.GetDataSet("/*db_Right.SelectByID()*/" + sql_Select + "where r.权限ID = @权限ID", new SqlParameter("@权限ID", str_权限ID));
+            string strSql = "select * from 权限 where 权限ID=@ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID", str_权限ID));
         }
 
         /// <summary>
-        /// 操作员自己拥有的权限(操作员权限表)，cond 为附加条件(可带 and 开头)
+        /// 某权限组的权限; is_按门店类型 时只取适用于该门店类型的
+        /// </summary>
+        public DataSet SelectByType(string str_权限组, Frame.Type_Shop type_门店, bool is_按门店类型)
+        {
+            string strSql = "select *, 菜单标题 as 功能代码, 上级菜单ID as 父权限ID from 权限 where " + cond_权限组(str_权限组);
+            if (is_按门店类型) strSql += cond_门店类型("");
+            strSql += " order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()));
+        }
+
+        public DataSet SelectByCond(string str_权限组, Frame.Type_Shop type_门店, bool is_按门店类型)
+        {
+            return SelectByType(str_权限组, type_门店, is_按门店类型);
+        }
+
+        /// <summary>
+        /// 某权限组中适用于该门店类型且满足条件的权限 (条件为空时不加)
+        /// </summary>
+        public DataSet SelectByCond(string str_权限组, string cond, Frame.Type_Shop type_门店)
+        {
+            string strSql = "select *, 菜单标题 as 功能代码, 上级菜单ID as 父权限ID from 权限 where " + cond_权限组(str_权限组) + cond_门店类型("");
+            if (cond.Trim() != "") strSql += " and " + cond;
+            strSql += " order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()));
+        }
+
+        /// <summary>
+        /// 操作员拥有的、满足条件的权限 (b 为权限表); 没有时返回 null
         /// </summary>
         public DataSet SelectOperatorRightByCond(string str_操作员ID, string cond)
         {
-            string sql = sql_Select + "where r.权限ID in (select 权限ID from 操作员权限 where 操作员ID = @操作员ID)";
-            if (cond != null && cond.Trim() != "")
-                sql += cond.TrimStart().StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? " " + cond : " and " + cond;
-            return dbFunction.GetDataSet("/*db_Right.SelectOperatorRightByCond()*/" + sql + " order by r.权限ID", new SqlParameter("@操作员ID", str_操作员ID));
+            string strSql = "select b.* from 操作员权限 a inner join 权限 b on a.权限ID=b.权限ID where a.操作员ID=@操作员ID";
+            if (cond.Trim() != "")
+                strSql += cond.Trim().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? " " + cond : " and " + cond;
+            return dbParam.GetDataSet(strSql, new SqlParameter("@操作员ID", str_操作员ID));
         }
 
         /// <summary>
-        /// 操作员的权限：is_自己的 时为操作员权限表中的，否则为其所属角色的
+        /// 操作员的权限: 本人的 (is_含角色 时加上其角色的), 属于该权限组且适用于该门店类型
         /// </summary>
-        public DataSet SelectByOperator(string str_权限类别, string str_操作员ID, Type_Shop shopType, bool is_自己的)
+        public DataSet SelectByOperator(string str_权限组, string str_操作员ID, Frame.Type_Shop type_门店, bool is_本人, bool is_角色)
         {
-            string sql = sql_Select + "where " + sql_门店类型("r") + " and r.权限ID in ("
-                + (is_自己的 ? "select 权限ID from 操作员权限 where 操作员ID = @操作员ID"
-                            : "select j.权限ID from 角色权限 j join 操作员角色 o on j.角色ID = o.角色ID where o.操作员ID = @操作员ID")
-                + ")";
-            if (str_权限类别 != "") sql += " and r.权限类别 = @类别";
-            return dbFunction.GetDataSet("/*db_Right.SelectByOperator()*/" + sql + " order by r.权限ID",
-                new SqlParameter("@操作员ID", str_操作员ID), new SqlParameter("@类别", get_权限类别(str_权限类别)),
-                new SqlParameter("@门店类型", "%," + (int)shopType + ",%"));
+            string strSql = "select * from 权限 where " + cond_权限组(str_权限组) + cond_门店类型("") + " and (1=0";
+            if (is_本人) strSql += " or 权限ID in (select 权限ID from 操作员权限 where 操作员ID=@操作员ID)";
+            if (is_角色) strSql += " or 权限ID in (select r.权限ID from 角色权限 r inner join 操作员角色 o on r.角色ID=o.角色ID where o.操作员ID=@操作员ID)";
+            strSql += ") order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@门店类型", type_门店.ToString()),
+                new SqlParameter("@操作员ID", str_操作员ID));
         }
 
         /// <summary>
-        /// 角色拥有的权限
+        /// 角色拥有的某权限组 (为空时所有) 的权限
         /// </summary>
-        public DataSet SelectByRole(string str_权限类别, string str_角色ID)
+        public DataSet SelectByRole(string str_权限组, string str_角色ID)
         {
-            string sql = sql_Select + "where r.权限ID in (select 权限ID from 角色权限 where 角色ID = @角色ID)";
-            if (str_权限类别 != "") sql += " and r.权限类别 = @类别";
-            return dbFunction.GetDataSet("/*db_Right.SelectByRole()*/" + sql + " order by r.权限ID",
-                new SqlParameter("@角色ID", str_角色ID), new SqlParameter("@类别", get_权限类别(str_权限类别)));
+            string strSql = "select * from 权限 where 权限ID in (select 权限ID from 角色权限 where 角色ID=@角色ID)";
+            if (str_权限组 != "") strSql += " and " + cond_权限组(str_权限组);
+            strSql += " order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@权限组", str_权限组), new SqlParameter("@角色ID", str_角色ID));
+        }
+
+        /// <summary>
+        /// 操作员本人及其角色的所有权限, 适用于该门店类型
+        /// </summary>
+        public DataSet SelectAllByOperator(string str_操作员ID, Frame.Type_Shop type_门店)
+        {
+            string strSql = "select * from 权限 where (权限ID in (select 权限ID from 操作员权限 where 操作员ID=@操作员ID)"
+                + " or 权限ID in (select r.权限ID from 角色权限 r inner join 操作员角色 o on r.角色ID=o.角色ID where o.操作员ID=@操作员ID))"
+                + cond_门店类型("") + " order by 菜单层次,菜单顺序,权限ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@门店类型", type_门店.ToString()), new SqlParameter("@操作员ID", str_操作员ID));
         }
     }
 }
