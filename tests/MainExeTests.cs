@@ -139,7 +139,6 @@ namespace Pharmacy.Tests
             Assert.True(biz_Operator.Add(o, ref id));
 
             global_Set.sNowOperatorID = "1";
-            biz_Right.read_当前操作员权限();
             MainForm frmMain = new MainForm("");
             frmMain.allIni();
             frmMain.Show();
@@ -153,7 +152,6 @@ namespace Pharmacy.Tests
 
             // An operator holding no menu rights gets only the program's own menu
             global_Set.sNowOperatorID = id.ToString();
-            biz_Right.read_当前操作员权限();
             frmMain = new MainForm("");
             frmMain.allIni();
             Assert.Equal(new[] { "系统" }, frmMain.MainMenuStrip.Items.Cast<ToolStripItem>().Select(m => m.Text));

@@ -94,11 +94,10 @@ namespace MainExe.MainSpace
             global_Set.sNowOperatorName = frm._Operator.姓名;
             global_Set.sNowOfficeID = frm._Operator.科室ID;
             global_Set.iShopID = frm._Operator.门店ID;
-            biz_Right.read_当前操作员权限();
         }
 
         /// <summary>
-        /// 建立菜单: 当前操作员的菜单按钮权限(权限类别"按钮")按菜单层次、上级菜单ID 排成菜单, 菜单项打开
+        /// 建立菜单: 当前操作员的菜单按钮权限(biz_Right.os_NowOperatorRights 中权限类别"按钮"的)按菜单层次、上级菜单ID 排成菜单, 菜单项打开
         /// 程序访问名称 所指的窗口(在 DLL名称 中); 还没有编入程序的窗口不列出. 加一个窗口只需在 权限 表加一行
         /// </summary>
         public void allIni()
