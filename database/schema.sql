@@ -346,6 +346,10 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2200, N'按钮', 1, 4, N'查询', 0, NULL, NULL, N'查询与报表')
 GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2201, N'按钮', 2, 1, N'会员结构分析', 2200, N'Query.dll', N'Query.FrmQ_会员结构分析', N'会员结构统计与图表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2202, N'按钮', 2, 2, N'收银统计', 2200, N'Query.dll', N'Query.报表.FrmQ_收银统计', N'收银员的收款统计')
+GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2300, N'按钮', 1, 5, N'财务', 0, NULL, NULL, N'应收应付、开票、费用')
 GO
 -- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
