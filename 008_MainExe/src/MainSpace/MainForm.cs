@@ -43,6 +43,8 @@ namespace MainExe.MainSpace
             Size = new System.Drawing.Size(1024, 720);
             WindowState = FormWindowState.Maximized;
             Load += (s, e) => { allIni(); allLoad(); };
+            //功能窗口出错时提示出错信息, 主窗口继续运行
+            Application.ThreadException += (s, e) => MessageBox.Show("出错:\n\n" + e.Exception.Message);
         }
 
         /// <summary>
