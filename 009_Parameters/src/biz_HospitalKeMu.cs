@@ -11,6 +11,7 @@ namespace Parameters
 
         public static bool Add(o_HospitalKeMu obj1, out int autoID)
         {
+            autoID = 0;
             db_HospitalKeMu db = new db_HospitalKeMu();
             autoID = 0;
             return db.Insert(obj1, ref autoID);
