@@ -106,6 +106,7 @@ namespace MainExe.MainSpace
         {
             if (_isIni) return;
             _isIni = true;
+            global_Set.IInteraction = new Common.SelectWindows();
             List<o_Right> list = new List<o_Right>(biz_Right.os_NowOperatorRights.objs);
             list.Sort((a, b) => a.菜单层次 != b.菜单层次 ? a.菜单层次.CompareTo(b.菜单层次)
                 : a.菜单顺序 != b.菜单顺序 ? a.菜单顺序.CompareTo(b.菜单顺序) : a.权限ID.CompareTo(b.权限ID));

@@ -124,7 +124,7 @@ namespace Stock
             oPiao.销售总额 = dec_合计;
             oPiao.已收款额 = dec_合计;
             oPiao.现金金额 = dec_合计;
-            oPiao.找零 = dec_找零.ToString("F2");
+            oPiao.找零 = dec_找零;
             oPiao.操作员 = global_Set.sNowOperatorName;
             oPiao.收款员 = global_Set.sNowOperatorName;
             oPiao.审核状态 = PiaoState.草稿.ToString();
