@@ -2460,7 +2460,89 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2202, N'按钮', 2, 2, N'收银统计', 2200, N'Query.dll', N'Query.报表.FrmQ_收银统计', N'收银员的收款统计')
 GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2203, N'按钮', 2, 3, N'业务员报表计税', 2200, N'Query.dll', N'Query.FrmQ_业务员报表计税')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2204, N'按钮', 2, 4, N'业务员按单品提成报表', 2200, N'Query.dll', N'Query.FrmQ_业务员按单品提成报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2205, N'按钮', 2, 5, N'会员客户查询', 2200, N'Query.dll', N'Query.FrmQ_会员客户查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2206, N'按钮', 2, 6, N'供应商商品进销存汇总', 2200, N'Query.dll', N'Query.FrmQ_供应商商品进销存汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2207, N'按钮', 2, 7, N'停售商品查询', 2200, N'Query.dll', N'Query.FrmQ_停售商品查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2208, N'按钮', 2, 8, N'出库复核记录查询', 2200, N'Query.dll', N'Query.FrmQ_出库复核记录查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2209, N'按钮', 2, 9, N'协议返利查询', 2200, N'Query.dll', N'Query.FrmQ_协议返利查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2210, N'按钮', 2, 10, N'历史价查询', 2200, N'Query.dll', N'Query.FrmQ_历史价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2211, N'按钮', 2, 11, N'变动库存查询', 2200, N'Query.dll', N'Query.FrmQ_变动库存查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2212, N'按钮', 2, 12, N'商品进销存汇总', 2200, N'Query.dll', N'Query.FrmQ_商品进销存汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2213, N'按钮', 2, 13, N'外部调入查询', 2200, N'Query.dll', N'Query.FrmQ_外部调入查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2214, N'按钮', 2, 14, N'外部调出_请货商品汇总', 2200, N'Query.dll', N'Query.FrmQ_外部调出_请货商品汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2215, N'按钮', 2, 15, N'外部调出查询', 2200, N'Query.dll', N'Query.FrmQ_外部调出查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2216, N'按钮', 2, 16, N'存销比查询', 2200, N'Query.dll', N'Query.FrmQ_存销比查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2217, N'按钮', 2, 17, N'快速销售查询', 2200, N'Query.dll', N'Query.FrmQ_快速销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2218, N'按钮', 2, 18, N'拆零药品销售查询', 2200, N'Query.dll', N'Query.FrmQ_拆零药品销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2219, N'按钮', 2, 19, N'指纹考勤查询', 2200, N'Query.dll', N'Query.FrmQ_指纹考勤查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2220, N'按钮', 2, 20, N'智能分析', 2200, N'Query.dll', N'Query.FrmQ_智能分析')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2221, N'按钮', 2, 21, N'直调采购查询', 2200, N'Query.dll', N'Query.FrmQ_直调采购查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2222, N'按钮', 2, 22, N'直调销售查询', 2200, N'Query.dll', N'Query.FrmQ_直调销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2223, N'按钮', 2, 23, N'药品分类查询统计', 2200, N'Query.dll', N'Query.FrmQ_药品分类查询统计')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2224, N'按钮', 2, 24, N'请货查询', 2200, N'Query.dll', N'Query.FrmQ_请货查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2225, N'按钮', 2, 25, N'请货计划查询', 2200, N'Query.dll', N'Query.FrmQ_请货计划查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2226, N'按钮', 2, 26, N'调价记录', 2200, N'Query.dll', N'Query.FrmQ_调价记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2227, N'按钮', 2, 27, N'调拨出库复核查询', 2200, N'Query.dll', N'Query.FrmQ_调拨出库复核查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2228, N'按钮', 2, 28, N'配送及时情况查询', 2200, N'Query.dll', N'Query.FrmQ_配送及时情况查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2229, N'按钮', 2, 29, N'采购员报表', 2200, N'Query.dll', N'Query.FrmQ_采购员报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2230, N'按钮', 2, 30, N'采购退货复核查询', 2200, N'Query.dll', N'Query.FrmQ_采购退货复核查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2231, N'按钮', 2, 31, N'销售开票员报表', 2200, N'Query.dll', N'Query.FrmQ_销售开票员报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2232, N'按钮', 2, 32, N'销售排行榜', 2200, N'Query.dll', N'Query.FrmQ_销售排行榜')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2233, N'按钮', 2, 33, N'销售流向查询', 2200, N'Query.dll', N'Query.FrmQ_销售流向查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息) VALUES (2234, N'按钮', 2, 34, N'销售配送清单', 2200, N'Query.dll', N'Query.FrmQ_销售特殊药品处方查询', N'销售配送清单')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息) VALUES (2235, N'按钮', 2, 35, N'销售药品汇总', 2200, N'Query.dll', N'Query.FrmQ_销售特殊药品处方查询', N'销售药品汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2236, N'按钮', 2, 36, N'销售退货收货记录查询', 2200, N'Query.dll', N'Query.FrmQ_销售退货收货记录查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2237, N'按钮', 2, 37, N'门店顾客销售分析', 2200, N'Query.dll', N'Query.FrmQ_门店顾客销售分析')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2238, N'按钮', 2, 38, N'促销活动查询', 2200, N'Query.dll', N'Query.Frm_促销活动查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2239, N'按钮', 2, 39, N'近效期商品查询', 2200, N'Query.dll', N'Query.Frm_近效期商品查询')
+GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2300, N'按钮', 1, 5, N'财务', 0, NULL, NULL, N'应收应付、开票、费用')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2301, N'按钮', 2, 1, N'开票查询', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2302, N'按钮', 2, 2, N'采购退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_采购退补价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2303, N'按钮', 2, 3, N'销售退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_销售退补价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2304, N'按钮', 2, 4, N'预售款往来查询', 2300, N'Finance.dll', N'Finance.FrmQ_预售款往来查询')
 GO
 -- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2901, N'按钮', 1, 0, N'英文_窗口_日结账窗口', 0, N'强制日结账时的日结账窗口')
