@@ -2553,4 +2553,9 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限类别 = N'按钮' AND 权限ID NOT IN (SELECT 权限ID FROM 操作员权限 WHERE 操作员ID = 1)
 GO
 
+-- The retail customer that a point-of-sale ticket (Stock.Frm_LibPOS) is made out to when no member is named.
+INSERT INTO Customer_L (顾客名称, 拼音码, 会员等级, 积分, 累计金额, 应收额, 预收款, 是否允许欠款, 是否默认顾客, 已停用, 是否使用)
+VALUES (N'零售顾客', N'LSGK', 0, 0, 0, 0, 0, 0, 1, 0, 1)
+GO
+
 -- ===== end of main program (008) =====

@@ -194,5 +194,49 @@ namespace Pharmacy.Tests
                 global_Set.sNowOperatorID = "1";
             }
         }
+            /// <summary>
+        /// The point-of-sale screen with a line of stock entered through the program's own classes (Common's goods
+        /// picker can't list it yet): too little money is refused; the sale's audit then fails on the retail customer,
+        /// whose column names o_Customer_L reads through hidden strings, and the whole sale is rolled back.
+        /// </summary>
+        [Fact]
+        public void POS_refuses_too_little_money_and_rolls_back_a_sale_its_audit_refuses()
+        {
+            Connect();
+            global_Set.sNowOperatorID = "1";
+            global_Set.sNowOperatorName = "管理员";
+            o_Goods g = new o_Goods { 品名 = "阿莫西林胶囊", 通用名 = "阿莫西林", 规格 = "0.25g*24", 单位 = "盒", 输入码 = "amxl", 零售价 = 12.5m, 是否使用 = 1 };
+            int goodsID = 0, libID = 0;
+            Assert.True(biz_Goods.Add(g, ref goodsID));
+            o_NowLib lib = new o_NowLib { 门店ID = global_Set.iShopID, 仓库ID = 1, 商品ID = goodsID, 数量 = 10, 实际进价 = 8, 显示进价 = 8, 批号 = "B01", 有效期 = DateTime.Today.AddYears(2) };
+            Assert.Equal("", biz_NowLib.SaveNowLib_允许新增库存(lib, true, ref libID));
+            int drafts = Frame.Database.base_db.dbFunction.GetIntValue("select count(*) from Piao_Out_Edit");
+
+            Stock.Frm_LibPOS pos = new Stock.Frm_LibPOS { _is_小屏模式 = true };
+            pos.Show();
+            System.Data.DataTable dt = (System.Data.DataTable)typeof(Stock.Frm_LibPOS).GetField("dt_清单", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pos);
+            dt.Rows.Add(g.品名, g.规格, "B01", 3m, 12.5m, null, biz_NowLib.Query_oByID(libID.ToString()));
+            Button btn = (Button)pos.Controls.Find("btn_收款", true).Single();
+            string[] boxes = new string[2];
+            foreach (int i in new[] { 0, 1 })
+            {
+                WhenIdle(() =>
+                {
+                    Frm_InputDialog frm = Application.OpenForms.OfType<Frm_InputDialog>().Single();
+                    Assert.Equal("37.50", frm.returnText);
+                    frm.txt_returnText.Text = i == 0 ? "30" : "40";
+                    WhenIdle(() => boxes[i] = CloseMessageBox());
+                    Click(frm);
+                });
+                btn.PerformClick();
+                Check();
+            }
+            pos.Close();
+            Assert.Equal("实收金额不足!", boxes[0]);
+            Assert.Equal("收款失败: 根据顾客ID，获取顾客信息对象失败", boxes[1]);
+            Assert.Equal(10m, biz_NowLib.Query_oByID(libID.ToString()).数量);
+            Assert.Equal(drafts, Frame.Database.base_db.dbFunction.GetIntValue("select count(*) from Piao_Out_Edit"));
+            Assert.Equal(1, dt.Rows.Count);
+        }
     }
 }
