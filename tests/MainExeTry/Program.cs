@@ -1,9 +1,10 @@
 // Try entry of the main program (MainExe), for tries and tests; not part of the product.
 //   MainExeTry.exe start  runs MainExe's own Main, as on a fresh install, and prints each message box it shows
 //                         ("MessageBox: <text>") before closing it, so a test can read where the start stopped.
-//   MainExeTry.exe        starts behind the licence check: it runs MainExe's own start steps that follow the check
+//   MainExeTry.exe [hbs]  starts behind the licence check: it runs MainExe's own start steps that follow the check
 //                         (local settings, database connection, server settings, daily upkeep, report engine,
-//                         main window, login, forced closing check) and then runs the main window.
+//                         main window, login, forced closing check) and then runs the main window, or with "hbs"
+//                         (MainExe's point-of-sale switch) the point-of-sale screen.
 using System;
 using System.Reflection;
 using System.Windows.Forms;
@@ -45,7 +46,13 @@ namespace MainExeTry
             frmMain.Login("");
             frmMain.sMessage = "";
             if (!frmMain.isLoginOk || (bool)step("needClose_强制日结账功能")) { step("clearConnect"); return; }
-            Application.Run(frmMain);
+            if (args.Length > 0 && args[0] == "hbs")
+            {
+                frmMain.allIni();
+                frmMain.allLoad();
+                Application.Run(new Stock.Frm_LibPOS());
+            }
+            else Application.Run(frmMain);
             step("clearConnect");
         }
 
