@@ -57,7 +57,8 @@ namespace MainExe.MainSpace
         }
 
         /// <summary>
-        /// 注册验证: 注册码与用户码相符(testSomething.dai_ma_right)时通过; 否则打开注册窗口, 注册后再验证一次
+        /// 注册验证: 注册码与用户码相符(testSomething.dai_ma_right)时通过; 否则打开注册窗口, 注册后再验证一次,
+        /// 仍不通过时提示并返回 false
         /// </summary>
         public bool isIniOk_验证
         {
@@ -65,7 +66,9 @@ namespace MainExe.MainSpace
             {
                 if (Common.testSomething.dai_ma_right()) return true;
                 FrmReg.ShowDialog();
-                return Common.testSomething.dai_ma_right();
+                if (Common.testSomething.dai_ma_right()) return true;
+                MessageBox.Show("软件未注册或注册码无效, 请联系管理方注册!");
+                return false;
             }
         }
 
