@@ -193,90 +193,6 @@ INSERT INTO 操作员 (门店ID, 科室ID, 输入码, 权限类别, 姓名, 有�
 VALUES (1, 0, N'GLY', N'管理员', N'管理员', '2099-12-31', N'202cb962ac59075b964b07152d234b70', N'否', 0, 0, N'001', 0, 0)
 GO
 
--- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
-
--- Stock (Parameters.o_NowLib, db_NowLib): one row per batch of a goods in a shop's warehouse.
-CREATE TABLE NowLib (
-    库存ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    门店ID int NOT NULL,
-    仓库ID int NOT NULL,
-    商品ID int NOT NULL,
-    货位 nvarchar(50) NULL,
-    数量 decimal(18,4) NOT NULL DEFAULT 0,
-    采购税点 decimal(18,4) NULL,
-    批号 nvarchar(50) NULL,
-    有效期 datetime NULL,
-    显示进价 decimal(18,4) NULL,
-    实际进价 decimal(18,4) NOT NULL DEFAULT 0,
-    供应商ID int NULL,
-    入库日期 datetime NULL,
-    销完日期 datetime NULL,
-    采购带票 int NULL,
-    采购付款方式 int NULL,
-    生产日期 datetime NULL,
-    锁定 int NULL,
-    灭菌批号 nvarchar(50) NULL,
-    电子检验报告查验码 nvarchar(100) NULL,
-    上次养护检查日期 datetime NULL
-)
-GO
-
--- The stock as at the last closing (the next closing's opening stock), and the copy of the stock that a
--- closing works on; the main program clears both every day when daily closing is off.
-CREATE TABLE NowLib0 (
-    库存ID int NOT NULL PRIMARY KEY,
-    门店ID int NOT NULL,
-    仓库ID int NOT NULL,
-    商品ID int NOT NULL,
-    批号 nvarchar(50) NULL,
-    有效期 datetime NULL,
-    数量 decimal(18,4) NOT NULL,
-    实际进价 decimal(18,4) NOT NULL
-)
-GO
-CREATE TABLE NowLibTmp (
-    库存ID int NOT NULL PRIMARY KEY,
-    门店ID int NOT NULL,
-    仓库ID int NOT NULL,
-    商品ID int NOT NULL,
-    批号 nvarchar(50) NULL,
-    有效期 datetime NULL,
-    数量 decimal(18,4) NOT NULL,
-    实际进价 decimal(18,4) NOT NULL
-)
-GO
-
--- The closing record (Parameters.o_DayReport_Lib, db_DayReport_Lib): per shop, warehouse and closing date.
-CREATE TABLE 表_日结帐结余表 (
-    日结帐记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    门店ID int NOT NULL,
-    仓库ID int NOT NULL,
-    日期 datetime NOT NULL,
-    期初金额 decimal(18,2) NULL,
-    入库金额 decimal(18,2) NULL,
-    调库金额 decimal(18,2) NULL,
-    出库金额 decimal(18,2) NULL,
-    成本金额 decimal(18,2) NULL,
-    结余金额 decimal(18,2) NULL,
-    优惠金额 decimal(18,2) NULL,
-    利润 decimal(18,2) NULL,
-    内部调入金额 decimal(18,2) NULL,
-    内部调出金额 decimal(18,2) NULL,
-    外部调入金额 decimal(18,2) NULL,
-    外部调出金额 decimal(18,2) NULL
-)
-GO
-
--- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used.
-CREATE TABLE 日结账单据 (
-    日期 datetime NOT NULL PRIMARY KEY,
-    状态 nvarchar(20) NOT NULL,
-    记录时间 datetime NULL
-)
-GO
-
--- ===== end of daily closing =====
-
 -- ===== RightManage (010) and Common (003): operators, rights and roles =====
 
 -- Operators as the operator windows query them (db_Operator.SelectByCond): 操作员门店ID is the shop,
@@ -2248,6 +2164,31 @@ CREATE TABLE Piao_Out_Edit (
 )
 GO
 
+-- o_NowLib (db_NowLib)
+CREATE TABLE NowLib (
+    [库存ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [商品ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [采购税点] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [显示进价] decimal(18,4) NULL,
+    [实际进价] decimal(18,4) NULL,
+    [供应商ID] int NULL,
+    [入库日期] datetime NULL,
+    [销完日期] datetime NULL,
+    [采购带票] int NULL,
+    [采购付款方式] int NULL,
+    [生产日期] datetime NULL,
+    [锁定] int NULL,
+    [灭菌批号] nvarchar(200) NULL,
+    [电子检验报告查验码] nvarchar(200) NULL,
+    [上次养护检查日期] datetime NULL
+)
+GO
 
 -- o_Lib (db_Lib)
 CREATE TABLE 销售_仓库 (
@@ -2436,3 +2377,185 @@ LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 
 -- ===== end of Parameters (009) =====
+
+-- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
+
+-- Stock: NowLib, in the Parameters section above.
+
+-- The stock as at the last closing (the next closing's opening stock), and the copy of the stock that a
+-- closing works on; the main program clears both every day when daily closing is off.
+CREATE TABLE NowLib0 (
+    库存ID int NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    商品ID int NOT NULL,
+    批号 nvarchar(50) NULL,
+    有效期 datetime NULL,
+    数量 decimal(18,4) NOT NULL,
+    实际进价 decimal(18,4) NOT NULL
+)
+GO
+CREATE TABLE NowLibTmp (
+    库存ID int NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    商品ID int NOT NULL,
+    批号 nvarchar(50) NULL,
+    有效期 datetime NULL,
+    数量 decimal(18,4) NOT NULL,
+    实际进价 decimal(18,4) NOT NULL
+)
+GO
+
+-- The closing record (Parameters.o_DayReport_Lib, db_DayReport_Lib): per shop, warehouse and closing date.
+CREATE TABLE 表_日结帐结余表 (
+    日结帐记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NOT NULL,
+    仓库ID int NOT NULL,
+    日期 datetime NOT NULL,
+    期初金额 decimal(18,2) NULL,
+    入库金额 decimal(18,2) NULL,
+    调库金额 decimal(18,2) NULL,
+    出库金额 decimal(18,2) NULL,
+    成本金额 decimal(18,2) NULL,
+    结余金额 decimal(18,2) NULL,
+    优惠金额 decimal(18,2) NULL,
+    利润 decimal(18,2) NULL,
+    内部调入金额 decimal(18,2) NULL,
+    内部调出金额 decimal(18,2) NULL,
+    外部调入金额 decimal(18,2) NULL,
+    外部调出金额 decimal(18,2) NULL
+)
+GO
+
+-- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used.
+CREATE TABLE 日结账单据 (
+    日期 datetime NOT NULL PRIMARY KEY,
+    状态 nvarchar(20) NOT NULL,
+    记录时间 datetime NULL
+)
+GO
+
+-- ===== end of daily closing =====
+
+-- ===== Main program (008): the main window's menu =====
+
+-- The main window's menu is the signed-in operator's menu-button rights (权限类别 '按钮', read by
+-- biz_Right.read_当前操作员权限): a row with 上级菜单ID 0 is a menu; a row under it opens the window whose class is
+-- 程序访问名称 in the assembly DLL名称 (附加信息, when set, is the window's FunctionName; 是否模式窗口 1 opens it modal).
+-- Windows whose part is not built yet are not listed. A window is added with one row here, above the grant at the end.
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2000, N'按钮', 1, 2, N'工具', 0, NULL, NULL, N'框架的工具')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2001, N'按钮', 2, 1, N'接口工具', 2000, N'Frame.dll', N'Frame.Frm_接口工具', N'导出销售、入库、库存记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2100, N'按钮', 1, 3, N'公共', 0, NULL, NULL, N'报表与远程审方')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2101, N'按钮', 2, 1, N'编辑报表', 2100, N'Common.dll', N'Common.Frm_EditReport', N'编辑报表格式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2102, N'按钮', 2, 2, N'远程审方视频', 2100, N'Common.dll', N'Common.VideoChat.Frm_远程审方视频', N'视频会诊客户端')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2200, N'按钮', 1, 4, N'查询', 0, NULL, NULL, N'查询与报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2201, N'按钮', 2, 1, N'会员结构分析', 2200, N'Query.dll', N'Query.FrmQ_会员结构分析', N'会员结构统计与图表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2202, N'按钮', 2, 2, N'收银统计', 2200, N'Query.dll', N'Query.报表.FrmQ_收银统计', N'收银员的收款统计')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2203, N'按钮', 2, 3, N'业务员报表计税', 2200, N'Query.dll', N'Query.FrmQ_业务员报表计税')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2204, N'按钮', 2, 4, N'业务员按单品提成报表', 2200, N'Query.dll', N'Query.FrmQ_业务员按单品提成报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2205, N'按钮', 2, 5, N'会员客户查询', 2200, N'Query.dll', N'Query.FrmQ_会员客户查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2206, N'按钮', 2, 6, N'供应商商品进销存汇总', 2200, N'Query.dll', N'Query.FrmQ_供应商商品进销存汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2207, N'按钮', 2, 7, N'停售商品查询', 2200, N'Query.dll', N'Query.FrmQ_停售商品查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2208, N'按钮', 2, 8, N'出库复核记录查询', 2200, N'Query.dll', N'Query.FrmQ_出库复核记录查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2209, N'按钮', 2, 9, N'协议返利查询', 2200, N'Query.dll', N'Query.FrmQ_协议返利查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2210, N'按钮', 2, 10, N'历史价查询', 2200, N'Query.dll', N'Query.FrmQ_历史价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2211, N'按钮', 2, 11, N'变动库存查询', 2200, N'Query.dll', N'Query.FrmQ_变动库存查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2212, N'按钮', 2, 12, N'商品进销存汇总', 2200, N'Query.dll', N'Query.FrmQ_商品进销存汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2213, N'按钮', 2, 13, N'外部调入查询', 2200, N'Query.dll', N'Query.FrmQ_外部调入查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2214, N'按钮', 2, 14, N'外部调出_请货商品汇总', 2200, N'Query.dll', N'Query.FrmQ_外部调出_请货商品汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2215, N'按钮', 2, 15, N'外部调出查询', 2200, N'Query.dll', N'Query.FrmQ_外部调出查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2216, N'按钮', 2, 16, N'存销比查询', 2200, N'Query.dll', N'Query.FrmQ_存销比查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2217, N'按钮', 2, 17, N'快速销售查询', 2200, N'Query.dll', N'Query.FrmQ_快速销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2218, N'按钮', 2, 18, N'拆零药品销售查询', 2200, N'Query.dll', N'Query.FrmQ_拆零药品销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2219, N'按钮', 2, 19, N'指纹考勤查询', 2200, N'Query.dll', N'Query.FrmQ_指纹考勤查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2220, N'按钮', 2, 20, N'智能分析', 2200, N'Query.dll', N'Query.FrmQ_智能分析')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2221, N'按钮', 2, 21, N'直调采购查询', 2200, N'Query.dll', N'Query.FrmQ_直调采购查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2222, N'按钮', 2, 22, N'直调销售查询', 2200, N'Query.dll', N'Query.FrmQ_直调销售查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2223, N'按钮', 2, 23, N'药品分类查询统计', 2200, N'Query.dll', N'Query.FrmQ_药品分类查询统计')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2224, N'按钮', 2, 24, N'请货查询', 2200, N'Query.dll', N'Query.FrmQ_请货查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2225, N'按钮', 2, 25, N'请货计划查询', 2200, N'Query.dll', N'Query.FrmQ_请货计划查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2226, N'按钮', 2, 26, N'调价记录', 2200, N'Query.dll', N'Query.FrmQ_调价记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2227, N'按钮', 2, 27, N'调拨出库复核查询', 2200, N'Query.dll', N'Query.FrmQ_调拨出库复核查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2228, N'按钮', 2, 28, N'配送及时情况查询', 2200, N'Query.dll', N'Query.FrmQ_配送及时情况查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2229, N'按钮', 2, 29, N'采购员报表', 2200, N'Query.dll', N'Query.FrmQ_采购员报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2230, N'按钮', 2, 30, N'采购退货复核查询', 2200, N'Query.dll', N'Query.FrmQ_采购退货复核查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2231, N'按钮', 2, 31, N'销售开票员报表', 2200, N'Query.dll', N'Query.FrmQ_销售开票员报表')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2232, N'按钮', 2, 32, N'销售排行榜', 2200, N'Query.dll', N'Query.FrmQ_销售排行榜')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2233, N'按钮', 2, 33, N'销售流向查询', 2200, N'Query.dll', N'Query.FrmQ_销售流向查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息) VALUES (2234, N'按钮', 2, 34, N'销售配送清单', 2200, N'Query.dll', N'Query.FrmQ_销售特殊药品处方查询', N'销售配送清单')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息) VALUES (2235, N'按钮', 2, 35, N'销售药品汇总', 2200, N'Query.dll', N'Query.FrmQ_销售特殊药品处方查询', N'销售药品汇总')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2236, N'按钮', 2, 36, N'销售退货收货记录查询', 2200, N'Query.dll', N'Query.FrmQ_销售退货收货记录查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2237, N'按钮', 2, 37, N'门店顾客销售分析', 2200, N'Query.dll', N'Query.FrmQ_门店顾客销售分析')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2238, N'按钮', 2, 38, N'促销活动查询', 2200, N'Query.dll', N'Query.Frm_促销活动查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2239, N'按钮', 2, 39, N'近效期商品查询', 2200, N'Query.dll', N'Query.Frm_近效期商品查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2300, N'按钮', 1, 5, N'财务', 0, NULL, NULL, N'应收应付、开票、费用')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2301, N'按钮', 2, 1, N'开票查询', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2302, N'按钮', 2, 2, N'采购退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_采购退补价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2303, N'按钮', 2, 3, N'销售退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_销售退补价查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2304, N'按钮', 2, 4, N'预售款往来查询', 2300, N'Finance.dll', N'Finance.FrmQ_预售款往来查询')
+GO
+-- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2901, N'按钮', 1, 0, N'英文_窗口_日结账窗口', 0, N'强制日结账时的日结账窗口')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2902, N'按钮', 1, 0, N'英文_窗口_连锁结帐窗口', 0, N'强制日结账时的连锁结帐窗口')
+GO
+-- The first operator holds every menu-button right.
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限类别 = N'按钮' AND 权限ID NOT IN (SELECT 权限ID FROM 操作员权限 WHERE 操作员ID = 1)
+GO
+
+-- The retail customer that a point-of-sale ticket (Stock.Frm_LibPOS) is made out to when no member is named.
+INSERT INTO Customer_L (顾客名称, 拼音码, 会员等级, 积分, 累计金额, 应收额, 预收款, 是否允许欠款, 是否默认顾客, 已停用, 是否使用)
+VALUES (N'零售顾客', N'LSGK', 0, 0, 0, 0, 0, 0, 1, 0, 1)
+GO
+
+-- ===== end of main program (008) =====

@@ -10,10 +10,22 @@ namespace Common
     public class Utility
     {
         /// <summary>
-        /// 用软件商的序列号注册报表引擎。序列号不在程序里，引擎保持未注册状态
+        /// 报表引擎的正版序列号不在程序里, 这里只有占位值(同 Program 中的 "grppCLSID"), 用它注册不会通过
+        /// </summary>
+        private const string str_正版序列号 = "grppSN";
+
+        /// <summary>
+        /// 用软件商的序列号注册报表引擎; 未通过时引擎保持未注册状态, 报表照未注册的样子输出
         /// </summary>
         public static void GridppReport_正版注册()
         {
+            try
+            {
+                new GridppReport().Register(str_正版序列号);
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>
