@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Frame;
@@ -32,6 +32,8 @@ namespace Query
             // Setting the tab texts, hiding tabs and raising the alert run once per form instance.
             if (is加载过一次 == false)
             {
+                // The grids' column setup and the first query (FrmQ_____.11.cs) come before the counts.
+                FrmQ_预警中心_Load_查询(sender, e);
                 // Only the selected tab stays visible, and the constructor selects index 0.
                 foreach (TabItem item in this.tabControl1.Tabs)
                 {
@@ -39,10 +41,10 @@ namespace Query
                         item.Visible = false;
                 }
 
-                tabItem1.Text = "近效期(" + this.dgv_近效期商品.Rows.Count + "种)";
-                tabItem_停售商品3.Text = "已失效("+ this.dgv_已失效商品.Rows.Count+"种)";
-                tabItem_停售商品4.Text = "在库超期("+ this.dgv_在库时间长商品.Rows.Count+"种)";
-                tabItem_停售商品5.Text = "无流转("+ this.dgv_流转超期商品.Rows.Count+"种)";
+                tabItem_近效期商品.Text = "近效期(" + this.dgv_近效期商品.Rows.Count + "种)";
+                tabItem_已失效商品.Text = "已失效("+ this.dgv_已失效商品.Rows.Count+"种)";
+                tabItem_在库时间长商品.Text = "在库超期("+ this.dgv_在库时间长商品.Rows.Count+"种)";
+                tabItem_流转超期商品.Text = "无流转("+ this.dgv_流转超期商品.Rows.Count+"种)";
                 tabItem2.Text = "证件近效期(" + (this.dgv_商品批件有效期近期.Rows.Count +
                     this.dgv_批发客户证照近效期.Rows.Count + this.dgv_供应商证照近效期.Rows.Count) + "家)";
                 // DataResolve shows the supplier tab again when it has rows. The customer tab
@@ -137,7 +139,7 @@ namespace Query
                }
                // At zero the tab keeps the raw row count written in Load.
                if (i近效期 > 0)
-                   tabItem1.Text = "近效期(" + i近效期 + "种)";
+                   tabItem_近效期商品.Text = "近效期(" + i近效期 + "种)";
 
                int i证照 = 0;
               
@@ -164,17 +166,17 @@ namespace Query
                int i近效期不可销售 = this.dgv_已失效商品.Rows.Count;
                
                if (i近效期不可销售 > 0)
-                   tabItem_停售商品3.Text = "已失效("+dgv_已失效商品.Rows.Count+"种)";
+                   tabItem_已失效商品.Text = "已失效("+dgv_已失效商品.Rows.Count+"种)";
 
                int i在库超期 = this.dgv_在库时间长商品.Rows.Count;
                
                if (i在库超期 > 0)
-                   tabItem_停售商品4.Text = "在库超期("+dgv_在库时间长商品.Rows.Count+"种)";
+                   tabItem_在库时间长商品.Text = "在库超期("+dgv_在库时间长商品.Rows.Count+"种)";
                
                int i无流转 = this.dgv_流转超期商品.Rows.Count;
                
                if (i无流转 > 0)
-                   tabItem_停售商品5.Text = "无流转("+dgv_流转超期商品.Rows.Count+"种)";
+                   tabItem_流转超期商品.Text = "无流转("+dgv_流转超期商品.Rows.Count+"种)";
                
                int i批发客户应收款到期 = this.dgv_销售票_批发客户应收款到期.Rows.Count;
                if (i批发客户应收款到期 > 0)

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -18,20 +18,11 @@ namespace Query
         #region ******************** 窗体  ********************
 
         /// <summary>
-        /// 构造
-        /// </summary>
-        public FrmQ_预警中心()
-        {
-            InitializeComponent();
-        }
-
-
-        /// <summary>
         /// 窗体_加载
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void FrmQ_预警中心_Load(object sender, EventArgs e)
+        private void FrmQ_预警中心_Load_查询(object sender, EventArgs e)
         {
             // Turning off auto-generation keeps only the designer columns. Every Remove by name
             // below depends on those names.

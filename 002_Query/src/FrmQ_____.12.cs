@@ -231,13 +231,13 @@ namespace Query
             // inclusive.
             string cond = "日期 >='" + this.dtp_日期_销售单._BeginDate.ToString("d") + "' and 日期 <='"
                                + this.dtp_日期_销售单._EndDate.ToString("d") + "'";
-            // The customer filter applies only for the 散客 and 门店批发 types with a matching customer
+            // The customer filter applies only for the 零售 and 批发 types with a matching customer
             // object. Any other type adds no condition, even when the box is ticked.
             if (this.chk_顾客.Checked && this.txt_顾客.Text.Trim() != "")
             {
-                if (this._oCustomer_L_销售单 != null && this._str_顾客类型销售单 == "散客")
+                if (this._oCustomer_L_销售单 != null && this._str_顾客类型销售单 == MyConvert.DEFAULT_BUSINESS_CLIENT_L)
                     cond += " and  顾客ID=" + this._oCustomer_L_销售单.顾客ID;
-                if (this._oCustomer_P_销售单 != null && this._str_顾客类型销售单 == "门店批发")
+                if (this._oCustomer_P_销售单 != null && this._str_顾客类型销售单 == MyConvert.DEFAULT_BUSINESS_CLIENT_P)
                     cond += " and  顾客ID=" + this._oCustomer_P_销售单.顾客ID;
             }
             if (Frame.global_Set.Is启用隐藏某日期段内查询数据)

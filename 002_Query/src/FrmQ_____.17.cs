@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Frame;
 using Frame.MyControls;
-using Mirovel.Resources.StaticEntity;
 using Parameters;
-using Others;
 
 namespace Query
 {

@@ -6,13 +6,16 @@ using Common;
 using Parameters;
 using DevComponents.DotNetBar;
 using System.Threading;
+#if 提醒中心_复核系统版
 using BLL;
 using Advance;
+#endif
 
 namespace Query
 {
     public partial class FrmQ_提醒中心 : Frame.FrmBaseFrame
     {
+#if 提醒中心_复核系统版   // see the note at the end of InitializeComponentPart2
         /// <summary>
         /// The order here must follow the tab order, because UpdateButtonState compares these
         /// values with the selected tab index.
@@ -28,6 +31,7 @@ namespace Query
             this.toolTip1.AutoPopDelay = 20000;
         }
         #endregion
+#endif
 
         #region 界面布局
         private void InitializeComponentPart2()
@@ -923,6 +927,10 @@ namespace Query
         }
         #endregion
 
+// Another version of this window's 出库复核/回执确认/近期生日 tabs (the 复核系统 with BLL/Advance,
+// User_mdiMain, Frm复核中心), with a second constructor. It is kept here but not built: the built version
+// is the constructor in FrmQ_____.2.cs and the tabs' code in FrmQ_____.2.cs, .3.cs and .4.cs.
+#if 提醒中心_复核系统版
         #region 初始化数据列表控件
         // 初始化  近期生日会员
         private void Init近期生日会员()
@@ -1420,5 +1428,6 @@ namespace Query
             }
 
         }
+#endif
     }
 }

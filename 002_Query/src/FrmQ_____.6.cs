@@ -8,7 +8,6 @@ using Common;
 using Frame;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Mirovel.NetInterface.Localhost;
 using Finance;
 
 namespace Query

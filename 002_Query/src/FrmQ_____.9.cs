@@ -5,12 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Common;
 using Frame;
-using DataQuery;
-using Dao;
-using Models;
-using FrameCommon.Objects;
-using Mirovel.NetInterface.Models;
-using Mirovel.NetInterface;
 using DevComponents.DotNetBar.Controls;
 using Common.Controls;
 

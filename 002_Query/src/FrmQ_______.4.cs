@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Frame;
 using Common;
-using Mirovel.NetInterface;
 using RightManage;
 
 namespace Query

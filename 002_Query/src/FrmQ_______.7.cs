@@ -1,7 +1,6 @@
 using Frame;
 using Frame.MyControls;
 using Parameters;
-using Parameters.FindGoodsDialog;
 using System;
 using System.Data;
 using System.Linq;

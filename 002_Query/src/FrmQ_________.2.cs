@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
-using Type=Parameters.Type;
 using Common;
 using SoltaLix.Api;
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Common;
 using Frame;
 using Parameters;
-using User_Dialog;
-using cs北京医保业务.本地交易数据;
 namespace Query
 {
     public partial class FrmQ_北京医保销售查询 : FrmBaseFrame

@@ -50,14 +50,14 @@ namespace Query
             {
                 dgv_在库时间长商品.DataSource = Ds.Tables[0];
 
-                txt_在库时间长商品.Text = "共" + dgv_在库时间长商品.RowCount + "条,共" + Ds.Tables[0].DefaultView.ToTable(true, "编码").Rows.Count + "品种,数量共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, dgv_在库时间长商品_lb_fj库存数量.Name).ToString("f2") + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, dgv_在库时间长商品_lb_fj库存零售金额.Name).ToString("f2");
+                txt_在库时间长商品.Text = "共" + dgv_在库时间长商品.RowCount + "条,共" + Ds.Tables[0].DefaultView.ToTable(true, "编码").Rows.Count + "品种,数量共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, 数量_在库时间长商品.Name).ToString("f2") + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, 零售金额_在库时间长商品.Name).ToString("f2");
                 if (_IsHave_金额查询权)
                 {
-                    txt_在库时间长商品.Text = txt_在库时间长商品.Text + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, dgv_在库时间长商品_lb_fj库存零售金额.Name).ToString("f2");
+                    txt_在库时间长商品.Text = txt_在库时间长商品.Text + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, 零售金额_在库时间长商品.Name).ToString("f2");
 
                     if (_IsHave_进价利润查看权)
                     {
-                        txt_在库时间长商品.Text = txt_在库时间长商品.Text + ",进价额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, dgv_在库时间长商品_lb_fj库存进销差价金额.Name).ToString("f2");
+                        txt_在库时间长商品.Text = txt_在库时间长商品.Text + ",进价额共" + CommFun.GetSumFrom_Dgv(dgv_在库时间长商品, 进价金额_在库时间长商品.Name).ToString("f2");
                     }
                 }
 
@@ -136,14 +136,14 @@ namespace Query
             {
                 dgv_流转超期商品.DataSource = Ds.Tables[0];
 
-                txt_流转超期商品.Text = "共" + dgv_流转超期商品.RowCount + "条,共" + Ds.Tables[0].DefaultView.ToTable(true, "编码").Rows.Count + "品种,数量共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, dgv_流转超期商品_lb_fm系统库存数量.Name).ToString("f2") + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, dgv_流转超期商品_lb_fj库存零售金额.Name).ToString("f2");
+                txt_流转超期商品.Text = "共" + dgv_流转超期商品.RowCount + "条,共" + Ds.Tables[0].DefaultView.ToTable(true, "编码").Rows.Count + "品种,数量共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, 数量_流转超期商品.Name).ToString("f2") + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, 零售金额_流转超期商品.Name).ToString("f2");
 
                 if (_IsHave_金额查询权)
                 {
-                    txt_流转超期商品.Text = txt_流转超期商品.Text + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, dgv_流转超期商品_lb_fj库存零售金额.Name).ToString("f2");
+                    txt_流转超期商品.Text = txt_流转超期商品.Text + ",零售额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, 零售金额_流转超期商品.Name).ToString("f2");
                     if (_IsHave_进价利润查看权)
                     {
-                        txt_流转超期商品.Text = txt_流转超期商品.Text + ",进价额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, dgv_流转超期商品_lb_fj库存进销差价金额.Name).ToString("f2");
+                        txt_流转超期商品.Text = txt_流转超期商品.Text + ",进价额共" + CommFun.GetSumFrom_Dgv(dgv_流转超期商品, 进价金额_流转超期商品.Name).ToString("f2");
                     }
                 }
             }

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Parameters;
 using Frame;
 using DevComponents.DotNetBar;
-using Parameters.QueryObj;
 using Common;
 namespace Query
 {
