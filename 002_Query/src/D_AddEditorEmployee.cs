@@ -158,7 +158,7 @@ namespace Query
             }            
             string strid = dgv_DuiXian.CurrentRow.Cells["票或积分ID"].Value.ToString();
             Finance.FrmD_PiaoDetail frm = new Finance.FrmD_PiaoDetail();
-            frm._票类型 = Finance.FrmD_PiaoDetail.PiaoType.销售单;
+            frm._票类型 = Finance.FrmD_PiaoDetail.PiaoType.销售票;
             frm._票ID = strid;
             frm.ShowDialog();              
         }

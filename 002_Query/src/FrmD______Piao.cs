@@ -37,7 +37,9 @@ namespace Query
             int _int_ID = DataType.int_from_obj(dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value);
             if (_int_ID < 1) return;
 
-            FrmD_积分兑现_PiaoDetail frmPiao = new FrmD_积分兑现_PiaoDetail();
+            // The sales ticket's lines open in Finance's ticket window.
+            Finance.FrmD_PiaoDetail frmPiao = new Finance.FrmD_PiaoDetail();
+            frmPiao._票类型 = Finance.FrmD_PiaoDetail.PiaoType.销售票;
             frmPiao._票ID = _int_ID.ToString();
             frmPiao.ShowDialog();
         }

@@ -321,7 +321,10 @@ namespace Query
 
         private void FrmQ_会员结构分析_Load(object sender, EventArgs e)
         {
-
+            // The chart viewer builds its chart through gReport_Initialize each time it refreshes.
+            gReport = new grproLib.GridppReport();
+            gReport.Initialize += gReport_Initialize;
+            grid_view.Report = gReport;
         }
 
         /// <summary>
