@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace Common
 {
-    public static class ToPrint
+    public static partial class ToPrint
     {
         #region 外部调库——出库单
         /// <summary>

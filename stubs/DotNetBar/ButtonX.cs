@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class ButtonX : Button
+    public class ButtonX : Button, IButtonControl
     {
         public ButtonX()
         {
@@ -117,6 +117,16 @@ namespace DevComponents.DotNetBar
             }
         }
 
+        /// <summary>
+        /// Clicks the button in code, also while it is hidden (windows hide their OK button and still
+        /// click it in code, e.g. when a date is picked); a disabled button does nothing.
+        /// </summary>
+        public new void PerformClick()
+        {
+            if (Enabled)
+                OnClick(EventArgs.Empty);
+        }
+
         /// <summary>Items shown as a drop-down menu under the button when Expanded is set.</summary>
         public SubItemsCollection SubItems { get; private set; }
 
@@ -170,7 +180,7 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
 
         /// <summary>Raises Click, as a mouse click on the item does.</summary>
-        public virtual void RaiseClick()
+        internal void RaiseClick()
         {
             Click?.Invoke(this, EventArgs.Empty);
         }
@@ -193,19 +203,10 @@ namespace DevComponents.DotNetBar
 
     public class ButtonItem : BaseItem
     {
-        public ButtonItem() { }
-
-        public ButtonItem(string name, string text)
-        {
-            Name = name;
-            Text = text;
-        }
-
         public eImagePosition ImagePosition { get; set; }
         public string OptionGroup { get; set; }
         public bool ThemeAware { get; set; }
         public bool GlobalItem { get; set; }
-        public bool Checked { get; set; }
     }
 
     public class LabelItem : BaseItem
