@@ -231,7 +231,7 @@ namespace Query
             // inclusive.
             string cond = "日期 >='" + this.dtp_日期_销售单._BeginDate.ToString("d") + "' and 日期 <='"
                                + this.dtp_日期_销售单._EndDate.ToString("d") + "'";
-            // The customer filter applies only for the 零售 and 批发 types with a matching customer
+            // The customer filter applies only for the 零售顾客 and 批发顾客 types with a matching customer
             // object. Any other type adds no condition, even when the box is ticked.
             if (this.chk_顾客.Checked && this.txt_顾客.Text.Trim() != "")
             {

@@ -1,14 +1,14 @@
 namespace Query
 {
     /// <summary>
-    /// 销售查询(FrmQ_销售查询)用的常量：顾客类型(传给 FrmD_ChooseCustomer._strType)、标题文字和明细条件，
+    /// 销售查询(FrmQ_销售查询)用的常量：顾客类型(传给 FrmD_ChooseCustomer._strType 和 db_Piao_Out 的销售查询)、标题文字和明细条件，
     /// 以及求合计(CommFun.GetSumFrom_Dgv)所用的表格列名。列名取自 Form1.cs 中三个表格的列；
     /// 表格里没有的列(批发、零售金额)，GetSumFrom_Dgv 按它自己的规则得 -1。
     /// </summary>
     public static class MyConvert
     {
-        public const string DEFAULT_BUSINESS_CLIENT_L = "零售";
-        public const string DEFAULT_BUSINESS_CLIENT_P = "批发";
+        public const string DEFAULT_BUSINESS_CLIENT_L = "零售顾客";
+        public const string DEFAULT_BUSINESS_CLIENT_P = "批发顾客";
 
         public const string STR_销售查询 = "销售查询";
         public const string STR_连接符 = "-";
