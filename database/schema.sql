@@ -124,8 +124,7 @@ CREATE TABLE 权限 (
     是否模式窗口 int NULL,
     是否MDI窗口 int NULL,
     功能说明 nvarchar(500) NULL,
-    是否在右侧边栏 int NULL,
-    门店类型 nvarchar(200) NULL  -- RightManage (010): ',1,2,' Type_Shop values the right applies to; empty for all
+    是否在右侧边栏 int NULL
 )
 GO
 

@@ -1,98 +1,105 @@
 using System;
 using System.Data;
-using Frame;
 
 namespace Parameters
 {
-    /// <summary>
-    /// 权限查询；os_NowOperatorRights 是登录操作员的全部权限(自己的和从角色来的)，登录后由 read_当前操作员权限 读入
-    /// </summary>
     public class biz_Right
     {
-        private static os_Right _os_NowOperatorRights = null;
-
-        /// <summary>
-        /// 当前操作员的权限；还没有读入时是没有任何权限的空集合
-        /// </summary>
-        public static os_Right os_NowOperatorRights
-        {
-            get
-            {
-                if (_os_NowOperatorRights == null || _os_NowOperatorRights.objs == null)
-                {
-                    os_Right os = new os_Right();
-                    os.objs = new o_Right[0];
-                    return os;
-                }
-                return _os_NowOperatorRights;
-            }
-            set { _os_NowOperatorRights = value; }
-        }
+        private static os_Right _os_NowOperatorRights;
+        private static string _str_权限操作员ID;
 
         public biz_Right()
         {
         }
 
         /// <summary>
-        /// 读入登录操作员(global_Set.sNowOperatorID)的权限
+        /// 当前登录操作员 (Frame.global_Set.sNowOperatorID) 本人及其角色的所有权限;
+        /// 操作员变了时重新读取. 没有权限时为空集合
         /// </summary>
-        public static void read_当前操作员权限()
+        public static os_Right os_NowOperatorRights
         {
-            os_NowOperatorRights = QueryAllByOperator(global_Set.sNowOperatorID, global_Set.ShopType);
-        }
-
-        private static os_Right toOs(DataSet ds)
-        {
-            os_Right os = new os_Right();
-            return os.Mapping(ds) ? os : null;
-        }
-
-        public static o_Right Query_oByID(string str_权限ID, Type_Shop shopType)
-        {
-            os_Right os = toOs(new db_Right().SelectByID(str_权限ID));
-            return os == null ? null : os.objs[0];
-        }
-
-        /// <summary>
-        /// 操作员自己拥有的某类权限
-        /// </summary>
-        public static os_Right QueryByOperator(string str_权限类别, string str_操作员ID, Type_Shop shopType)
-        {
-            return toOs(new db_Right().SelectByOperator(str_权限类别, str_操作员ID, shopType, true));
-        }
-
-        /// <summary>
-        /// 操作员从所属角色得到的某类权限
-        /// </summary>
-        public static os_Right QueryRoleRight(string str_权限类别, string str_操作员ID, Type_Shop shopType)
-        {
-            return toOs(new db_Right().SelectByOperator(str_权限类别, str_操作员ID, shopType, false));
-        }
-
-        /// <summary>
-        /// 操作员的全部权限：自己的加上从角色来的
-        /// </summary>
-        public static os_Right QueryAllByOperator(string str_操作员ID, Type_Shop shopType)
-        {
-            DataSet ds = new db_Right().SelectByOperator("", str_操作员ID, shopType, true);
-            DataSet dsRole = new db_Right().SelectByOperator("", str_操作员ID, shopType, false);
-            if (ds == null) return toOs(dsRole);
-            if (dsRole != null)
+            get
             {
-                foreach (DataRow dr in dsRole.Tables[0].Rows)
+                string str_操作员ID = Frame.global_Set.sNowOperatorID ?? "";
+                if (_os_NowOperatorRights == null || _str_权限操作员ID != str_操作员ID)
                 {
-                    if (ds.Tables[0].Select("权限ID = " + dr["权限ID"]).Length == 0) ds.Tables[0].ImportRow(dr);
+                    _os_NowOperatorRights = QueryAllByOperator(str_操作员ID, Frame.global_Set.ShopType);
+                    if (_os_NowOperatorRights == null)
+                    {
+                        _os_NowOperatorRights = new os_Right();
+                        _os_NowOperatorRights.objs = new o_Right[0];
+                    }
+                    _str_权限操作员ID = str_操作员ID;
                 }
+                return _os_NowOperatorRights;
             }
-            return toOs(ds);
+        }
+
+        public static o_Right Query_oByID(string str_权限ID, Frame.Type_Shop type_门店)
+        {
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectByID(str_权限ID);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os.objs[0];
+            else
+                return null;
         }
 
         /// <summary>
-        /// 角色拥有的某类权限
+        /// 操作员本人的某组权限 (菜单按钮权限 / 业务权限)
         /// </summary>
-        public static os_Right QueryByRole(string str_权限类别, string str_角色ID)
+        public static os_Right QueryByOperator(string str_权限组, string str_操作员ID, Frame.Type_Shop type_门店)
         {
-            return toOs(new db_Right().SelectByRole(str_权限类别, str_角色ID));
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectByOperator(str_权限组, str_操作员ID, type_门店, true, false);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
+
+        /// <summary>
+        /// 操作员经其角色得到的某组权限
+        /// </summary>
+        public static os_Right QueryRoleRight(string str_权限组, string str_操作员ID, Frame.Type_Shop type_门店)
+        {
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectByOperator(str_权限组, str_操作员ID, type_门店, false, true);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
+
+        /// <summary>
+        /// 操作员本人及其角色的所有权限
+        /// </summary>
+        public static os_Right QueryAllByOperator(string str_操作员ID, Frame.Type_Shop type_门店)
+        {
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectAllByOperator(str_操作员ID, type_门店);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
+        }
+
+        /// <summary>
+        /// 角色拥有的某组权限 (为空时所有)
+        /// </summary>
+        public static os_Right QueryByRole(string str_权限组, string str_角色ID)
+        {
+            db_Right db = new db_Right();
+            DataSet ds = db.SelectByRole(str_权限组, str_角色ID);
+            os_Right os = new os_Right();
+            if (os.Mapping(ds))
+                return os;
+            else
+                return null;
         }
     }
 }

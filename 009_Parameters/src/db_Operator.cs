@@ -78,12 +78,6 @@ namespace Parameters
                 && !dbFunction.isModiZero;
         }
 
-        public bool ChangePassword(string str_id, string strNewPassword)
-        {
-            return dbFunction.ExecuteSQL("/*db_Operator.ChangePassword()*/update 操作员 set 密码 = @密码 where 操作员ID = @操作员ID",
-                new SqlParameter("@密码", strNewPassword), new SqlParameter("@操作员ID", str_id));
-        }
-
         public DataSet SelectAll()
         {
             return dbFunction.GetDataSet("/*db_Operator.SelectAll()*/select * from 操作员 order by 操作员ID");
@@ -126,65 +120,74 @@ namespace Parameters
             return dbFunction.GetDataSet(sql);
         }
 
+        /// <summary>
+        /// 属于 (strYesNo 为 "是") 或不属于 (其他) 该角色的操作员
+        /// </summary>
+        public DataSet SelectByRoleID(string strRoleID, string strYesNo)
+        {
+            string strSql = "select * from 操作员 where 操作员ID " + (strYesNo == "是" ? "in" : "not in")
+                + " (select 操作员ID from 操作员角色 where 角色ID=@角色ID) order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@角色ID", strRoleID));
+        }
+
+        /// <summary>
+        /// 改密码 (传入的已是加密后的密码)
+        /// </summary>
+        public bool ChangePassword(string str_操作员ID, string str_密码)
+        {
+            string strSql = "update 操作员 set 密码=@密码 where 操作员ID=@操作员ID";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@密码", str_密码), new SqlParameter("@操作员ID", str_操作员ID));
+        }
+
+        /// <summary>
+        /// 数据库服务器的当前时间
+        /// </summary>
+        public DateTime getServerDateTime()
+        {
+            return dbFunction.GetDateTimeValue("select getdate()");
+        }
+
         public DataSet SelectByOffice(string sOfficeID)
         {
-            return dbFunction.GetDataSet("/*db_Operator.SelectByOffice()*/select * from 操作员 where 科室ID = @科室ID order by 操作员ID", new SqlParameter("@科室ID", sOfficeID));
+            string strSql = "select * from 操作员 where 科室ID=@科室ID order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@科室ID", sOfficeID));
         }
 
         public DataSet SelectByJobOffice(string sJob, string sOfficeID)
         {
-            return dbFunction.GetDataSet("/*db_Operator.SelectByJobOffice()*/select * from 操作员 where 岗位 = @岗位 and 科室ID = @科室ID order by 操作员ID",
-                new SqlParameter("@岗位", sJob), new SqlParameter("@科室ID", sOfficeID));
+            string strSql = "select * from 操作员 where 岗位=@岗位 and 科室ID=@科室ID order by 操作员ID";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@岗位", sJob), new SqlParameter("@科室ID", sOfficeID));
         }
 
         /// <summary>
-        /// 属于某角色的操作员；strYesNo 为 "是" 时只要未停用的
+        /// 操作员的销售优惠限额
         /// </summary>
-        public DataSet SelectByRoleID(string strRoleID, string strYesNo)
+        public decimal GetMaxYouHuiJinE(string str_操作员ID)
         {
-            string sql = "/*db_Operator.SelectByRoleID()*/select * from 操作员 where 操作员ID in (select 操作员ID from 操作员角色 where 角色ID = @角色ID)";
-            if (strYesNo == "是") sql += " and isnull(是否停用, '否') <> '是'";
-            return dbFunction.GetDataSet(sql + " order by 操作员ID", new SqlParameter("@角色ID", strRoleID));
-        }
-
-        public decimal GetMaxYouHuiJinE(string OperatorID)
-        {
-            DataSet ds = dbFunction.GetDataSet("/*db_Operator.GetMaxYouHuiJinE()*/select isnull(销售优惠限额, 0) from 操作员 where 操作员ID = @操作员ID", new SqlParameter("@操作员ID", OperatorID));
-            if (ds == null || ds.Tables[0].Rows.Count == 0) return 0;
-            return Convert.ToDecimal(ds.Tables[0].Rows[0][0]);
-        }
-
-        public DateTime getServerDateTime()
-        {
-            return dbFunction.GetDateTimeValue("/*db_Operator.getServerDateTime()*/select getdate()");
+            return dbParam.GetDecimal("select 销售优惠限额 from 操作员 where 操作员ID=@操作员ID", new SqlParameter("@操作员ID", str_操作员ID));
         }
 
         /// <summary>
-        /// 有某窗口(菜单标题)权限的操作员，自己的或从角色来的；sWhere 为附加条件
+        /// 有权打开该窗口 (权限的菜单标题) 的操作员 (T.Operator 操作员ID, T.ShopID 门店ID, T.cName 姓名);
+        /// sWhere 以 and 开头. 没有时返回 null
         /// </summary>
-        public DataSet return_Operators(string str_窗口名称, Type_Shop shopType, string sWhere)
+        public DataSet return_Operators(string str_窗口名称, Frame.Type_Shop type_门店, string sWhere)
         {
-            return return_有权限的操作员("按钮", "菜单标题", str_窗口名称, shopType, sWhere);
+            string strSql = "select * from (select a.操作员ID as Operator,a.操作员ID as id,a.门店ID as ShopID,a.门店ID as iShopID,a.姓名 as cName"
+                + " from 操作员 a where a.操作员ID in (select 操作员ID from 操作员权限 where 权限ID in (select 权限ID from 权限 where 菜单标题=@名称"
+                + " and (程序分类 is null or 程序分类='' or 程序分类=@门店类型)))) T where 1=1 " + sWhere;
+            return dbParam.GetDataSet(strSql, new SqlParameter("@名称", str_窗口名称), new SqlParameter("@门店类型", type_门店.ToString()));
         }
 
         /// <summary>
-        /// 有某业务权限的操作员，自己的或从角色来的；sWhere 为附加条件
+        /// 有该业务权限 (业务权限名称) 的操作员 (id 操作员ID, cName 姓名, iShopID 门店ID); sWhere 为条件. 没有时返回 null
         /// </summary>
-        public DataSet return_Operators_业务权限(string str_业务权限名称, Type_Shop shopType, string sWhere)
+        public DataSet return_Operators_业务权限(string str_业务权限名称, Frame.Type_Shop type_门店, string sWhere)
         {
-            return return_有权限的操作员("操作", "业务权限名称", str_业务权限名称, shopType, sWhere);
-        }
-
-        private DataSet return_有权限的操作员(string str_权限类别, string str_名称列, string str_名称, Type_Shop shopType, string sWhere)
-        {
-            string sql = "/*db_Operator.return_Operators()*/select * from 操作员 where isnull(是否停用, '否') <> '是' and 操作员ID in ("
-                + "select a.操作员ID from 操作员权限 a join 权限 r on a.权限ID = r.权限ID where r.权限类别 = @类别 and r." + str_名称列 + " = @名称 and " + db_Right.sql_门店类型("r")
-                + " union select o.操作员ID from 操作员角色 o join 角色权限 j on o.角色ID = j.角色ID join 权限 r on j.权限ID = r.权限ID where r.权限类别 = @类别 and r." + str_名称列 + " = @名称 and " + db_Right.sql_门店类型("r")
-                + ")";
-            if (sWhere != null && sWhere.Trim() != "")
-                sql += sWhere.TrimStart().StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? " " + sWhere : " and " + sWhere;
-            return dbFunction.GetDataSet(sql + " order by 操作员ID", new SqlParameter("@类别", str_权限类别), new SqlParameter("@名称", str_名称),
-                new SqlParameter("@门店类型", "%," + (int)shopType + ",%"));
+            string strSql = "select * from (select a.操作员ID as id,a.操作员ID as Operator,a.姓名 as cName,a.门店ID as iShopID,a.门店ID as ShopID"
+                + " from 操作员 a where a.操作员ID in (select 操作员ID from 操作员权限 where 权限ID in (select 权限ID from 权限 where 业务权限名称=@名称"
+                + " and (程序分类 is null or 程序分类='' or 程序分类=@门店类型)))) T where " + sWhere;
+            return dbParam.GetDataSet(strSql, new SqlParameter("@名称", str_业务权限名称), new SqlParameter("@门店类型", type_门店.ToString()));
         }
     }
 }
