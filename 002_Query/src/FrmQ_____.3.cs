@@ -167,7 +167,7 @@ namespace Query
             tabS_Libs.Tabs.Add(tab_testitem1);
             Image.GetThumbnailImageAbort myCallback = new Image.GetThumbnailImageAbort(ThumbnailCallback);
             // Every tab icon is scaled to 30x30 so that all tabs have the same height.
-            tab_testitem1.Image = CommonFunction.GetImageResource(8).GetThumbnailImage(30, 30, myCallback, System.IntPtr.Zero);
+            tab_testitem1.Image = CommonFunction.GetImageResource("表格").GetThumbnailImage(30, 30, myCallback, System.IntPtr.Zero);
 
 
             string strcond ="1=1";

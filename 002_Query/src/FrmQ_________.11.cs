@@ -208,7 +208,7 @@ namespace Query
 			{
 				cmdText = cmdText + " and " + magicQuery_明细.getWhere();
 			}
-			DataSet dataSet = new db_Goods().Select_商品明细帐(cmdText, cmdText2, btn_shop._GetStrcond, is成本价为0的执行批次价: true, _goods.商品ID.ToString());
+			DataSet dataSet = new db_Goods().Select_商品明细帐(cmdText, cmdText2, btn_shop._GetStrcond, IS_明细查询: true, _goods.商品ID.ToString());
 			if (dataSet != null)
 			{
 				_dt_明细 = dataSet.Tables[0];

@@ -157,7 +157,7 @@ namespace Query
                 // The itemised sale slip is printed separately only when the insurer's reply asks
                 // for it.
                 if (_out != null && _out.明细另行打印标识 == "是")
-                    ToPrint.print_销售单_北京(_piaoId.ToString());
+                    ToPrint.print_销售单_北京(_piaoId.ToString(), "门店销售");
                 RefreshData_挂起回退票();
             }
 

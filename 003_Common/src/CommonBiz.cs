@@ -442,6 +442,11 @@ namespace Common
             return cond;
         }
 
+        /// <summary>
+        /// The opening of a query condition that holds every row (库存不足预警 appends its filters with " and ").
+        /// </summary>
+        public const string SQLCond_C_DR_Null = " where 1=1 ";
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string SQLCond_仓库属性()
         {
