@@ -57,6 +57,16 @@ namespace DevComponents.DotNetBar.Controls
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
 
+        /// <summary>
+        /// A header style given without a font takes the grid's font, as Windows Forms does (Mono's header
+        /// cells would paint with no font).
+        /// </summary>
+        protected override void OnColumnHeadersDefaultCellStyleChanged(EventArgs e)
+        {
+            if (ColumnHeadersDefaultCellStyle.Font == null) ColumnHeadersDefaultCellStyle.Font = Font;
+            base.OnColumnHeadersDefaultCellStyleChanged(e);
+        }
+
         /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
         public void DataSourceDefault(object dataSource)
         {
