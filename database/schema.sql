@@ -2378,3 +2378,123 @@ LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 
 -- ===== end of Parameters (009) =====
+
+-- ===== Query (002): the tables, views and statements that the query windows read beyond those above =====
+
+-- Purchase orders (Parameters.o_Piao_In_Order; db_Piao_In_Order writes [票入库单]). 采购订单查询
+-- (FrmQ_采购订单) lists them through db_Piao_In_Order.Query_订单票, which reads 经办人ID and 操作员操作
+-- besides the entity's columns and joins the order's receiving record (DRUGSTORE_IN, by 订单号).
+CREATE TABLE 票入库单 (
+    订单票ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    批发or零售 nvarchar(20) NULL,
+    门店ID int NULL,
+    部门ID int NULL,
+    票号 nvarchar(50) NULL,
+    供应商ID int NULL,
+    交货日期 datetime NULL,
+    录入日期 datetime NULL,
+    经办人 nvarchar(50) NULL,
+    经办人ID int NULL,
+    品种数 int NULL,
+    订单金额 money NULL,
+    仓库ID int NULL,
+    操作员 nvarchar(50) NULL,
+    操作员操作 nvarchar(50) NULL,
+    票备注 nvarchar(500) NULL,
+    是否带票 int NULL,
+    付款方式 int NULL,
+    状态 nvarchar(20) NULL,
+    单据号 nvarchar(50) NULL,
+    运输方式 nvarchar(50) NULL,
+    合同编号 nvarchar(50) NULL,
+    预付款金额 money NULL,
+    审核人 nvarchar(50) NULL,
+    供货方人员ID int NULL,
+    采购税点 decimal(18,4) NULL,
+    运输时限 decimal(18,4) NULL,
+    质管审核人 nvarchar(50) NULL,
+    质管审核日期 datetime NULL,
+    审核后修改 int NULL,
+    审核后修改原因 nvarchar(500) NULL,
+    对接时空单据号 nvarchar(50) NULL,
+    是否草稿 int NULL
+)
+GO
+CREATE TABLE DRUGSTORE_IN (
+    订单号 int NOT NULL PRIMARY KEY,
+    录入时间 datetime NULL
+)
+GO
+-- The order's lines (Parameters.o_Zhang_In_Order; db_Zhang_In_Order writes [订单进货账]) and the purchase
+-- lines received against them (采购进货账, by 订单帐ID), compared line by line in 采购订单查询.
+CREATE TABLE 订单进货账 (
+    订单帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    订单票ID int NULL,
+    商品ID int NULL,
+    数量 decimal(18,4) NULL,
+    件数 decimal(18,4) NULL,
+    进价 decimal(18,4) NULL,
+    帐金额 money NULL,
+    帐备注 nvarchar(500) NULL,
+    显示进价 decimal(18,4) NULL,
+    处理人结账 nvarchar(50) NULL
+)
+GO
+CREATE TABLE 采购进货账 (
+    采购帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    订单帐ID int NULL,
+    采购票ID int NULL,
+    数量 decimal(18,4) NULL,
+    件数 decimal(18,4) NULL,
+    进价 decimal(18,4) NULL,
+    显示进价 decimal(18,4) NULL,
+    帐备注 nvarchar(500) NULL,
+    帐金额 money NULL,
+    退补价累计 money NULL,
+    采购退补价 money NULL
+)
+GO
+
+-- Stock as the warning centre (FrmQ_预警中心) and the near-expiry query (Frm_近效期商品查询) read it through
+-- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
+-- by (失效或有效 and 失效期 from the expiry date, 药房 the warehouse, amounts from quantity and prices).
+ALTER VIEW vw_NowLib AS
+SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
+    b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
+    a.商品ID AS 药品ID, a.数量 AS 零售数量, a.有效期 AS 失效期,
+    CASE WHEN a.有效期 IS NULL OR a.有效期 >= CONVERT(varchar(10), GETDATE(), 120) THEN N'有效' ELSE N'失效' END AS 失效或有效,
+    d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
+    b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商
+FROM NowLib a
+LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
+LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
+LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
+LEFT JOIN 门店 e ON a.门店ID = e.门店ID
+GO
+-- The goods side of that query (joined on 商品ID): names, packing and codes; 相关药品ID counts the varieties
+-- and the pinyin code (输入码) is what the input box matches.
+CREATE VIEW t_商品 AS
+SELECT g.商品ID, g.商品ID AS 相关药品ID, g.输入码 AS 相关药品拼音码, CAST(NULL AS nvarchar(50)) AS 相关药品五笔码,
+    g.品名 AS 药品名称, g.生产厂家 AS 厂家, g.规格 AS 药品规格, g.单位 AS 零售单位, g.包装 AS 零售转换系数,
+    g.药品分类 AS 大类名称, g.条码, g.批准文号, g.商品备注
+FROM [Parameters].[Goods] g
+GO
+
+-- The bills' statements that the sales queries read (BillFunction.getSql): 快速销售查询 (FrmQ_快速销售查询,
+-- db_Piao_Out.Select_销售快速查询) lists the sales lines (s: a line with its ticket) and their goods (j: 省 is
+-- the split-pack mark, 营销归类 the goods' own category); [cond] is the window's " where ..." condition, and
+-- with 隐藏标记过的商品 the second statement is appended to leave out marked tickets.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售快速查询',
+N'SELECT s.门店ID, s.仓库ID, s.商品ID, s.顾客ID, s.日期, d.名称 AS 门店, s.批发or零售 AS 批发零售, s.票号, s.顾客名称,
+    j.品名, j.输入码, j.通用名, j.通用名编码, j.生产厂家, j.产地, j.规格, s.数量, s.实际售价,
+    s.数量 * s.实际售价 AS 实际金额, j.营销归类 AS 营销分类, s.业务员
+FROM (SELECT z.*, p.门店ID, p.顾客ID, p.日期, p.票号, p.顾客名称, p.批发or零售, p.业务员, p.标记 AS 票标记
+      FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID) s
+JOIN (SELECT g.*, g.是否拆零药品 AS 省, g.自定义分类 AS 营销归类 FROM [Parameters].[Goods] g) j ON s.商品ID = j.商品ID
+LEFT JOIN 门店 d ON s.门店ID = d.门店ID
+[cond]')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售快速查询_隐藏标记', N' and ISNULL(s.票标记, 0) = 0')
+GO
+
+-- ===== end of Query (002) =====

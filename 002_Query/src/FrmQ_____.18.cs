@@ -128,18 +128,18 @@ namespace Query
             // Style 120 renders as "yyyy-MM-dd HH:mm:ss", the same pattern as the bounds, so
             // string order equals time order. For example, "2020-03-05 08:00:00" lies between
             // "2020-03-05 00:00:00" and "2020-03-05 23:59:59".
-            string cond = " and p.供应商ID<>0 and convert(varchar(19),p.录入日期,120) >= '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd HH:mm:ss")
-                                  + "' and convert(varchar(19),p.录入日期,120) <= '" + dtp_日期._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            string cond = " and dr.供应商ID<>0 and convert(varchar(19),dr.录入日期,120) >= '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd HH:mm:ss")
+                                  + "' and convert(varchar(19),dr.录入日期,120) <= '" + dtp_日期._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
 
             // The ShopButton condition text is appended straight after the column name, so it must
             // begin with an operator.
             if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
-                cond = cond + " and p.门店ID" + btn_shop.GetStrcond;
+                cond = cond + " and dr.门店ID" + btn_shop.GetStrcond;
 
             // The supplier filter applies only when the box is checked and a name was picked. The
             // name is written only together with _oSupplier_采购单.
             if (chk_供应商.Checked && txt_供应商.Text.Trim() != "")
-                cond = cond + " and p.供应商ID=" + _oSupplier_采购单.供应商ID.ToString();
+                cond = cond + " and dr.供应商ID=" + _oSupplier_采购单.供应商ID.ToString();
 
             //质管
             if (cb_审核状态.Text == "全部")
@@ -149,17 +149,17 @@ namespace Query
             }
             else if (cb_审核状态.Text == "未审核")
             {
-                cond = cond + " and p.状态<>0";
+                cond = cond + " and dr.状态<>0";
                 lb_Caption.Text = "采  购  订  单  查  询( 未 审 核 订 单 )";
             }
             else if (cb_审核状态.Text == "已审核")
             {
-                cond = cond + " and p.状态=0";
+                cond = cond + " and dr.状态=0";
                 lb_Caption.Text = "采  购  订  单  查  询( 已 审 核 订 单 )";
             }
             else
             {
-                cond = cond + " and p.状态=11";
+                cond = cond + " and dr.状态=11";
                 lb_Caption.Text = "采  购  订  单  查   询 ( 已 退 回 订 单 )";
             }
 

@@ -423,7 +423,6 @@ namespace Parameters
                     Sql += " vw_NowLib v";
                     Sql += " left join t_商品 as t on t.商品ID = v.商品ID ";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
                     Sql += " 条件";
                     Sql += " ORDER BY 排序 ";
                 }
@@ -434,7 +433,6 @@ namespace Parameters
                     Sql += " vw_NowLib v";
                     Sql += " left join t_商品 as t on t.商品ID = v.商品ID ";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
                     Sql += " 条件";
                     Sql += " ORDER BY 排序 ";
                 }
@@ -453,7 +451,6 @@ namespace Parameters
                     Sql += " vw_NowLib as v";
                     Sql += " left join t_商品 as t on t.商品ID = v.商品ID ";
                             Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
                     Sql += " 条件";
                     Sql += " GROUP BY  v.库存ID, v.门店ID,转换门店, v.商品ID, v.仓库ID, v.商品编码, v.商品名称, v.拼音码, v.货位编码,";
                     Sql += " v.采购税点, v.批号, v.有效期, v.规格, v.包装, v.批准文号, v.供应商编码, v.供应商名称, v.出价,";
@@ -471,7 +468,6 @@ namespace Parameters
                     Sql += " vw_NowLib as v";
                     Sql += " left join t_商品 as t on t.商品ID = v.商品ID ";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
                     Sql += " 条件";
                     Sql += " GROUP BY  v.库存ID, v.门店ID, v.门店, v.商品ID, v.仓库ID, v.商品编码, v.商品名称, v.拼音码, v.货位编码,";
                     Sql += " v.采购税点, v.批号, v.有效期, v.规格, v.包装, v.批准文号, v.供应商编码, v.供应商名称, v.出价,";
@@ -480,7 +476,8 @@ namespace Parameters
                 }
             }
             Sql = Sql.Replace("条件", str_cond);
-            Sql = Sql.Replace("1=1", str_Having);
+            // An empty having condition keeps the 1=1 that the conditions are appended to.
+            if (str_Having != "") Sql = Sql.Replace("1=1", str_Having);
             Sql = Sql.Replace("排序", str_排序);
             if (global_Set.is隐藏标记过的商品)
             {

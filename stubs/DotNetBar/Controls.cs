@@ -58,13 +58,21 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
 
         /// <summary>
-        /// A header style given without a font takes the grid's font, as Windows Forms does (Mono's header
-        /// cells would paint with no font).
+        /// A header or cell style given without a font takes the grid's font, and the rows inherit the
+        /// cells' font, as in Windows Forms (under Mono the header cells and a row's inherited style would
+        /// have no font).
         /// </summary>
         protected override void OnColumnHeadersDefaultCellStyleChanged(EventArgs e)
         {
             if (ColumnHeadersDefaultCellStyle.Font == null) ColumnHeadersDefaultCellStyle.Font = Font;
             base.OnColumnHeadersDefaultCellStyleChanged(e);
+        }
+
+        protected override void OnDefaultCellStyleChanged(EventArgs e)
+        {
+            if (DefaultCellStyle.Font == null) DefaultCellStyle.Font = Font;
+            if (RowTemplate.DefaultCellStyle.Font == null) RowTemplate.DefaultCellStyle.Font = DefaultCellStyle.Font;
+            base.OnDefaultCellStyleChanged(e);
         }
 
         /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
