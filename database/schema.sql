@@ -148,8 +148,6 @@ GO
 CREATE TABLE 角色 (
     角色ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     角色名称 nvarchar(50) NOT NULL,
-    角色类别 nvarchar(50) NULL,  -- RightManage (010): the shop type the role is for
-    权限值 nvarchar(10) NULL,    -- RightManage (010): '1' in use
     备注 nvarchar(500) NULL
 )
 GO
@@ -212,16 +210,6 @@ CREATE VIEW cy_Operator AS
 SELECT o.*, o.门店ID AS shopID FROM 操作员 o
 GO
 
--- Departments (Parameters.o_Dept, db_Dept): an operator's 科室ID.
-CREATE TABLE Dept (
-    部门ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    所属门店ID int NULL,
-    名称 nvarchar(100) NULL,
-    负责人 nvarchar(50) NULL,
-    备注 nvarchar(500) NULL
-)
-GO
-
 -- First start: the rights of the operator windows, held by the first operator so that rights can be managed:
 -- the menu of RightManage's windows (权限类别 '按钮', by 菜单标题; 程序访问名称 is the window's class) and the
 -- business rights they check (权限类别 '操作', by 业务权限名称; CstR_Right.R_操作员权).
@@ -243,6 +231,7 @@ INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限I
 GO
 
 -- ===== end of RightManage (010) and Common (003) =====
+
 -- ===== Parameters (009): tables of the entity, data and business classes written for Parameters, and the
 -- tables of the existing Parameters classes they read or write. One table per family, its columns named and
 -- typed as the family's o_ entity (int, nvarchar, decimal, datetime, varbinary for pictures and files). =====
@@ -251,8 +240,11 @@ GO
 CREATE SCHEMA Parameters
 GO
 
--- Roles carry their shop type and an enabled mark (Frm_OperatorRight lists 角色类别 = shop type and 权限值 = '1'):
--- both columns stand in CREATE TABLE 角色 above.
+-- Roles carry their shop type and an enabled mark (Frm_OperatorRight lists 角色类别 = shop type and 权限值 = '1').
+ALTER TABLE 角色 ADD 角色类别 nvarchar(50) NULL
+GO
+ALTER TABLE 角色 ADD 权限值 nvarchar(10) NULL
+GO
 
 -- o_Agreement_Supplier (db_Agreement_Supplier)
 -- o_Agreement_Supplier (db_Agreement_Supplier)
@@ -466,7 +458,14 @@ CREATE TABLE DayCheck_Supplier (
 GO
 
 -- o_Dept (db_Dept)
--- (Dept stands in the RightManage and Common section above.)
+CREATE TABLE Dept (
+    [部门ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [所属门店ID] int NULL,
+    [名称] nvarchar(200) NULL,
+    [负责人] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
 
 -- o_Emp_HuaMingCe (db_Emp_HuaMingCe)
 CREATE TABLE Emp_HuaMingCe (
