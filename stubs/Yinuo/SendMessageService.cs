@@ -1,99 +1,91 @@
-// Stand-in for the Xingtai drug-regulator platform's client library (Yinuo.NetInterface), which sends a
-// drugstore's purchases and sales to the platform. Nothing is sent: the platform's stock ledger of each
-// licence is kept in Yinuo.xml beside the program. A purchase line adds to the stock of its drug and batch
-// ("4444" when the platform did not have that batch yet, "0000" when it updated it); a sale line takes from
-// it ("0"), and is refused when the platform holds no stock of that batch. Incomplete lines are refused.
+// Stand-in for the Xingtai drug-regulator platform's upload service (Yinuo.NetInterface.Services), which
+// can't be had here. It keeps the platform's side in one XML file per licence number, in the folder named
+// by the environment variable YINUO_PLATFORM_DIR (else "YinuoPlatform" under the temp folder):
+//   <platform licence=".." shop=".."><stock .../>…<in .../>…<out .../>…</platform>
+// A purchase line updates the stock record of its goods and batch ("0000") or creates one ("4444"); a sale
+// line is added to the sales ("0"). A message without licence number or shop name, or without goods name,
+// is refused with an error text, as a platform would refuse it.
 using System;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using Yinuo.NetInterface.Model;
 
-namespace Yinuo.NetInterface.Model
-{
-    public class SendMessageStorageView
-    {
-        public string Amount, ApproveNO, BatchNO, CommonName, DrugClassify, DrugType, InvalidDate, IsPrescription,
-            MCName, Name, Norm, PinYinCode, ProduceDate, SupplyerName, Unit;
-    }
-
-    public class SendMessageInView
-    {
-        public string Amount, ApproveNO, BatchNO, CommonName, DrugClassify, DrugType, EnterPrice, InvalidDate,
-            IsPrescription, MCName, Name, Norm, NoteDate, NoteNO, PinYinCode, ProduceDate, SupplierName, Unit;
-    }
-
-    public class SendMessageOutView
-    {
-        public string Amount, ApproveNO, BatchNO, CommonName, DrugClassify, DrugType, SellingPrice, InvalidDate,
-            IsPrescription, MCName, Name, Norm, NoteDate, NoteID, PinYinCode, ProduceDate, SupplierName, Unit,
-            CustomerName, Tel, IsTakePart, Overdue;
-    }
-}
-
 namespace Yinuo.NetInterface.Services
 {
     public class SendMessageService
     {
-        static readonly string ledger = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Yinuo.xml");
-        readonly string licence, shopName;
+        private readonly string _licenceNo;
+        private readonly string _shopName;
 
-        public SendMessageService(string licence, string shopName)
+        public SendMessageService(string licenceNo, string shopName)
         {
-            this.licence = (licence ?? "").Trim();
-            this.shopName = (shopName ?? "").Trim();
+            _licenceNo = (licenceNo ?? "").Trim();
+            _shopName = (shopName ?? "").Trim();
         }
 
-        /// <summary>A purchase line: its stock view's amount becomes the platform's stock of the batch.</summary>
-        public string SendMedicineInputMsg(SendMessageStorageView storage, SendMessageInView input)
+        /// <summary>Uploads one sale line; "0" when the platform took it.</summary>
+        public string SendMessageCashier(SendMessageOutView view)
         {
-            decimal amount = 0;
-            string err = check(storage.Name, input.NoteNO) ?? (decimal.TryParse(storage.Amount, out amount) ? null : "库存数量有误");
+            string err = Check(view == null ? null : view.Name);
             if (err != null) return err;
-            XDocument doc = load();
-            XElement batch = find(doc, storage.Name, storage.BatchNO);
-            string result = batch == null ? "4444" : "0000";
-            if (batch == null)
-                doc.Root.Add(batch = new XElement("batch", new XAttribute("licence", licence), new XAttribute("name", storage.Name), new XAttribute("batchNO", storage.BatchNO ?? "")));
-            batch.SetAttributeValue("amount", amount);
-            batch.SetAttributeValue("shop", shopName);
-            doc.Save(ledger);
-            return result;
-        }
-
-        /// <summary>A sale line: taken from the platform's stock of the batch.</summary>
-        public string SendMessageCashier(SendMessageOutView sale)
-        {
-            decimal amount = 0;
-            string err = check(sale.Name, sale.NoteID) ?? (decimal.TryParse(sale.Amount, out amount) ? null : "销售数量有误");
-            if (err != null) return err;
-            XDocument doc = load();
-            XElement batch = find(doc, sale.Name, sale.BatchNO);
-            if (batch == null) return "平台没有该批号的库存";
-            decimal stock = (decimal)batch.Attribute("amount");
-            if (stock < amount) return "平台库存不足";
-            batch.SetAttributeValue("amount", stock - amount);
-            doc.Save(ledger);
+            XDocument doc = Load();
+            doc.Root.Add(Element("out", view));
+            Save(doc);
             return "0";
         }
 
-        string check(string name, string noteNO)
+        /// <summary>Uploads one purchase line and the stock it leaves: "0000" when the goods' batch was
+        /// already on the platform (updated), "4444" when it was created.</summary>
+        public string SendMedicineInputMsg(SendMessageStorageView storage, SendMessageInView input)
         {
-            if (licence == "") return "许可证号为空";
-            if (string.IsNullOrEmpty(name)) return "药品名称为空";
-            if (string.IsNullOrEmpty(noteNO)) return "单据号为空";
+            string err = Check(storage == null || input == null ? null : storage.Name);
+            if (err != null) return err;
+            XDocument doc = Load();
+            XElement old = doc.Root.Elements("stock").FirstOrDefault(x =>
+                (string)x.Attribute("Name") == (storage.Name ?? "") && (string)x.Attribute("BatchNO") == (storage.BatchNO ?? ""));
+            old?.Remove();
+            doc.Root.Add(Element("stock", storage));
+            doc.Root.Add(Element("in", input));
+            Save(doc);
+            return old != null ? "0000" : "4444";
+        }
+
+        private string Check(string goodsName)
+        {
+            if (_licenceNo == "" || _shopName == "") return "许可证号或药店名称为空";
+            if (string.IsNullOrEmpty(goodsName)) return "药品名称为空";
             return null;
         }
 
-        static XDocument load()
+        private static XElement Element(string name, object view)
         {
-            return File.Exists(ledger) ? XDocument.Load(ledger) : new XDocument(new XElement("platform"));
+            XElement e = new XElement(name);
+            foreach (var f in view.GetType().GetFields())
+                e.SetAttributeValue(f.Name, (string)f.GetValue(view) ?? "");
+            return e;
         }
 
-        XElement find(XDocument doc, string name, string batchNO)
+        private string FilePath()
         {
-            return doc.Root.Elements("batch").FirstOrDefault(b => (string)b.Attribute("licence") == licence
-                && (string)b.Attribute("name") == name && (string)b.Attribute("batchNO") == (batchNO ?? ""));
+            string dir = Environment.GetEnvironmentVariable("YINUO_PLATFORM_DIR");
+            if (string.IsNullOrEmpty(dir)) dir = Path.Combine(Path.GetTempPath(), "YinuoPlatform");
+            Directory.CreateDirectory(dir);
+            foreach (char c in Path.GetInvalidFileNameChars())
+                if (_licenceNo.IndexOf(c) >= 0) return Path.Combine(dir, "licence_" + _licenceNo.GetHashCode().ToString("x") + ".xml");
+            return Path.Combine(dir, _licenceNo + ".xml");
+        }
+
+        private XDocument Load()
+        {
+            string path = FilePath();
+            if (File.Exists(path)) return XDocument.Load(path);
+            return new XDocument(new XElement("platform", new XAttribute("licence", _licenceNo), new XAttribute("shop", _shopName)));
+        }
+
+        private void Save(XDocument doc)
+        {
+            doc.Save(FilePath());
         }
     }
 }
