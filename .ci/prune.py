@@ -4,8 +4,9 @@
 Usage: python3 .ci/prune.py 007_Frame/Frame.csproj [...]
 Builds the project (its references must be built), and while errors point at files of the project,
 adds those files to the project's "LeftOut" item group with the first error as comment, and builds
-again. With --recheck it first empties that list, so that files that compile now come back in (a
-comment that says why a file stays out, other than a compile error, is kept while the file stays out).
+again. With --recheck it first empties that list of the files left out for a compile error, so that
+files that compile now come back in; a file left out for another reason (its comment says why, e.g. a
+repeat copy of a class that is built elsewhere) stays out with its comment.
 """
 import os, re, subprocess, sys
 
@@ -43,7 +44,7 @@ def prune(proj, recheck):
     pdir = os.path.dirname(proj)
     text = open(proj).read()
     kept = {f: c for f, c in read_left(text).items() if not c.startswith("does not compile yet")}
-    left = {} if recheck else read_left(text)
+    left = dict(kept) if recheck else read_left(text)
     if recheck:
         write_left(proj, text, left)
     first = True
