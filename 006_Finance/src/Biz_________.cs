@@ -141,7 +141,7 @@ namespace Finance
             } 
                                          
                  
-              str_subResult = Frame.global_Set._velveVikApi.Divide_Drugstore (  dataIn, ref _Data_Divide_Out  ) ;
+              str_subResult = Frame.global_Set._velveVikApi.Divide_Drugstore (  dataIn, out _Data_Divide_Out  ) ;
               if (str_subResult != "")
               {
                 return str_subResult ;
@@ -157,7 +157,7 @@ namespace Finance
             {
                 if (!b_needShow小结单)
                 {
-                     str_subResult = Frame.global_Set._velveVikApi.RefundmentDivide_Drugstore ( str_北京医保交易流水号_原,   o_Piao_Out_Edit.操作员 , ref Data_RefundmentDivide_Out ); 
+                     str_subResult = Frame.global_Set._velveVikApi.RefundmentDivide_Drugstore ( str_北京医保交易流水号_原,   o_Piao_Out_Edit.操作员 , out Data_RefundmentDivide_Out ); 
                
                   if (str_subResult != "")
                   {

@@ -330,7 +330,7 @@ namespace Finance
                 }
             }
 
-            if (o往来.已作废 == bool_false_String)
+            if (o往来.已作废 == bool_true_String)
             {
                 MessageBox.Show("已经是作废状态.");
                 return;
