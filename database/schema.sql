@@ -239,3 +239,110 @@ INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 3, N'1
 GO
 
 -- ===== end of RightManage (010) and Common (003) =====
+
+-- ===== Finance (006): receivables and payables, payment methods, invoices, expenses =====
+
+-- Payment methods and accounts (Parameters.o_Finance_ZiChan, db_Finance_ZiChan; set up in
+-- ItemsSetting.Frm_ZiChan): 资产类别 现金, 银行账户, 预付款, 定金, 客户预收款, 供应商预收款, 医保.
+-- Paying with 预付款/定金/客户预收款/供应商预收款 draws on the unit's advance (Biz_Transact).
+CREATE TABLE finance_ZiChan (
+    资产分类ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    资产类别 nvarchar(50) NULL,
+    名称 nvarchar(100) NOT NULL,
+    金额 decimal(18,4) NOT NULL DEFAULT 0,
+    图片编号 nvarchar(100) NULL,
+    备注 nvarchar(500) NULL,
+    是否停用 int NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'现金', N'现金', 0, 0)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'银行账户', N'银行汇款', 0, 0)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
+GO
+
+-- Receipts and payments (Parameters.o_YingSF_rec, db_YingSF_rec): one row per receipt from a customer or
+-- payment to a supplier (收款或付款 收款/付款/预收/预付; 来源 a Type_YingSF name), saved and voided by
+-- Parameters.Biz_Transact; 已作废 1 once voided, 付款确认 1 once confirmed (FrmD_应付款确认).
+CREATE TABLE tb_YingSF (
+    付款记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    单位ID int NOT NULL,
+    门店ID int NULL,
+    批发零售 int NULL,
+    收款或付款 nvarchar(10) NOT NULL,
+    来源 nvarchar(50) NULL,
+    来源明细 nvarchar(50) NULL,
+    单据号 nvarchar(50) NULL,
+    日期 datetime NULL,
+    资产分类ID int NULL,
+    金额 decimal(18,4) NOT NULL DEFAULT 0,
+    优惠额 decimal(18,4) NOT NULL DEFAULT 0,
+    付款人 nvarchar(50) NULL,
+    收款人 nvarchar(50) NULL,
+    操作员 nvarchar(50) NULL,
+    已作废 bit NOT NULL DEFAULT 0,
+    备注 nvarchar(500) NULL,
+    开户行 nvarchar(100) NULL,
+    帐号 nvarchar(100) NULL,
+    付款确认 int NOT NULL DEFAULT 0
+)
+GO
+
+-- The tickets a receipt or payment settles (Parameters.o_YingSF_rec_detail): 关联票ID is the purchase,
+-- sales, distribution or price-adjustment ticket, 修改金额/修改优惠额 what was paid and discounted on it.
+CREATE TABLE YingSF_rec_detail (
+    明细ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    付款记录ID int NOT NULL,
+    关联票ID int NOT NULL,
+    修改金额 decimal(18,4) NOT NULL DEFAULT 0,
+    修改优惠额 decimal(18,4) NOT NULL DEFAULT 0
+)
+GO
+
+-- Voided receipts and payments, stored apart when they are voided (Parameters.o_YingSF_rec_Invalid,
+-- biz_YingSF_rec_Invalid.Do_单独存储作废记录; listed by FrmQ_作废明细).
+CREATE TABLE YingSF_rec_Invalid (
+    作废ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    用预收预付款付款 int NULL,
+    作废日期 datetime NULL,
+    作废时间 datetime NULL,
+    作废人 nvarchar(50) NULL,
+    作废金额 decimal(18,4) NULL,
+    作废优惠额 decimal(18,4) NULL,
+    作废备注 nvarchar(500) NULL,
+    付款记录ID int NULL,
+    记录类型 nvarchar(50) NULL,
+    收款或付款 nvarchar(10) NULL,
+    顾客IDor供应商ID int NULL,
+    批发or零售 nvarchar(10) NULL,
+    记录日期 datetime NULL,
+    门店ID int NULL
+)
+GO
+
+-- Invoices received from suppliers (发票类型 进项发票) and issued to wholesale customers (销项发票)
+-- (Parameters.o_FaPiaoRecord, FrmD_开票_对供应商/FrmD_开票_对批发顾客), and the tickets each covers.
+CREATE TABLE FaPiaoRecord (
+    记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    开据日期 datetime NULL,
+    发票类型 nvarchar(20) NOT NULL,
+    单位ID int NOT NULL,
+    单据号 nvarchar(50) NULL,
+    票面金额 decimal(18,4) NOT NULL DEFAULT 0,
+    备注 nvarchar(500) NULL,
+    操作员 nvarchar(50) NULL,
+    已作废 int NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE FaPiaoRecord_detail (
+    明细记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    记录ID int NOT NULL,
+    关联票ID int NOT NULL,
+    关联票审核日期 datetime NULL,
+    关联票票号 nvarchar(50) NULL,
+    关联票金额 decimal(18,4) NOT NULL DEFAULT 0
+)
+GO
+
+-- ===== end of Finance (006) =====
