@@ -38,14 +38,11 @@ namespace Finance
             dgv_Main.DataSource = null;
             if (int_退补价票ID < 1) return;
 
-            string s_sql = "where ";
-            s_sql += " 销售退补价帐表.销售退补价票ID  =" + int_退补价票ID.ToString() + "";
-
             DataSet ds = null;
             if (!is_历史票)
-                ds = new db_BuJia_Zhang_Out_Edit().Select_销售帐(s_sql);
+                ds = new db_BuJia_Zhang_Out_Edit().SelectByCond(" 销售退补价票ID =" + int_退补价票ID.ToString());
             else
-                ds = new db_BuJia_Zhang_Out().Select_销售帐(s_sql);
+                ds = new db_BuJia_Zhang_Out().Select_销售帐("where 销售退补价帐表.销售退补价票ID  =" + int_退补价票ID.ToString());
 
             if (ds != null) this.dgv_Main.DataSource = ds.Tables[0];
         }
