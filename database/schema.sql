@@ -280,12 +280,6 @@ GO
 CREATE SCHEMA Parameters
 GO
 
--- Roles carry their shop type and an enabled mark (Frm_OperatorRight lists 角色类别 = shop type and 权限值 = '1').
-ALTER TABLE 角色 ADD 角色类别 nvarchar(50) NULL
-GO
-ALTER TABLE 角色 ADD 权限值 nvarchar(10) NULL
-GO
-
 -- o_Agreement_Supplier (db_Agreement_Supplier)
 -- o_Agreement_Supplier (db_Agreement_Supplier)
 -- o_Agreement_Supplier (db_Agreement_Supplier)
@@ -494,16 +488,6 @@ CREATE TABLE DayCheck_Supplier (
     [应付额] decimal(18,4) NULL,
     [预付款] decimal(18,4) NULL,
     PRIMARY KEY ([供应商ID])
-)
-GO
-
--- o_Dept (db_Dept)
-CREATE TABLE Dept (
-    [部门ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [所属门店ID] int NULL,
-    [名称] nvarchar(200) NULL,
-    [负责人] nvarchar(200) NULL,
-    [备注] nvarchar(1000) NULL
 )
 GO
 

@@ -223,7 +223,7 @@ namespace Parameters
         public DataSet SelectTop1000ByCond(string cond, string str_行数)
         {
             int int_行数;
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Supplier where 1=1 " + cond + " order by 供应商ID";
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Supplier where " + cond + " order by 供应商ID";
             return dbParam.GetDataSet(strSql);
         }
 
