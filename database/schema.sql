@@ -266,6 +266,23 @@ GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
 GO
 
+-- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, className the
+-- dictionary; the expense items (FrmD_Edit费用项目, Frm_ExpenseRecord's tree) are the rows not limited to
+-- a department (只看科室 '').
+CREATE TABLE contracts (
+    MainID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    className nvarchar(50) NULL,
+    类别 nvarchar(50) NULL,
+    名称 nvarchar(100) NULL,
+    序号 int NULL,
+    备注 nvarchar(500) NULL,
+    提成比例 decimal(18,4) NULL,
+    利润百分比提成 decimal(18,4) NULL,
+    消费多少元积1分 decimal(18,4) NULL,
+    只看科室 nvarchar(100) NOT NULL DEFAULT ''
+)
+GO
+
 -- Receipts and payments (tb_YingSF), the tickets they settle (YingSF_rec_detail), voided ones
 -- (YingSF_rec_Invalid) and invoices (FaPiaoRecord, FaPiaoRecord_detail) stand in the Parameters section.
 -- Receipts and payments are saved and voided by Parameters.Biz_Transact; tb_YingSF.已作废 is a bit, read

@@ -276,6 +276,7 @@ namespace Finance
             str_日期End = dt_结束日期.Value.ToString("yyyy-MM-dd");
             DataSet ds_费用统计 = new Parameters.db_ExpenseRecord().Select_费用统计(str_日期start, str_日期End);
             DataSet ds_列标题 = new Parameters.db_Small_Items().SelectByCond(" 只看科室=''");
+            if (ds_费用统计 == null || ds_列标题 == null) return;
             DataTable dt_ConvectResult = convertColumnRowForDataTable(ds_费用统计.Tables[0], ds_列标题, "日期");
             short shortPageLine_绘图数量 = 6, shortCount_日期 = 0, shortCount_项目 = 0, shortI, shortJ, shortI_插空;
             if (ds_费用统计 != null)
