@@ -103,7 +103,7 @@ namespace Finance
             date_往来日期._EndDate = Frame.global_Set.Database_Date;
 
             DataSet ds = new Parameters.db_Finance_ZiChan().SelectByCond("财产类别='付款方式'");
-            cb_付款方式.DataSource = ds.Tables[0];
+            if (ds != null) cb_付款方式.DataSource = ds.Tables[0];
             cb_付款方式.DisplayMember = "单位";
             cb_付款方式.ValueMember = "编号";
 
