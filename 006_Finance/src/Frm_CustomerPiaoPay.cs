@@ -94,7 +94,7 @@ namespace Finance
             if (_oCustomer_P != null) needPayJinE = _oCustomer_P.应收额;
 
             FrmD_Pay_应收应付 frm = new FrmD_Pay_应收应付();
-            frm._PayType = Type_Pay.直接应收;
+            frm._PayType = Type_Pay.收款;
             if (_oCustomer_L != null) frm._oCustomer_L = _oCustomer_L;
             if (_oCustomer_P != null) frm._oCustomer_P = _oCustomer_P;
             frm._JinE_应收付 = needPayJinE;

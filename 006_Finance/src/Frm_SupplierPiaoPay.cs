@@ -101,7 +101,7 @@ namespace Finance
         {
             decimal oldValue = _oSupplier.应付额;
             FrmD_Pay_应收应付 Frm = new FrmD_Pay_应收应付();
-            Frm._PayType = Parameters.Type_Pay.直接付款;
+            Frm._PayType = Parameters.Type_Pay.付款;
             Frm._oSupplier = _oSupplier;
             Frm._JinE_应收付 = oldValue;
             Frm._日期 = global_Set.Database_Date;

@@ -108,7 +108,7 @@ namespace Finance
             o_Customer_L _oCustomer = biz_Customer_L.Query_oByID(int_顾客ID.ToString());
             
             FrmD_Pay_预收预付 _Frm会员预收明细 = new FrmD_Pay_预收预付();
-            _Frm会员预收明细._PayType = Type_Pay.预收款;  
+            _Frm会员预收明细._PayType = Type_Pay.预收;  
             _Frm会员预收明细._oCustomer_L = _oCustomer;
             _Frm会员预收明细._JinE_预收付总额 = _oCustomer.预收款;
 
