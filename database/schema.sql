@@ -283,6 +283,23 @@ CREATE TABLE contracts (
 )
 GO
 
+-- Busy marks (Parameters.o_BusyState; Common.CommonBiz.Set_票忙状态/Cancel_票忙状态): a workstation (本机号)
+-- working on a ticket or a unit for a function (功能, a BusyState_功能 name), such as paying a supplier
+-- (往来帐款); another workstation is refused the same. db_BusyState writes BusyState, biz_BusyState reads
+-- tBusyState: the view.
+CREATE TABLE BusyState (
+    本机号 int NOT NULL,
+    功能 nvarchar(50) NOT NULL,
+    打开票ID int NULL,
+    门店ID int NULL,
+    操作员ID int NULL,
+    操作员名称 nvarchar(50) NULL,
+    PRIMARY KEY (本机号, 功能)
+)
+GO
+CREATE VIEW tBusyState AS SELECT * FROM BusyState
+GO
+
 -- Receipts and payments (tb_YingSF), the tickets they settle (YingSF_rec_detail), voided ones
 -- (YingSF_rec_Invalid) and invoices (FaPiaoRecord, FaPiaoRecord_detail) stand in the Parameters section.
 -- Receipts and payments are saved and voided by Parameters.Biz_Transact; tb_YingSF.已作废 is a bit, read

@@ -161,7 +161,7 @@ namespace Finance
                 if (!CommonBiz.Set_票忙状态(BusyState_功能.用户收款_P, o客P.顾客ID)) return;
             }                            
 
-            this.panel_编辑窗口容器.Width = 1; this.panel_编辑窗口容器.Height = 1; this.panel_编辑窗口容器.Dock = DockStyle.None;
+            this.panel_编辑窗口容器.Width = 3; this.panel_编辑窗口容器.Height = 3; this.panel_编辑窗口容器.Dock = DockStyle.None;
             this.panel_编辑窗口容器.Controls.Clear();
             this.panel_编辑窗口容器.Visible = true;
 

@@ -1219,8 +1219,8 @@ namespace Finance
                 return;
             }
             //---------------------------
-            this.panel_编辑窗口容器.Width = 1;
-            this.panel_编辑窗口容器.Height = 1;
+            this.panel_编辑窗口容器.Width = 3;
+            this.panel_编辑窗口容器.Height = 3;
             this.panel_编辑窗口容器.Dock = DockStyle.None;
             this.panel_编辑窗口容器.Controls.Clear();
             this.panel_编辑窗口容器.Visible = true;

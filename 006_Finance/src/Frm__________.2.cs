@@ -141,8 +141,8 @@ namespace Finance
             }
 
             if (!CommonBiz.Set_票忙状态(BusyState_功能.应收管理_配送总部, myShop.门店ID)) return;
-            this.panel_编辑窗口容器.Width = 1;
-            this.panel_编辑窗口容器.Height = 1;
+            this.panel_编辑窗口容器.Width = 3;
+            this.panel_编辑窗口容器.Height = 3;
             //操作panel的时候必须让dock属性置为none，否则的话panel只有固定的大小，无法完全测试
             panel_编辑窗口容器.Dock = DockStyle.None;
             panel_编辑窗口容器.Controls.Clear();

@@ -133,8 +133,8 @@ namespace Finance
 
             // The container is shrunk and undocked before the child form is added, then docked to
             // fill afterwards, so the editor lays out once at full size.
-            panel_编辑窗口容器.Width = 1;
-            panel_编辑窗口容器.Height = 1;
+            panel_编辑窗口容器.Width = 3;
+            panel_编辑窗口容器.Height = 3;
             panel_编辑窗口容器.Dock = DockStyle.None;
             panel_编辑窗口容器.Controls.Clear();
             panel_编辑窗口容器.Visible = true;

@@ -101,8 +101,8 @@ namespace Finance
 
             // The container is shrunk and undocked before the child form is added, then docked to
             // Fill at the end, so it only covers the screen once the child is in place.
-            panel_编辑窗口容器.Width = 1;
-            panel_编辑窗口容器.Height = 1;
+            panel_编辑窗口容器.Width = 3;
+            panel_编辑窗口容器.Height = 3;
             panel_编辑窗口容器.Dock = System.Windows.Forms.DockStyle.None;
             panel_编辑窗口容器.Controls.Clear();
             panel_编辑窗口容器.Visible = true;
