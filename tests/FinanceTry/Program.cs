@@ -3,9 +3,11 @@
 // from ConnectMsg.xml, server settings), signs in operator 001 (管理员) with his rights, then runs the job named
 // on the command line: a script of steps on the opened windows (clicks, typed amounts, message-box answers),
 // each message box printed as "MessageBox: <text>", screenshots taken with ImageMagick's import.
-//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense
+//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer
+// Settings: FINANCE_TRY_SHOPTYPE (a Type_Shop name, e.g. 批发), FINANCE_TRY_TRACE (print each step).
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -22,6 +24,7 @@ namespace FinanceTry
         static readonly Queue<Action> steps = new Queue<Action>();
         static string shotDir = ".";
         static int failures = 0;
+        static int stepNo = 0;
 
         [STAThread]
         static int Main(string[] args)
@@ -51,8 +54,15 @@ namespace FinanceTry
             {
                 if (steps.Count == 0) return;
                 Action a = steps.Dequeue();
-                try { a(); }
-                catch (Exception ex) { failures++; Console.WriteLine("step failed: " + ex); }
+                if (Environment.GetEnvironmentVariable("FINANCE_TRY_TRACE") != null) Console.WriteLine("step " + (++stepNo) + ", forms: " + string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name)));
+                // Run outside the tick, so that the next ticks come while the step waits in a modal window.
+                Form any = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+                Action run = () =>
+                {
+                    try { a(); }
+                    catch (Exception ex) { failures++; Console.WriteLine("step failed: " + ex); }
+                };
+                if (any == null) run(); else any.BeginInvoke(run);
             };
             timer.Start();
 
@@ -60,7 +70,6 @@ namespace FinanceTry
             if (job.StartsWith("open:")) Job_Open(job.Substring(5));
             else if (job == "supplier") Job_Supplier();
             else if (job == "customer") Job_Customer();
-            else if (job == "expense") Job_Expense();
             else { Console.WriteLine("unknown job " + job); return 1; }
             return failures;
         }
@@ -70,9 +79,19 @@ namespace FinanceTry
 
         static void Step(Action a) { steps.Enqueue(a); }
 
+        /// <summary>The last open window of that class, also among the windows embedded in others (TopLevel false).</summary>
         static Form Top(string typeName)
         {
-            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == typeName);
+            Form found = null;
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) found = Search(f, typeName) ?? found;
+            return found;
+        }
+
+        static Form Search(Control c, string typeName)
+        {
+            Form found = c is Form && c.GetType().Name == typeName ? (Form)c : null;
+            foreach (Control child in c.Controls) found = Search(child, typeName) ?? found;
+            return found;
         }
 
         static T Find<T>(Control parent, string name) where T : Control
@@ -143,10 +162,139 @@ namespace FinanceTry
         }
         #endregion
 
-        #region 供应商付款
-        static void Job_Supplier() { }
-        static void Job_Customer() { }
-        static void Job_Expense() { }
+        #region 收付款
+        static o_Supplier Supplier(string name, decimal 应付额)
+        {
+            o_Supplier o = biz_Supplier.Query_oByCond("名称='" + name + "'");
+            if (o != null) return o;
+            o = new o_Supplier { 名称 = name, 全称 = name + "有限公司", 应付额 = 应付额, 联系人 = "张经理", 联系电话 = "010-5550100" };
+            int id = 0;
+            if (!biz_Supplier.Add(o, ref id)) throw new Exception("adding supplier " + name + ": " + base_db.dbFunction.sErrMsg);
+            Say("entered supplier " + name + " (ID " + id + ") owing " + 应付额.ToString("0.00"));
+            return biz_Supplier.Query_oByID(id.ToString());
+        }
+
+        static o_Customer_P Customer(string name, decimal 应收额)
+        {
+            os_Customer_P os = biz_Customer_P.Query_osByCond(" where 顾客名称='" + name + "'");
+            if (os != null) return os.objs[0];
+            o_Customer_P o;
+            o = new o_Customer_P { 顾客名称 = name, 应收额 = 应收额, 联系人 = "李药师", 联系电话 = "010-5550200" };
+            int id = 0;
+            if (!biz_Customer_P.Add(o, ref id)) throw new Exception("adding customer " + name + ": " + base_db.dbFunction.sErrMsg);
+            Say("entered customer " + name + " (ID " + id + ") owing " + 应收额.ToString("0.00"));
+            return biz_Customer_P.Query_oByID(id.ToString());
+        }
+
+        static void List(DataGridView dgv, string name, string amount)
+        {
+            foreach (DataGridViewRow r in dgv.Rows) Say("  " + r.Cells[name].Value + "  " + amount + " " + Convert.ToDecimal(r.Cells[amount].Value).ToString("0.00"));
+        }
+
+        /// <summary>
+        /// The pay window's direct payment (its 直接付款 page, shown by the caption's Ctrl+double-click): first OK
+        /// with no amount (the dialog refuses it), then the amount, OK, confirm, and the success message.
+        /// </summary>
+        static void Pay_直接(string piaoPay, string button, string amount, string shot)
+        {
+            Step(() =>
+            {
+                Form frmPiaoPay = Top(piaoPay);
+                foreach (DevComponents.DotNetBar.TabItem tab in Find<DevComponents.DotNetBar.TabControl>(frmPiaoPay, "tc_Pay").Tabs)
+                    if (tab.Name == "tp_Init") tab.Visible = true;
+                Click(frmPiaoPay, button);
+            });
+            Step(() =>
+            {
+                Form dlg = Top("FrmD_Pay_应收应付");
+                Find<TextBox>(dlg, "txt_实际收付金额").Text = "";
+                Find<TextBox>(dlg, "txt_优惠金额").Text = "";
+                Click(dlg, "btn_Ok");
+            });
+            Step(() => Answer(DialogResult.OK));
+            Step(() =>
+            {
+                Form dlg = Top("FrmD_Pay_应收应付");
+                Find<TextBox>(dlg, "txt_实际收付金额").Text = amount;
+                Find<TextBox>(dlg, "txt_付款人").Text = "王会计";
+                Shot(shot);
+                Click(dlg, "btn_Ok");
+            });
+            Step(() => Answer(DialogResult.OK));
+            Step(() => Answer(DialogResult.OK));
+            Step(() => Say("  balance shown after paying " + amount + ": " + Find<Label>(Top(piaoPay), "lb_应付额2").Text));
+        }
+
+        /// <summary>
+        /// Supplier payments: two suppliers entered owing 1200 and 800; in 供应商付款 each is picked and paid directly
+        /// (500, then 300) through 对应付额直接付款; the supplier list then shows 700 and 500.
+        /// </summary>
+        static void Job_Supplier()
+        {
+            Supplier("华北医药", 1200m);
+            Supplier("康泰药业", 800m);
+            Form frm = new Finance.Frm_SupplierPay();
+            Fill(frm);
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            foreach (string[] pay in new[] { new[] { "华北医药", "500" }, new[] { "康泰药业", "300" } })
+            {
+                string name = pay[0], amount = pay[1];
+                Step(() =>
+                {
+                    Say("supplier list:");
+                    List(dgv, "名称", "应付额");
+                    DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["名称"].Value == name);
+                    dgv.CurrentCell = row.Cells["名称"];
+                    Click(frm, "btn_付款");
+                });
+                Step(() => Shot("supplier_pay_" + name));
+                Pay_直接("Frm_SupplierPiaoPay", "btn_对应付付款", amount, "supplier_pay_dialog_" + name);
+                Step(() => Shot("supplier_paid_" + name));
+                Step(() => Click(Top("Frm_SupplierPiaoPay"), "btn_Close"));
+            }
+            Step(() => { Say("supplier list after paying:"); List(dgv, "名称", "应付额"); Shot("supplier_list_after"); });
+            Step(() => frm.Close());
+            Run(frm);
+        }
+
+        /// <summary>
+        /// Customer receipts: two wholesale customers entered owing 900 and 650; for each the receipt window (as
+        /// 用户收款 opens it) takes a direct receipt (400, then 150) through 对应收额直接收款; it then shows 500 and 500.
+        /// </summary>
+        static void Job_Customer()
+        {
+            o_Customer_P[] customers = { Customer("仁和大药房", 900m), Customer("百姓药店", 650m) };
+            string[] amounts = { "400", "150" };
+            Form host = new Form { Text = "用户收款" };
+            Fill(host);
+            for (int i = 0; i < customers.Length; i++)
+            {
+                o_Customer_P c = customers[i];
+                string amount = amounts[i];
+                Step(() =>
+                {
+                    Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay();
+                    frm._oCustomer_P = biz_Customer_P.Query_oByID(c.顾客ID.ToString());
+                    frm.TopLevel = false;
+                    host.Controls.Add(frm);
+                    frm.Dock = DockStyle.Fill;
+                    frm.Show();
+                    Say("receivable of " + c.顾客名称 + " before: " + Find<Label>(frm, "lb_应付额2").Text);
+                });
+                Step(() => Shot("customer_pay_" + c.顾客名称));
+                Pay_直接("Frm_CustomerPiaoPay", "btn_对应收收款", amount, "customer_pay_dialog_" + c.顾客名称);
+                Step(() => Shot("customer_paid_" + c.顾客名称));
+                Step(() => Top("Frm_CustomerPiaoPay").Close());
+            }
+            Step(() =>
+            {
+                foreach (o_Customer_P c in customers)
+                    Say("receivable of " + c.顾客名称 + " read back: " + biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额.ToString("0.00"));
+                host.Close();
+            });
+            Run(host);
+        }
+
         #endregion
     }
 }

@@ -48,9 +48,9 @@ namespace ItemsSetting
         }
 
         /// <summary>
-        /// 刷新资产列表
+        /// 刷新资产列表，并选中名称为 str_选中名称 的一项(它的内容显示在编辑区)
         /// </summary>
-        private void RefreshData()
+        private void RefreshData(string str_选中名称 = "")
         {
             _osZiChan = biz_Finance_ZiChan.QueryAll();
             List<o_Finance_ZiChan> list = new List<o_Finance_ZiChan>();
@@ -64,6 +64,8 @@ namespace ItemsSetting
             }
             dgv_Main.DataSource = list.Count == 0 ? null : list;
             txt_合计.Text = "共 " + list.Count + " 项";
+            foreach (DataGridViewRow row in dgv_Main.Rows)
+                if (DataType.string_from_obj(row.Cells["名称"].Value) == str_选中名称) dgv_Main.CurrentCell = row.Cells["名称"];
         }
 
         private o_Finance_ZiChan Get_当前资产()
@@ -134,7 +136,7 @@ namespace ItemsSetting
                 MessageBox.Show("新增资产时出错！");
                 return;
             }
-            RefreshData();
+            RefreshData(o.名称);
         }
 
         private void btn_修改_Click(object sender, EventArgs e)
@@ -152,7 +154,7 @@ namespace ItemsSetting
                 MessageBox.Show("修改资产时出错！");
                 return;
             }
-            RefreshData();
+            RefreshData(o.名称);
         }
 
         protected override void Dispose(bool disposing)

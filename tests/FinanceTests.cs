@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Parameters;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// Finance's jobs (006) through its own windows and Parameters.Biz_Transact, as the pay windows join them,
+    /// against the SQL Server stand-in (started on the port of the shipped ConnectMsg.xml before the tests).
+    /// </summary>
+    public class FinanceTests : IDisposable
+    {
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "FinanceTests_" + Guid.NewGuid().ToString("N"));
+        readonly string _oldLog = global_Set.save_log_Path, _oldConn = global_Set.xml_ConnectMsg, _oldName = global_Set.sNowOperatorName;
+        readonly Type_Shop _oldShop = global_Set.ShopType;
+        readonly string _tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        public FinanceTests()
+        {
+            Directory.CreateDirectory(_dir);
+            global_Set.save_log_Path = _dir;
+            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
+            ConnectMsg conMsg = new ConnectMsg();
+            Assert.True(conMsg.Read_XML_File());
+            Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
+            global_Set.sNowOperatorName = "管理员";
+            global_Set.ShopType = Type_Shop.批发;
+        }
+
+        public void Dispose()
+        {
+            base_db.dbFunction.CloseConnect();
+            global_Set.save_log_Path = _oldLog;
+            global_Set.xml_ConnectMsg = _oldConn;
+            global_Set.sNowOperatorName = _oldName;
+            global_Set.ShopType = _oldShop;
+            Directory.Delete(_dir, true);
+        }
+
+        #region 窗口脚本
+        /// <summary>
+        /// Runs the steps one after another once the window's message loop runs, each outside the timer's tick so
+        /// that the next step comes while one waits in a modal window (a message box); a failing step closes every
+        /// window, and Run rethrows it.
+        /// </summary>
+        class Script
+        {
+            readonly Queue<Action> _steps = new Queue<Action>();
+            public readonly List<string> Messages = new List<string>();
+            Exception _failure;
+
+            public Script Step(Action a) { _steps.Enqueue(a); return this; }
+
+            /// <summary>Answers the message box on top with the button of that result, keeping its text.</summary>
+            public Script Answer(DialogResult r)
+            {
+                return Step(() =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().Last();
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Assert.NotNull(text);
+                    Messages.Add((string)text.GetValue(box));
+                    box.DialogResult = r;
+                    box.Close();
+                });
+            }
+
+            public DialogResult Run(Form frm)
+            {
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    if (_steps.Count == 0) { t.Stop(); return; }
+                    Action a = _steps.Dequeue();
+                    frm.BeginInvoke(new Action(() =>
+                    {
+                        try { a(); }
+                        catch (Exception ex)
+                        {
+                            _failure = _failure ?? ex;
+                            _steps.Clear();
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Close();
+                        }
+                    }));
+                };
+                frm.Shown += (s, e) => t.Start();
+                DialogResult result = frm.ShowDialog();
+                t.Dispose();
+                if (_failure != null) throw new Exception("step in a window failed", _failure);
+                return result;
+            }
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First();
+        }
+
+        static void Click(Control parent, string name)
+        {
+            Control c = Find<Control>(parent, name);
+            c.GetType().GetMethod("PerformClick").Invoke(c, null);
+        }
+        #endregion
+
+        o_Supplier NewSupplier(string name, decimal 应付额)
+        {
+            int id = 0;
+            Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = name + _tag, 全称 = name + _tag + "有限公司", 应付额 = 应付额 }, ref id), base_db.dbFunction.sErrMsg);
+            return biz_Supplier.Query_oByID(id.ToString());
+        }
+
+        o_Customer_P NewCustomer(string name, decimal 应收额)
+        {
+            int id = 0;
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = name + _tag, 应收额 = 应收额 }, ref id), base_db.dbFunction.sErrMsg);
+            return biz_Customer_P.Query_oByID(id.ToString());
+        }
+
+        /// <summary>
+        /// The pay dialog as the direct-pay buttons of the supplier and customer pay windows open it: OK with no
+        /// amount is refused; with an amount and the confirmation it returns the record, which Biz_Transact saves.
+        /// </summary>
+        string Pay(Finance.FrmD_Pay_应收应付 frm, string amount, Script script)
+        {
+            script.Step(() =>
+            {
+                Find<TextBox>(frm, "txt_实际收付金额").Text = "";
+                Find<TextBox>(frm, "txt_优惠金额").Text = "";
+                Click(frm, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() =>
+            {
+                Find<TextBox>(frm, "txt_实际收付金额").Text = amount;
+                Click(frm, "btn_Ok");
+            }).Answer(DialogResult.OK);
+            Assert.Equal(DialogResult.OK, script.Run(frm));
+            Assert.StartsWith("[优惠金额]和[实际收付金额]必须录入其中一项", script.Messages[0]);
+            return Biz_Transact.Save_YingSF_财务(frm._oYingFuRec, null);
+        }
+
+        [Fact]
+        public void A_supplier_paid_directly_owes_less_and_an_empty_amount_is_refused()
+        {
+            o_Supplier s = NewSupplier("华北医药", 1200m);
+            Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today };
+            Assert.Equal("", Pay(frm, "500", new Script()));
+            Assert.Equal(700m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 金额 from tb_YingSF where 付款记录ID = " + frm._oYingFuRec.付款记录ID);
+            Assert.Equal("付款", ds.Tables[0].Rows[0]["收款或付款"]);
+            Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));
+        }
+
+        [Fact]
+        public void A_wholesale_customer_receipt_lowers_the_receivable()
+        {
+            o_Customer_P c = NewCustomer("仁和大药房", 900m);
+            Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.收款, _oCustomer_P = c, _JinE_应收付 = c.应收额, _日期 = DateTime.Today };
+            Assert.Equal("", Pay(frm, "400", new Script()));
+            Assert.Equal(500m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
+            Assert.Equal("收款", base_db.dbFunction.GetStringValue("select 收款或付款 from tb_YingSF where 付款记录ID = " + frm._oYingFuRec.付款记录ID));
+        }
+
+        [Fact]
+        public void A_voided_payment_gives_the_payable_back_once()
+        {
+            o_Supplier s = NewSupplier("康泰药业", 800m);
+            o_YingSF_rec rec = new o_YingSF_rec { 单位ID = s.供应商ID, 门店ID = 1, 日期 = DateTime.Today, 收款或付款 = Type_Pay.付款.ToString(), 来源 = Type_YingSF.零售账户.ToString(), 金额 = 300m, 优惠额 = 20m };
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(rec, null));
+            Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+
+            Assert.Equal("", Biz_Transact.Kill_YingSF_Record(rec));
+            Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+            Assert.Equal(1, base_db.dbFunction.GetIntValue("select count(*) from YingSF_rec_Invalid where 付款记录ID = " + rec.付款记录ID));
+            Assert.Equal("该记录已作废", Biz_Transact.Kill_YingSF_Record(rec));
+            Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+        }
+
+        [Fact]
+        public void Invoicing_a_customers_tickets_records_the_invoice_and_what_is_left_to_invoice()
+        {
+            o_Customer_P c = NewCustomer("百姓药店", 500m);
+            int[] ids = new int[2];
+            decimal[] amounts = { 300m, 200m };
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 未开票金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
+
+            Finance.FrmD_开票_对批发顾客 frm = new Finance.FrmD_开票_对批发顾客 { _oCustomer_P = c, _strPiaoIDs = ids[0] + "," + ids[1] };
+            Script script = new Script();
+            script.Step(() => Click(frm, "btn_Ok")).Answer(DialogResult.OK).Step(() =>
+            {
+                Find<TextBox>(frm, "txt_发票号").Text = "FP" + _tag;
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                dgv.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["票ID"].Value == ids[1]).Cells["本次开票金额"].Value = "100";
+                Click(frm, "btn_Ok");
+            });
+            Assert.Equal(DialogResult.OK, script.Run(frm));
+            Assert.Equal("发票号不能为空！", script.Messages[0]);
+
+            o_Piao_Out p0 = biz_Piao_Out.Query_oByID(ids[0].ToString()), p1 = biz_Piao_Out.Query_oByID(ids[1].ToString());
+            Assert.Equal(new[] { 300m, 0m, 100m, 100m }, new[] { p0.已开票金额, p0.未开票金额, p1.已开票金额, p1.未开票金额 });
+            o_FaPiaoRecord f = biz_FaPiaoRecord.Query_oByCond("单据号 = 'FP" + _tag + "'");
+            Assert.Equal("销项发票", f.发票类型);
+            Assert.Equal(400m, f.票面金额);
+        }
+
+        [Fact]
+        public void A_payment_method_is_added_once_by_name()
+        {
+            string name = "招商银行" + _tag;
+            ItemsSetting.Frm_ZiChan frm = new ItemsSetting.Frm_ZiChan();
+            Script script = new Script();
+            script.Step(() =>
+            {
+                Find<ComboBox>(frm, "cb_资产类别").Text = "银行账户";
+                Find<TextBox>(frm, "txt_名称").Text = name;
+                Click(frm, "btn_新增");
+                Click(frm, "btn_新增");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal("已有同名的资产【" + name + "】！", script.Messages[0]);
+            os_Finance_ZiChan os = biz_Finance_ZiChan.Query_osByCond("where 名称 = '" + name + "'");
+            Assert.Single(os.objs);
+            Assert.Equal("银行账户", os.objs[0].资产类别);
+        }
+    }
+}
