@@ -265,7 +265,10 @@ namespace FinanceTry
         {
             o_Customer_P[] customers = { Customer("仁和大药房", 900m), Customer("百姓药店", 650m) };
             string[] amounts = { "400", "150" };
-            Form host = new Form { Text = "用户收款" };
+            // 用户收款 lists its customers only in the single-shop and chain editions (单店, 连锁), where the receipt
+            // window is not given a wholesale customer; the wholesale receipt window is put into its edit container
+            // as its 收款 button does.
+            Form host = new Finance.Frm_CustomerPay();
             Fill(host);
             for (int i = 0; i < customers.Length; i++)
             {
@@ -273,18 +276,24 @@ namespace FinanceTry
                 string amount = amounts[i];
                 Step(() =>
                 {
+                    Panel panel = Find<Panel>(host, "panel_编辑窗口容器");
+                    panel.Width = 3; panel.Height = 3; panel.Dock = DockStyle.None;
+                    panel.Controls.Clear();
+                    panel.Visible = true;
                     Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay();
-                    frm._oCustomer_P = biz_Customer_P.Query_oByID(c.顾客ID.ToString());
                     frm.TopLevel = false;
-                    host.Controls.Add(frm);
-                    frm.Dock = DockStyle.Fill;
+                    frm._oCustomer_P = biz_Customer_P.Query_oByID(c.顾客ID.ToString());
                     frm.Show();
+                    panel.Controls.Add(frm);
+                    frm.Dock = DockStyle.Fill;
+                    ((Control)typeof(FrmBaseFrame).GetField("panel_Top", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(host)).Visible = false;
+                    panel.Dock = DockStyle.Fill;
                     Say("receivable of " + c.顾客名称 + " before: " + Find<Label>(frm, "lb_应付额2").Text);
                 });
                 Step(() => Shot("customer_pay_" + c.顾客名称));
                 Pay_直接("Frm_CustomerPiaoPay", "btn_对应收收款", amount, "customer_pay_dialog_" + c.顾客名称);
                 Step(() => Shot("customer_paid_" + c.顾客名称));
-                Step(() => Top("Frm_CustomerPiaoPay").Close());
+                Step(() => Click(Top("Frm_CustomerPiaoPay"), "btn_Close"));
             }
             Step(() =>
             {
