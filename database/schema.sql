@@ -148,8 +148,6 @@ GO
 CREATE TABLE 角色 (
     角色ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     角色名称 nvarchar(50) NOT NULL,
-    角色类别 nvarchar(50) NULL,  -- RightManage (010): the shop type the role is for
-    权限值 nvarchar(10) NULL,    -- RightManage (010): '1' in use
     备注 nvarchar(500) NULL
 )
 GO
@@ -210,16 +208,6 @@ SELECT o.*, N'否' AS 是否删除, '' AS 权限 FROM 操作员 o
 GO
 CREATE VIEW cy_Operator AS
 SELECT o.*, o.门店ID AS shopID FROM 操作员 o
-GO
-
--- Departments (Parameters.o_Dept, db_Dept): an operator's 科室ID.
-CREATE TABLE Dept (
-    部门ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    所属门店ID int NULL,
-    名称 nvarchar(100) NULL,
-    负责人 nvarchar(50) NULL,
-    备注 nvarchar(500) NULL
-)
 GO
 
 -- First start: the rights of the operator windows, held by the first operator so that rights can be managed:
@@ -312,6 +300,12 @@ GO
 
 -- Goods live in the Parameters schema (db_Goods writes [Parameters].[Goods]).
 CREATE SCHEMA Parameters
+GO
+
+-- Roles carry their shop type and an enabled mark (Frm_OperatorRight lists 角色类别 = shop type and 权限值 = '1').
+ALTER TABLE 角色 ADD 角色类别 nvarchar(50) NULL
+GO
+ALTER TABLE 角色 ADD 权限值 nvarchar(10) NULL
 GO
 
 -- o_Agreement_Supplier (db_Agreement_Supplier)
@@ -522,6 +516,16 @@ CREATE TABLE DayCheck_Supplier (
     [应付额] decimal(18,4) NULL,
     [预付款] decimal(18,4) NULL,
     PRIMARY KEY ([供应商ID])
+)
+GO
+
+-- o_Dept (db_Dept)
+CREATE TABLE Dept (
+    [部门ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [所属门店ID] int NULL,
+    [名称] nvarchar(200) NULL,
+    [负责人] nvarchar(200) NULL,
+    [备注] nvarchar(1000) NULL
 )
 GO
 

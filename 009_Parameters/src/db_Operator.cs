@@ -1,23 +1,18 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Frame;
-using Frame.Database;
 
 namespace Parameters
 {
-    /// <summary>
-    /// 操作员表的数据访问
-    /// </summary>
-    public class db_Operator : base_db
+    public class db_Operator : Frame.Database.base_db
     {
         public db_Operator()
         {
         }
 
-        private SqlBuilder sql_操作员(o_Operator obj1)
+        public bool Insert(o_Operator obj1)
         {
-            SqlBuilder sb = new SqlBuilder();
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("操作员");
             sb.AddField("门店ID", obj1.门店ID);
             sb.AddField("科室ID", obj1.科室ID);
@@ -42,82 +37,125 @@ namespace Parameters
             sb.AddField("信息员", obj1.信息员);
             sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
             sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
-            return sb;
-        }
-
-        public bool Insert(o_Operator obj1)
-        {
-            return dbFunction.ExecuteSQL(sql_操作员(obj1).GetSql_Insert());
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql);
         }
 
         public bool Insert(o_Operator obj1, ref int autoID)
         {
-            return dbFunction.ExecuteSQL(sql_操作员(obj1).GetSql_Insert(), ref autoID);
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("操作员");
+            sb.AddField("门店ID", obj1.门店ID);
+            sb.AddField("科室ID", obj1.科室ID);
+            sb.AddField("输入码", obj1.输入码);
+            sb.AddField("权限类别", obj1.权限类别);
+            sb.AddField("姓名", obj1.姓名);
+            sb.AddField("性别", obj1.性别);
+            sb.AddField("有效日期", obj1.有效日期);
+            sb.AddField("联系方式", obj1.联系方式);
+            sb.AddField("密码", obj1.密码);
+            sb.AddField("是否停用", obj1.是否停用);
+            sb.AddField("销售优惠限额", obj1.销售优惠限额);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("折扣分类使用权", obj1.折扣分类使用权);
+            sb.AddField("折扣分类使用ID", obj1.折扣分类使用ID);
+            sb.AddField("启用折扣分类使用权", obj1.启用折扣分类使用权);
+            sb.AddField("商品进价信息查看权", obj1.商品进价信息查看权);
+            sb.AddField("查询门店IDs", obj1.查询门店IDs);
+            sb.AddField("编号", obj1.编号);
+            sb.AddField("岗位", obj1.岗位);
+            sb.AddField("指纹特征", obj1.指纹特征);
+            sb.AddField("信息员", obj1.信息员);
+            sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
+            sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
+            string strSql = sb.GetSql_Insert();
+            return dbFunction.ExecuteSQL(strSql, ref autoID);
         }
 
         public bool Update(o_Operator obj1)
         {
-            SqlBuilder sb = sql_操作员(obj1);
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("操作员");
+            sb.AddField("门店ID", obj1.门店ID);
+            sb.AddField("科室ID", obj1.科室ID);
+            sb.AddField("输入码", obj1.输入码);
+            sb.AddField("权限类别", obj1.权限类别);
+            sb.AddField("姓名", obj1.姓名);
+            sb.AddField("性别", obj1.性别);
+            sb.AddField("有效日期", obj1.有效日期);
+            sb.AddField("联系方式", obj1.联系方式);
+            sb.AddField("密码", obj1.密码);
+            sb.AddField("是否停用", obj1.是否停用);
+            sb.AddField("销售优惠限额", obj1.销售优惠限额);
+            sb.AddField("备注", obj1.备注);
+            sb.AddField("折扣分类使用权", obj1.折扣分类使用权);
+            sb.AddField("折扣分类使用ID", obj1.折扣分类使用ID);
+            sb.AddField("启用折扣分类使用权", obj1.启用折扣分类使用权);
+            sb.AddField("商品进价信息查看权", obj1.商品进价信息查看权);
+            sb.AddField("查询门店IDs", obj1.查询门店IDs);
+            sb.AddField("编号", obj1.编号);
+            sb.AddField("岗位", obj1.岗位);
+            sb.AddField("指纹特征", obj1.指纹特征);
+            sb.AddField("信息员", obj1.信息员);
+            sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
+            sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
             sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
-            return dbFunction.ExecuteSQL(sb.GetSql_Update());
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
         }
 
         /// <summary>
-        /// 修改操作员，并把这次修改的事由(如 CstR_Log.密码置空)记入程序日志
+        /// 只改 fieldList 中的字段；调用者传的不是字段名而是修改事由(如 CstR_Log.密码置空、"售价管理范围")时，
+        /// 改全部字段并把事由记入程序日志
         /// </summary>
-        public bool Update(o_Operator obj1, string str_修改事由)
+        public bool Update(o_Operator obj1, string fieldList)
         {
-            bool r = Update(obj1);
-            SaveLog.Write_App("操作员 " + obj1.操作员ID + " " + obj1.姓名 + " " + str_修改事由 + (r ? "" : " 失败"));
-            return r;
+            foreach (string f in fieldList.Split(','))
+            {
+                if (typeof(o_Operator).GetProperty(f.Trim()) == null)
+                {
+                    bool r = Update(obj1);
+                    Frame.SaveLog.Write_App("操作员 " + obj1.操作员ID + " " + obj1.姓名 + " " + fieldList + (r ? "" : " 失败"));
+                    return r;
+                }
+            }
+            Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
+            sb.SetTableName("操作员");
+            string[] fields = fieldList.Split(',');
+            for (int i = 0; i < fields.Length; i++)
+            {
+                if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
+            }
+            sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
+            string strSql = sb.GetSql_Update();
+            return dbFunction.ExecuteSQL(strSql);
         }
 
         public bool Delete(string str_操作员ID)
         {
-            return dbFunction.ExecuteSQL("/*db_Operator.Delete()*/delete from 操作员 where 操作员ID = @操作员ID", new SqlParameter("@操作员ID", str_操作员ID))
-                && !dbFunction.isModiZero;
+            string strSql = "delete from 操作员 where 操作员ID=@ID1";
+            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
         public DataSet SelectAll()
         {
-            return dbFunction.GetDataSet("/*db_Operator.SelectAll()*/select * from 操作员 order by 操作员ID");
+            string strSql = "select * from 操作员 order by 操作员ID";
+            return dbFunction.GetDataSet(strSql);
         }
 
         public DataSet SelectByID(string str_操作员ID)
         {
-            int id;
-            if (!int.TryParse(str_操作员ID, out id)) return null;
-            return dbFunction.GetDataSet("/*db_Operator.SelectByID()*/select * from 操作员 where 操作员ID = " + id);
+            string strSql = "select * from 操作员 where 操作员ID=@ID1";
+            return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
         /// <summary>
-        /// 按条件查操作员；条件可用 权限操作员状态('2' 在用)和 操作员门店ID
+        /// 按条件查操作员；条件还可用 权限操作员状态('2' 在用)和 操作员门店ID (视图 v_操作员)
         /// </summary>
         public DataSet SelectByCond(string cond)
         {
-            return dbFunction.GetDataSet("/*db_Operator.SelectByCond()*/select * from v_操作员 where " + cond + " order by 操作员ID");
-        }
-
-        /// <summary>
-        /// 条件，或是一整条 select 语句(调用者自己写出查询时原样执行)
-        /// </summary>
-        public DataSet SelectAllByCond(string cond)
-        {
-            if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
-                return dbFunction.GetDataSet("/*db_Operator.SelectAllByCond()*/" + cond);
-            return dbFunction.GetDataSet("/*db_Operator.SelectAllByCond()*/select * from 操作员 where " + cond + " order by 操作员ID");
-        }
-
-        /// <summary>
-        /// 操作员详细信息(带所属门店、所属部门名称)，门店表别名 Shop(门店信息ID)
-        /// </summary>
-        public DataSet SelectByCond_操作员详细信息(string cond)
-        {
-            string sql = "/*db_Operator.SelectByCond_操作员详细信息()*/select Operator.*, Shop.名称 as 所属门店, Dept.名称 as 所属部门, "
-                + "case when isnull(Operator.指纹特征, '') = '' then '' else '已采集' end as 指纹 "
-                + "from 操作员 Operator left join (select 门店ID as 门店信息ID, 名称 from 门店) Shop on Operator.门店ID = Shop.门店信息ID "
-                + "left join Dept on Operator.科室ID = Dept.部门ID where " + cond + " order by Operator.操作员ID";
-            return dbFunction.GetDataSet(sql);
+            string strSql = "select * from v_操作员 where " + cond;
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
@@ -128,6 +166,29 @@ namespace Parameters
             string strSql = "select * from 操作员 where 操作员ID " + (strYesNo == "是" ? "in" : "not in")
                 + " (select 操作员ID from 操作员角色 where 角色ID=@角色ID) order by 操作员ID";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@角色ID", strRoleID));
+        }
+
+        /// <summary>
+        /// 条件，或调用者自己写出的一整条 select 语句(原样执行)
+        /// </summary>
+        public DataSet SelectAllByCond(string cond)
+        {
+            if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
+                return dbFunction.GetDataSet(cond);
+            string strSql = "select * from 操作员 where " + cond + " order by 操作员ID";
+            return dbFunction.GetDataSet(strSql);
+        }
+
+        /// <summary>
+        /// 操作员及其门店名称; 条件中门店为 Shop.门店信息ID
+        /// </summary>
+        public DataSet SelectByCond_操作员详细信息(string cond)
+        {
+            string strSql = "select a.*,Shop.门店名称,Shop.门店名称 as 所属门店,Dept.名称 as 所属部门,"
+                + "case when isnull(a.指纹特征,'')='' then '' else '已采集' end as 指纹"
+                + " from 操作员 a left join (select 门店ID as 门店信息ID,名称 as 门店名称 from 门店) Shop"
+                + " on a.门店ID=Shop.门店信息ID left join Dept on a.科室ID=Dept.部门ID where " + cond + " order by a.操作员ID";
+            return dbFunction.GetDataSet(strSql);
         }
 
         /// <summary>
