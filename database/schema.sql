@@ -232,6 +232,68 @@ GO
 
 -- ===== end of RightManage (010) and Common (003) =====
 
+-- ===== Finance (006): receivables and payables, payment methods, invoices, expenses =====
+
+-- Payment methods and accounts (Parameters.o_Finance_ZiChan, db_Finance_ZiChan; set up in
+-- ItemsSetting.Frm_ZiChan): 资产类别 现金, 银行账户, 预付款, 定金, 客户预收款, 供应商预收款, 医保.
+-- Paying with 预付款/定金/客户预收款/供应商预收款 draws on the unit's advance (Biz_Transact).
+CREATE TABLE finance_ZiChan (
+    资产分类ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    资产类别 nvarchar(50) NULL,
+    名称 nvarchar(100) NOT NULL,
+    金额 decimal(18,4) NOT NULL DEFAULT 0,
+    图片编号 nvarchar(100) NULL,
+    备注 nvarchar(500) NULL,
+    是否停用 int NOT NULL DEFAULT 0
+)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'现金', N'现金', 0, 0)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'银行账户', N'银行汇款', 0, 0)
+GO
+INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
+GO
+
+-- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, className the
+-- dictionary; the expense items (FrmD_Edit费用项目, Frm_ExpenseRecord's tree) are the rows not limited to
+-- a department (只看科室 '').
+CREATE TABLE contracts (
+    MainID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    className nvarchar(50) NULL,
+    类别 nvarchar(50) NULL,
+    名称 nvarchar(100) NULL,
+    序号 int NULL,
+    备注 nvarchar(500) NULL,
+    提成比例 decimal(18,4) NULL,
+    利润百分比提成 decimal(18,4) NULL,
+    消费多少元积1分 decimal(18,4) NULL,
+    只看科室 nvarchar(100) NOT NULL DEFAULT ''
+)
+GO
+
+-- Busy marks (Parameters.o_BusyState; Common.CommonBiz.Set_票忙状态/Cancel_票忙状态): a workstation (本机号)
+-- working on a ticket or a unit for a function (功能, a BusyState_功能 name), such as paying a supplier
+-- (往来帐款); another workstation is refused the same. db_BusyState writes BusyState, biz_BusyState reads
+-- tBusyState: the view.
+CREATE TABLE BusyState (
+    本机号 int NOT NULL,
+    功能 nvarchar(50) NOT NULL,
+    打开票ID int NULL,
+    门店ID int NULL,
+    操作员ID int NULL,
+    操作员名称 nvarchar(50) NULL,
+    PRIMARY KEY (本机号, 功能)
+)
+GO
+CREATE VIEW tBusyState AS SELECT * FROM BusyState
+GO
+
+-- Receipts and payments (tb_YingSF), the tickets they settle (YingSF_rec_detail), voided ones
+-- (YingSF_rec_Invalid) and invoices (FaPiaoRecord, FaPiaoRecord_detail) stand in the Parameters section.
+-- Receipts and payments are saved and voided by Parameters.Biz_Transact; tb_YingSF.已作废 is a bit, read
+-- back as True/False as the Finance windows compare it (0 as saved, 1 once voided).
+
+-- ===== end of Finance (006) =====
 -- ===== Parameters (009): tables of the entity, data and business classes written for Parameters, and the
 -- tables of the existing Parameters classes they read or write. One table per family, its columns named and
 -- typed as the family's o_ entity (int, nvarchar, decimal, datetime, varbinary for pictures and files). =====
@@ -2278,7 +2340,7 @@ CREATE TABLE tb_YingSF (
     [付款人] nvarchar(200) NULL,
     [收款人] nvarchar(200) NULL,
     [操作员] nvarchar(200) NULL,
-    [已作废] nvarchar(200) NULL,
+    [已作废] bit NOT NULL DEFAULT 0,
     [备注] nvarchar(1000) NULL,
     [开户行] nvarchar(200) NULL,
     [帐号] nvarchar(200) NULL,
