@@ -2504,7 +2504,8 @@ GO
 
 -- The main window's menu is the signed-in operator's menu-button rights (权限类别 '按钮', read by
 -- biz_Right.read_当前操作员权限): a row with 上级菜单ID 0 is a menu; a row under it opens the window whose class is
--- 程序访问名称 in the assembly DLL名称 (附加信息, when set, is the window's FunctionName; 是否模式窗口 1 opens it modal).
+-- 程序访问名称 in the assembly DLL名称 (附加信息, when set, is the window's FunctionName; 是否模式窗口 1 opens it modal;
+-- 是否MDI窗口 1 opens it over the whole working area, for the windows that shrink themselves until the main window sizes them).
 -- Windows whose part is not built yet are not listed. A window is added with one row here, above the grant at the end.
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2000, N'按钮', 1, 2, N'工具', 0, NULL, NULL, N'框架的工具')
 GO
@@ -2598,13 +2599,89 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (2300, N'按钮', 1, 5, N'财务', 0, NULL, NULL, N'应收应付、开票、费用')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2301, N'按钮', 2, 1, N'开票查询', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询')
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息) VALUES (2301, N'按钮', 2, 1, N'开票查询_供应商', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询', N'供应商')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2302, N'按钮', 2, 2, N'采购退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_采购退补价查询')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2303, N'按钮', 2, 3, N'销售退补价查询', 2300, N'Finance.dll', N'Finance.FrmQ_销售退补价查询')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称) VALUES (2304, N'按钮', 2, 4, N'预售款往来查询', 2300, N'Finance.dll', N'Finance.FrmQ_预售款往来查询')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2240, N'按钮', 2, 40, N'采购查询', 2200, N'Query.dll', N'Query.FrmQ_采购查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2241, N'按钮', 2, 41, N'采购订单', 2200, N'Query.dll', N'Query.FrmQ_采购订单', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2242, N'按钮', 2, 42, N'购进记录查询', 2200, N'Query.dll', N'Query.FrmQ_购进记录查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2243, N'按钮', 2, 43, N'采购开票查询', 2200, N'Query.dll', N'Query.FrmQ_采购开票查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2244, N'按钮', 2, 44, N'采购曲线图', 2200, N'Query.dll', N'Query.FrmQ_采购曲线图', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2245, N'按钮', 2, 45, N'销售查询', 2200, N'Query.dll', N'Query.FrmQ_销售查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2246, N'按钮', 2, 46, N'销售开票查询', 2200, N'Query.dll', N'Query.FrmQ_销售开票查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2247, N'按钮', 2, 47, N'销售报表', 2200, N'Query.dll', N'Query.FrmQ_销售报表', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2248, N'按钮', 2, 48, N'北京医保销售查询', 2200, N'Query.dll', N'Query.FrmQ_北京医保销售查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2249, N'按钮', 2, 49, N'商品进销情况报表', 2200, N'Query.dll', N'Query.FrmQ_商品进销情况报表', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2250, N'按钮', 2, 50, N'商品库存分布表', 2200, N'Query.dll', N'Query.FrmQ_商品库存分布表', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2251, N'按钮', 2, 51, N'总部库存对比', 2200, N'Query.dll', N'Query.FrmQ_总部库存对比', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2252, N'按钮', 2, 52, N'药品拆零查询', 2200, N'Query.dll', N'Query.FrmQ_药品拆零查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2253, N'按钮', 2, 53, N'经营日期', 2200, N'Query.dll', N'Query.FrmQ_经营日期', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2254, N'按钮', 2, 54, N'内部调库查询', 2200, N'Query.dll', N'Query.FrmQ_内部调库查询', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2255, N'按钮', 2, 55, N'会员查询报表', 2200, N'Query.dll', N'Query.FrmQ_会员查询报表', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2256, N'按钮', 2, 56, N'预警中心', 2200, N'Query.dll', N'Query.FrmQ_预警中心', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2257, N'按钮', 2, 57, N'提醒中心', 2200, N'Query.dll', N'Query.FrmQ_提醒中心', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2258, N'按钮', 2, 58, N'库存不足预警', 2200, N'Query.dll', N'Query.FrmQ_库存不足预警', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2259, N'按钮', 2, 59, N'日报表', 2200, N'Query.dll', N'Query.FrmQ_日报表', N'日报表', 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2260, N'按钮', 2, 60, N'月报表', 2200, N'Query.dll', N'Query.FrmQ_日报表', N'月报表', 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2261, N'按钮', 2, 61, N'销售特殊药品处方查询', 2200, N'Query.dll', N'Query.FrmQ_销售特殊药品处方查询', N'销售特殊药品处方查询', 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2262, N'按钮', 2, 62, N'促销活动查询_联盟总部', 2200, N'Query.dll', N'Query.Frm_促销活动查询', N'联盟总部', 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2305, N'按钮', 2, 5, N'供应商付款', 2300, N'Finance.dll', N'Finance.Frm_SupplierPay', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2306, N'按钮', 2, 6, N'应收款确认', 2300, N'Finance.dll', N'Finance.Frm_SupplierPay', N'应收款确认', 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2307, N'按钮', 2, 7, N'用户收款', 2300, N'Finance.dll', N'Finance.Frm_CustomerPay', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2308, N'按钮', 2, 8, N'应付款确认', 2300, N'Finance.dll', N'Finance.Frm_SupplierPay_应付款确认', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2309, N'按钮', 2, 9, N'应收管理_配送总部', 2300, N'Finance.dll', N'Finance.Frm_应收管理_配送总部', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2310, N'按钮', 2, 10, N'应付管理_配送分店', 2300, N'Finance.dll', N'Finance.Frm_应付管理_配送分店', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2313, N'按钮', 2, 13, N'开票管理_批发顾客', 2300, N'Finance.dll', N'Finance.Frm_开票管理_批发顾客', NULL, 1)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2314, N'按钮', 2, 14, N'销货税票清单', 2300, N'Finance.dll', N'Finance.Frm_销货税票清单', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2315, N'按钮', 2, 15, N'费用记录', 2300, N'Finance.dll', N'Finance.Frm_ExpenseRecord', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2316, N'按钮', 2, 16, N'医保回款', 2300, N'Finance.dll', N'Finance.Frm_医保回款', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2317, N'按钮', 2, 17, N'业务员账期管理', 2300, N'Finance.dll', N'Finance.Frm_业务员账期管理', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2318, N'按钮', 2, 18, N'批发顾客管理', 2300, N'Finance.dll', N'Finance.Frm_批发顾客管理', NULL, 0)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2319, N'按钮', 2, 19, N'开票查询_批发顾客', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询', N'批发顾客', 0)
 GO
 -- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2901, N'按钮', 1, 0, N'英文_窗口_日结账窗口', 0, N'强制日结账时的日结账窗口')

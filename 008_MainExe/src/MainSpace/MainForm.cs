@@ -146,7 +146,7 @@ namespace MainExe.MainSpace
         }
 
         /// <summary>
-        /// 打开菜单项的窗口: 功能名称为附加信息(没有时为菜单标题); 对话框和模式窗口以模式打开
+        /// 打开菜单项的窗口: 功能名称为附加信息(没有时为菜单标题); 对话框和模式窗口以模式打开; MDI窗口占满屏幕工作区
         /// </summary>
         private void open(o_Right o, Type t)
         {
@@ -155,6 +155,7 @@ namespace MainExe.MainSpace
                 global_Set.sCurrentWindowName = o.菜单标题;
                 Form frm = (Form)Activator.CreateInstance(t);
                 if (frm is FrmBaseFrame) ((FrmBaseFrame)frm).FunctionName = o.附加信息 != "" ? o.附加信息 : o.菜单标题;
+                if (o.是否MDI窗口 == 1) { frm.StartPosition = FormStartPosition.Manual; frm.Bounds = Screen.FromControl(this).WorkingArea; }
                 if (o.是否模式窗口 == 1 || frm is FrmBaseDialog) { frm.ShowDialog(this); frm.Dispose(); }
                 else frm.Show(this);
             }
