@@ -168,6 +168,45 @@ namespace Pharmacy.Tests
             Assert.Equal("收款", base_db.dbFunction.GetStringValue("select 收款或付款 from tb_YingSF where 付款记录ID = " + frm._oYingFuRec.付款记录ID));
         }
 
+        /// <summary>
+        /// 用户收款 of a single shop (单店) lists the retail customers who owe something and opens the retail receipt
+        /// window (no tab for wholesale refund tickets) for the chosen one; the customer's fields are read back through
+        /// hidden names, so that window can't show his balance.
+        /// </summary>
+        [Fact]
+        public void Customer_receipts_of_a_single_shop_list_the_retail_customers_who_owe_and_open_a_receipt()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.单店;
+            int id = 0;
+            foreach (var c in new[] { ("百姓药店", 650m), ("仁和大药房", 900m), ("同济堂", 0m) })
+                Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = c.Item1 + _tag, 应收额 = c.Item2 }, ref id), base_db.dbFunction.sErrMsg);
+            Finance.Frm_CustomerPay frm = new Finance.Frm_CustomerPay();
+            string[] listed = null;
+            Finance.Frm_CustomerPiaoPay receipt = null;
+            bool refundTab = true;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                // The list leaves out the customers who owe nothing (全部或不为零 starts on 不为零); the code box filters it.
+                Find<TextBox>(frm, "txt_拼音码").Text = _tag;
+                frm.GetType().GetMethod("Refresh_顾客列表", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_顾客列表");
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["顾客名称"].Value).OrderBy(n => n.Length).ToArray();
+                dgv.CurrentCell = dgv.Rows[0].Cells["顾客名称"];
+                Click(frm, "btn_收款");
+            }).Step(() =>
+            {
+                receipt = Find<Finance.Frm_CustomerPiaoPay>(frm, "Frm_CustomerPiaoPay");
+                refundTab = ((DevComponents.DotNetBar.TabItem)receipt.GetType().GetField("tabItem_对销售退补价单据收款", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(receipt)).Visible;
+                frm.Close();
+            });
+            script.Run(frm);
+            Assert.Equal(new[] { "百姓药店" + _tag, "仁和大药房" + _tag }, listed);
+            Assert.NotNull(receipt);
+            Assert.False(refundTab);
+        }
+
         [Fact]
         public void A_voided_payment_gives_the_payable_back_once()
         {

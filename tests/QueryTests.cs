@@ -46,6 +46,7 @@ namespace Pharmacy.Tests
             db.ExecuteSQL("delete from 票入库单 where 票号 like '%" + _tag + "'");
             db.ExecuteSQL("delete from [Parameters].[Goods] where 品名 like '%" + _tag + "'");
             db.ExecuteSQL("delete from Supplier where 名称 like '%" + _tag + "'");
+            db.ExecuteSQL("delete from contracts where 名称 like '%" + _tag + "'");
             db.CloseConnect();
         }
 
@@ -164,6 +165,25 @@ namespace Pharmacy.Tests
                 Find<TextBox>(frm, "txt_输入码_近效期商品").Text = "PY5" + _tag;
                 Call(frm, "refreshData_近效期");
                 Assert.Single(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["品名_近效期商品"].Value) == "板蓝根颗粒" + _tag);
+            });
+        }
+
+        [Fact]
+        public void Intelligent_analysis_opens_with_the_goods_classes_and_their_items_in_its_category_tree()
+        {
+            foreach (var item in new[] { ("西药", "抗生素"), ("西药", "解热镇痛"), ("西药OTC", "感冒用药") })
+                Assert.True(db.ExecuteSQL("insert into contracts (className, 类别, 名称, 序号) values (@class, @class, @名称, 1)",
+                    new System.Data.SqlClient.SqlParameter("@class", item.Item1), new System.Data.SqlClient.SqlParameter("@名称", item.Item2 + _tag)), db.sErrMsg);
+
+            FrmQ_智能分析 frm = new FrmQ_智能分析();
+            Open(frm, () =>
+            {
+                TreeNode root = Find<Common.MyGoodsType>(frm, "mygoodstype").getTreeViewObj().Nodes.Cast<TreeNode>().Single();
+                Assert.True(root.IsExpanded);
+                Assert.Equal(new[] { "西药", "OTC", "中成药", "中草药", "导购" }, root.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "抗生素" + _tag, "解热镇痛" + _tag, "未分类" }, root.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).Where(t => t.EndsWith(_tag) || t == "未分类"));
+                Assert.Equal(new[] { "感冒用药" + _tag, "未分类" }, root.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text).Where(t => t.EndsWith(_tag) || t == "未分类"));
+                Assert.Empty(root.Nodes[2].Nodes);
             });
         }
 

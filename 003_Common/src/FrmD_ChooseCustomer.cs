@@ -50,7 +50,8 @@ namespace Common
         {
             // An explicit member type, or no type on a western-medicine shop, selects the
             // trading-partner (P) list. Any other type selects the store-customer (L) list.
-            if (_strType == "医药学会员" || (_strType == "" && global_Set.ShopType == Type_Shop.西药))
+            // The callers name the wholesale type 批发 ("批发", "批发顾客", "批发,加盟", "批发企业,供应商").
+            if (_strType == "医药学会员" || _strType.StartsWith("批发") || (_strType == "" && global_Set.ShopType == Type_Shop.西药))
                 _str_顾客类型 = "医药学会员";
             else
                 _str_顾客类型 = "中西药";

@@ -3,20 +3,22 @@ namespace Frame
     /// <summary>
     /// 软件(门店)类型. 同一种类型在各处有不同的叫法, 同义的名称取同一个值:
     /// 1 零售(药店), 2 批发, 3 医院; 其余各为一种.
+    /// 单店、连锁 是用户收款(Frm_CustomerPay)的叫法: 单店收零售顾客(L)的款, 连锁收批发顾客(P)的款,
+    /// 它打开的收款窗口(Frm_CustomerPiaoPay)按 零售、批发 取同一顾客, 故与 零售、批发 同值.
     /// </summary>
     public enum Type_Shop
     {
         零售 = 1, L = 1, DBrtLink = 1, Retail = 1, S_Retail = 1, Shop_零售 = 1, 药品零售 = 1, 零售版 = 1,
         药店 = 1, 药店版 = 1, Value_药店版 = 1, DrugStore = 1, DrugShop = 1, 西药店 = 1, 西药 = 1,
-        单体药店 = 1, 药品单体店 = 1, DrugstoreSingle = 1, 店铺销售 = 1, 药品 = 1,
+        单体药店 = 1, 药品单体店 = 1, DrugstoreSingle = 1, 店铺销售 = 1, 药品 = 1, 单店 = 1,
 
         批发 = 2, P = 2, DBpro = 2, Wholesale = 2, S_Wholesale = 2, Wholesaler = 2, 批发企业 = 2, 药品批发 = 2,
-        国药批发 = 2, 批发店 = 2, 药品批发公司 = 2, DrugBatWholesale = 2, 批发门店 = 2,
+        国药批发 = 2, 批发店 = 2, 药品批发公司 = 2, DrugBatWholesale = 2, 批发门店 = 2, 连锁 = 2,
 
         医院药房 = 3, Value_医院版 = 3, Shop_医院 = 3, 药房 = 3, 中药院内 = 3, 中药院内系统 = 3,
 
-        单店 = 10, 单店版 = 10, 单体门店 = 10,
-        连锁 = 11, DrugstoreChains = 11, 零售连锁企业 = 11,
+        单店版 = 10, 单体门店 = 10,
+        DrugstoreChains = 11, 零售连锁企业 = 11,
         连锁门店 = 12, 门店 = 12, 连锁_门店 = 12, 大连锁门店 = 12, InShop = 12,
         连锁总店 = 13, 总店 = 13, 总部 = 13, 连锁_总部 = 13, 小连锁总店 = 13, ZLShop = 13,
         配送中心 = 14, Distribution = 14,

@@ -180,7 +180,8 @@ namespace Parameters
         /// </summary>
         public DataSet SelectCustomerByCond(string cond, string str_排序)
         {
-            string strSql = "select * from Customer_L where " + cond + (str_排序.Trim() == "" ? "" : " order by " + str_排序);
+            // cond brings its own where, as 用户收款 (Frm_CustomerPay) gives it: " where 1=1 and ..."
+            string strSql = "select * from Customer_L " + cond + (str_排序.Trim() == "" ? "" : " order by " + str_排序);
             return dbParam.GetDataSet(strSql);
         }
 

@@ -265,9 +265,9 @@ namespace FinanceTry
         {
             o_Customer_P[] customers = { Customer("仁和大药房", 900m), Customer("百姓药店", 650m) };
             string[] amounts = { "400", "150" };
-            // 用户收款 lists its customers only in the single-shop and chain editions (单店, 连锁), where the receipt
-            // window is not given a wholesale customer; the wholesale receipt window is put into its edit container
-            // as its 收款 button does.
+            // 用户收款 reads its wholesale customers (连锁, the same as 批发) through db_Customer_P.SelectCustomerByCond,
+            // whose SQL (TOP with no count, a second WHERE) fails; the wholesale receipt window is put into its edit
+            // container as its 收款 button does.
             Form host = new Finance.Frm_CustomerPay();
             Fill(host);
             for (int i = 0; i < customers.Length; i++)
