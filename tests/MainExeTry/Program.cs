@@ -2,8 +2,8 @@
 //   MainExeTry.exe start  runs MainExe's own Main, as on a fresh install, and prints each message box it shows
 //                         ("MessageBox: <text>") before closing it, so a test can read where the start stopped.
 //   MainExeTry.exe [hbs]  starts behind the licence check: it runs MainExe's own start steps that follow the check
-//                         (local settings, database connection, server settings, daily upkeep, report engine,
-//                         main window, login, forced closing check) and then runs the main window, or with "hbs"
+//                         (local settings, database connection, server settings, daily upkeep, report engine and its
+//                         registration, main window, login, forced closing check) and then runs the main window, or with "hbs"
 //                         (MainExe's point-of-sale switch) the point-of-sale screen.
 using System;
 using System.Reflection;
@@ -39,6 +39,7 @@ namespace MainExeTry
             step("do_日常数据处理");
             step("Do_每日执行一次");
             if (!(bool)step("GridReport_注册表的自注册")) return;
+            Common.Utility.GridppReport_正版注册();
             MainForm frmMain = new MainForm("");
             frmMain.FrmReg = frmRegist;
             frmMain.Text = "主程序";
