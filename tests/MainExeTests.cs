@@ -107,11 +107,11 @@ namespace Pharmacy.Tests
         {
             Connect();
             MainForm frmMain = new MainForm("");
+            FrmD_登录 login = new FrmD_登录();
             string str_提示 = null;
             bool is_仍打开 = false;
             WhenIdle(() =>
             {
-                FrmD_登录 login = Application.OpenForms.OfType<FrmD_登录>().Single();
                 login.cb_操作员.SelectedIndex = login.cb_操作员.FindStringExact("001  管理员");
                 login.txt_密码.Text = "999";
                 Click(login);
@@ -120,8 +120,9 @@ namespace Pharmacy.Tests
                 login.txt_密码.Text = "123";
                 Click(login);
             });
-            frmMain.Login("");
+            Assert.Equal(DialogResult.OK, login.ShowDialog());
             Check();
+            frmMain.set_当前操作员(login._Operator);
             Assert.Equal("密码有误", str_提示);
             Assert.True(is_仍打开);
             Assert.True(frmMain.isLoginOk);

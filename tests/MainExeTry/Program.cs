@@ -4,7 +4,8 @@
 //   MainExeTry.exe [hbs]  starts behind the licence check: it runs MainExe's own start steps that follow the check
 //                         (local settings, database connection, server settings, daily upkeep, report engine and its
 //                         registration, main window, login, forced closing check) and then runs the main window, or with "hbs"
-//                         (MainExe's point-of-sale switch) the point-of-sale screen.
+//                         (MainExe's point-of-sale switch) the point-of-sale screen. The login is the program's login window; the
+//                         server login check after it (MainForm.Login) is a licence check, and the try begins behind it.
 using System;
 using System.Reflection;
 using System.Windows.Forms;
@@ -44,7 +45,11 @@ namespace MainExeTry
             frmMain.FrmReg = frmRegist;
             frmMain.Text = "主程序";
             frmMain.FirstRun_欢迎界面();
-            frmMain.Login("");
+            // The login window and its password check; the server login check that MainForm.Login makes next is a
+            // licence check, so the try goes on behind it with the operator the window admitted.
+            FrmD_登录 login = new FrmD_登录();
+            login.lb_提示信息.Text = frmMain.sMessage;
+            if (login.ShowDialog() == DialogResult.OK) frmMain.set_当前操作员(login._Operator);
             frmMain.sMessage = "";
             if (!frmMain.isLoginOk || (bool)step("needClose_强制日结账功能")) { step("clearConnect"); return; }
             if (args.Length > 0 && args[0] == "hbs")

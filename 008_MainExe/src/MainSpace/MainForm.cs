@@ -81,7 +81,8 @@ namespace MainExe.MainSpace
         }
 
         /// <summary>
-        /// 登录: 登录窗口确定后, 设定当前操作员与门店, 读入其权限; 结果在 isLoginOk
+        /// 登录: 登录窗口确定后, 做服务器登录验证(允许登录的数量), 通过时登记本程序的会话并设定当前操作员与门店;
+        /// 结果在 isLoginOk
         /// </summary>
         public void Login(string str_编号)
         {
@@ -95,10 +96,27 @@ namespace MainExe.MainSpace
             frm.lb_提示信息.Text = sMessage;
             isLoginOk = frm.ShowDialog() == DialogResult.OK;
             if (!isLoginOk) return;
-            global_Set.sNowOperatorID = frm._Operator.操作员ID.ToString();
-            global_Set.sNowOperatorName = frm._Operator.姓名;
-            global_Set.sNowOfficeID = frm._Operator.科室ID;
-            global_Set.iShopID = frm._Operator.门店ID;
+            string sErr = ServerRegCheck.IsAllow_Login_服务器登录验证();
+            if (sErr != "")
+            {
+                MessageBox.Show(sErr);
+                isLoginOk = false;
+                return;
+            }
+            ServerRegCheck.spid = ServerRegCheck.get_spid();
+            set_当前操作员(frm._Operator);
+        }
+
+        /// <summary>
+        /// 设定当前操作员与门店(登录通过后)
+        /// </summary>
+        public void set_当前操作员(o_Operator o)
+        {
+            global_Set.sNowOperatorID = o.操作员ID.ToString();
+            global_Set.sNowOperatorName = o.姓名;
+            global_Set.sNowOfficeID = o.科室ID;
+            global_Set.iShopID = o.门店ID;
+            isLoginOk = true;
         }
 
         /// <summary>
