@@ -179,6 +179,21 @@ namespace Frame
         public static string str_公众号密钥 = "";
         public static string str_商户号 = "";
         public static string str_微信支付模式 = "";
+                /// <summary>
+        /// LoadAll_ServerSetting 从 全局设置 表读入的字段(本区的字段); 版本、注册与会话的字段不从服务器读入
+        /// </summary>
+        static readonly string[] ServerSettings = {
+            "is隐藏标记过的商品", "Is启用隐藏某日期段内查询数据", "date_开始隐藏日期", "date_结束隐藏日期", "i首营证照提前天数", "i提前几天提醒证照过期", "is_启用显示进价",
+            "Is_启用证照过期禁止出入库", "printCompanyName", "str_企业税务登记号", "str_会员_零售价折扣or会员价", "type_运行模式", "is_录入电子检验报告查验码",
+            "Is_开启入库和销售经营范围控制", "is_启用操作员经营范围控制", "is启用操作员所属部门", "Goods_近效期天数", "Goods_库存时间", "Is_启用配送应收付管理",
+            "type_批发销售模式", "sReportTitle1", "sReportTitle2", "sReportFootnote1", "sReportFootnote2",
+            "sReportTitle_销售出库", "sReportTitle_销售退货", "sReport_排序策略", "SellReportFormat", "is_启用供应商区别所属门店",
+            "Is_启用北京医保实时结算", "is_启用药监码流程控制", "Is_启用预付款", "JiFen_XiaoShu", "JiFen_JinE", "JiFen_BeiLv", "JiFen_Type",
+            "Is_冷藏品自动生成运输单", "is_启用强制日结账", "is启用日结账", "i销售几天后不能退货", "i失效禁止销售提前天数", "sVipDays", "sVipDays_Type",
+            "str_服务器IP", "ServerPort_OMCS", "ServerPort_ChatRoom", "type_入库储存条件检查", "Is_启用历史价销售_批发", "type_处方签字方式",
+            "Is_启用整货仓库不允许销售零货_批发", "Is_启用批发企业禁止销售给批发企业", "is_提示药品含麻黄碱制剂提示信息", "is_超有效期禁止销售", "is启用微信支付", "is_显示最终售价",
+            "is_医疗机构诊疗科目控制", "Allow_预先设置货位", "UseMultiCode", "int_请调历史销售数量参考天数", "int_运输时限", "Customer_会员近期生日天数",
+            "q_销售查询_票信息", "str_微信支付绑定APPID", "str_服务商户号", "str_支付密钥", "str_公众号密钥", "str_商户号", "str_微信支付模式" };
         #endregion
 
         #region 常量与格式
@@ -215,7 +230,7 @@ namespace Frame
         }
 
         /// <summary>
-        /// 读取服务器配置: 全局设置 表中 设置名 与本类字段同名的行. 出错返回 false
+        /// 读取服务器配置: 全局设置 表中 设置名 为 ServerSettings 之一的行. 出错返回 false
         /// </summary>
         public static bool LoadAll_ServerSetting()
         {
@@ -225,7 +240,8 @@ namespace Frame
             {
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    FieldInfo fInfo = typeof(global_Set).GetField(dr["设置名"].ToString().Trim(), BindingFlags.Public | BindingFlags.Static);
+                    string name = dr["设置名"].ToString().Trim();
+                    FieldInfo fInfo = Array.IndexOf(ServerSettings, name) < 0 ? null : typeof(global_Set).GetField(name, BindingFlags.Public | BindingFlags.Static);
                     if (fInfo != null && dr["设置值"] != DBNull.Value)
                         fInfo.SetValue(null, FromText(dr["设置值"].ToString(), fInfo.FieldType));
                 }
@@ -282,8 +298,9 @@ namespace Frame
                 XmlDocument XmlDoc = new XmlDocument();
                 XmlDoc.Load(strFileName);
                 XmlElement root = XmlDoc.DocumentElement;
-                foreach (FieldInfo fInfo in typeof(global_Set).GetFields(BindingFlags.Public | BindingFlags.Static))
+                foreach (string name in LocalSettings)
                 {
+                    FieldInfo fInfo = typeof(global_Set).GetField(name);
                     XmlNodeList elemList = root.GetElementsByTagName(Add_Pass(fInfo.Name));
                     if (elemList.Count > 0)
                         fInfo.SetValue(null, FromText(Dec_Pass(elemList[0].InnerXml), fInfo.FieldType));
