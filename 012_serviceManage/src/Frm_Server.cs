@@ -1469,7 +1469,7 @@ namespace service_Manage
             // This reads the field, not the int_自动删除N天前的备份 parameter. With the default of 30,
             // running on day D selects rows dated before 00:00:00 of day D-30.
             DateTime dtPre= dtNow.AddDays(-_int_自动删除N天前的备份);
-            str_filter += dtPre.ToString("yyyy-MM-dd") + " 00:00:00'";//这样recoverytimestr作为字符串，配合yyyy-MM-dd格式化做对比，也能排序，char ascii顺序
+            str_filter += dtPre.ToString("yyyy-MM-dd") + " 00:00:00'";//备份时间与这个时间对比
             dv.RowFilter = str_filter;
             dv.Sort = ("备份时间 ASC");//升序，方便优先处理最久远的备份数据
             if (dv.Count < 1)
