@@ -1,13 +1,48 @@
-/* Stands in, under Mono on Linux, for the two kernel32.dll functions the updater's in-use check
-   (UpdateUntil.File.isUsed) imports; update.exe.config maps kernel32.dll here.
-   _lopen opens the file; as on Windows, where a file another program holds open without sharing
-   can't be opened, it fails (-1) while another process holds a lock on the file (flock).
-   Backslashes in the path are Windows separators. */
+/* Stand-in, under Mono on Linux, for the Windows kernel32.dll functions the program imports, built as
+   libkernel32.so and mapped to kernel32.dll by 007_Frame's Frame.dll.config and 004_update's
+   update.exe.config. Backslashes in paths are read as folder separators, as Windows does.
+   - LoadLibrary, GetProcAddress, FreeLibrary (Frame.DllInvoke loads a native library at run time):
+     the same through dlopen/dlsym/dlclose.
+   - _lopen, CloseHandle (the updater's in-use check, UpdateUntil.File.isUsed): _lopen opens the file;
+     as on Windows, where a file another program holds open without sharing can't be opened, it fails
+     (-1) while another process holds a lock on the file (flock). */
+#include <dlfcn.h>
 #include <fcntl.h>
 #include <limits.h>
 #include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
 #include <sys/file.h>
 #include <unistd.h>
+
+
+void *LoadLibrary(const char *path)
+{
+    char *p, *c;
+    void *lib;
+    if (path == 0)
+        return 0;
+    p = strdup(path);
+    if (p == 0)
+        return 0;
+    for (c = p; *c; c++)
+        if (*c == '\\')
+            *c = '/';
+    lib = dlopen(p, RTLD_NOW);
+    free(p);
+    return lib;
+}
+
+void *GetProcAddress(void *lib, const char *name)
+{
+    return (lib && name) ? dlsym(lib, name) : 0;
+}
+
+int FreeLibrary(void *lib)
+{
+    return lib ? dlclose(lib) == 0 : 0;
+}
+
 
 intptr_t _lopen(const char *path, int mode)
 {
