@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -153,7 +154,7 @@ namespace Pharmacy.Tests
             Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today };
             Assert.Equal("", Pay(frm, "500", new Script()));
             Assert.Equal(700m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 金额 from tb_YingSF where 付款记录ID = " + frm._oYingFuRec.付款记录ID);
+            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
             Assert.Equal("付款", ds.Tables[0].Rows[0]["收款或付款"]);
             Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));
         }
@@ -165,7 +166,7 @@ namespace Pharmacy.Tests
             Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.收款, _oCustomer_P = c, _JinE_应收付 = c.应收额, _日期 = DateTime.Today };
             Assert.Equal("", Pay(frm, "400", new Script()));
             Assert.Equal(500m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
-            Assert.Equal("收款", base_db.dbFunction.GetStringValue("select 收款或付款 from tb_YingSF where 付款记录ID = " + frm._oYingFuRec.付款记录ID));
+            Assert.Equal("收款", base_db.dbFunction.GetDataSet("select 收款或付款 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]);
         }
 
         /// <summary>
@@ -217,7 +218,7 @@ namespace Pharmacy.Tests
 
             Assert.Equal("", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            Assert.Equal(1, base_db.dbFunction.GetIntValue("select count(*) from YingSF_rec_Invalid where 付款记录ID = " + rec.付款记录ID));
+            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from YingSF_rec_Invalid where 付款记录ID = @ID", new SqlParameter("@ID", rec.付款记录ID)).Tables[0].Rows[0][0]));
             Assert.Equal("该记录已作废", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Data.SqlClient;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -36,17 +37,18 @@ namespace Pharmacy.Tests
 
         public void Dispose()
         {
-            string goods = "(select 商品ID from [Parameters].[Goods] where 品名 like '%" + _tag + "')";
-            db.ExecuteSQL("delete from NowLib where 商品ID in " + goods);
-            db.ExecuteSQL("delete from Zhang_In where 商品ID in " + goods);
-            db.ExecuteSQL("delete from Zhang_Out where 商品ID in " + goods);
-            db.ExecuteSQL("delete from 订单进货账 where 商品ID in " + goods);
-            db.ExecuteSQL("delete from 销售票 where 票号 like '%" + _tag + "'");
-            db.ExecuteSQL("delete from Piao_In where 票号 like '%" + _tag + "'");
-            db.ExecuteSQL("delete from 票入库单 where 票号 like '%" + _tag + "'");
-            db.ExecuteSQL("delete from [Parameters].[Goods] where 品名 like '%" + _tag + "'");
-            db.ExecuteSQL("delete from Supplier where 名称 like '%" + _tag + "'");
-            db.ExecuteSQL("delete from contracts where 名称 like '%" + _tag + "'");
+            SqlParameter Tag() => new SqlParameter("@tag", "%" + _tag);
+            string goods = "(select 商品ID from [Parameters].[Goods] where 品名 like @tag)";
+            db.ExecuteSQL("delete from NowLib where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from Zhang_In where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from Zhang_Out where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from 订单进货账 where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from 销售票 where 票号 like @tag", Tag());
+            db.ExecuteSQL("delete from Piao_In where 票号 like @tag", Tag());
+            db.ExecuteSQL("delete from 票入库单 where 票号 like @tag", Tag());
+            db.ExecuteSQL("delete from [Parameters].[Goods] where 品名 like @tag", Tag());
+            db.ExecuteSQL("delete from Supplier where 名称 like @tag", Tag());
+            db.ExecuteSQL("delete from contracts where 名称 like @tag", Tag());
             db.CloseConnect();
         }
 

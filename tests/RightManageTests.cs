@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -73,7 +74,7 @@ namespace Pharmacy.Tests
 
         static int Count(string name)
         {
-            return base_db.dbFunction.GetIntValue("select count(*) from 操作员 where 姓名 = '" + name + "'");
+            return Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from 操作员 where 姓名 = @name", new SqlParameter("@name", name)).Tables[0].Rows[0][0]);
         }
 
         [Fact]

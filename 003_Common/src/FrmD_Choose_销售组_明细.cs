@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Frame;
@@ -54,7 +55,7 @@ namespace Common
             dt.Columns.Add("单位");
             dt.Columns.Add("生产厂家");
             dt.Columns.Add("数量", typeof(decimal));
-            os_Zhang_Out_Zu os = biz_Zhang_Out_Zu.Query_osByCond("销售组ID =" + DataType.strToInt(str_销售组ID));
+            os_Zhang_Out_Zu os = biz_Zhang_Out_Zu.Query_osByCond("销售组ID =@销售组ID", new SqlParameter("@销售组ID", DataType.strToInt(str_销售组ID)));
             if (os != null)
             {
                 foreach (o_Zhang_Out_Zu o in os.objs)

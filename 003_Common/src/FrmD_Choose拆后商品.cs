@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
@@ -60,10 +61,10 @@ namespace Common
 
         private void refresh()
         {
-            string s = this.txt_查询.Text.Trim().Replace("'", "''");
-            string cond = "(品名 like '%" + s + "%' or 通用名 like '%" + s + "%' or 输入码 like '%" + s + "%')";
-            if (_oGoods_拆前商品 != null) cond += " and 商品ID <> " + _oGoods_拆前商品.商品ID;
-            os_Goods os = biz_Goods.Query_osByCond(cond);
+            string cond = " where (品名 like @查询 or 通用名 like @查询 or 输入码 like @查询)";
+            if (_oGoods_拆前商品 != null) cond += " and 商品ID <> @拆前商品ID";
+            os_Goods os = biz_Goods.Query_osByCond(cond, new SqlParameter("@查询", "%" + this.txt_查询.Text.Trim() + "%"),
+                new SqlParameter("@拆前商品ID", _oGoods_拆前商品 == null ? 0 : _oGoods_拆前商品.商品ID));
             this.dgv_商品.DataSource = os == null ? null : os.objs;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using Frame;
@@ -60,9 +61,9 @@ namespace Common
 
         private void refresh()
         {
-            string s = this.txt_查询.Text.Trim().Replace("'", "''");
+            string s = this.txt_查询.Text.Trim();
             os_Goods_ChangJia os = s == "" ? biz_Goods_ChangJia.QueryAll()
-                : biz_Goods_ChangJia.Query_osByCond("输入码 like '%" + s + "%' or 厂家 like '%" + s + "%'");
+                : biz_Goods_ChangJia.Query_osByCond(" where 输入码 like @查询 or 厂家 like @查询", new SqlParameter("@查询", "%" + s + "%"));
             this.dgv_厂家.DataSource = os == null ? null : os.objs;
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Frame.Database;
@@ -40,7 +42,9 @@ namespace Finance
             dtp_开据日期.Value = global_Set.Database_Date;
 
             dgv_Main.Rows.Clear();
-            os_Piao_In os = biz_Piao_In.Query_osByCond("入库票ID in(" + FrmD_开票_对批发顾客.Get_安全票IDs(_strPiaoIDs) + ")");
+            List<SqlParameter> pars = new List<SqlParameter>();
+            string str_票IDs = FrmD_开票_对批发顾客.Get_安全票IDs(_strPiaoIDs, pars);
+            os_Piao_In os = biz_Piao_In.Query_osByCond("入库票ID in(" + str_票IDs + ")", pars.ToArray());
             if (os != null && os.objs != null)
             {
                 foreach (o_Piao_In o in os.objs)

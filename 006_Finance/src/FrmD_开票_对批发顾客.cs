@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Frame.Database;
@@ -41,7 +42,9 @@ namespace Finance
             dtp_开据日期.Value = global_Set.Database_Date;
 
             dgv_Main.Rows.Clear();
-            os_Piao_Out os = biz_Piao_Out.Query_osByCond("销售票ID in(" + Get_安全票IDs(_strPiaoIDs) + ")");
+            List<SqlParameter> pars = new List<SqlParameter>();
+            string str_票IDs = Get_安全票IDs(_strPiaoIDs, pars);
+            os_Piao_Out os = biz_Piao_Out.Query_osByCond("销售票ID in(" + str_票IDs + ")", pars.ToArray());
             if (os != null && os.objs != null)
             {
                 foreach (o_Piao_Out o in os.objs)
@@ -130,15 +133,17 @@ namespace Finance
 
         #region 两个开票窗口共用
         /// <summary>
-        /// 只保留能转成整数的票ID，防止拼进 SQL 的文本越界
+        /// 能转成整数的票ID 作为参数 @票ID0, @票ID1 … 加入 pars，返回这些参数名(逗号分隔)；没有时为 0
         /// </summary>
-        internal static string Get_安全票IDs(string strPiaoIDs)
+        internal static string Get_安全票IDs(string strPiaoIDs, List<SqlParameter> pars)
         {
             List<string> list_ID = new List<string>();
             foreach (string s in (strPiaoIDs ?? "").Split(','))
             {
                 int id;
-                if (int.TryParse(s.Trim(), out id)) list_ID.Add(id.ToString());
+                if (!int.TryParse(s.Trim(), out id)) continue;
+                list_ID.Add("@票ID" + pars.Count);
+                pars.Add(new SqlParameter("@票ID" + pars.Count, id));
             }
             return list_ID.Count == 0 ? "0" : string.Join(",", list_ID.ToArray());
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Parameters;
 
@@ -40,9 +41,9 @@ namespace Finance
 
             DataSet ds = null;
             if (!is_历史票)
-                ds = new db_BuJia_Zhang_Out_Edit().SelectByCond(" 销售退补价票ID =" + int_退补价票ID.ToString());
+                ds = new db_BuJia_Zhang_Out_Edit().SelectByCond(" 销售退补价票ID =@退补价票ID", new SqlParameter("@退补价票ID", int_退补价票ID));
             else
-                ds = new db_BuJia_Zhang_Out().Select_销售帐("where 销售退补价帐表.销售退补价票ID  =" + int_退补价票ID.ToString());
+                ds = new db_BuJia_Zhang_Out().Select_销售帐("where 销售退补价帐表.销售退补价票ID  =@退补价票ID", new SqlParameter("@退补价票ID", int_退补价票ID));
 
             if (ds != null) this.dgv_Main.DataSource = ds.Tables[0];
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
@@ -27,13 +28,13 @@ namespace Finance
 
         private void RefreshData()
         {
-            string cond = " 是否完成= '1' and 门店ID=" + global_Set.iShopID.ToString()
-                + " and 日期时间>='" + date_日期._BeginDate.ToString("yyyy-MM-dd")
-                + "' and 日期时间<'" + date_日期._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "'";
+            string cond = " 是否完成= '1' and 门店ID=@门店ID and 日期时间>=@开始日期 and 日期时间<@结束日期";
             if (txt_发票号.Text.Trim() != "")
-                cond += " and 发票号 like '%" + txt_发票号.Text.Trim().Replace("'", "''") + "%'";
+                cond += " and 发票号 like @发票号";
 
-            os_ShuiPiaoList_P os = biz_ShuiPiaoList_P.Query_osByCond(cond);
+            os_ShuiPiaoList_P os = biz_ShuiPiaoList_P.Query_osByCond(cond, new SqlParameter("@门店ID", global_Set.iShopID),
+                new SqlParameter("@开始日期", date_日期._BeginDate.Date), new SqlParameter("@结束日期", date_日期._EndDate.AddDays(1).Date),
+                new SqlParameter("@发票号", "%" + txt_发票号.Text.Trim() + "%"));
             if (os == null || os.objs == null || os.objs.Length < 1)
             {
                 dgv_Main.DataSource = null;

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using Frame.Database;
 
 namespace Parameters
@@ -68,7 +69,7 @@ namespace Parameters
             base_db.dbFunction.BeginTransaction();
             try
             {
-                os_YingSF_rec_detail osDetail = biz_YingSF_rec_detail.Query_osByCond("付款记录ID =" + oRec.付款记录ID.ToString());
+                os_YingSF_rec_detail osDetail = biz_YingSF_rec_detail.Query_osByCond("付款记录ID =@付款记录ID", new SqlParameter("@付款记录ID", oRec.付款记录ID));
                 bool has_明细 = osDetail != null && osDetail.objs != null && osDetail.objs.Length > 0;
                 bool is_用预付款付款 = Is_用预收预付款(oRec.资产分类ID);
 
@@ -120,7 +121,7 @@ namespace Parameters
                 foreach (o_ShuiPiaoList_P o in oShuiPiaoLists)
                 {
                     if (o == null) continue;
-                    o.序号 = db.SelectMax_序号(" 是否完成= '0' and  门店ID=" + o.门店ID);
+                    o.序号 = db.SelectMax_序号(" 是否完成= '0' and  门店ID=@门店ID", new SqlParameter("@门店ID", o.门店ID));
                     if (!biz_ShuiPiaoList_P.Add(o))
                         throw new Exception("加入清单出错：" + o.商品名称);
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace Parameters
 {
@@ -75,6 +76,15 @@ namespace Parameters
                 return os;
             else
                 return null;
+        }
+
+        /// <summary>
+        /// 同 Query_osByCond(cond), 条件中的值为参数(@名称)
+        /// </summary>
+        public static os_Goods Query_osByCond(string cond, params SqlParameter[] pars)
+        {
+            os_Goods os = new os_Goods();
+            return os.Mapping(new db_Goods().SelectByCond(cond, pars)) ? os : null;
         }
     }
 }

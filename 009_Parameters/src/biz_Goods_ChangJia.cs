@@ -7,7 +7,7 @@ namespace Parameters
 	/// Static wrappers over db_Goods_ChangJia for manufacturer records. Each call builds a new
 	/// db_Goods_ChangJia and returns its result unchanged.
 	/// </summary>
-	public class biz_Goods_ChangJia
+	public partial class biz_Goods_ChangJia
 	{
 		public biz_Goods_ChangJia(){}
 		public static bool Add(o_Goods_ChangJia obj1)

@@ -7,7 +7,7 @@ namespace Parameters
 	/// Static wrappers that create a new db_Piao_In for each call and pass its result straight
 	/// back.
 	/// </summary>
-	public class biz_Piao_In
+	public partial class biz_Piao_In
 	{
 		public biz_Piao_In()
 		{

@@ -2,7 +2,7 @@ using System.Data;
 
 namespace Parameters
 {
-    public class biz_Piao_Out
+    public partial class biz_Piao_Out
     {
         //================================================================
         public biz_Piao_Out() { }

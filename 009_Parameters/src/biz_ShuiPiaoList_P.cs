@@ -9,7 +9,7 @@ namespace Parameters
     /// 注意 ShuiPiaoList_P 表对应的记录实体类为 o_ShuiPiaoList_P。
     /// 此静态类用于操作 ShuiPiaoList_P 表;
     /// </summary>
-    public class biz_ShuiPiaoList_P
+    public partial class biz_ShuiPiaoList_P
     {
         #region 构造函数
         public biz_ShuiPiaoList_P() { }

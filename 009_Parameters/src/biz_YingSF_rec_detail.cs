@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace Parameters
 {
@@ -15,10 +16,13 @@ namespace Parameters
             return db.Insert(obj1);
         }
 
-        public static os_YingSF_rec_detail Query_osByCond(string cond)
+        /// <summary>
+        /// 满足条件的收付款明细; 条件中的值可为参数(@名称)
+        /// </summary>
+        public static os_YingSF_rec_detail Query_osByCond(string cond, params SqlParameter[] pars)
         {
             db_YingSF_rec_detail db = new db_YingSF_rec_detail();
-            DataSet ds = db.SelectByCond(cond);
+            DataSet ds = db.SelectByCond(cond, pars);
             os_YingSF_rec_detail os = new os_YingSF_rec_detail();
             if (os.Mapping(ds))
                 return os;

@@ -6,7 +6,7 @@ namespace Parameters
     /// Same pattern as biz_Log_DeleteTable, but for sales group account records through
     /// db_Zhang_Out_Zu.
     /// </summary>
-    public class biz_Zhang_Out_Zu
+    public partial class biz_Zhang_Out_Zu
     {
 		public biz_Zhang_Out_Zu()
         {

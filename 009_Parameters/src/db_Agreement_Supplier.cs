@@ -16,8 +16,8 @@ namespace Parameters
             sb.SetTableName("Agreement_Supplier");
             sb.AddField("协议ID", obj1.协议ID);
             sb.AddField("供应商ID", obj1.供应商ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Agreement_Supplier obj1)
@@ -25,8 +25,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Agreement_Supplier");
             sb.SetUpdateWhere("协议ID", obj1.协议ID);
-            string strSql = sb.GetSql_Update() + " and [供应商ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.供应商ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.供应商ID)) + " and [供应商ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Agreement_Supplier obj1, string fieldList)
@@ -39,8 +39,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("协议ID", obj1.协议ID);
-            string strSql = sb.GetSql_Update() + " and [供应商ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.供应商ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.供应商ID)) + " and [供应商ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_协议ID)

@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("报价票号", obj1.报价票号);
             sb.AddField("总金额", obj1.总金额);
             sb.AddField("已使用", obj1.已使用);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_BaoJia_Piao obj1, ref int autoID)
@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("报价票号", obj1.报价票号);
             sb.AddField("总金额", obj1.总金额);
             sb.AddField("已使用", obj1.已使用);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_BaoJia_Piao obj1)
@@ -43,8 +43,8 @@ namespace Parameters
             sb.AddField("总金额", obj1.总金额);
             sb.AddField("已使用", obj1.已使用);
             sb.SetUpdateWhere("报价票ID", obj1.报价票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_BaoJia_Piao obj1, string fieldList)
@@ -57,8 +57,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("报价票ID", obj1.报价票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_报价票ID)

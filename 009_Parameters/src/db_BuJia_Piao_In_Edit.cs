@@ -27,8 +27,8 @@ namespace Parameters
             sb.AddField("申请人", obj1.申请人);
             sb.AddField("审核人", obj1.审核人);
             sb.AddField("票备注", obj1.票备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_BuJia_Piao_In_Edit obj1, ref int autoID)
@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("申请人", obj1.申请人);
             sb.AddField("审核人", obj1.审核人);
             sb.AddField("票备注", obj1.票备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_BuJia_Piao_In_Edit obj1)
@@ -70,8 +70,8 @@ namespace Parameters
             sb.AddField("审核人", obj1.审核人);
             sb.AddField("票备注", obj1.票备注);
             sb.SetUpdateWhere("采购退补价票ID", obj1.采购退补价票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_BuJia_Piao_In_Edit obj1, string fieldList)
@@ -84,8 +84,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("采购退补价票ID", obj1.采购退补价票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_采购退补价票ID)

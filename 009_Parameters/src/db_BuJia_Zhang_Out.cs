@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("退补差价", obj1.退补差价);
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_BuJia_Zhang_Out obj1, ref int autoID)
@@ -50,8 +50,8 @@ namespace Parameters
             sb.AddField("退补差价", obj1.退补差价);
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_BuJia_Zhang_Out obj1)
@@ -73,8 +73,8 @@ namespace Parameters
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
             sb.SetUpdateWhere("销售退补价帐ID", obj1.销售退补价帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_BuJia_Zhang_Out obj1, string fieldList)
@@ -87,8 +87,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("销售退补价帐ID", obj1.销售退补价帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_销售退补价帐ID)
@@ -136,14 +136,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 销售退补价帐 (销售退补价帐表): str_语句 为完整的查询语句, 或以 where 开头的条件
+        /// 销售退补价帐 (销售退补价帐表): str_语句 为完整的查询语句, 或以 where 开头的条件; pars 为其中的参数
         /// </summary>
-        public DataSet Select_销售帐(string str_语句)
+        public DataSet Select_销售帐(string str_语句, params SqlParameter[] pars)
         {
-            if (str_语句.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbParam.GetDataSet(str_语句);
+            if (str_语句.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbParam.GetDataSet(str_语句, pars);
             string strSql = "select 销售退补价帐表.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out 销售退补价帐表"
                 + " left join [Parameters].[Goods] b on 销售退补价帐表.商品ID=b.商品ID " + str_语句;
-            return dbParam.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, pars);
         }
     }
 }

@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("退补差价", obj1.退补差价);
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_BuJia_Zhang_Out_Edit obj1, ref int autoID)
@@ -50,8 +50,8 @@ namespace Parameters
             sb.AddField("退补差价", obj1.退补差价);
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_BuJia_Zhang_Out_Edit obj1)
@@ -73,8 +73,8 @@ namespace Parameters
             sb.AddField("退补金额", obj1.退补金额);
             sb.AddField("帐备注", obj1.帐备注);
             sb.SetUpdateWhere("销售退补价帐ID", obj1.销售退补价帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_BuJia_Zhang_Out_Edit obj1, string fieldList)
@@ -87,8 +87,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("销售退补价帐ID", obj1.销售退补价帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_销售退补价帐ID)
@@ -109,10 +109,10 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_销售退补价帐ID));
         }
 
-        public DataSet SelectByCond(string cond)
+        public DataSet SelectByCond(string cond, params SqlParameter[] pars)
         {
             string strSql = "select * from BuJia_Zhang_Out_Edit where " + cond;
-            return dbFunction.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, pars);
         }
     }
 }

@@ -49,8 +49,8 @@ namespace Parameters
             sb.AddField("库存ID", obj1.库存ID);
             sb.AddField("审核人", obj1.审核人);
             sb.AddField("灭菌批号", obj1.灭菌批号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
     }
 }

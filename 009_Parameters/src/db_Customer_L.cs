@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("月度优惠关联票ID", obj1.月度优惠关联票ID);
             sb.AddField("最新消费日期", obj1.最新消费日期);
             sb.AddField("活动通知方式", obj1.活动通知方式);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Customer_L obj1, ref int autoID)
@@ -90,8 +90,8 @@ namespace Parameters
             sb.AddField("月度优惠关联票ID", obj1.月度优惠关联票ID);
             sb.AddField("最新消费日期", obj1.最新消费日期);
             sb.AddField("活动通知方式", obj1.活动通知方式);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Customer_L obj1)
@@ -133,8 +133,8 @@ namespace Parameters
             sb.AddField("最新消费日期", obj1.最新消费日期);
             sb.AddField("活动通知方式", obj1.活动通知方式);
             sb.SetUpdateWhere("顾客ID", obj1.顾客ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Customer_L obj1, string fieldList)
@@ -147,8 +147,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("顾客ID", obj1.顾客ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_顾客ID)
@@ -191,8 +191,8 @@ namespace Parameters
         public DataSet SelectTop1000CustomerByCond(string cond, string str_行数)
         {
             int int_行数;
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Customer_L where " + cond + " order by 顾客ID";
-            return dbParam.GetDataSet(strSql);
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "* from Customer_L where " + cond + " order by 顾客ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 
         /// <summary>
@@ -201,9 +201,9 @@ namespace Parameters
         public DataSet SelectTop1000CustomerByCond(string cond, string str_行数, bool is_降序)
         {
             int int_行数;
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Customer_L where " + cond
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "* from Customer_L where " + cond
                 + " order by 顾客ID" + (is_降序 ? " desc" : "");
-            return dbParam.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 
         /// <summary>

@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("维护人", obj1.维护人);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Customer_P_goods obj1, ref int autoID)
@@ -32,8 +32,8 @@ namespace Parameters
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("维护人", obj1.维护人);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Customer_P_goods obj1)
@@ -43,8 +43,8 @@ namespace Parameters
             sb.AddField("维护人", obj1.维护人);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("批发客户ID", obj1.批发客户ID);
-            string strSql = sb.GetSql_Update() + " and [客户人员ID]=@ID2 and [商品ID]=@ID3";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.客户人员ID), new SqlParameter("@ID3", obj1.商品ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.客户人员ID), new SqlParameter("@ID3", obj1.商品ID)) + " and [客户人员ID]=@ID2 and [商品ID]=@ID3";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Customer_P_goods obj1, string fieldList)
@@ -57,8 +57,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("批发客户ID", obj1.批发客户ID);
-            string strSql = sb.GetSql_Update() + " and [客户人员ID]=@ID2 and [商品ID]=@ID3";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.客户人员ID), new SqlParameter("@ID3", obj1.商品ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.客户人员ID), new SqlParameter("@ID3", obj1.商品ID)) + " and [客户人员ID]=@ID2 and [商品ID]=@ID3";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_批发客户ID, string str_客户人员ID, string str_商品ID)

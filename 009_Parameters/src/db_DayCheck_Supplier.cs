@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("供应商ID", obj1.供应商ID);
             sb.AddField("应付额", obj1.应付额);
             sb.AddField("预付款", obj1.预付款);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_DayCheck_Supplier obj1, ref int autoID)
@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("供应商ID", obj1.供应商ID);
             sb.AddField("应付额", obj1.应付额);
             sb.AddField("预付款", obj1.预付款);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_DayCheck_Supplier obj1)
@@ -39,8 +39,8 @@ namespace Parameters
             sb.AddField("应付额", obj1.应付额);
             sb.AddField("预付款", obj1.预付款);
             sb.SetUpdateWhere("供应商ID", obj1.供应商ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_DayCheck_Supplier obj1, string fieldList)
@@ -53,8 +53,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("供应商ID", obj1.供应商ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_供应商ID)

@@ -5,7 +5,7 @@ using Frame;
 
 namespace Parameters
 {
-    public class db_DayReport_Lib : base_db
+    public partial class db_DayReport_Lib : base_db
     {
         public DateTime Get_最后结账日()
         {

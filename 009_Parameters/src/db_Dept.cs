@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("名称", obj1.名称);
             sb.AddField("负责人", obj1.负责人);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Dept obj1, ref int autoID)
@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("名称", obj1.名称);
             sb.AddField("负责人", obj1.负责人);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Dept obj1)
@@ -43,8 +43,8 @@ namespace Parameters
             sb.AddField("负责人", obj1.负责人);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("部门ID", obj1.部门ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Dept obj1, string fieldList)
@@ -57,8 +57,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("部门ID", obj1.部门ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_部门ID)

@@ -34,8 +34,8 @@ namespace Parameters
             sb.AddField("健康证号", obj1.健康证号);
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否离职", obj1.是否离职);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Emp_HuaMingCe obj1, ref int autoID)
@@ -62,8 +62,8 @@ namespace Parameters
             sb.AddField("健康证号", obj1.健康证号);
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否离职", obj1.是否离职);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Emp_HuaMingCe obj1)
@@ -91,8 +91,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否离职", obj1.是否离职);
             sb.SetUpdateWhere("员工ID", obj1.员工ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Emp_HuaMingCe obj1, string fieldList)
@@ -105,8 +105,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("员工ID", obj1.员工ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_员工ID)

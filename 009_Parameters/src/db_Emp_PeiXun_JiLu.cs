@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("培训时间", obj1.培训时间);
             sb.AddField("考核结果ID", obj1.考核结果ID);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Emp_PeiXun_JiLu obj1, ref int autoID)
@@ -32,8 +32,8 @@ namespace Parameters
             sb.AddField("培训时间", obj1.培训时间);
             sb.AddField("考核结果ID", obj1.考核结果ID);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Emp_PeiXun_JiLu obj1)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("考核结果ID", obj1.考核结果ID);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("培训记录ID", obj1.培训记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Emp_PeiXun_JiLu obj1, string fieldList)
@@ -60,8 +60,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("培训记录ID", obj1.培训记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_培训记录ID)

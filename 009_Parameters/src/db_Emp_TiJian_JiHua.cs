@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("计划时间", obj1.计划时间);
             sb.AddField("人数", obj1.人数);
             sb.AddField("医疗机构", obj1.医疗机构);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Emp_TiJian_JiHua obj1, ref int autoID)
@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("计划时间", obj1.计划时间);
             sb.AddField("人数", obj1.人数);
             sb.AddField("医疗机构", obj1.医疗机构);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Emp_TiJian_JiHua obj1)
@@ -40,8 +40,8 @@ namespace Parameters
             sb.AddField("人数", obj1.人数);
             sb.AddField("医疗机构", obj1.医疗机构);
             sb.SetUpdateWhere("体检计划编号", obj1.体检计划编号);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Emp_TiJian_JiHua obj1, string fieldList)
@@ -54,8 +54,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("体检计划编号", obj1.体检计划编号);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_体检计划编号)

@@ -20,8 +20,8 @@ namespace Parameters
             sb.AddField("原始报告单号", obj1.原始报告单号);
             sb.AddField("体检时间", obj1.体检时间);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Emp_TiJian_JiLu obj1, ref int autoID)
@@ -34,8 +34,8 @@ namespace Parameters
             sb.AddField("原始报告单号", obj1.原始报告单号);
             sb.AddField("体检时间", obj1.体检时间);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Emp_TiJian_JiLu obj1)
@@ -49,8 +49,8 @@ namespace Parameters
             sb.AddField("体检时间", obj1.体检时间);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("体检记录编号", obj1.体检记录编号);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Emp_TiJian_JiLu obj1, string fieldList)
@@ -63,8 +63,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("体检记录编号", obj1.体检记录编号);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_体检记录编号)

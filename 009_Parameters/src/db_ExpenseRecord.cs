@@ -22,8 +22,8 @@ namespace Parameters
             sb.AddField("已作废", obj1.已作废);
             sb.AddField("费用说明", obj1.费用说明);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ExpenseRecord obj1)
@@ -39,8 +39,8 @@ namespace Parameters
             sb.AddField("费用说明", obj1.费用说明);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("费用记录ID", obj1.费用记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ExpenseRecord obj1, string fieldList)
@@ -53,8 +53,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("费用记录ID", obj1.费用记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_费用记录ID)

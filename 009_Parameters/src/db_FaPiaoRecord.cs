@@ -22,8 +22,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("已作废", obj1.已作废);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_FaPiaoRecord obj1, ref int autoID)
@@ -38,8 +38,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("已作废", obj1.已作废);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_FaPiaoRecord obj1)
@@ -55,8 +55,8 @@ namespace Parameters
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("已作废", obj1.已作废);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_FaPiaoRecord obj1, string fieldList)
@@ -69,8 +69,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("关联票审核日期", obj1.关联票审核日期);
             sb.AddField("关联票票号", obj1.关联票票号);
             sb.AddField("关联票金额", obj1.关联票金额);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_FaPiaoRecord_detail obj1, ref int autoID)
@@ -32,8 +32,8 @@ namespace Parameters
             sb.AddField("关联票审核日期", obj1.关联票审核日期);
             sb.AddField("关联票票号", obj1.关联票票号);
             sb.AddField("关联票金额", obj1.关联票金额);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_FaPiaoRecord_detail obj1)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("关联票票号", obj1.关联票票号);
             sb.AddField("关联票金额", obj1.关联票金额);
             sb.SetUpdateWhere("明细记录ID", obj1.明细记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_FaPiaoRecord_detail obj1, string fieldList)
@@ -60,8 +60,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("明细记录ID", obj1.明细记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_明细记录ID)

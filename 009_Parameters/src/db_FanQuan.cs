@@ -16,8 +16,8 @@ namespace Parameters
             sb.SetTableName("FanQuan");
             sb.AddField("满额金额", obj1.满额金额);
             sb.AddField("返券金额", obj1.返券金额);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_FanQuan obj1, ref int autoID)
@@ -26,8 +26,8 @@ namespace Parameters
             sb.SetTableName("FanQuan");
             sb.AddField("满额金额", obj1.满额金额);
             sb.AddField("返券金额", obj1.返券金额);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_FanQuan obj1)
@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("满额金额", obj1.满额金额);
             sb.AddField("返券金额", obj1.返券金额);
             sb.SetUpdateWhere("返券ID", obj1.返券ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_FanQuan obj1, string fieldList)
@@ -51,8 +51,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("返券ID", obj1.返券ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_返券ID)

@@ -21,8 +21,8 @@ namespace Parameters
             sb.AddField("经办人", obj1.经办人);
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_FinanceRecord obj1)
@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("资产分类ID", obj1.资产分类ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_FinanceRecord obj1, string fieldList)
@@ -51,8 +51,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("资产分类ID", obj1.资产分类ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_资产分类ID)

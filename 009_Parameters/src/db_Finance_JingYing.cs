@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("付款默认", obj1.付款默认);
             sb.AddField("系统字段", obj1.系统字段);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Finance_JingYing obj1)
@@ -33,8 +33,8 @@ namespace Parameters
             sb.AddField("系统字段", obj1.系统字段);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("经营分类ID", obj1.经营分类ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Finance_JingYing obj1, string fieldList)
@@ -47,8 +47,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("经营分类ID", obj1.经营分类ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_经营分类ID)

@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("商品名称", obj1.商品名称);
             sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
             sb.AddField("是否冷藏品", obj1.是否冷藏品);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_G_Goods obj1, ref int autoID)
@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("商品名称", obj1.商品名称);
             sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
             sb.AddField("是否冷藏品", obj1.是否冷藏品);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_G_Goods obj1)
@@ -43,8 +43,8 @@ namespace Parameters
             sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
             sb.AddField("是否冷藏品", obj1.是否冷藏品);
             sb.SetUpdateWhere("首营品种ID", obj1.首营品种ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_Goods obj1, string fieldList)
@@ -57,8 +57,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("首营品种ID", obj1.首营品种ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_首营品种ID)
@@ -96,8 +96,8 @@ namespace Parameters
             sb.AddField("商品名称", obj1.商品名称);
             sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
             sb.AddField("是否冷藏品", obj1.是否冷藏品);
-            string strSql = sb.GetSql_Insert();
-            dbFunction.ExecuteSQL_throw(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            dbFunction.ExecuteSQL_throw(strSql, pars);
             return true;
         }
 
@@ -113,8 +113,8 @@ namespace Parameters
             sb.AddField("是否含麻黄碱", obj1.是否含麻黄碱);
             sb.AddField("是否冷藏品", obj1.是否冷藏品);
             sb.SetUpdateWhere("首营品种ID", obj1.首营品种ID);
-            string strSql = sb.GetSql_Update();
-            dbFunction.ExecuteSQL_throw(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            dbFunction.ExecuteSQL_throw(strSql, pars);
             return true;
         }
     }

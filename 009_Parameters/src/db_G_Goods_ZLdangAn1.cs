@@ -33,8 +33,8 @@ namespace Parameters
             sb.AddField("生产企业Email", obj1.生产企业Email);
             sb.AddField("建档原因目的", obj1.建档原因目的);
             sb.AddField("包装标签说明书", obj1.包装标签说明书);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_Goods_ZLdangAn1 obj1)
@@ -61,8 +61,8 @@ namespace Parameters
             sb.AddField("建档原因目的", obj1.建档原因目的);
             sb.AddField("包装标签说明书", obj1.包装标签说明书);
             sb.SetUpdateWhere("质量档案ID", obj1.质量档案ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_Goods_ZLdangAn1 obj1, string fieldList)
@@ -75,8 +75,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("质量档案ID", obj1.质量档案ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_质量档案ID)

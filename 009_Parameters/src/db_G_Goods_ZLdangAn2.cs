@@ -21,8 +21,8 @@ namespace Parameters
             sb.AddField("原因分析", obj1.原因分析);
             sb.AddField("处理措施", obj1.处理措施);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_Goods_ZLdangAn2 obj1)
@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("处理措施", obj1.处理措施);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("质量记录ID", obj1.质量记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_Goods_ZLdangAn2 obj1, string fieldList)
@@ -51,8 +51,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("质量记录ID", obj1.质量记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_质量记录ID)

@@ -26,8 +26,8 @@ namespace Parameters
             sb.AddField("建档目的", obj1.建档目的);
             sb.AddField("质量标准", obj1.质量标准);
             sb.AddField("检验项目", obj1.检验项目);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_G_YH_dangAn1 obj1, ref int autoID)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("建档目的", obj1.建档目的);
             sb.AddField("质量标准", obj1.质量标准);
             sb.AddField("检验项目", obj1.检验项目);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_G_YH_dangAn1 obj1)
@@ -67,8 +67,8 @@ namespace Parameters
             sb.AddField("质量标准", obj1.质量标准);
             sb.AddField("检验项目", obj1.检验项目);
             sb.SetUpdateWhere("养护档案ID", obj1.养护档案ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_YH_dangAn1 obj1, string fieldList)
@@ -81,8 +81,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("养护档案ID", obj1.养护档案ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_养护档案ID)

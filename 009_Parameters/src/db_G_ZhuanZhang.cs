@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("开票日期", obj1.开票日期);
             sb.AddField("开户行", obj1.开户行);
             sb.AddField("账号", obj1.账号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
     }
 }

@@ -38,8 +38,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("复查日期", obj1.复查日期);
             sb.AddField("时间", obj1.时间);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_G_zhiliangfucha obj1, ref int autoID)
@@ -70,8 +70,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("复查日期", obj1.复查日期);
             sb.AddField("时间", obj1.时间);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_G_zhiliangfucha obj1)
@@ -103,8 +103,8 @@ namespace Parameters
             sb.AddField("复查日期", obj1.复查日期);
             sb.AddField("时间", obj1.时间);
             sb.SetUpdateWhere("质量复查记录ID", obj1.质量复查记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_G_zhiliangfucha obj1, string fieldList)
@@ -117,8 +117,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("质量复查记录ID", obj1.质量复查记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_质量复查记录ID)

@@ -8,7 +8,7 @@ namespace Parameters
     /// <summary>
     /// 商品基础信息 的数据库操作
     /// </summary>
-	public class db_Goods : base_db
+	public partial class db_Goods : base_db
 	{
         /// <summary>
         /// 构造函数

@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("会员价3", obj1.会员价3);
             sb.AddField("会员价4", obj1.会员价4);
             sb.AddField("零售价", obj1.零售价);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_GoodsPrice_L obj1, ref int autoID)
@@ -32,8 +32,8 @@ namespace Parameters
             sb.AddField("会员价3", obj1.会员价3);
             sb.AddField("会员价4", obj1.会员价4);
             sb.AddField("零售价", obj1.零售价);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_GoodsPrice_L obj1)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("会员价4", obj1.会员价4);
             sb.AddField("零售价", obj1.零售价);
             sb.SetUpdateWhere("零售价记录ID", obj1.零售价记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_GoodsPrice_L obj1, string fieldList)
@@ -60,8 +60,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("零售价记录ID", obj1.零售价记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_零售价记录ID)
@@ -93,9 +93,9 @@ namespace Parameters
         /// </summary>
         public DataSet SelectPriceBycond(string cond, string str_top)
         {
-            string strSql = "select top " + int.Parse(str_top).ToString() + " a.*,b.品名 from GoodsPrice_L a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+            string strSql = "select top (@top) a.*,b.品名 from GoodsPrice_L a inner join [Parameters].[Goods] b on a.商品ID=b.商品ID"
                 + " where 1=1 " + cond + " order by a.零售价记录ID desc";
-            return dbFunction.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, new SqlParameter("@top", int.Parse(str_top)));
         }
     }
 }

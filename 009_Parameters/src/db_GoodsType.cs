@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("名称", obj1.名称);
             sb.AddField("上级ID", obj1.上级ID);
             sb.AddField("序号", obj1.序号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_GoodsType obj1)
@@ -31,8 +31,8 @@ namespace Parameters
             sb.AddField("上级ID", obj1.上级ID);
             sb.AddField("序号", obj1.序号);
             sb.SetUpdateWhere("分类ID", obj1.分类ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_分类ID)

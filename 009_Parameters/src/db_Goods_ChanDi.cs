@@ -16,8 +16,8 @@ namespace Parameters
             sb.SetTableName("Goods_ChanDi");
             sb.AddField("输入码", obj1.输入码);
             sb.AddField("产地", obj1.产地);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Goods_ChanDi obj1, ref int autoID)
@@ -26,8 +26,8 @@ namespace Parameters
             sb.SetTableName("Goods_ChanDi");
             sb.AddField("输入码", obj1.输入码);
             sb.AddField("产地", obj1.产地);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Goods_ChanDi obj1)
@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("输入码", obj1.输入码);
             sb.AddField("产地", obj1.产地);
             sb.SetUpdateWhere("产地ID", obj1.产地ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Goods_ChanDi obj1, string fieldList)
@@ -51,8 +51,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("产地ID", obj1.产地ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_产地ID)

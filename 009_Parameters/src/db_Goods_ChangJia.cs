@@ -8,7 +8,7 @@ namespace Parameters
 	/// <summary>
 	/// 数据层: 药品厂家
 	/// </summary>
-	public class db_Goods_ChangJia : base_db
+	public partial class db_Goods_ChangJia : base_db
 	{
 		public db_Goods_ChangJia()
 		{

@@ -15,8 +15,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Goods_Lock");
             sb.AddField("批号", obj1.批号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Goods_Lock obj1, ref int autoID)
@@ -24,8 +24,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Goods_Lock");
             sb.AddField("批号", obj1.批号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Goods_Lock obj1)
@@ -34,8 +34,8 @@ namespace Parameters
             sb.SetTableName("Goods_Lock");
             sb.AddField("批号", obj1.批号);
             sb.SetUpdateWhere("商品锁定ID", obj1.商品锁定ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Goods_Lock obj1, string fieldList)
@@ -48,8 +48,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("商品锁定ID", obj1.商品锁定ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_商品锁定ID)

@@ -14,16 +14,16 @@ namespace Parameters
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Goods_TeShu");
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Goods_TeShu obj1, ref int autoID)
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Goods_TeShu");
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Goods_TeShu obj1)
@@ -31,8 +31,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Goods_TeShu");
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Goods_TeShu obj1, string fieldList)
@@ -45,8 +45,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

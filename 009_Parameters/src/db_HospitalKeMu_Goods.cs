@@ -16,8 +16,8 @@ namespace Parameters
             sb.SetTableName("HospitalKeMu_Goods");
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("科目分类ID", obj1.科目分类ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_HospitalKeMu_Goods obj1, ref int autoID)
@@ -26,8 +26,8 @@ namespace Parameters
             sb.SetTableName("HospitalKeMu_Goods");
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("科目分类ID", obj1.科目分类ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_HospitalKeMu_Goods obj1)
@@ -35,8 +35,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("HospitalKeMu_Goods");
             sb.SetUpdateWhere("商品ID", obj1.商品ID);
-            string strSql = sb.GetSql_Update() + " and [科目分类ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.科目分类ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.科目分类ID)) + " and [科目分类ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_HospitalKeMu_Goods obj1, string fieldList)
@@ -49,8 +49,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("商品ID", obj1.商品ID);
-            string strSql = sb.GetSql_Update() + " and [科目分类ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.科目分类ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.科目分类ID)) + " and [科目分类ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_商品ID)

@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("部门ID", obj1.部门ID);
             sb.AddField("货位", obj1.货位);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_HuoWei obj1, ref int autoID)
@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("部门ID", obj1.部门ID);
             sb.AddField("货位", obj1.货位);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_HuoWei obj1)
@@ -43,8 +43,8 @@ namespace Parameters
             sb.AddField("货位", obj1.货位);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("货位ID", obj1.货位ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_HuoWei obj1, string fieldList)
@@ -57,8 +57,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("货位ID", obj1.货位ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_货位ID)

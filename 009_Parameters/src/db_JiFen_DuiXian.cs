@@ -26,8 +26,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("积分兑现或积分调整", obj1.积分兑现或积分调整);
             sb.AddField("销售票ID", obj1.销售票ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_JiFen_DuiXian obj1, ref int autoID)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("积分兑现或积分调整", obj1.积分兑现或积分调整);
             sb.AddField("销售票ID", obj1.销售票ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_JiFen_DuiXian obj1)
@@ -67,8 +67,8 @@ namespace Parameters
             sb.AddField("积分兑现或积分调整", obj1.积分兑现或积分调整);
             sb.AddField("销售票ID", obj1.销售票ID);
             sb.SetUpdateWhere("兑现记录ID", obj1.兑现记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_JiFen_DuiXian obj1, string fieldList)
@@ -81,8 +81,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("兑现记录ID", obj1.兑现记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_兑现记录ID)

@@ -21,8 +21,8 @@ namespace Parameters
             sb.AddField("是否审核", obj1.是否审核);
             sb.AddField("备注", obj1.备注);
             sb.AddField("票号", obj1.票号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_JiHua obj1, ref int autoID)
@@ -36,8 +36,8 @@ namespace Parameters
             sb.AddField("是否审核", obj1.是否审核);
             sb.AddField("备注", obj1.备注);
             sb.AddField("票号", obj1.票号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_JiHua obj1)
@@ -52,8 +52,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("票号", obj1.票号);
             sb.SetUpdateWhere("采购计划ID", obj1.采购计划ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_JiHua obj1, string fieldList)
@@ -66,8 +66,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("采购计划ID", obj1.采购计划ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_采购计划ID)

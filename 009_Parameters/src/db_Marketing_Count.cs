@@ -18,8 +18,8 @@ namespace Parameters
             sb.AddField("最大单次销售量", obj1.最大单次销售量);
             sb.AddField("控制原因", obj1.控制原因);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Marketing_Count obj1, ref int autoID)
@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("最大单次销售量", obj1.最大单次销售量);
             sb.AddField("控制原因", obj1.控制原因);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Marketing_Count obj1)
@@ -42,8 +42,8 @@ namespace Parameters
             sb.AddField("控制原因", obj1.控制原因);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("商品ID", obj1.商品ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Marketing_Count obj1, string fieldList)
@@ -56,8 +56,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("商品ID", obj1.商品ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_商品ID)

@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("促销项ID", obj1.促销项ID);
             sb.AddField("日期", obj1.日期);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Marketing_Date obj1)
@@ -27,8 +27,8 @@ namespace Parameters
             sb.SetTableName("Marketing_Date");
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("促销项ID", obj1.促销项ID);
-            string strSql = sb.GetSql_Update() + " and [日期]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.日期));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.日期)) + " and [日期]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Marketing_Date obj1, string fieldList)
@@ -41,8 +41,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("促销项ID", obj1.促销项ID);
-            string strSql = sb.GetSql_Update() + " and [日期]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.日期));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.日期)) + " and [日期]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_促销项ID)

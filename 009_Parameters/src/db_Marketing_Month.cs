@@ -29,8 +29,8 @@ namespace Parameters
             sb.AddField("十一月", obj1.十一月);
             sb.AddField("十二月", obj1.十二月);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Marketing_Month obj1, ref int autoID)
@@ -52,8 +52,8 @@ namespace Parameters
             sb.AddField("十一月", obj1.十一月);
             sb.AddField("十二月", obj1.十二月);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Marketing_Month obj1)
@@ -76,8 +76,8 @@ namespace Parameters
             sb.AddField("十二月", obj1.十二月);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Marketing_Month obj1, string fieldList)
@@ -90,8 +90,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("信息员", obj1.信息员);
             sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
             sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Operator obj1, ref int autoID)
@@ -68,8 +68,8 @@ namespace Parameters
             sb.AddField("信息员", obj1.信息员);
             sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
             sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Operator obj1)
@@ -100,8 +100,8 @@ namespace Parameters
             sb.AddField("是否跨店查询所有门店", obj1.是否跨店查询所有门店);
             sb.AddField("跨店查询门店范围", obj1.跨店查询门店范围);
             sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         /// <summary>
@@ -127,8 +127,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_操作员ID)

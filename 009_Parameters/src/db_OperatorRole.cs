@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("操作员ID", obj1.操作员ID);
             sb.AddField("角色ID", obj1.角色ID);
             sb.AddField("权限值", obj1.权限值);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_操作员ID, string str_角色ID)

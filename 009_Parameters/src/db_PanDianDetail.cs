@@ -30,8 +30,8 @@ namespace Parameters
             sb.AddField("差异数量", obj1.差异数量);
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("本机号", obj1.本机号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_PanDianDetail obj1, ref int autoID)
@@ -54,8 +54,8 @@ namespace Parameters
             sb.AddField("差异数量", obj1.差异数量);
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("本机号", obj1.本机号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_PanDianDetail obj1)
@@ -79,8 +79,8 @@ namespace Parameters
             sb.AddField("操作员", obj1.操作员);
             sb.AddField("本机号", obj1.本机号);
             sb.SetUpdateWhere("盘点明细ID", obj1.盘点明细ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_PanDianDetail obj1, string fieldList)
@@ -93,8 +93,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("盘点明细ID", obj1.盘点明细ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_盘点明细ID)

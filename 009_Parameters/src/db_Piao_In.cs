@@ -9,7 +9,7 @@ using Frame;
 
 namespace Parameters
 {
-    public class db_Piao_In : base_db
+    public partial class db_Piao_In : base_db
     {
         [MethodImpl(MethodImplOptions.NoInlining)]public db_Piao_In()
 {

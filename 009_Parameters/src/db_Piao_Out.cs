@@ -2,7 +2,7 @@ using System;
 using System.Data;
 namespace Parameters
 {
-    public class db_Piao_Out : Frame.Database.base_db
+    public partial class db_Piao_Out : Frame.Database.base_db
     {
         /// <summary>
         /// 计算销售票记录数

@@ -33,8 +33,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("标记", obj1.标记);
             sb.AddField("客户人员ID", obj1.客户人员ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Piao_Out_TuiHuo_Order obj1, ref int autoID)
@@ -60,8 +60,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("标记", obj1.标记);
             sb.AddField("客户人员ID", obj1.客户人员ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Piao_Out_TuiHuo_Order obj1)
@@ -88,8 +88,8 @@ namespace Parameters
             sb.AddField("标记", obj1.标记);
             sb.AddField("客户人员ID", obj1.客户人员ID);
             sb.SetUpdateWhere("订单票ID", obj1.订单票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Piao_Out_TuiHuo_Order obj1, string fieldList)
@@ -102,8 +102,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("订单票ID", obj1.订单票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_订单票ID)

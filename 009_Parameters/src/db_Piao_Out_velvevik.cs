@@ -45,8 +45,8 @@ namespace Parameters
             sb.AddField("分类汇总_中草药", obj1.分类汇总_中草药);
             sb.AddField("医保应用号", obj1.医保应用号);
             sb.AddField("挂起状态", obj1.挂起状态);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Piao_Out_velvevik obj1, ref int autoID)
@@ -84,8 +84,8 @@ namespace Parameters
             sb.AddField("分类汇总_中草药", obj1.分类汇总_中草药);
             sb.AddField("医保应用号", obj1.医保应用号);
             sb.AddField("挂起状态", obj1.挂起状态);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Piao_Out_velvevik obj1)
@@ -124,8 +124,8 @@ namespace Parameters
             sb.AddField("医保应用号", obj1.医保应用号);
             sb.AddField("挂起状态", obj1.挂起状态);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Piao_Out_velvevik obj1, string fieldList)
@@ -138,8 +138,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

@@ -67,8 +67,8 @@ namespace Parameters
             sb.AddField("已付款额", obj1.已付款额);
             sb.AddField("未付款额", obj1.未付款额);
             sb.AddField("应收应付票", obj1.应收应付票);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Piao_To obj1, ref int autoID)
@@ -128,8 +128,8 @@ namespace Parameters
             sb.AddField("已付款额", obj1.已付款额);
             sb.AddField("未付款额", obj1.未付款额);
             sb.AddField("应收应付票", obj1.应收应付票);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Piao_To obj1)
@@ -190,8 +190,8 @@ namespace Parameters
             sb.AddField("未付款额", obj1.未付款额);
             sb.AddField("应收应付票", obj1.应收应付票);
             sb.SetUpdateWhere("调库票ID", obj1.调库票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Piao_To obj1, string fieldList)
@@ -204,8 +204,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("调库票ID", obj1.调库票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_调库票ID)

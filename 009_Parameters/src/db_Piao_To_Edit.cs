@@ -58,8 +58,8 @@ namespace Parameters
             sb.AddField("入库人员", obj1.入库人员);
             sb.AddField("入库日期", obj1.入库日期);
             sb.AddField("入库时间", obj1.入库时间);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Piao_To_Edit obj1, ref int autoID)
@@ -110,8 +110,8 @@ namespace Parameters
             sb.AddField("入库人员", obj1.入库人员);
             sb.AddField("入库日期", obj1.入库日期);
             sb.AddField("入库时间", obj1.入库时间);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Piao_To_Edit obj1)
@@ -163,8 +163,8 @@ namespace Parameters
             sb.AddField("入库日期", obj1.入库日期);
             sb.AddField("入库时间", obj1.入库时间);
             sb.SetUpdateWhere("调库票ID", obj1.调库票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Piao_To_Edit obj1, string fieldList)
@@ -177,8 +177,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("调库票ID", obj1.调库票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_调库票ID)

@@ -26,8 +26,8 @@ namespace Parameters
             sb.AddField("审核状态", obj1.审核状态);
             sb.AddField("是否打印", obj1.是否打印);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Piao_To_Please obj1, ref int autoID)
@@ -46,8 +46,8 @@ namespace Parameters
             sb.AddField("审核状态", obj1.审核状态);
             sb.AddField("是否打印", obj1.是否打印);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Piao_To_Please obj1)
@@ -67,8 +67,8 @@ namespace Parameters
             sb.AddField("是否打印", obj1.是否打印);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("请货票ID", obj1.请货票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Piao_To_Please obj1, string fieldList)
@@ -81,8 +81,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("请货票ID", obj1.请货票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_请货票ID)

@@ -23,8 +23,8 @@ namespace Parameters
             sb.AddField("准确度等级", obj1.准确度等级);
             sb.AddField("检定周期", obj1.检定周期);
             sb.AddField("是否审核", obj1.是否审核);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_QiJuJianDing obj1, ref int autoID)
@@ -40,8 +40,8 @@ namespace Parameters
             sb.AddField("准确度等级", obj1.准确度等级);
             sb.AddField("检定周期", obj1.检定周期);
             sb.AddField("是否审核", obj1.是否审核);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_QiJuJianDing obj1)
@@ -58,8 +58,8 @@ namespace Parameters
             sb.AddField("检定周期", obj1.检定周期);
             sb.AddField("是否审核", obj1.是否审核);
             sb.SetUpdateWhere("器具检定ID", obj1.器具检定ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_QiJuJianDing obj1, string fieldList)
@@ -72,8 +72,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("器具检定ID", obj1.器具检定ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_器具检定ID)

@@ -21,8 +21,8 @@ namespace Parameters
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Rec_Recipe_Picture");
             sb.AddField("处方药品购买记录ID", obj1.处方药品购买记录ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Insert(o_Rec_Recipe_Picture obj1, ref int autoID)
@@ -38,8 +38,8 @@ namespace Parameters
             sb.SetTableName("Rec_Recipe_Picture");
             sb.AddField("处方药品购买记录ID", obj1.处方药品购买记录ID);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql) && Update_图片(obj1);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars) && Update_图片(obj1);
         }
 
         public bool Update(o_Rec_Recipe_Picture obj1, string fieldList)
@@ -52,8 +52,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

@@ -18,7 +18,7 @@ namespace Parameters
             sb.AddField("角色类别", obj1.角色类别);
             sb.AddField("权限值", obj1.权限值);
             sb.AddField("备注", obj1.备注);
-            return dbFunction.ExecuteSQL(sb.GetSql_Insert());
+            return dbFunction.ExecuteSQL(sb.GetSql_Insert(out SqlParameter[] pars), pars);
         }
 
         public bool Update(o_Role obj1)
@@ -30,7 +30,7 @@ namespace Parameters
             sb.AddField("权限值", obj1.权限值);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("角色ID", obj1.角色ID);
-            return dbFunction.ExecuteSQL(sb.GetSql_Update());
+            return dbFunction.ExecuteSQL(sb.GetSql_Update(out SqlParameter[] pars), pars);
         }
 
         /// <summary>
@@ -43,9 +43,9 @@ namespace Parameters
             dbFunction.BeginTransaction();
             try
             {
-                dbFunction.ExecuteSQL_throw("delete from 角色权限 where 角色ID=" + id);
-                dbFunction.ExecuteSQL_throw("delete from 操作员角色 where 角色ID=" + id);
-                dbFunction.ExecuteSQL_throw("delete from 角色 where 角色ID=" + id);
+                dbFunction.ExecuteSQL_throw("delete from 角色权限 where 角色ID=@ID", new SqlParameter("@ID", id));
+                dbFunction.ExecuteSQL_throw("delete from 操作员角色 where 角色ID=@ID", new SqlParameter("@ID", id));
+                dbFunction.ExecuteSQL_throw("delete from 角色 where 角色ID=@ID", new SqlParameter("@ID", id));
                 dbFunction.Commit();
             }
             catch (Exception ex)

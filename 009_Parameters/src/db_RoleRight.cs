@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("角色ID", obj1.角色ID);
             sb.AddField("权限ID", obj1.权限ID);
             sb.AddField("权限值", obj1.权限值);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_RoleRight obj1)
@@ -27,8 +27,8 @@ namespace Parameters
             sb.SetTableName("角色权限");
             sb.AddField("权限值", obj1.权限值);
             sb.SetUpdateWhere("角色ID", obj1.角色ID);
-            string strSql = sb.GetSql_Update() + " and [权限ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.权限ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.权限ID)) + " and [权限ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_角色ID, string str_权限ID)

@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("政策内容", obj1.政策内容);
             sb.AddField("客户ID", obj1.客户ID);
             sb.AddField("原因", obj1.原因);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_SalePolicy obj1)
@@ -33,8 +33,8 @@ namespace Parameters
             sb.AddField("客户ID", obj1.客户ID);
             sb.AddField("原因", obj1.原因);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_SalePolicy obj1, string fieldList)
@@ -47,8 +47,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

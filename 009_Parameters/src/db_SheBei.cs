@@ -31,8 +31,8 @@ namespace Parameters
             sb.AddField("责任部门", obj1.责任部门);
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否已停用", obj1.是否已停用);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_SheBei obj1, ref int autoID)
@@ -56,8 +56,8 @@ namespace Parameters
             sb.AddField("责任部门", obj1.责任部门);
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否已停用", obj1.是否已停用);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_SheBei obj1)
@@ -82,8 +82,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("是否已停用", obj1.是否已停用);
             sb.SetUpdateWhere("设备ID", obj1.设备ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_SheBei obj1, string fieldList)
@@ -96,8 +96,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("设备ID", obj1.设备ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_设备ID)

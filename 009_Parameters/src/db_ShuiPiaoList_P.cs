@@ -34,8 +34,8 @@ namespace Parameters
             sb.AddField("规格型号", obj1.规格型号);
             sb.AddField("计量单位", obj1.计量单位);
             sb.AddField("商品ID", obj1.商品ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ShuiPiaoList_P obj1)
@@ -63,8 +63,8 @@ namespace Parameters
             sb.AddField("计量单位", obj1.计量单位);
             sb.AddField("商品ID", obj1.商品ID);
             sb.SetUpdateWhere("主键ID", obj1.主键ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ShuiPiaoList_P obj1, string fieldList)
@@ -77,8 +77,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("主键ID", obj1.主键ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_主键ID)
@@ -99,10 +99,10 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_主键ID));
         }
 
-        public DataSet SelectByCond(string cond)
+        public DataSet SelectByCond(string cond, params SqlParameter[] pars)
         {
             string strSql = "select * from ShuiPiaoList_P where " + cond;
-            return dbFunction.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, pars);
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace Parameters
         /// <summary>
         /// 满足条件的清单的下一个序号 (最大序号 + 1)
         /// </summary>
-        public int SelectMax_序号(string cond)
+        public int SelectMax_序号(string cond, params SqlParameter[] pars)
         {
             string strSql = "select isnull(max(序号),0)+1 from ShuiPiaoList_P where " + cond;
-            return dbFunction.GetIntValue(strSql);
+            return dbParam.GetInt(strSql, pars);
         }
     }
 }

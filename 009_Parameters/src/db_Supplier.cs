@@ -62,8 +62,8 @@ namespace Parameters
             sb.AddField("是否审核", obj1.是否审核);
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("电子监管网企业ID", obj1.电子监管网企业ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Supplier obj1, ref int autoID)
@@ -118,8 +118,8 @@ namespace Parameters
             sb.AddField("是否审核", obj1.是否审核);
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("电子监管网企业ID", obj1.电子监管网企业ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Supplier obj1)
@@ -175,8 +175,8 @@ namespace Parameters
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("电子监管网企业ID", obj1.电子监管网企业ID);
             sb.SetUpdateWhere("供应商ID", obj1.供应商ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Supplier obj1, string fieldList)
@@ -189,8 +189,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("供应商ID", obj1.供应商ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_供应商ID)
@@ -223,8 +223,8 @@ namespace Parameters
         public DataSet SelectTop1000ByCond(string cond, string str_行数)
         {
             int int_行数;
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top " + int_行数.ToString() + " " : "") + "* from Supplier where " + cond + " order by 供应商ID";
-            return dbParam.GetDataSet(strSql);
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "* from Supplier where " + cond + " order by 供应商ID";
+            return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 
         /// <summary>

@@ -26,8 +26,8 @@ namespace Parameters
             sb.AddField("图片格式", obj1.图片格式);
             sb.AddField("长度", obj1.长度);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Insert(o_Supplier_Picture obj1, ref int autoID)
@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("长度", obj1.长度);
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("PIC_ID", obj1.PIC_ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql) && Update_图片(obj1);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars) && Update_图片(obj1);
         }
 
         public bool Update(o_Supplier_Picture obj1, string fieldList)
@@ -62,8 +62,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("PIC_ID", obj1.PIC_ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_PIC_ID)

@@ -22,8 +22,8 @@ namespace Parameters
             sb.AddField("发送内容", obj1.发送内容);
             sb.AddField("备注", obj1.备注);
             sb.AddField("阅读门店ID", obj1.阅读门店ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_TongGao obj1, ref int autoID)
@@ -38,8 +38,8 @@ namespace Parameters
             sb.AddField("发送内容", obj1.发送内容);
             sb.AddField("备注", obj1.备注);
             sb.AddField("阅读门店ID", obj1.阅读门店ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_TongGao obj1)
@@ -55,8 +55,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("阅读门店ID", obj1.阅读门店ID);
             sb.SetUpdateWhere("通告ID", obj1.通告ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_TongGao obj1, string fieldList)
@@ -69,8 +69,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("通告ID", obj1.通告ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_通告ID)

@@ -25,8 +25,8 @@ namespace Parameters
             sb.AddField("记录状态", obj1.记录状态);
             sb.AddField("车辆状况", obj1.车辆状况);
             sb.AddField("货单号", obj1.货单号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Transport obj1, ref int autoID)
@@ -44,8 +44,8 @@ namespace Parameters
             sb.AddField("记录状态", obj1.记录状态);
             sb.AddField("车辆状况", obj1.车辆状况);
             sb.AddField("货单号", obj1.货单号);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Transport obj1)
@@ -64,8 +64,8 @@ namespace Parameters
             sb.AddField("车辆状况", obj1.车辆状况);
             sb.AddField("货单号", obj1.货单号);
             sb.SetUpdateWhere("药品运输记录ID", obj1.药品运输记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Transport obj1, string fieldList)
@@ -78,8 +78,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("药品运输记录ID", obj1.药品运输记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_药品运输记录ID)

@@ -16,8 +16,8 @@ namespace Parameters
             sb.SetTableName("Transport_Piaoout");
             sb.AddField("药品运输记录ID", obj1.药品运输记录ID);
             sb.AddField("销售票ID", obj1.销售票ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Transport_Piaoout obj1, ref int autoID)
@@ -26,8 +26,8 @@ namespace Parameters
             sb.SetTableName("Transport_Piaoout");
             sb.AddField("药品运输记录ID", obj1.药品运输记录ID);
             sb.AddField("销售票ID", obj1.销售票ID);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Transport_Piaoout obj1)
@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("药品运输记录ID", obj1.药品运输记录ID);
             sb.AddField("销售票ID", obj1.销售票ID);
             sb.SetUpdateWhere("运输销售票ID", obj1.运输销售票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Transport_Piaoout obj1, string fieldList)
@@ -51,8 +51,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("运输销售票ID", obj1.运输销售票ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_运输销售票ID)

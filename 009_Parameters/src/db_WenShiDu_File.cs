@@ -21,9 +21,9 @@ namespace Parameters
             sb.AddField("长度", obj1.长度);
             sb.AddField("备注", obj1.备注);
             sb.AddField("已审核", obj1.已审核);
-            string strSql = sb.GetSql_Insert();
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
             int autoID = 0;
-            if (!dbFunction.ExecuteSQL(strSql, ref autoID)) return false;
+            if (!dbFunction.ExecuteSQL(strSql, ref autoID, pars)) return false;
             obj1.记录ID = autoID;
             return Update_文件内容(obj1);
         }
@@ -40,8 +40,8 @@ namespace Parameters
             sb.AddField("备注", obj1.备注);
             sb.AddField("已审核", obj1.已审核);
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql) && Update_文件内容(obj1);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars) && Update_文件内容(obj1);
         }
 
         /// <summary>
@@ -64,8 +64,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("记录ID", obj1.记录ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_记录ID)

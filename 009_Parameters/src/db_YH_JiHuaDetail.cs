@@ -27,8 +27,8 @@ namespace Parameters
             sb.AddField("数量", obj1.数量);
             sb.AddField("养护级别", obj1.养护级别);
             sb.AddField("上次养护日期", obj1.上次养护日期);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_YH_JiHuaDetail obj1, ref int autoID)
@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("数量", obj1.数量);
             sb.AddField("养护级别", obj1.养护级别);
             sb.AddField("上次养护日期", obj1.上次养护日期);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_YH_JiHuaDetail obj1)
@@ -70,8 +70,8 @@ namespace Parameters
             sb.AddField("养护级别", obj1.养护级别);
             sb.AddField("上次养护日期", obj1.上次养护日期);
             sb.SetUpdateWhere("养护计划明细ID", obj1.养护计划明细ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_YH_JiHuaDetail obj1, string fieldList)
@@ -84,8 +84,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("养护计划明细ID", obj1.养护计划明细ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_养护计划明细ID)

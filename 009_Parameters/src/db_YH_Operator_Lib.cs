@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("操作员ID", obj1.操作员ID);
             sb.AddField("养护仓库ID", obj1.养护仓库ID);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_YH_Operator_Lib obj1, ref int autoID)
@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("操作员ID", obj1.操作员ID);
             sb.AddField("养护仓库ID", obj1.养护仓库ID);
             sb.AddField("备注", obj1.备注);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_YH_Operator_Lib obj1)
@@ -38,8 +38,8 @@ namespace Parameters
             sb.SetTableName("YH_Operator_Lib");
             sb.AddField("备注", obj1.备注);
             sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
-            string strSql = sb.GetSql_Update() + " and [养护仓库ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.养护仓库ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.养护仓库ID)) + " and [养护仓库ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_YH_Operator_Lib obj1, string fieldList)
@@ -52,8 +52,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("操作员ID", obj1.操作员ID);
-            string strSql = sb.GetSql_Update() + " and [养护仓库ID]=@ID2";
-            return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID2", obj1.养护仓库ID));
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars, new SqlParameter("@ID2", obj1.养护仓库ID)) + " and [养护仓库ID]=@ID2";
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_操作员ID, string str_养护仓库ID)

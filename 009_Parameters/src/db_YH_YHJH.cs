@@ -27,8 +27,8 @@ namespace Parameters
             sb.AddField("普通养护间隔天数", obj1.普通养护间隔天数);
             sb.AddField("生成条数", obj1.生成条数);
             sb.AddField("仓库IDs", obj1.仓库IDs);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_YH_YHJH obj1, ref int autoID)
@@ -48,8 +48,8 @@ namespace Parameters
             sb.AddField("普通养护间隔天数", obj1.普通养护间隔天数);
             sb.AddField("生成条数", obj1.生成条数);
             sb.AddField("仓库IDs", obj1.仓库IDs);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_YH_YHJH obj1)
@@ -70,8 +70,8 @@ namespace Parameters
             sb.AddField("生成条数", obj1.生成条数);
             sb.AddField("仓库IDs", obj1.仓库IDs);
             sb.SetUpdateWhere("定期生成养护计划规则ID", obj1.定期生成养护计划规则ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_YH_YHJH obj1, string fieldList)
@@ -84,8 +84,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("定期生成养护计划规则ID", obj1.定期生成养护计划规则ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_定期生成养护计划规则ID)

@@ -55,8 +55,8 @@ namespace Parameters
             sb.AddField("灭菌批号", obj1.灭菌批号);
             sb.AddField("选单退货原采购帐ID", obj1.选单退货原采购帐ID);
             sb.AddField("电子检验报告查验码", obj1.电子检验报告查验码);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Zhang_In_Edit obj1, ref int autoID)
@@ -104,8 +104,8 @@ namespace Parameters
             sb.AddField("灭菌批号", obj1.灭菌批号);
             sb.AddField("选单退货原采购帐ID", obj1.选单退货原采购帐ID);
             sb.AddField("电子检验报告查验码", obj1.电子检验报告查验码);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Zhang_In_Edit obj1)
@@ -154,8 +154,8 @@ namespace Parameters
             sb.AddField("选单退货原采购帐ID", obj1.选单退货原采购帐ID);
             sb.AddField("电子检验报告查验码", obj1.电子检验报告查验码);
             sb.SetUpdateWhere("入库帐ID", obj1.入库帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Zhang_In_Edit obj1, string fieldList)
@@ -168,8 +168,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("入库帐ID", obj1.入库帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_入库帐ID)

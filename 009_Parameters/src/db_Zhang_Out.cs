@@ -66,8 +66,8 @@ namespace Parameters
             sb.AddField("电子检验报告查验码", obj1.电子检验报告查验码);
             sb.AddField("是否开票", obj1.是否开票);
             sb.AddField("微信卡券code", obj1.微信卡券code);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Zhang_Out obj1, string fieldList)
@@ -80,8 +80,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("销售帐ID", obj1.销售帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public DataSet SelectByID(string str_销售帐ID)

@@ -67,8 +67,8 @@ namespace Parameters
             sb.AddField("北京医保外配处方明细流水号", obj1.北京医保外配处方明细流水号);
             sb.AddField("北京医保外配处方流水号", obj1.北京医保外配处方流水号);
             sb.AddField("微信卡券code", obj1.微信卡券code);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_销售帐ID)

@@ -17,8 +17,8 @@ namespace Parameters
             sb.AddField("销售组ID", obj1.销售组ID);
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("数量", obj1.数量);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Zhang_Out_Zu obj1, ref int autoID)
@@ -28,8 +28,8 @@ namespace Parameters
             sb.AddField("销售组ID", obj1.销售组ID);
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("数量", obj1.数量);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Zhang_Out_Zu obj1)
@@ -40,8 +40,8 @@ namespace Parameters
             sb.AddField("商品ID", obj1.商品ID);
             sb.AddField("数量", obj1.数量);
             sb.SetUpdateWhere("销售组帐ID", obj1.销售组帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Zhang_Out_Zu obj1, string fieldList)
@@ -54,8 +54,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("销售组帐ID", obj1.销售组帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_销售组帐ID)
@@ -76,10 +76,10 @@ namespace Parameters
             return dbFunction.GetDataSet(strSql, new SqlParameter("@ID1", str_销售组帐ID));
         }
 
-        public DataSet SelectByCond(string cond)
+        public DataSet SelectByCond(string cond, params SqlParameter[] pars)
         {
             string strSql = "select * from Zhang_Out_Zu where " + cond;
-            return dbFunction.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, pars);
         }
 
         public bool deleteBy销售组ID(string str_销售组ID)

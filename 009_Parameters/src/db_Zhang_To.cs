@@ -59,8 +59,8 @@ namespace Parameters
             sb.AddField("供应商ID", obj1.供应商ID);
             sb.AddField("出库复核不合格数量", obj1.出库复核不合格数量);
             sb.AddField("出库复核不合格原因", obj1.出库复核不合格原因);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_Zhang_To obj1, ref int autoID)
@@ -112,8 +112,8 @@ namespace Parameters
             sb.AddField("供应商ID", obj1.供应商ID);
             sb.AddField("出库复核不合格数量", obj1.出库复核不合格数量);
             sb.AddField("出库复核不合格原因", obj1.出库复核不合格原因);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_Zhang_To obj1)
@@ -166,8 +166,8 @@ namespace Parameters
             sb.AddField("出库复核不合格数量", obj1.出库复核不合格数量);
             sb.AddField("出库复核不合格原因", obj1.出库复核不合格原因);
             sb.SetUpdateWhere("调库帐ID", obj1.调库帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_Zhang_To obj1, string fieldList)
@@ -180,8 +180,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("调库帐ID", obj1.调库帐ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_调库帐ID)

@@ -19,8 +19,8 @@ namespace Parameters
             sb.AddField("数量", obj1.数量);
             sb.AddField("帐备注", obj1.帐备注);
             sb.AddField("历史销售数量", obj1.历史销售数量);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         /// <summary>

@@ -39,8 +39,8 @@ namespace Parameters
             sb.AddField("回撤原因", obj1.回撤原因);
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("停用原因", obj1.停用原因);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_ZiZhi obj1, ref int autoID)
@@ -72,8 +72,8 @@ namespace Parameters
             sb.AddField("回撤原因", obj1.回撤原因);
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("停用原因", obj1.停用原因);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_ZiZhi obj1)
@@ -106,8 +106,8 @@ namespace Parameters
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("停用原因", obj1.停用原因);
             sb.SetUpdateWhere("人员ID", obj1.人员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ZiZhi obj1, string fieldList)
@@ -120,8 +120,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("人员ID", obj1.人员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_人员ID)
@@ -180,8 +180,8 @@ namespace Parameters
             sb.AddField("回撤原因", obj1.回撤原因);
             sb.AddField("质管停用", obj1.质管停用);
             sb.AddField("停用原因", obj1.停用原因);
-            string strSql = sb.GetSql_Insert();
-            dbFunction.ExecuteSQL_throw(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            dbFunction.ExecuteSQL_throw(strSql, pars);
             return true;
         }
 
@@ -198,8 +198,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("人员ID", obj1.人员ID);
-            string strSql = sb.GetSql_Update();
-            dbFunction.ExecuteSQL_throw(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            dbFunction.ExecuteSQL_throw(strSql, pars);
             return true;
         }
 

@@ -37,8 +37,8 @@ namespace Parameters
             sb.AddField("特殊药品经营权", obj1.特殊药品经营权);
             sb.AddField("药品分类IDs", obj1.药品分类IDs);
             sb.AddField("已转正式", obj1.已转正式);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Insert(o_ZiZhi_Temp obj1, ref int autoID)
@@ -68,8 +68,8 @@ namespace Parameters
             sb.AddField("特殊药品经营权", obj1.特殊药品经营权);
             sb.AddField("药品分类IDs", obj1.药品分类IDs);
             sb.AddField("已转正式", obj1.已转正式);
-            string strSql = sb.GetSql_Insert();
-            return dbFunction.ExecuteSQL(strSql, ref autoID);
+            string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, ref autoID, pars);
         }
 
         public bool Update(o_ZiZhi_Temp obj1)
@@ -100,8 +100,8 @@ namespace Parameters
             sb.AddField("药品分类IDs", obj1.药品分类IDs);
             sb.AddField("已转正式", obj1.已转正式);
             sb.SetUpdateWhere("首营人员ID", obj1.首营人员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Update(o_ZiZhi_Temp obj1, string fieldList)
@@ -114,8 +114,8 @@ namespace Parameters
                 if (!sb.AddField(fields[i].Trim(), Frame.CommonX.ReturnPropertyResult(obj1, fields[i].Trim()))) return false;
             }
             sb.SetUpdateWhere("首营人员ID", obj1.首营人员ID);
-            string strSql = sb.GetSql_Update();
-            return dbFunction.ExecuteSQL(strSql);
+            string strSql = sb.GetSql_Update(out SqlParameter[] pars);
+            return dbFunction.ExecuteSQL(strSql, pars);
         }
 
         public bool Delete(string str_首营人员ID)

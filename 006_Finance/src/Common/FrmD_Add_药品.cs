@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
@@ -37,8 +38,7 @@ namespace Common
 
         private void Refresh_药品()
         {
-            string str = txt_输入码.Text.Trim().Replace("'", "''");
-            os_Goods os = biz_Goods.Query_osByCond("输入码 like '%" + str + "%' or 品名 like '%" + str + "%'");
+            os_Goods os = biz_Goods.Query_osByCond(" where 输入码 like @输入码 or 品名 like @输入码", new SqlParameter("@输入码", "%" + txt_输入码.Text.Trim() + "%"));
             dgv_药品.DataSource = (os == null || os.objs == null) ? null : os.objs;
             if (dgv_药品.Rows.Count > 0) dgv_药品.Focus();
             else txt_输入码.Focus();

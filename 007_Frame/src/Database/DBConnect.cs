@@ -107,17 +107,17 @@ namespace Frame.Database
             int AutoID = 0;
             return _ExecuteSQL(strSql, pars, false, false, ref AutoID);
         }
-        public void ExecuteSQL_throw(string strSql)
+        public void ExecuteSQL_throw(string strSql, params SqlParameter[] pars)
         {
             int AutoID = 0;
-            _ExecuteSQL(strSql, null, true, false, ref AutoID);
+            _ExecuteSQL(strSql, pars, true, false, ref AutoID);
         }
         /// <summary>
-        /// 执行sql语句,并获取自动编号列的值
+        /// 执行sql语句,并获取自动编号列的值; 可带参数(@名称)
         /// </summary>
-        public bool ExecuteSQL(string strSql, ref int AutoID)
+        public bool ExecuteSQL(string strSql, ref int AutoID, params SqlParameter[] pars)
         {
-            return _ExecuteSQL(strSql, null, false, true, ref AutoID);
+            return _ExecuteSQL(strSql, pars, false, true, ref AutoID);
         }
         public bool ExecuteSQL_throw(string strSql, ref int AutoID)
         {

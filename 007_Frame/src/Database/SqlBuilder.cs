@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Globalization;
 
 namespace Frame.Database
@@ -7,7 +8,7 @@ namespace Frame.Database
     /// <summary>
     /// 生成单表的 Insert / Update 语句: SetTableName, 逐个 AddField, 更新时 SetUpdateWhere.
     /// 字符串值单引号加倍后放在 '' 中, 日期为 'yyyy-MM-dd HH:mm:ss', 数值按不变区域格式;
-    /// null, DBNull 和 DateTime.MinValue 写作 null.
+    /// null, DBNull 和 DateTime.MinValue 写作 null. 带 out pars 的 GetSql_ 给出同一语句, 值写作参数 @p0, @p1 ….
     /// </summary>
     public class SqlBuilder
     {
@@ -17,7 +18,10 @@ namespace Frame.Database
         private string _TableName = "";
         private List<string> _Fields = new List<string>();
         private List<string> _Values = new List<string>();
+        private List<object> _Objects = new List<object>();
         private string _Where = "";
+        private string _WhereName = "";
+        private object _WhereValue;
 
         public void SetTableName(string strTableName)
         {
@@ -34,6 +38,7 @@ namespace Frame.Database
             if (strValue == null) return false;
             _Fields.Add(SqlName(strFieldName));
             _Values.Add(strValue);
+            _Objects.Add(oValue);
             return true;
         }
 
@@ -43,6 +48,38 @@ namespace Frame.Database
         public void SetUpdateWhere(string strFieldName, object oValue)
         {
             _Where = SqlName(strFieldName) + "=" + (SqlValue(oValue) ?? "null");
+            _WhereName = SqlName(strFieldName);
+            _WhereValue = oValue;
+        }
+
+        /// <summary>
+        /// 同 GetSql_Insert, 值写作参数; pars 为这些参数
+        /// </summary>
+        public string GetSql_Insert(out SqlParameter[] pars)
+        {
+            List<SqlParameter> list = new List<SqlParameter>();
+            string[] values = new string[_Objects.Count];
+            for (int i = 0; i < _Objects.Count; i++)
+                values[i] = SqlParam(list, _Objects[i]);
+            pars = list.ToArray();
+            return "insert into " + _TableName + "(" + string.Join(",", _Fields) + ") values(" + string.Join(",", values) + ")";
+        }
+
+        /// <summary>
+        /// 同 GetSql_Update, 值写作参数(条件的值在最后); pars 为这些参数, 后接 morePars
+        /// (调用者在语句后面另加的条件所用的参数)
+        /// </summary>
+        public string GetSql_Update(out SqlParameter[] pars, params SqlParameter[] morePars)
+        {
+            List<SqlParameter> list = new List<SqlParameter>();
+            string[] sets = new string[_Fields.Count];
+            for (int i = 0; i < _Fields.Count; i++)
+                sets[i] = _Fields[i] + "=" + SqlParam(list, _Objects[i]);
+            string sql = "update " + _TableName + " set " + string.Join(",", sets);
+            if (_Where != "") sql += " where " + _WhereName + "=" + SqlParam(list, _WhereValue);
+            list.AddRange(morePars);
+            pars = list.ToArray();
+            return sql;
         }
 
         public string GetSql_Insert()
@@ -85,6 +122,23 @@ namespace Frame.Database
                 || oValue is double || oValue is float || oValue is uint || oValue is ulong || oValue is ushort || oValue is sbyte)
                 return Convert.ToString(oValue, CultureInfo.InvariantCulture);
             return null;
+        }
+
+        /// <summary>
+        /// 值作为参数 @p序号 加入 pars, 返回参数名. 写作 null 的值(含不支持的类型)为 DBNull;
+        /// 日期同文字写法只到秒, 枚举为其数值
+        /// </summary>
+        private static string SqlParam(List<SqlParameter> pars, object oValue)
+        {
+            string strName = "@p" + pars.Count.ToString(CultureInfo.InvariantCulture);
+            string strValue = SqlValue(oValue);
+            object oPar = oValue;
+            if (strValue == null || strValue == "null") oPar = DBNull.Value;
+            else if (oValue is DateTime) oPar = ((DateTime)oValue).AddTicks(-(((DateTime)oValue).Ticks % TimeSpan.TicksPerSecond));
+            else if (oValue is Enum || oValue is uint || oValue is ushort || oValue is sbyte) oPar = Convert.ToInt64(oValue);
+            else if (oValue is ulong) oPar = Convert.ToDecimal(oValue);
+            pars.Add(new SqlParameter(strName, oPar));
+            return strName;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Frame;
 using Parameters;
@@ -20,11 +21,11 @@ namespace Stock
         }
 
         /// <summary>
-        /// 结余表的查询条件: 本门店
+        /// 结余表的查询条件: 本门店(@门店ID)
         /// </summary>
         protected virtual string get_条件()
         {
-            return " WHERE 门店ID=" + global_Set.iShopID.ToString() + " ORDER BY 日期 DESC, 仓库ID";
+            return " WHERE 门店ID=@门店ID ORDER BY 日期 DESC, 仓库ID";
         }
 
         protected virtual void refresh_结余()
@@ -32,7 +33,7 @@ namespace Stock
             DateTime dt_最后结账日 = new db_DayReport_Lib().Get_最后结账日();
             lb_信息.Text = "当前日期: " + global_Set.Database_strDate + "    上次结账日: "
                 + (dt_最后结账日 == DateTime.MinValue ? "无" : dt_最后结账日.ToString("yyyy-MM-dd"));
-            DataSet ds = new db_DayReport_Lib().SelectByCond(get_条件());
+            DataSet ds = new db_DayReport_Lib().SelectByCond(get_条件(), new SqlParameter("@门店ID", global_Set.iShopID));
             dgv_结余.DataSource = ds == null ? null : ds.Tables[0];
         }
 

@@ -1,0 +1,16 @@
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public partial class db_Goods
+    {
+        /// <summary>
+        /// 同 SelectByCond(cond), 条件中的值为参数(@名称)
+        /// </summary>
+        public DataSet SelectByCond(string cond, params SqlParameter[] pars)
+        {
+            return dbParam.GetDataSet(@"SELECT top 1000 * FROM [Parameters].[Goods] WITH(NOLOCK) " + cond, pars);
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Parameters
+{
+    public partial class db_Piao_Out
+    {
+        /// <summary>
+        /// 同 SelectByCond(cond), 条件中的值为参数(@名称)
+        /// </summary>
+        public DataSet SelectByCond(string cond, params SqlParameter[] pars)
+        {
+            return dbParam.GetDataSet("select * from 销售票 where " + cond, pars);
+        }
+    }
+}
