@@ -11,7 +11,7 @@ using grproLib;
 
 namespace Query
 {
-	public class FrmQ_采购曲线图 : FrmBaseFrame
+	public partial class FrmQ_采购曲线图 : FrmBaseFrame
 	{
 		/// <summary>
 		/// none (0) means the data table is shown. The chart-type switch has no case for it, so the
@@ -509,21 +509,6 @@ namespace Query
 		private void ShowReport()
 		{
 			grid_view.Refresh();
-		}
-
-		/// <summary>
-		/// 窗体初始显示：报表对象(图表视图刷新时由 gReport_Initialize 画图)、默认日期(近一个月)和统计方式
-		/// </summary>
-		private void InitWindowShow()
-		{
-			gReport = new grproLib.GridppReport();
-			gReport.Initialize += gReport_Initialize;
-			grid_view.Report = gReport;
-			dtp_日期1._BeginDate = global_Set.Database_Date.AddMonths( -1 );
-			dtp_日期1._EndDate = global_Set.Database_Date;
-			cb_统计类型.SelectedIndex = 0;
-			cb_金额显示.SelectedIndex = 0;
-			_IsInitOk = true;
 		}
 
 

@@ -118,16 +118,6 @@ namespace Query
 
         #endregion
 
-        private void FrmQ_商品库存分布表_Shown(object sender, EventArgs e)
-        {
-            // The chart viewer builds the selected goods' chart through gReport_Initialize each
-            // time it refreshes.
-            gReport = new GridppReport();
-            gReport.Initialize += gReport_Initialize;
-            grid_view.Report = gReport;
-            if (dgv_Main.CurrentRow != null) ShowReport();
-        }
-
         private void dgv_Main_SelectionChanged(object sender, EventArgs e)
         {
             // Unbinding the grid can raise this event with no current row.

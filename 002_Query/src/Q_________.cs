@@ -321,10 +321,7 @@ namespace Query
 
         private void FrmQ_会员结构分析_Load(object sender, EventArgs e)
         {
-            // The chart viewer builds its chart through gReport_Initialize each time it refreshes.
-            gReport = new grproLib.GridppReport();
-            gReport.Initialize += gReport_Initialize;
-            grid_view.Report = gReport;
+            Init_图表();
         }
 
         /// <summary>

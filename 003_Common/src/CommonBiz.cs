@@ -12,7 +12,7 @@ namespace Common
     /// return false. The Check_ and returnErr_ methods return the message instead, with "" meaning
     /// the check passed. Some Check_ methods still call helpers that show dialogs.
     /// </summary>
-    public static class CommonBiz
+    public static partial class CommonBiz
     {
 
         #region 票忙【置忙、解忙】
@@ -441,11 +441,6 @@ namespace Common
             string cond = ("　and ((商品ID IN(SELECT iSpID FROM dbo.YJM WHERE tmMakeTime IS NULL and 药监码 = '" + strBianMa + "'))　and (批准文号 like '" + str_药监码前缀 + "%'))　");
             return cond;
         }
-
-        /// <summary>
-        /// The opening of a query condition that holds every row (库存不足预警 appends its filters with " and ").
-        /// </summary>
-        public const string SQLCond_C_DR_Null = " where 1=1 ";
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string SQLCond_仓库属性()

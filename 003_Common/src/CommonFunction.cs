@@ -18,7 +18,7 @@ namespace Common
     /// Stateless UI helpers shared by the forms. The one exception is the grid kept by dgv_添加行号 for
     /// row-number painting.
     /// </summary>
-    public static class CommonFunction
+    public static partial class CommonFunction
     {
         #region 图放大动画的实现
 
@@ -346,14 +346,6 @@ namespace Common
             return (Image)Properties.Resources.ResourceManager.GetObject(sName);
         }
         
-        /// <summary>
-        /// 对话框的字体
-        /// </summary>
-        public static Font GetFont()
-        {
-            return new Font("宋体", 9F);
-        }
-
         #region 选择对话框
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -133,9 +133,5 @@ namespace Common
         已审核,
         添加 = 新增
     }
-    /// <summary>
-    /// 录入窗口的状态(FrmD_InputLib)
-    /// </summary>
-    public enum EditState { 新增, 修改 }
     #endregion
 }

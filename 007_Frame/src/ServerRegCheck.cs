@@ -11,14 +11,13 @@ namespace Frame
     /// Decides at login whether this program may run, by reading an encrypted licence row from the
     /// server's master database and comparing its seat count with live sessions.
     /// </summary>
-    public class ServerRegCheck
+    public partial class ServerRegCheck
     {
         /// <summary>
         /// Chooses both the licence column and the session rows counted and inserted, so it must be
         /// set before any method here is called.
         /// </summary>
         public static string str_program_name = "";
-        public static int spid = 0;//本程序登记的会话ID(get_spid), 退出时 kill_spid
 
         /// <summary>
         /// Returns an empty string when login is allowed; any other value is the message to show.

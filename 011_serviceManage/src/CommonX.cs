@@ -16,11 +16,9 @@ using Frame;
 
 namespace service_Manage
 {
-    public class CommonX
+    public partial class CommonX
     {
         static string Regist_AppName = "金证服务器";
-        //注册表中保存开机启动设置的分组
-        public static string KEY_RUN = "Run";
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool Is_软件进程已启动()

@@ -13,7 +13,7 @@ using System.Data;
 
 namespace service_Manage
 {
-    public class CommonX
+    public partial class CommonX
     {
 
         static CommonX()
@@ -22,8 +22,6 @@ namespace service_Manage
         }
 
         static private string Regist_AppName;
-        // rar压缩组件(myRar)，在程序目录下
-        static public string path_dll = @"\myRar.dll";
         // 检查软件进程是否已经启动
         static public bool Is_软件进程已启动()
         {

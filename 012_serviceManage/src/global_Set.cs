@@ -7,7 +7,7 @@ using System.Reflection;
 
 namespace service_Manage
 {
-    public class global_Set
+    public partial class global_Set
     {
         public static bool Is_启用服务_动态IP = true;
         public static String str_新海账号 = "";
@@ -31,7 +31,6 @@ namespace service_Manage
 
         public static string AppStartPath = Application.StartupPath + @"\";
         public static string xmlFileName = AppStartPath + @"MyLocalSet.xml";
-        public static string Is_From_ServerRentInfo_Path = AppStartPath + @"ServerRentInfo.scfg";//租用服务器的标志文件
         public static string save_log_Path = Application.StartupPath + @"\log";
 
         public static string DB_备份目录 = Application.StartupPath + @"\";
