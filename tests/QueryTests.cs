@@ -72,7 +72,8 @@ namespace Pharmacy.Tests
             try
             {
                 frm.Show();
-                Application.DoEvents();
+                // Load and Shown (where some windows query) run from the message loop: let it settle
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                 if (failure != null) throw new Exception("the window failed", failure);
                 check();
             }
