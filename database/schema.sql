@@ -2438,6 +2438,14 @@ LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
 LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 
+-- o_Goods_ChangJia (db_Goods_ChangJia): the makers the maker picker (FrmD_选择生产厂家) lists
+CREATE TABLE Goods_ChangJia (
+    厂家ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    输入码 nvarchar(50) NULL,
+    厂家 nvarchar(200) NULL
+)
+GO
+
 -- ===== end of Parameters (009) =====
 
 -- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
