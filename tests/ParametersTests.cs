@@ -119,7 +119,7 @@ namespace Pharmacy.Tests
             Assert.Equal(12.5m, o.零售价);
             Assert.Equal(24m, o.拆零比率);
 
-            os_Goods os = biz_Goods.Query_osByCond(" where 品名 like '%" + _tag + "' order by 商品ID");
+            os_Goods os = biz_Goods.Query_osByCond("品名 like '%" + _tag + "' order by 商品ID");
             Assert.Equal(new[] { id1, id2 }, Array.ConvertAll(os.objs, g => g.商品ID));
 
             o.零售价 = 13m;

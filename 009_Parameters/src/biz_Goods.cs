@@ -59,7 +59,7 @@ namespace Parameters
         public static o_Goods Query_oByCond(string cond)
         {
             db_Goods db = new db_Goods();
-            DataSet ds = db.SelectByCond(cond);
+            DataSet ds = db.SelectByCond(where(cond));
             os_Goods os = new os_Goods();
             if (os.Mapping(ds))
                 return os.objs[0];
@@ -70,7 +70,7 @@ namespace Parameters
         public static os_Goods Query_osByCond(string cond)
         {
             db_Goods db = new db_Goods();
-            DataSet ds = db.SelectByCond(cond);
+            DataSet ds = db.SelectByCond(where(cond));
             os_Goods os = new os_Goods();
             if (os.Mapping(ds))
                 return os;
@@ -85,6 +85,17 @@ namespace Parameters
         {
             os_Goods os = new os_Goods();
             return os.Mapping(new db_Goods().SelectByCond(cond, pars)) ? os : null;
+        }
+
+        /// <summary>
+        /// db_Goods.SelectByCond 的条件要带 where; 调用者给的是 "列=值" 或 " and 列=值"
+        /// </summary>
+        static string where(string cond)
+        {
+            string c = cond.Trim();
+            if (c.StartsWith("where ", StringComparison.OrdinalIgnoreCase)) return " " + c;
+            if (c.StartsWith("and ", StringComparison.OrdinalIgnoreCase)) return " where 1=1 " + c;
+            return c == "" ? "" : " where " + c;
         }
     }
 }
