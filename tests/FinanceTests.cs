@@ -28,10 +28,7 @@ namespace Pharmacy.Tests
         {
             Directory.CreateDirectory(_dir);
             global_Set.save_log_Path = _dir;
-            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
-            ConnectMsg conMsg = new ConnectMsg();
-            Assert.True(conMsg.Read_XML_File());
-            Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
+            TestDatabase.Connect();
             global_Set.sNowOperatorName = "管理员";
             global_Set.ShopType = Type_Shop.批发;
         }

@@ -32,14 +32,6 @@ namespace Pharmacy.Tests
             Directory.Delete(_dir, true);
         }
 
-        static void Connect()
-        {
-            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
-            ConnectMsg conMsg = new ConnectMsg();
-            Assert.True(conMsg.Read_XML_File());
-            Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
-        }
-
         int NewSupplier(string name)
         {
             o_Supplier o = new o_Supplier();
@@ -107,7 +99,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void Goods_are_added_read_back_by_id_listed_and_changed()
         {
-            Connect();
+            TestDatabase.Connect();
             int id1 = NewGoods("阿莫西林胶囊", 12.5m);
             int id2 = NewGoods("布洛芬缓释胶囊", 18m);
             Assert.True(id2 > id1);
@@ -138,7 +130,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void Customers_and_suppliers_are_added_read_back_and_listed()
         {
-            Connect();
+            TestDatabase.Connect();
             o_Customer_P c = new o_Customer_P();
             c.顾客名称 = "仁和大药房" + _tag;
             c.信用额度 = 5000m;
@@ -171,7 +163,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void Auditing_a_stock_in_slip_puts_its_lines_into_stock()
         {
-            Connect();
+            TestDatabase.Connect();
             int sid = NewSupplier("华润医药");
             int gid1 = NewGoods("板蓝根颗粒", 15m);
             int gid2 = NewGoods("维生素C片", 3.5m);
@@ -235,7 +227,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void A_customer_payment_against_a_slip_is_saved_voided_and_rolled_back()
         {
-            Connect();
+            TestDatabase.Connect();
             Type_Shop oldShop = global_Set.ShopType;
             try
             {
@@ -309,7 +301,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void The_operators_rights_come_from_himself_and_his_roles()
         {
-            Connect();
+            TestDatabase.Connect();
             DBConnect db = base_db.dbFunction;
             int rOwn = 90000 + new Random().Next(9999), rRole = rOwn + 10000, rNone = rOwn + 20000;
             foreach (int r in new[] { rOwn, rRole, rNone })

@@ -25,10 +25,7 @@ namespace Pharmacy.Tests
 
         public QueryTests()
         {
-            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
-            ConnectMsg con = new ConnectMsg();
-            Assert.True(con.Read_XML_File());
-            Assert.True(db.IniConnect(con), db.sErrMsg);
+            TestDatabase.Connect();
             Assert.True(global_Set.LoadAll_ServerSetting());
             global_Set.sNowOperatorID = "1";
             global_Set.sNowOperatorName = "管理员";

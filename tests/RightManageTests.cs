@@ -19,10 +19,7 @@ namespace Pharmacy.Tests
     {
         public RightManageTests()
         {
-            global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
-            ConnectMsg con = new ConnectMsg();
-            Assert.True(con.Read_XML_File());
-            Assert.True(base_db.dbFunction.IniConnect(con), base_db.dbFunction.sErrMsg);
+            TestDatabase.Connect();
             global_Set.sNowOperatorID = "1";
             global_Set.sNowOperatorName = "管理员";
         }
