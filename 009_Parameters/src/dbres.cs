@@ -45,9 +45,7 @@ namespace Parameters
     {
         public static DataSet GetDataSet(string strSql, params SqlParameter[] pars)
         {
-            DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet(strSql, pars);
-            if (ds == null || ds.Tables.Count < 1 || ds.Tables[0].Rows.Count < 1) return null;
-            return ds;
+            return Frame.Database.base_db.dbFunction.GetDataSet(strSql, "", true, pars);
         }
 
         public static decimal GetDecimal(string strSql, params SqlParameter[] pars)

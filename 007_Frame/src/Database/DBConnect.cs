@@ -180,6 +180,13 @@ namespace Frame.Database
             return _GetDataSet(strSql, strTableName, SpaceIsNull, null, false);
         }
         /// <summary>
+        /// 带参数(@名称)的查询; SpaceIsNull 时, 第一个表没有行也返回 null
+        /// </summary>
+        public DataSet GetDataSet(string strSql, string strTableName, bool SpaceIsNull, params SqlParameter[] pars)
+        {
+            return _GetDataSet(strSql, strTableName, SpaceIsNull, pars, false);
+        }
+        /// <summary>
         /// 带参数(@名称)的查询; 没有行时返回空的结果表, 出错时返回 null
         /// </summary>
         public DataSet GetDataSet(string strSql, params SqlParameter[] pars)
