@@ -19,7 +19,6 @@ namespace Frame.Database
         private List<string> _Fields = new List<string>();
         private List<string> _Values = new List<string>();
         private List<object> _Objects = new List<object>();
-        private string _Where = "";
         private string _WhereName = "";
         private object _WhereValue;
 
@@ -47,7 +46,6 @@ namespace Frame.Database
         /// </summary>
         public void SetUpdateWhere(string strFieldName, object oValue)
         {
-            _Where = SqlName(strFieldName) + "=" + (SqlValue(oValue) ?? "null");
             _WhereName = SqlName(strFieldName);
             _WhereValue = oValue;
         }
@@ -58,11 +56,9 @@ namespace Frame.Database
         public string GetSql_Insert(out SqlParameter[] pars)
         {
             List<SqlParameter> list = new List<SqlParameter>();
-            string[] values = new string[_Objects.Count];
-            for (int i = 0; i < _Objects.Count; i++)
-                values[i] = SqlParam(list, _Objects[i]);
+            string sql = Insert(_Objects.ConvertAll(o => SqlParam(list, o)));
             pars = list.ToArray();
-            return "insert into " + _TableName + "(" + string.Join(",", _Fields) + ") values(" + string.Join(",", values) + ")";
+            return sql;
         }
 
         /// <summary>
@@ -72,11 +68,8 @@ namespace Frame.Database
         public string GetSql_Update(out SqlParameter[] pars, params SqlParameter[] morePars)
         {
             List<SqlParameter> list = new List<SqlParameter>();
-            string[] sets = new string[_Fields.Count];
-            for (int i = 0; i < _Fields.Count; i++)
-                sets[i] = _Fields[i] + "=" + SqlParam(list, _Objects[i]);
-            string sql = "update " + _TableName + " set " + string.Join(",", sets);
-            if (_Where != "") sql += " where " + _WhereName + "=" + SqlParam(list, _WhereValue);
+            List<string> values = _Objects.ConvertAll(o => SqlParam(list, o));
+            string sql = Update(values, _WhereName == "" ? null : SqlParam(list, _WhereValue));
             list.AddRange(morePars);
             pars = list.ToArray();
             return sql;
@@ -84,16 +77,29 @@ namespace Frame.Database
 
         public string GetSql_Insert()
         {
-            return "insert into " + _TableName + "(" + string.Join(",", _Fields) + ") values(" + string.Join(",", _Values) + ")";
+            return Insert(_Values);
         }
 
         public string GetSql_Update()
         {
+            return Update(_Values, SqlValue(_WhereValue) ?? "null");
+        }
+
+        private string Insert(List<string> values)
+        {
+            return "insert into " + _TableName + "(" + string.Join(",", _Fields) + ") values(" + string.Join(",", values) + ")";
+        }
+
+        /// <summary>
+        /// 更新语句; 设了条件(SetUpdateWhere)时加 where 条件字段 = whereValue
+        /// </summary>
+        private string Update(List<string> values, string whereValue)
+        {
             string[] sets = new string[_Fields.Count];
             for (int i = 0; i < _Fields.Count; i++)
-                sets[i] = _Fields[i] + "=" + _Values[i];
+                sets[i] = _Fields[i] + "=" + values[i];
             string sql = "update " + _TableName + " set " + string.Join(",", sets);
-            if (_Where != "") sql += " where " + _Where;
+            if (_WhereName != "") sql += " where " + _WhereName + "=" + whereValue;
             return sql;
         }
 
