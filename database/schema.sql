@@ -2826,3 +2826,21 @@ INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票�
 GO
 
 -- ===== end of Query (002) =====
+
+-- ===== Sales (issue 19): what a saved sale writes beyond the tables above =====
+-- ===== end of sales =====
+
+-- ===== Query windows, rows 1-35 (issue 20) =====
+-- ===== end of query windows, rows 1-35 =====
+
+-- ===== Frame, MainExe and the programs (issues 21, 22) =====
+-- ===== end of Frame, MainExe and the programs =====
+
+-- ===== Query windows, rows 36-70 (issue 23) =====
+-- ===== end of query windows, rows 36-70 =====
+
+-- ===== Finance windows (issue 24) =====
+-- ===== end of finance windows =====
+
+-- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====
+-- ===== end of Common and RightManage =====
