@@ -244,7 +244,16 @@ CREATE TABLE finance_ZiChan (
     金额 decimal(18,4) NOT NULL DEFAULT 0,
     图片编号 nvarchar(100) NULL,
     备注 nvarchar(500) NULL,
-    是否停用 int NOT NULL DEFAULT 0
+    是否停用 int NOT NULL DEFAULT 0,
+    no_P int NOT NULL DEFAULT 0,        -- 1: left out of the 批发 lists
+    no_L int NOT NULL DEFAULT 0,        -- 1: left out of the 零售 lists
+    包括下级资产 int NOT NULL DEFAULT 0, -- 1: an account grouping others (医保回款's tree shows the others)
+    -- The names the windows' lists give the same columns, each account being a payment method (财务科目 2):
+    -- 用户收款 (字典类型, 字典名称, ID), 应付款确认 (财产类别, 单位, 编号), 应付管理_配送分店 (Type, 上级父ID, 资产ID)
+    -- and 银行回款登记 (资产分类).
+    字典类型 AS N'付款方式', 字典名称 AS 名称, ID AS 资产分类ID,
+    财产类别 AS N'付款方式', 单位 AS 名称, 编号 AS 资产分类ID,
+    Type AS N'财务科目', 上级父ID AS 2, 资产ID AS 资产分类ID, 资产分类 AS 名称
 )
 GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'现金', N'现金', 0, 0)
@@ -643,7 +652,9 @@ CREATE TABLE FinanceRecord (
     [已作废] int NULL,
     [经办人] nvarchar(200) NULL,
     [操作员] nvarchar(200) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    [消费or回款] nvarchar(20) NULL,  -- 医保回款 lists 消费 and 回款 records by 回款日
+    [回款日] datetime NULL
 )
 GO
 
@@ -2840,6 +2851,12 @@ GO
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====
+-- The Finance windows' own rights (biz_Right.os_NowOperatorRights.HaveRight(权限类别, 业务权限名称)), held by the first
+-- operator: 医保回款 voids a record with 财务费用管理.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2401, N'Finance', N'财务费用管理', 0, N'可以作废财务记录')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2401, N'1')
+GO
 -- ===== end of finance windows =====
 
 -- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====

@@ -253,15 +253,15 @@ namespace Parameters
 		public DataSet SelectAll()
 		{
 			string sqlstr = "select * ";
-			sqlstr += @"  ,format(销售退补价票ID,0) as S销售退补价票ID 
-  ,format(门店ID,0) as S门店ID 
-  ,format(原销售票ID,0) as S原销售票ID 
-  ,format(顾客ID,0) as S顾客ID 
-  ,format(原业务员,0) as S原业务员 
-  ,format(退补价品种数,0) as S退补价品种数 
-  ,format(总退补金额,2) as S总退补金额 
-  ,format(已收退补金额,2) as S已收退补金额 
-  ,format(结余退补金额,2) as S结余退补金额 ";
+			sqlstr += @"  ,convert(varchar(20),销售退补价票ID) as S销售退补价票ID 
+  ,convert(varchar(20),门店ID) as S门店ID 
+  ,convert(varchar(20),原销售票ID) as S原销售票ID 
+  ,convert(varchar(20),顾客ID) as S顾客ID 
+  ,convert(varchar(20),原业务员) as S原业务员 
+  ,convert(varchar(20),退补价品种数) as S退补价品种数 
+  ,str(总退补金额,20,2) as S总退补金额 
+  ,str(已收退补金额,20,2) as S已收退补金额 
+  ,str(结余退补金额,20,2) as S结余退补金额 ";
 			sqlstr += "from 销售退补价票 ";
 			return dbFunction.GetDataSet(sqlstr);
 		}
@@ -305,18 +305,18 @@ namespace Parameters
 		public DataSet SelectPiaoInfoByCond(string cond)
 		{
 			string sqlstr = @"select * 
-                    ,format(销售退补价票ID,0) as S销售退补价票ID 
-                    ,format(门店ID,0) as S门店ID 
-                    ,format(原销售票ID,0) as S原销售票ID 
-                    ,format(顾客ID,0) as S顾客ID 
-                    ,format(原业务员,0) as S原业务员 
-                    ,format(退补价品种数,0) as S退补价品种数 
-                    ,format(总退补金额,2) as S总退补金额 
-                    ,format(已收退补金额,2) as S已收退补金额 
-                    ,format(结余退补金额,2) as S结余退补金额
+                    ,convert(varchar(20),销售退补价票ID) as S销售退补价票ID 
+                    ,convert(varchar(20),门店ID) as S门店ID 
+                    ,convert(varchar(20),原销售票ID) as S原销售票ID 
+                    ,convert(varchar(20),顾客ID) as S顾客ID 
+                    ,convert(varchar(20),原业务员) as S原业务员 
+                    ,convert(varchar(20),退补价品种数) as S退补价品种数 
+                    ,str(总退补金额,20,2) as S总退补金额 
+                    ,str(已收退补金额,20,2) as S已收退补金额 
+                    ,str(结余退补金额,20,2) as S结余退补金额
 from  销售退补价票 where  1=0 ";
 
-			sqlstr = sqlstr.Replace("1=0", cond);
+			sqlstr = sqlstr.Replace("where  1=0", cond);
 			return dbFunction.GetDataSet(sqlstr);
 		}
 		#endregion

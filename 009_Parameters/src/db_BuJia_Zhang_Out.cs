@@ -126,12 +126,12 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 销售退补价帐、票及商品信息; cond 为条件
+        /// 销售退补价帐、票及商品信息; cond 为以 where 开头的条件
         /// </summary>
         public DataSet SelectZhangInfo(string cond)
         {
             string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
-                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by a.销售退补价帐ID";
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID " + cond + " order by a.销售退补价帐ID";
             return dbParam.GetDataSet(strSql);
         }
 

@@ -80,11 +80,11 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 消费 (收入或支出 为 支出) 与回款 (收入) 的记录: cond 为消费的条件, cond2 为回款的条件
+        /// 消费 (收入或支出 为 支出) 与回款 (收入) 的记录: cond 为消费的条件, cond2 为回款的条件 (均为 "列=值 and …")
         /// </summary>
         public DataSet Select_消费及回款(string cond, string cond2)
         {
-            string strSql = "select * from FinanceRecord where 已作废=0 and ((收入或支出='支出' and 1=1 " + cond + ") or (收入或支出='收入' and 1=1 " + cond2 + "))"
+            string strSql = "select * from FinanceRecord where 已作废=0 and ((收入或支出='支出' and " + cond + ") or (收入或支出='收入' and " + cond2 + "))"
                 + " order by 日期";
             return dbParam.GetDataSet(strSql);
         }

@@ -167,7 +167,11 @@ namespace Parameters
         
         public DataSet SelectByCond(string cond)
         {
-            string sql = "select * from finance_ZiChan " + cond;
+            // 调用者给的条件: 空串、" where …"、" and …" 或 "列=值"
+            string c = cond.Trim();
+            if (c != "" && !c.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
+                c = "where 1=1 " + (c.StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? c : "and " + c);
+            string sql = "select * from finance_ZiChan " + c;
             return dbFunction.GetDataSet(sql);
         }
         #endregion
