@@ -268,7 +268,6 @@ GO
 -- a department (只看科室 '').
 CREATE TABLE contracts (
     MainID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    className nvarchar(50) NULL,
     类别 nvarchar(50) NULL,
     名称 nvarchar(100) NULL,
     序号 int NULL,
@@ -276,7 +275,10 @@ CREATE TABLE contracts (
     提成比例 decimal(18,4) NULL,
     利润百分比提成 decimal(18,4) NULL,
     消费多少元积1分 decimal(18,4) NULL,
-    只看科室 nvarchar(100) NOT NULL DEFAULT ''
+    只看科室 nvarchar(100) NOT NULL DEFAULT '',
+    -- db_Small_Items writes an item's dictionary as 类别 and lists a dictionary by className (the same); an
+    -- expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
+    className AS 类别, 费用分类ID AS MainID
 )
 GO
 
@@ -606,7 +608,9 @@ CREATE TABLE ExpenseRecord (
     [操作员] nvarchar(200) NULL,
     [已作废] int NULL,
     [费用说明] nvarchar(1000) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    -- the names 费用管理's list and 编辑常用费用's delete check give the same columns
+    [作废标志] AS [已作废], [费用分类] AS [费用分类ID], [FeeID] AS [费用分类ID]
 )
 GO
 
@@ -2856,6 +2860,10 @@ GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2401, N'Finance', N'财务费用管理', 0, N'可以作废财务记录')
 GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2401, N'1')
+GO
+-- 费用管理 lists an expense category's records by the item's name (Frm_ExpenseRecord): the expense items are the
+-- small dictionary 费用分类 that 编辑常用费用 writes.
+CREATE VIEW 费用项目 AS SELECT MainID AS ID, 名称 FROM contracts WHERE 类别 = N'费用分类'
 GO
 -- ===== end of finance windows =====
 

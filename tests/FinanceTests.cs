@@ -248,6 +248,54 @@ namespace Pharmacy.Tests
             Assert.Equal(400m, f.票面金额);
         }
 
+        /// <summary>
+        /// 费用管理: two items entered through 编辑常用费用 (新增), an expense recorded against each through 新票 (the
+        /// first OK with no amount refused); the list shows both with their item, an item's node only its own.
+        /// </summary>
+        [Fact]
+        public void Expenses_are_recorded_against_items_entered_in_the_item_editor_and_listed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            Finance.Frm_ExpenseRecord frm = new Finance.Frm_ExpenseRecord();
+            string[] items = { "房租" + _tag, "水电" + _tag };
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_费用记录");
+            Func<string[]> listed = () => dgv.Rows.Cast<DataGridViewRow>().Where(r => items.Contains((string)r.Cells["费用分类"].Value))
+                .Select(r => r.Cells["费用分类"].Value + " " + Convert.ToDecimal(r.Cells["金额"].Value).ToString("0")).ToArray();
+            string[] all = null, one = null;
+            Script script = new Script();
+            script.Step(() => Click(frm, "btn_编辑项目"));
+            foreach (string item in items)
+                script.Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Edit费用项目>().Single(), "btn_新增")).Step(() =>
+                {
+                    Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                    Find<TextBox>(input, "txt_Name").Text = item;
+                    Find<TextBox>(input, "txt_Order").Text = "1";
+                    Click(input, "btn_Ok");
+                });
+            script.Step(() => Application.OpenForms.OfType<Finance.FrmD_Edit费用项目>().Single().Close());
+            Action<string, string> expense = (item, amount) =>
+            {
+                Finance.FrmD_费用记录 d = Application.OpenForms.OfType<Finance.FrmD_费用记录>().Single();
+                d.cb_费用分类.Text = item;
+                Find<TextBox>(d, "txt_金额").Text = amount;
+                Click(d, "btn_Ok");
+            };
+            script.Step(() => Click(frm, "btn_新票")).Step(() => expense(items[0], "")).Answer(DialogResult.OK)
+                .Step(() => expense(items[0], "3000")).Step(() => Click(frm, "btn_新票")).Step(() => expense(items[1], "420"))
+                .Step(() =>
+                {
+                    all = listed();
+                    TreeView tree = Find<TreeView>(frm, "tree_费用项目");
+                    tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == items[1]);
+                    one = listed();
+                    frm.Close();
+                });
+            script.Run(frm);
+            Assert.Equal("金额不能为空", script.Messages[0]);
+            Assert.Equal(new[] { items[0] + " 3000", items[1] + " 420" }, all);
+            Assert.Equal(new[] { items[1] + " 420" }, one);
+        }
+
         [Fact]
         public void A_payment_method_is_added_once_by_name()
         {

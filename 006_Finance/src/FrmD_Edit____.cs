@@ -43,7 +43,7 @@ namespace Finance
         /// Category whose items are listed; it is also passed to the input dialog when adding and
         /// editing.
         /// </summary>
-        private string _strNowType = "";
+        private string _strNowType = "费用分类";
 		#region Windows 窗体设计器生成的代码
         /// <summary>
         /// 设计器支持所需的方法 - 不要使用代码编辑器修改
@@ -196,7 +196,7 @@ namespace Finance
         private void btn_新增_Click(object sender, EventArgs e)
         {
             FrmD_InputSmallDoc frm = new FrmD_InputSmallDoc();
-            frm._strOperatorType = "添加";
+            frm._strOperatorType = "增加";
             frm._strSmallDocType = _strNowType;
            
             // Cancel means nothing was saved, so the list is reloaded only for other results.
@@ -265,7 +265,7 @@ namespace Finance
                 // These columns exist only after binding, so they are hidden again on every
                 // reload.
                 dgv_Main.Columns["MainID"].Visible = false;
-                dgv_Main.Columns["STypeID"].Visible = false;
+                dgv_Main.Columns["类别"].Visible = false;
                
             }
         }

@@ -108,13 +108,13 @@ namespace Finance
         {
             // Date range comes from the interval control. Only non-voided rows pass the first
             // clause; dates are sent as yyyy-MM-dd text, so the bounds compare by calendar day.
-            string whereStr = " where 作废标志=False and 日期>='" + dt_日期._BeginDate.ToString("yyyy-MM-dd")
+            string whereStr = " where 作废标志=0 and 日期>='" + dt_日期._BeginDate.ToString("yyyy-MM-dd")
                 + "' and 日期<='" + dt_日期._EndDate.ToString("yyyy-MM-dd") + "'";
             // When the checkbox is clear, the rows are further limited to the last 180 days before
             // now, on top of the chosen range.
             if (this.chk_显示作废项.Checked == false)
             {
-                whereStr += " and 日期 between 0D+now()-180 and 0D+now() and 作废标志=False ";
+                whereStr += " and 日期 between dateadd(day,-180,getdate()) and getdate() and 作废标志=0 ";
             }
             // The root node "全部费用项目" is level 0 and adds no category filter. Only a child node
             // narrows the list, matching by item name through a subquery.

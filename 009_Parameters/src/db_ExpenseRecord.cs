@@ -82,11 +82,11 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 费用记录 (未作废的在前); cond 以 and 开头
+        /// 费用记录及其费用项目名称 (未作废的在前); cond 以 where 开头
         /// </summary>
         public DataSet Select_费用记录(string cond)
         {
-            string strSql = "select * from ExpenseRecord where 1=1 " + cond + " order by 已作废,日期,费用记录ID";
+            string strSql = "select a.*, b.名称 from ExpenseRecord a left join 费用项目 b on a.费用分类ID = b.ID " + cond + " order by 已作废,日期,费用记录ID";
             return dbParam.GetDataSet(strSql);
         }
 
@@ -97,12 +97,12 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 日期范围内未作废的费用按日期和费用分类汇总
+        /// 日期范围内未作废的费用按月份 (yyyyMM) 和费用项目名称汇总
         /// </summary>
         public DataSet Select_费用统计(string str_开始日期, string str_结束日期)
         {
-            string strSql = "select convert(varchar(10),日期,120) as 日期,费用分类ID,sum(金额) as 金额 from ExpenseRecord"
-                + " where 已作废=0 and 日期>=@开始 and 日期<@结束 group by convert(varchar(10),日期,120),费用分类ID order by 1";
+            string strSql = "select convert(varchar(6),a.日期,112) as 日期,b.名称,sum(a.金额) as 金额 from ExpenseRecord a join 费用项目 b on a.费用分类ID = b.ID"
+                + " where a.已作废=0 and a.日期>=@开始 and a.日期<@结束 group by convert(varchar(6),a.日期,112),b.名称 order by 1";
             return dbFunction.GetDataSet(strSql, new SqlParameter("@开始", DateTime.Parse(str_开始日期)), new SqlParameter("@结束", DateTime.Parse(str_结束日期).AddDays(1)));
         }
     }

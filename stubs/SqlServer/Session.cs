@@ -747,7 +747,7 @@ namespace SqlServerStandIn
             ColKind.Float => "float",
             ColKind.Real => "real",
             ColKind.Decimal => "REAL_decimal(" + c.Precision + "," + c.Scale + ")",
-            ColKind.DateTime => "TEXT_datetime",
+            ColKind.DateTime => "TEXT_datetime COLLATE TDATE",
             ColKind.Guid => "TEXT_uniqueidentifier COLLATE NOCASE",
             ColKind.VarBinary => "varbinary(2147483647)",
             _ => c.Max ? "nvarchar(2147483647) COLLATE NOCASE" : "nvarchar(4000) COLLATE NOCASE",
@@ -1076,7 +1076,7 @@ namespace SqlServerStandIn
                 case "decimal": case "numeric": case "money": case "smallmoney":
                     return "REAL_" + type + args;
                 case "datetime": case "smalldatetime": case "date": case "datetime2": case "time":
-                    return "TEXT_" + type;
+                    return "TEXT_" + type + " COLLATE TDATE";
                 case "uniqueidentifier":
                     return "TEXT_uniqueidentifier COLLATE NOCASE";
                 default:

@@ -273,6 +273,8 @@ namespace SqlServerStandIn
         /// <summary>Registers the T-SQL functions the rewritten SQL calls.</summary>
         public static void Register(SqliteConnection c, Session s)
         {
+            // A datetime column compares with a date written as text by the date, as SQL Server converts the text.
+            c.CreateCollation("TDATE", (x, y) => IsDateText(x) && IsDateText(y) && TryDate(x, out var dx) && TryDate(y, out var dy) ? dx.CompareTo(dy) : string.CompareOrdinal(x, y));
             c.CreateFunction("getdate", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("sysdatetime", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("getutcdate", () => FormatDate(DateTime.UtcNow), false);
