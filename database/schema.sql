@@ -2828,6 +2828,56 @@ GO
 -- ===== end of Query (002) =====
 
 -- ===== Sales (issue 19): what a saved sale writes beyond the tables above =====
+-- The price a customer last paid for a goods, one row per goods, customer and shop type (批发or零售 holds the
+-- Type_Shop name, 零售 or 批发): the sales audit (biz_Piao_Out_Edit) adds or updates it for each line, the pickers
+-- and 历史价查询 read it (db_HistoryPrice).
+CREATE TABLE 历史售价 (
+    商品ID int NOT NULL,
+    顾客ID int NOT NULL,
+    批发or零售 nvarchar(20) NOT NULL,
+    商品类型 nvarchar(50) NULL,
+    存货数量 decimal(18,4) NULL,
+    购买价格 decimal(18,4) NULL,
+    进货日期 datetime NULL,
+    购买时间 datetime NULL,
+    购买数量 decimal(18,4) NULL,
+    图片地址 nvarchar(200) NULL,
+    学名别名 nvarchar(100) NULL,
+    批准文号 nvarchar(100) NULL,
+    PRIMARY KEY (商品ID, 顾客ID, 批发or零售)
+)
+GO
+-- Sales prescriptions (o_Rec_Recipe, db_Rec_Recipe): the sales audit moves a draft ticket's prescription to
+-- the audited ticket.
+CREATE TABLE Rec_Recipe (
+    处方药品购买记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    草稿销售票ID int NULL,
+    审核销售票ID int NULL,
+    购药日期 datetime NULL,
+    调配人员 nvarchar(50) NULL,
+    处方内容1 nvarchar(max) NULL,
+    操作员 nvarchar(50) NULL,
+    已审核 int NULL,
+    购药人 nvarchar(50) NULL,
+    购药金额 money NULL,
+    备注 nvarchar(500) NULL,
+    处方状态 nvarchar(50) NULL,
+    核对人 nvarchar(50) NULL,
+    关联电子处方ID int NULL,
+    处方编号 nvarchar(50) NULL,
+    处方开具单位 nvarchar(100) NULL,
+    处方内容2 nvarchar(max) NULL,
+    处方医师 nvarchar(50) NULL,
+    审方药师 nvarchar(50) NULL,
+    患者姓名 nvarchar(50) NULL,
+    性别 nvarchar(10) NULL,
+    年龄 int NULL,
+    开具日期 datetime NULL,
+    处方单据备注 nvarchar(500) NULL,
+    诊断 nvarchar(500) NULL,
+    处方不合格原因 nvarchar(500) NULL
+)
+GO
 -- ===== end of sales =====
 
 -- ===== Query windows, rows 1-35 (issue 20) =====

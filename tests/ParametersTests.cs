@@ -295,6 +295,118 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
+        /// A wholesale sale (the shop type set under a synonym): auditing the draft moves it into 销售票 and
+        /// Zhang_Out, takes the sold amounts from stock, raises the customer's receivable and keeps each
+        /// goods' price under the shop type's name; a sale of more than the stock is refused whole.
+        /// </summary>
+        [Fact]
+        public void Auditing_a_wholesale_sale_takes_its_lines_from_stock()
+        {
+            TestDatabase.Connect();
+            Type_Shop oldShop = global_Set.ShopType;
+            try
+            {
+                global_Set.ShopType = Type_Shop.Wholesaler;
+                int cid = NewCustomer_P();
+                int lib1 = InStock(NewGoods("阿莫西林胶囊", 12m), 10m), lib2 = InStock(NewGoods("维生素C片", 3.5m), 60m);
+                o_Piao_Out_Edit p = NewSale(cid, lib1, 4m, 12m, lib2, 20m, 3.5m);
+                int id;
+                Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(p, 0, out id, null, null));
+                Assert.Equal(6m, biz_NowLib.Query_oByID(lib1.ToString()).数量);
+                Assert.Equal(40m, biz_NowLib.Query_oByID(lib2.ToString()).数量);
+                Assert.Equal(118m, biz_Piao_Out.Query_oByID(id.ToString()).销售总额);
+                Assert.Equal(2, biz_Zhang_Out.Query_osByCond("销售票ID=" + id).objs.Length);
+                Assert.Null(biz_Piao_Out_Edit.Query_oByID(p.销售票ID.ToString()));
+                Assert.Equal(118m, biz_Customer_P.Query_oByID(cid.ToString()).应收额);
+                o_HistoryPrice h = biz_HistoryPrice.Query_oByCond("商品ID=" + biz_NowLib.Query_oByID(lib2.ToString()).商品ID + " and 顾客ID=" + cid + " and 批发or零售='批发'");
+                Assert.Equal(3.5m, h.购买价格);
+                Assert.Equal(20m, h.购买数量);
+            }
+            finally
+            {
+                global_Set.ShopType = oldShop;
+            }
+        }
+
+        [Fact]
+        public void A_sale_of_more_than_the_stock_is_refused_and_rolled_back()
+        {
+            TestDatabase.Connect();
+            Type_Shop oldShop = global_Set.ShopType;
+            try
+            {
+                global_Set.ShopType = Type_Shop.批发;
+                int cid = NewCustomer_P();
+                int lib1 = InStock(NewGoods("板蓝根颗粒", 15m), 10m), lib2 = InStock(NewGoods("感冒灵颗粒", 9m), 5m);
+                o_Piao_Out_Edit p = NewSale(cid, lib1, 3m, 15m, lib2, 6m, 9m);
+                int id;
+                Assert.StartsWith("真实库存小于0", Biz_Transact_Stock.Auditing_销售_出库票(p, 0, out id, null, null));
+                Assert.Equal(10m, biz_NowLib.Query_oByID(lib1.ToString()).数量);
+                Assert.Equal(0m, biz_Customer_P.Query_oByID(cid.ToString()).应收额);
+                Assert.NotNull(biz_Piao_Out_Edit.Query_oByID(p.销售票ID.ToString()));
+                Assert.Null(biz_Piao_Out.Query_oByCond("票号='" + p.票号 + "'"));
+            }
+            finally
+            {
+                global_Set.ShopType = oldShop;
+            }
+        }
+
+        int NewCustomer_P()
+        {
+            o_Customer_P c = new o_Customer_P();
+            c.顾客名称 = "仁和大药房" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int cid = 0;
+            Assert.True(biz_Customer_P.Add(c, ref cid), base_db.dbFunction.sErrMsg);
+            return cid;
+        }
+
+        int InStock(int gid, decimal n)
+        {
+            o_NowLib lib = new o_NowLib();
+            lib.门店ID = 1;
+            lib.仓库ID = 1;
+            lib.商品ID = gid;
+            lib.数量 = n;
+            lib.实际进价 = 2m;
+            lib.批号 = "B01";
+            int id = 0;
+            Assert.Equal("", biz_NowLib.SaveNowLib_允许新增库存(lib, false, ref id));
+            return id;
+        }
+
+        /// <summary>A wholesale draft sale (批发or零售 批发, on credit) of two stock lines.</summary>
+        o_Piao_Out_Edit NewSale(int cid, int lib1, decimal n1, decimal price1, int lib2, decimal n2, decimal price2)
+        {
+            o_Piao_Out_Edit p = new o_Piao_Out_Edit();
+            p.门店ID = 1;
+            p.顾客ID = cid;
+            p.批发or零售 = "批发";
+            p.出库方式 = PiaoType_销售.销售.ToString();
+            p.票号 = "XS" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            p.销售总额 = p.欠款金额 = n1 * price1 + n2 * price2;
+            p.审核状态 = PiaoState.草稿.ToString();
+            int pid = 0;
+            Assert.True(biz_Piao_Out_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+            p.销售票ID = pid;
+            foreach (var l in new[] { new { lib = lib1, n = n1, price = price1 }, new { lib = lib2, n = n2, price = price2 } })
+            {
+                o_NowLib lib = biz_NowLib.Query_oByID(l.lib.ToString());
+                o_Zhang_Out_Edit z = new o_Zhang_Out_Edit();
+                z.销售票ID = pid;
+                z.商品ID = lib.商品ID;
+                z.库存ID = lib.库存ID;
+                z.仓库ID = lib.仓库ID;
+                z.批号 = lib.批号;
+                z.数量 = l.n;
+                z.实际售价 = l.price;
+                z.实收金额 = l.n * l.price;
+                Assert.True(biz_Zhang_Out_Edit.Add(z), base_db.dbFunction.sErrMsg);
+            }
+            return p;
+        }
+
+        /// <summary>
         /// The signed-in operator's rights are his own and those of his roles; joining a role he is
         /// already in changes nothing.
         /// </summary>

@@ -124,7 +124,7 @@ namespace Query
             // Casting to date drops the time part, so the whole of the end day is included.
             strcond  = @" cast(date as date) >='" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + @"' and cast(date " +
             @" as date)<='" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + @"' ";
-            strcond = strcond + @" and Flag=" + global_Set.ShopType.ToString() + @" ";
+            strcond = strcond + @" and Flag='" + global_Set.ShopType.ToString() + @"' ";
             
             if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
                 strcond = strcond + @" and " + btn_shop._GetStrcond;

@@ -714,7 +714,7 @@ namespace Common
                 Info._商品ID = o.商品ID;
                 Info._批号 = o.批号;
                 Info._数量 = o.数量;
-                Info._零售或批发 = biz_Enum.GetType<Type_Shop>(oPiaoOut.批发or零售);
+                Info._零售或批发 = Type_Shop.Parse(oPiaoOut.批发or零售);
 
                 Info._顾客ID = oPiaoOut.顾客ID;
 

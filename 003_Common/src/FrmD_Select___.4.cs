@@ -306,10 +306,10 @@ namespace Common
             if (_oCustomer_P != null) int顾客ID = _oCustomer_P.顾客ID;
 
             _str_历史价信息 = "";
-            // The condition ends in an order and limit, so only the newest purchase of this goods
-            // by this customer for this shop type is read.
-            string str_cond = "商品id = " + str_商品ID + "and 顾客id = " + int顾客ID + 
-                " and 端类型 =" + global_Set.ShopType.ToString() + " order by 购买时间 desc limit 1";
+            // The condition ends in an order, and Query_oByCond takes the first row, so only the newest
+            // purchase of this goods by this customer for this shop type is read.
+            string str_cond = "商品id = " + str_商品ID + " and 顾客id = " + int顾客ID + 
+                " and 批发or零售 ='" + global_Set.ShopType.ToString() + "' order by 购买时间 desc";
             o_HistoryPrice oHistoryPrice = biz_HistoryPrice.Query_oByCond(str_cond);
 
             if (oHistoryPrice != null)

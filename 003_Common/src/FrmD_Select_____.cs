@@ -621,9 +621,9 @@ namespace Common
                 }
             }
             //--------------------
-            string str_Cond = " and 商品ID=" + str_商品ID.ToString()
+            string str_Cond = " 商品ID=" + str_商品ID.ToString()
                     + " and 顾客ID=" + int_顾客ID.ToString()
-                    + " and 药店属性=" + global_Set.ShopType.ToString()
+                    + " and 批发or零售='" + global_Set.ShopType.ToString() + "'"
                     + " order by 购买时间 ";
 
             o_HistoryPrice oHP = Parameters.biz_HistoryPrice.Query_oByCond(str_Cond);

@@ -143,8 +143,8 @@ namespace Finance
         void Refresh_对票收款()
         {
             String strSQLWhere = "";
-            if (_oCustomer_L != null) strSQLWhere = "r.属于单位= " + global_Set.ShopType + " and r.销售类型 =  1";
-            if (_oCustomer_P != null) strSQLWhere = "r.属于单位= " + global_Set.ShopType + " and r.销售类型 =  1";
+            if (_oCustomer_L != null) strSQLWhere = "r.属于单位= '" + global_Set.ShopType + "' and r.销售类型 =  1";
+            if (_oCustomer_P != null) strSQLWhere = "r.属于单位= '" + global_Set.ShopType + "' and r.销售类型 =  1";
 
             if (panel_条件.Visible)
             {
@@ -298,7 +298,7 @@ namespace Finance
             if (global_Set.ShopType == Type_Shop.零售) return;
 
             String strSQLWhere = "";
-            if (_oCustomer_P != null) strSQLWhere = "p.属于单位= " + global_Set.ShopType + " and r.销售类型 =  1";
+            if (_oCustomer_P != null) strSQLWhere = "p.属于单位= '" + global_Set.ShopType + "' and r.销售类型 =  1";
 
             if (panel_条件_退补价.Visible)
             {

@@ -1,30 +1,71 @@
+using System;
+
 namespace Frame
 {
     /// <summary>
-    /// 软件(门店)类型. 同一种类型在各处有不同的叫法, 同义的名称取同一个值:
+    /// 软件(门店)类型. 同一种类型在各处有不同的叫法, 同义的名称取同一个值 (== 按值比较):
     /// 1 零售(药店), 2 批发, 3 医院; 其余各为一种.
     /// 单店、连锁 是用户收款(Frm_CustomerPay)的叫法: 单店收零售顾客(L)的款, 连锁收批发顾客(P)的款,
     /// 它打开的收款窗口(Frm_CustomerPiaoPay)按 零售、批发 取同一顾客, 故与 零售、批发 同值.
+    /// ToString 给每种类型的第一个名称 (零售、批发 ...): 票、历史售价、角色等存的、SQL 里比的都是它,
+    /// Parse 把任一名称读回. 枚举的同值名称 ToString 取哪个不定, 故写作结构.
     /// </summary>
-    public enum Type_Shop
+    public struct Type_Shop
     {
-        零售 = 1, L = 1, DBrtLink = 1, Retail = 1, S_Retail = 1, Shop_零售 = 1, 药品零售 = 1, 零售版 = 1,
-        药店 = 1, 药店版 = 1, Value_药店版 = 1, DrugStore = 1, DrugShop = 1, 西药店 = 1, 西药 = 1,
-        单体药店 = 1, 药品单体店 = 1, DrugstoreSingle = 1, 店铺销售 = 1, 药品 = 1, 单店 = 1,
+        readonly int _值;
+        readonly string _名称;
 
-        批发 = 2, P = 2, DBpro = 2, Wholesale = 2, S_Wholesale = 2, Wholesaler = 2, 批发企业 = 2, 药品批发 = 2,
-        国药批发 = 2, 批发店 = 2, 药品批发公司 = 2, DrugBatWholesale = 2, 批发门店 = 2, 连锁 = 2,
+        Type_Shop(int 值, string 名称)
+        {
+            _值 = 值;
+            _名称 = 名称;
+        }
 
-        医院药房 = 3, Value_医院版 = 3, Shop_医院 = 3, 药房 = 3, 中药院内 = 3, 中药院内系统 = 3,
+        public static readonly Type_Shop
+            零售 = new Type_Shop(1, "零售"), L = 零售, DBrtLink = 零售, Retail = 零售, S_Retail = 零售, Shop_零售 = 零售, 药品零售 = 零售,
+            零售版 = 零售, 药店 = 零售, 药店版 = 零售, Value_药店版 = 零售, DrugStore = 零售, DrugShop = 零售, 西药店 = 零售, 西药 = 零售, 单体药店 = 零售,
+            药品单体店 = 零售, DrugstoreSingle = 零售, 店铺销售 = 零售, 药品 = 零售, 单店 = 零售,
+            批发 = new Type_Shop(2, "批发"), P = 批发, DBpro = 批发, Wholesale = 批发, S_Wholesale = 批发, Wholesaler = 批发,
+            批发企业 = 批发, 药品批发 = 批发, 国药批发 = 批发, 批发店 = 批发, 药品批发公司 = 批发, DrugBatWholesale = 批发, 批发门店 = 批发, 连锁 = 批发,
+            医院药房 = new Type_Shop(3, "医院药房"), Value_医院版 = 医院药房, Shop_医院 = 医院药房, 药房 = 医院药房, 中药院内 = 医院药房, 中药院内系统 = 医院药房,
+            单店版 = new Type_Shop(10, "单店版"), 单体门店 = 单店版,
+            DrugstoreChains = new Type_Shop(11, "DrugstoreChains"), 零售连锁企业 = DrugstoreChains,
+            连锁门店 = new Type_Shop(12, "连锁门店"), 门店 = 连锁门店, 连锁_门店 = 连锁门店, 大连锁门店 = 连锁门店, InShop = 连锁门店,
+            连锁总店 = new Type_Shop(13, "连锁总店"), 总店 = 连锁总店, 总部 = 连锁总店, 连锁_总部 = 连锁总店, 小连锁总店 = 连锁总店, ZLShop = 连锁总店,
+            配送中心 = new Type_Shop(14, "配送中心"), Distribution = 配送中心,
+            前台 = new Type_Shop(15, "前台"),
+            终端 = new Type_Shop(16, "终端"),
+            门店服务器 = new Type_Shop(17, "门店服务器"),
+            DataBase_Server = new Type_Shop(18, "DataBase_Server"),
+            N批盘点 = new Type_Shop(19, "N批盘点"),
+            商场 = new Type_Shop(20, "商场"),
+            两者 = new Type_Shop(21, "两者"),
+            中药单体店 = new Type_Shop(22, "中药单体店"),
+            新建零售店 = new Type_Shop(23, "新建零售店"),
+            只有商品管理 = new Type_Shop(24, "只有商品管理"),
+            旗舰版 = new Type_Shop(25, "旗舰版"),
+            药品项目 = new Type_Shop(26, "药品项目"),
+            酒店餐饮 = new Type_Shop(27, "酒店餐饮"),
+            LargeRetailer = new Type_Shop(28, "LargeRetailer"),
+            DongGuan = new Type_Shop(29, "DongGuan"),
+            icBilling = new Type_Shop(30, "icBilling");
 
-        单店版 = 10, 单体门店 = 10,
-        DrugstoreChains = 11, 零售连锁企业 = 11,
-        连锁门店 = 12, 门店 = 12, 连锁_门店 = 12, 大连锁门店 = 12, InShop = 12,
-        连锁总店 = 13, 总店 = 13, 总部 = 13, 连锁_总部 = 13, 小连锁总店 = 13, ZLShop = 13,
-        配送中心 = 14, Distribution = 14,
-        前台 = 15, 终端 = 16, 门店服务器 = 17, DataBase_Server = 18, N批盘点 = 19, 商场 = 20, 两者 = 21,
-        中药单体店 = 22, 新建零售店 = 23, 只有商品管理 = 24, 旗舰版 = 25, 药品项目 = 26, 酒店餐饮 = 27,
-        LargeRetailer = 28, DongGuan = 29, icBilling = 30
+        public override string ToString() { return _名称 ?? _值.ToString(); }
+        public override bool Equals(object obj) { return obj is Type_Shop && ((Type_Shop)obj)._值 == _值; }
+        public override int GetHashCode() { return _值; }
+        public static bool operator ==(Type_Shop a, Type_Shop b) { return a._值 == b._值; }
+        public static bool operator !=(Type_Shop a, Type_Shop b) { return a._值 != b._值; }
+        public static explicit operator int(Type_Shop t) { return t._值; }
+
+        /// <summary>
+        /// 按名称取类型 (任一同义名称); 没有此名称时抛 ArgumentException
+        /// </summary>
+        public static Type_Shop Parse(string 名称)
+        {
+            System.Reflection.FieldInfo f = typeof(Type_Shop).GetField(名称 ?? "", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            if (f == null) throw new ArgumentException("没有此门店类型: " + 名称);
+            return (Type_Shop)f.GetValue(null);
+        }
     }
 
     /// <summary>

@@ -363,6 +363,7 @@ namespace Frame
         private static object FromText(string strValue, Type type)
         {
             if (type.IsEnum) return Enum.Parse(type, strValue);
+            if (type == typeof(Type_Shop)) return Type_Shop.Parse(strValue);
             return Convert.ChangeType(strValue, type, CultureInfo.InvariantCulture);
         }
 

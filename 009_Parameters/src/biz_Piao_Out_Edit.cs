@@ -237,7 +237,7 @@ namespace Parameters
                 // The outstanding amount on the ticket is added to the customer's receivable. A
                 // negative amount lowers the receivable.
                 o会员.应收额 = o会员.应收额 + oPiaoOutEdit.欠款金额;
-                if (!biz_Customer_L.Modify(o会员, "应收额card")) { throw new Exception("修改单位对象的[应收额card]字段失败"); }
+                if (!biz_Customer_L.Modify(o会员, "应收额")) { throw new Exception("修改单位对象的[应收额card]字段失败"); }
             }
 
             //7.单位修改[应收款]
@@ -246,7 +246,7 @@ namespace Parameters
                 o_Customer_P osingeKlient = biz_Customer_P.Query_oByID(oPiaoOutEdit.顾客ID.ToString());
                 if (osingeKlient == null) throw new Exception("根据客户ID获取客户对象失败");
                 osingeKlient.应收额 = osingeKlient.应收额 + oPiaoOutEdit.欠款金额;
-                if (!biz_Customer_P.Modify(osingeKlient, "应收额card")) { throw new Exception("修改单位对象的[应收额card]字段失败"); }
+                if (!biz_Customer_P.Modify(osingeKlient, "应收额")) { throw new Exception("修改单位对象的[应收额card]字段失败"); }
             }
             //8.修改(+) [资产分类表] 的(已经收银了的金额)
             if (oPiaoOutEdit.资产分类ID > 0 && oPiaoOutEdit.资产分类金额 != 0)

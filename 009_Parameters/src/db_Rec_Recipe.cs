@@ -284,7 +284,7 @@ namespace Parameters
 		public DataSet SelectByCond(string cond)
 		{
 			string str_Sql = " ";
-			str_Sql += " SELECT * " + cond;
+			str_Sql += " SELECT * FROM [Rec_Recipe] WHERE " + cond;
 
 			return base_db.dbFunction.GetDataSet(str_Sql);
 		}

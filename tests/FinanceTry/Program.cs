@@ -46,7 +46,7 @@ namespace FinanceTry
             global_Set.sNowOperatorName = op.姓名;
             global_Set.iShopID = op.门店ID;
             string shopType = Environment.GetEnvironmentVariable("FINANCE_TRY_SHOPTYPE");
-            if (!string.IsNullOrEmpty(shopType)) global_Set.ShopType = (Type_Shop)Enum.Parse(typeof(Type_Shop), shopType);
+            if (!string.IsNullOrEmpty(shopType)) global_Set.ShopType = Type_Shop.Parse(shopType);
             Console.WriteLine("signed in: " + global_Set.sNowOperatorName + ", shop " + global_Set.iShopID + ", ShopType " + global_Set.ShopType);
 
             Timer timer = new Timer { Interval = 400 };

@@ -35,6 +35,7 @@ namespace Stock
             dt_清单.Columns.Add("金额", typeof(decimal), "数量 * 零售价");
             dt_清单.Columns.Add("库存", typeof(o_NowLib));
             dgv_清单.DataSource = dt_清单;
+            dt_清单.RowChanged += (s, e) => show_合计();
             dt_清单.ColumnChanged += (s, e) => show_合计();
             dt_清单.RowDeleted += (s, e) => show_合计();
         }
@@ -62,11 +63,13 @@ namespace Stock
             txt_输入码.Text = "";
         }
 
+        // 金额 (表达式列) 在行编辑结束时才重算, 改数量时 ColumnChanged 读到的是旧值, 故合计按 数量 * 零售价 算;
+        // 加行只引发 RowChanged.
         private decimal get_合计()
         {
             decimal dec = 0;
             foreach (DataRow dr in dt_清单.Rows)
-                if (dr.RowState != DataRowState.Deleted) dec += DataType.decimal_from_obj(dr["金额"]);
+                if (dr.RowState != DataRowState.Deleted) dec += DataType.decimal_from_obj(dr["数量"]) * DataType.decimal_from_obj(dr["零售价"]);
             return dec;
         }
 
@@ -161,7 +164,7 @@ namespace Stock
                     oZhang.数量 = DataType.decimal_from_obj(dr["数量"]);
                     oZhang.折前售价 = DataType.decimal_from_obj(dr["零售价"]);
                     oZhang.实际售价 = oZhang.折前售价;
-                    oZhang.实收金额 = DataType.decimal_from_obj(dr["金额"]);
+                    oZhang.实收金额 = oZhang.数量 * oZhang.实际售价;
                     oZhang.成本金额 = oZhang.数量 * oZhang.实际进价;
                     oZhang.利润 = oZhang.实收金额 - oZhang.成本金额;
                     oZhang.序号 = ++int_序号;
