@@ -198,8 +198,9 @@ namespace Pharmacy.Tests
         }
             /// <summary>
         /// The point-of-sale screen with a line of stock entered through the program's own classes (Common's goods
-        /// picker can't list it yet): too little money is refused; the sale's audit then fails on the retail customer,
-        /// whose column names o_Customer_L reads through hidden strings, and the whole sale is rolled back.
+        /// picker can't list it yet): the total follows the lines and their quantity; too little money is refused; the
+        /// sale's audit then fails on the retail customer, whose column names o_Customer_L reads through hidden strings,
+        /// and the whole sale is rolled back.
         /// </summary>
         [Fact]
         public void POS_refuses_too_little_money_and_rolls_back_a_sale_its_audit_refuses()
@@ -217,7 +218,11 @@ namespace Pharmacy.Tests
             Stock.Frm_LibPOS pos = new Stock.Frm_LibPOS { _is_小屏模式 = true };
             pos.Show();
             System.Data.DataTable dt = (System.Data.DataTable)typeof(Stock.Frm_LibPOS).GetField("dt_清单", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pos);
-            dt.Rows.Add(g.品名, g.规格, "B01", 3m, 12.5m, null, biz_NowLib.Query_oByID(libID.ToString()));
+            dt.Rows.Add(g.品名, g.规格, "B01", 1m, 12.5m, null, biz_NowLib.Query_oByID(libID.ToString()));
+            Label total = (Label)pos.Controls.Find("lb_合计", true).Single();
+            Assert.Equal("合计: 12.50", total.Text);
+            dt.Rows[0]["数量"] = 3m;
+            Assert.Equal("合计: 37.50", total.Text);
             Button btn = (Button)pos.Controls.Find("btn_收款", true).Single();
             string[] boxes = new string[2];
             foreach (int i in new[] { 0, 1 })
