@@ -263,11 +263,12 @@ GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
 GO
 
--- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, className the
+-- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, 类别 (and className) the
 -- dictionary; the expense items (FrmD_Edit费用项目, Frm_ExpenseRecord's tree) are the rows not limited to
 -- a department (只看科室 '').
 CREATE TABLE contracts (
     MainID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    className nvarchar(50) NULL,
     类别 nvarchar(50) NULL,
     名称 nvarchar(100) NULL,
     序号 int NULL,
@@ -276,9 +277,8 @@ CREATE TABLE contracts (
     利润百分比提成 decimal(18,4) NULL,
     消费多少元积1分 decimal(18,4) NULL,
     只看科室 nvarchar(100) NOT NULL DEFAULT '',
-    -- db_Small_Items writes an item's dictionary as 类别 and lists a dictionary by className (the same); an
-    -- expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
-    className AS 类别, 费用分类ID AS MainID
+    -- an expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
+    费用分类ID AS MainID
 )
 GO
 

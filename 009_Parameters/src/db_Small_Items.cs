@@ -158,7 +158,7 @@ namespace Parameters
 		{
 			string str = SqlBuilder.SqlConst_Select;
 			str += " contracts.*";
-			str = str + " from contracts where contracts.className='" + (className ?? "").Replace("'", "''") + "'";
+			str = str + " from contracts where contracts.类别='" + (className ?? "").Replace("'", "''") + "'";
 			str += " order by contracts.类别  desc, contracts.序号  ";
 			DataSet ds = dbFunction.GetDataSet(str);
 			return ds;
