@@ -2319,7 +2319,9 @@ CREATE TABLE 销售退补价票 (
     [结余退补金额] decimal(18,4) NULL,
     [申请人] nvarchar(200) NULL,
     [审核人] nvarchar(200) NULL,
-    [票备注] nvarchar(1000) NULL
+    [票备注] nvarchar(1000) NULL,
+    -- the names 销售退补价查询's ticket list (FrmQ_销售退补价查询) shows the amounts by
+    [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额])
 )
 GO
 
@@ -2688,9 +2690,9 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2310, N'按钮', 2, 10, N'应付管理_配送分店', 2300, N'Finance.dll', N'Finance.Frm_应付管理_配送分店', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 1)
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2313, N'按钮', 2, 13, N'开票管理_批发顾客', 2300, N'Finance.dll', N'Finance.Frm_开票管理_批发顾客', NULL, 1)
 GO
@@ -2914,6 +2916,29 @@ GO
 -- 费用管理 lists an expense category's records by the item's name (Frm_ExpenseRecord): the expense items are the
 -- small dictionary 费用分类 that 编辑常用费用 writes.
 CREATE VIEW 费用项目 AS SELECT MainID AS ID, 名称 FROM contracts WHERE 类别 = N'费用分类'
+GO
+-- Staff (Parameters.o_Employee, db_Employee; entered through Common's FrmD_InputEmployee): the salesmen of 业务员账期管理,
+-- the 经办人 lists (MyComboBox's Employee lists read cy_employee: MainID, the shop as shopID, 离职否 for those who left).
+CREATE TABLE 员工 (
+    员工ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL,
+    姓名 nvarchar(50) NULL,
+    输入码 nvarchar(50) NULL,
+    性别 nvarchar(10) NULL,
+    职务 nvarchar(50) NULL,
+    身份证号 nvarchar(50) NULL,
+    联系电话 nvarchar(50) NULL,
+    住址 nvarchar(200) NULL,
+    出生日期 nvarchar(50) NULL,
+    采购管理权 int NULL,
+    销售管理权 int NULL,
+    库存管理权 int NULL,
+    提成比例 decimal(18,4) NULL,
+    备注 nvarchar(500) NULL,
+    离职否 int NOT NULL DEFAULT 0
+)
+GO
+CREATE VIEW cy_employee AS SELECT *, 员工ID AS MainID, 门店ID AS shopID FROM 员工
 GO
 -- ===== end of finance windows =====
 

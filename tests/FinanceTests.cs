@@ -151,8 +151,9 @@ namespace Pharmacy.Tests
             Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today };
             Assert.Equal("", Pay(frm, "500", new Script()));
             Assert.Equal(700m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
+            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 来源, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
             Assert.Equal("付款", ds.Tables[0].Rows[0]["收款或付款"]);
+            Assert.Equal("后台收付款_直接", ds.Tables[0].Rows[0]["来源"]);
             Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));
         }
 
@@ -209,17 +210,21 @@ namespace Pharmacy.Tests
         public void A_voided_payment_gives_the_payable_back_once()
         {
             o_Supplier s = NewSupplier("康泰药业", 800m);
-            o_YingSF_rec rec = new o_YingSF_rec { 单位ID = s.供应商ID, 门店ID = 1, 日期 = DateTime.Today, 收款或付款 = Type_Pay.付款.ToString(), 来源 = Type_YingSF.零售账户.ToString(), 金额 = 300m, 优惠额 = 20m };
+            o_YingSF_rec rec = new o_YingSF_rec { 单位ID = s.供应商ID, 门店ID = 1, 日期 = DateTime.Today, 收款或付款 = Type_Pay.付款.ToString(), 来源 = Type_YingSF.后台收付款_直接.ToString(), 金额 = 300m, 优惠额 = 20m };
             Assert.Equal("", Biz_Transact.Save_YingSF_财务(rec, null));
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
 
             Assert.Equal("", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from YingSF_rec_Invalid where 付款记录ID = @ID", new SqlParameter("@ID", rec.付款记录ID)).Tables[0].Rows[0][0]));
+            Assert.Equal("付款确认单", base_db.dbFunction.GetDataSet("select 记录类型 from YingSF_rec_Invalid where 付款记录ID = @ID", new SqlParameter("@ID", rec.付款记录ID)).Tables[0].Rows.Cast<DataRow>().Single()[0]);
             Assert.Equal("该记录已作废", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
+        /// <summary>
+        /// 开票 for a wholesale customer (Frm_开票_对批发顾客, as 开票管理_批发顾客 opens it): his tickets of the period
+        /// listed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part.
+        /// </summary>
         [Fact]
         public void Invoicing_a_customers_tickets_records_the_invoice_and_what_is_left_to_invoice()
         {
@@ -229,16 +234,25 @@ namespace Pharmacy.Tests
             for (int i = 0; i < 2; i++)
                 Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 未开票金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
 
-            Finance.FrmD_开票_对批发顾客 frm = new Finance.FrmD_开票_对批发顾客 { _oCustomer_P = c, _strPiaoIDs = ids[0] + "," + ids[1] };
+            Finance.Frm_开票_对批发顾客 list = new Finance.Frm_开票_对批发顾客 { _oCustomer_P = c, _beginDate = DateTime.Today.AddDays(-1), _endDate = DateTime.Today };
+            Func<Finance.FrmD_开票_对批发顾客> frm = () => Application.OpenForms.OfType<Finance.FrmD_开票_对批发顾客>().Single();
+            int[] listed = null;
             Script script = new Script();
-            script.Step(() => Click(frm, "btn_Ok")).Answer(DialogResult.OK).Step(() =>
+            script.Step(() =>
             {
-                Find<TextBox>(frm, "txt_发票号").Text = "FP" + _tag;
-                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                DataGridView rows = Find<DataGridView>(list, "dgv_Main");
+                listed = rows.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["销售票ID"].Value).ToArray();
+                foreach (DataGridViewRow r in rows.Rows) r.Cells["选中"].Value = 1;
+                Click(list, "btn_付款");
+            }).Step(() => Click(frm(), "btn_Ok")).Answer(DialogResult.OK).Step(() =>
+            {
+                Find<TextBox>(frm(), "txt_发票号").Text = "FP" + _tag;
+                DataGridView dgv = Find<DataGridView>(frm(), "dgv_Main");
                 dgv.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["票ID"].Value == ids[1]).Cells["本次开票金额"].Value = "100";
-                Click(frm, "btn_Ok");
-            });
-            Assert.Equal(DialogResult.OK, script.Run(frm));
+                Click(frm(), "btn_Ok");
+            }).Step(() => list.Close());
+            script.Run(list);
+            Assert.Equal(ids, listed);
             Assert.Equal("发票号不能为空！", script.Messages[0]);
 
             o_Piao_Out p0 = biz_Piao_Out.Query_oByID(ids[0].ToString()), p1 = biz_Piao_Out.Query_oByID(ids[1].ToString());
@@ -294,6 +308,93 @@ namespace Pharmacy.Tests
             Assert.Equal("金额不能为空", script.Messages[0]);
             Assert.Equal(new[] { items[0] + " 3000", items[1] + " 420" }, all);
             Assert.Equal(new[] { items[1] + " 420" }, one);
+        }
+
+        /// <summary>The accounts 资产 holds are the payment methods 用户收款 and 应付款确认 filter their records by.</summary>
+        [Fact]
+        public void Receipt_and_payment_windows_offer_the_accounts_as_payment_methods()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            string name = "建设银行" + _tag;
+            Assert.True(biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = name }));
+            foreach (Form frm in new Form[] { new Finance.Frm_CustomerPay(), new Finance.Frm_SupplierPay_应付款确认() })
+            {
+                string[] listed = null;
+                new Script().Step(() =>
+                {
+                    ComboBox cb = Find<ComboBox>(frm, "cb_付款方式");
+                    listed = cb.Items.Cast<object>().Select(cb.GetItemText).ToArray();
+                    frm.Close();
+                }).Run(frm);
+                Assert.Contains("现金", listed);
+                Assert.Contains(name, listed);
+            }
+        }
+
+        /// <summary>
+        /// 医保回款 shows the accounts in its bank tree; the first operator holds 财务费用管理, so 作废 goes on to its own
+        /// check and refuses with no record chosen.
+        /// </summary>
+        [Fact]
+        public void Insurance_remittances_show_the_accounts_and_refuse_a_void_with_no_record_chosen()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.sNowOperatorID = "1";
+            Finance.Frm_医保回款 frm = new Finance.Frm_医保回款();
+            string[] banks = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                banks = Find<TreeView>(frm, "tree_刷卡银行").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text.Split(' ')[0]).ToArray();
+                Click(frm, "btn_作废");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Contains("银行汇款", banks);
+            Assert.Equal("没有选中任何行。", script.Messages[0]);
+        }
+
+        /// <summary>销售退补价查询 lists the price-adjustment tickets of the period with their amounts.</summary>
+        [Fact]
+        public void Sales_price_adjustment_query_lists_the_tickets_of_the_period()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Customer_P c = NewCustomer("同济堂", 0m);
+            foreach (decimal m in new[] { 120m, 80m })
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 顾客ID = c.顾客ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+            Finance.FrmQ_销售退补价查询 frm = new Finance.FrmQ_销售退补价查询();
+            string[] listed = null;
+            new Script().Step(() =>
+            {
+                Find<Common.DateInterval>(frm, "dtp_日期1")._EndDate = global_Set.Database_Date.AddDays(1);
+                frm.GetType().GetMethod("RefreshData_Piao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["顾客ID"].Value == c.顾客ID)
+                    .Select(r => Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { "120", "80" }, listed);
+        }
+
+        /// <summary>业务员账期管理 offers the staff as salesmen and asks for the late-fee rate before querying.</summary>
+        [Fact]
+        public void Salesman_credit_periods_offer_the_staff_and_ask_for_the_late_fee_rate()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            string[] names = { "张伟" + _tag, "李娜" + _tag };
+            foreach (string n in names) Assert.True(biz_Employee.Add(new o_Employee { 门店ID = 1, 姓名 = n, 销售管理权 = 1 }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_业务员账期管理 frm = new Finance.Frm_业务员账期管理();
+            string[] listed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                ComboBox cb = Find<ComboBox>(frm, "cb_业务员");
+                listed = cb.Items.Cast<object>().Select(cb.GetItemText).Where(t => t.EndsWith(_tag)).ToArray();
+                cb.Text = names[1];
+                Find<TextBox>(frm, "txt_滞纳金比例").Text = "";
+                Click(frm, "btn_查询");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(names, listed);
+            Assert.Equal("需要指定【滞纳金比例】", script.Messages[0]);
         }
 
         [Fact]

@@ -305,7 +305,7 @@ namespace Finance
             // what is recorded.
             _oYingFuRec.收款或付款 = _PayType == Type_Pay.收款 ? Type_Pay.收款.ToString() : Type_Pay.付款.ToString();
             _oYingFuRec.收款人 = txt_收款人.Text;
-            _oYingFuRec.来源 = Type_YingSF.零售账户.ToString();
+            _oYingFuRec.来源 = Type_YingSF.后台收付款_直接.ToString();
             _oYingFuRec.备注 = txt_备注.Text;
             _oYingFuRec.操作员 = global_Set.sNowOperatorName;
             _oYingFuRec.付款人 = txt_付款人.Text;

@@ -49,7 +49,7 @@ namespace Finance
         /// </summary>
         private void RefreshData()
         {
-            string sql = @" SELECT * FROM '顾客单位' WHERE ( (类 = 0) OR (类 = 1) )";
+            string sql = @" SELECT * FROM 顾客单位 WHERE ( (类 = 0) OR (类 = 1) )";
 
             if (txt_拼音码.Text.Trim() != "")
                 sql += @" AND ( (生效='Y') OR (拼音码 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%')  OR (名称 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%') ) ";

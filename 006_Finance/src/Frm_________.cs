@@ -54,12 +54,12 @@ namespace Finance
         /// </summary>
         private void btn_查询票_Click(object sender, EventArgs e)
         {
-            string strCond = "销售日期>='" + dtp_日期._BeginDate.ToString("d") + "' and 销售日期<='" + dtp_日期._EndDate.ToString("d") + "'";
+            string strCond = "日期>='" + dtp_日期._BeginDate.ToString("d") + "' and 日期<='" + dtp_日期._EndDate.ToString("d") + "'";
 
             // Single quotes in the ticket number are doubled so the text stays inside the SQL
             // literal.
             if (chk_销售票号.Checked)
-                strCond += " and 销售票号='" + txt_票号.Text.Trim().Replace("'", "''") + "'";
+                strCond += " and 票号='" + txt_票号.Text.Trim().Replace("'", "''") + "'";
 
             strCond += " and 顾客ID=" + _oCustomer_P.顾客ID.ToString();
 

@@ -577,7 +577,8 @@ DROP TABLE #temp1";
 		}
 		public DataSet SelectByCond(string cond)
 		{
-			string strSql =  "SELECT * FROM 员工 WHERE " + cond;
+			// cond is a condition (FrmD_InputEmployee) or a whole statement (MyComboBox's staff lists, over cy_employee)
+			string strSql = cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase) ? cond : "SELECT * FROM 员工 WHERE " + cond;
 			return dbFunction.GetDataSet(strSql);
 		}
 	}

@@ -314,7 +314,7 @@ namespace Parameters
             return iIndex;
         }
         /// <summary>
-        /// "按钮" compares 菜单标题; "操作" and the windows' own groups (权限类别 "Finance" ...) compare 业务权限名称.
+        /// "按钮" compares 菜单标题; "操作" and the other types its callers name (干扰防范 ...) compare 业务权限名称.
         /// </summary>
         public bool HaveRight(string strType, string strName)
         {

@@ -273,8 +273,10 @@ namespace SqlServerStandIn
         /// <summary>Registers the T-SQL functions the rewritten SQL calls.</summary>
         public static void Register(SqliteConnection c, Session s)
         {
-            // A datetime column compares with a date written as text by the date, as SQL Server converts the text.
-            c.CreateCollation("TDATE", (x, y) => IsDateText(x) && IsDateText(y) && TryDate(x, out var dx) && TryDate(y, out var dy) ? dx.CompareTo(dy) : string.CompareOrdinal(x, y));
+            // A datetime column compares with a date written as text (y-m-d, or m/d/y as SQL Server's us_english reads it)
+            // by the date, as SQL Server converts the text.
+            Func<string, bool> dateLike = t => IsDateText(t) || Regex.IsMatch(t.Trim(), @"^\d{1,2}/\d{1,2}/\d{4}( \d{1,2}:\d{1,2}(:\d{1,2})?)?$");
+            c.CreateCollation("TDATE", (x, y) => dateLike(x) && dateLike(y) && TryDate(x, out var dx) && TryDate(y, out var dy) ? dx.CompareTo(dy) : string.CompareOrdinal(x, y));
             c.CreateFunction("getdate", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("sysdatetime", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("getutcdate", () => FormatDate(DateTime.UtcNow), false);
