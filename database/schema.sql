@@ -1942,6 +1942,7 @@ CREATE TABLE Customer (
     [审批签日期] datetime NULL,
     [填报人] nvarchar(200) NULL,
     [是否审核] nvarchar(200) NULL,
+    [ID] AS ([顾客ID]), [已审核] AS ([是否审核]), [审核状态] AS ([是否审核]),  -- as 批发顾客管理 lists them
     [应收额] decimal(18,4) NULL,
     [应付额] decimal(18,4) NULL,
     [预收款] decimal(18,4) NULL,
@@ -2939,6 +2940,13 @@ CREATE TABLE 员工 (
 )
 GO
 CREATE VIEW cy_employee AS SELECT *, 员工ID AS MainID, 门店ID AS shopID FROM 员工
+GO
+-- The members as 预收管理_零售 (Frm_预收管理_零售) lists them: 名称, 应收款, 总积分, 默认顾客, 顾客类型 (the level), 类 0 (a
+-- member), 生效 (none is marked, so its search by code or name filters).
+CREATE VIEW 顾客单位 AS
+SELECT *, 顾客名称 AS 名称, 应收额 AS 应收款, 积分 AS 总积分, 是否默认顾客 AS 默认顾客, 会员等级 AS 顾客类型, 0 AS 类,
+    CAST(NULL AS nvarchar(1)) AS 生效
+FROM Customer_L
 GO
 -- ===== end of finance windows =====
 

@@ -504,8 +504,10 @@ LEFT JOIN Employee B ON A.默认业务员=B.员工ID
 WHERE 1=1
 /* WHERE_HERE */
 ORDER BY A.顾客名称;"; 
-        str33 = str33.Replace("/* WHERE_HERE */", cond);
-        str33 = str33.Replace("10000", topCount);
+        // 批发顾客管理 gives " where 顾客类型=8 and 顾客.顾客名称 like …" (顾客 the customers, A here) and no count for 显示全部
+        str33 = str33.Replace("/* WHERE_HERE */", System.Text.RegularExpressions.Regex.Replace(cond, @"^\s*where\b", " and ").Replace("顾客.", "A."));
+        int n;
+        str33 = str33.Replace("TOP 10000", int.TryParse(topCount, out n) ? "TOP " + n : "");
 	return dbFunction.GetDataSet(str33);
         }
         public DataSet Query_未开票的销售票(string str_票时间, string cond, string having) 
