@@ -2948,6 +2948,32 @@ SELECT *, 顾客名称 AS 名称, 应收额 AS 应收款, 积分 AS 总积分, �
     CAST(NULL AS nvarchar(1)) AS 生效
 FROM Customer_L
 GO
+-- A customer's tickets to receive on (db_YingSF_rec.SelectYingShouByCond, 客户缴款): the sales tickets (销售票) as
+-- 往来帐 entries (a: 往来单位ID the customer, 已付完 once nothing is owed) and as tickets (p), and what was received
+-- against each (r: a receipt's or payment's lines, YingSF_rec_detail, with PiaoType 0 for a receipt, 属于单位 the
+-- shop type the receipt was made in, 批发零售 2 for 批发, and 销售类型 1, a sale).
+CREATE VIEW view_应收付票_PiaoOut_往来帐 AS
+SELECT 销售票ID AS view_待收付票_ID, 销售票ID AS pk_ID, 销售票ID AS PiaoOutID, 顾客ID AS 往来单位ID, 日期 AS 往来日期,
+    销售总额 AS 合计应收, CASE WHEN ISNULL(欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完
+FROM 销售票
+GO
+CREATE VIEW tb_MaiJinRec_PiaoOut AS
+SELECT *, 1 AS 审核通过, 票号 AS 票面号码, 票号 AS 票据号, 销售总额 AS 金额, 优惠金额 AS 优惠额, 日期 AS 票据日期 FROM 销售票
+GO
+CREATE VIEW tb_YingSF_rec AS
+SELECT f.付款记录ID, f.单位ID, f.门店ID, f.日期, f.收款或付款, f.来源, f.已作废, d.关联票ID AS PiaoOutID, d.修改金额 AS 金额,
+    d.修改优惠额 AS 优惠额, CASE WHEN f.收款或付款 = N'收款' THEN 0 ELSE 1 END AS PiaoType, 0 AS display,
+    CASE f.批发零售 WHEN 2 THEN N'批发' ELSE N'零售' END AS 属于单位, 1 AS 销售类型
+FROM tb_YingSF f JOIN YingSF_rec_detail d ON d.付款记录ID = f.付款记录ID
+GO
+-- The tickets a receipt against tickets settles (客户收款, FrmD_Pay_Customer: the condition is " and a.销售票ID in (…)"),
+-- with what is owed on each.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_批发', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''批发'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_零售', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''零售'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_零售_排序', N' order by a.日期, a.销售票ID')
+GO
 -- ===== end of finance windows =====
 
 -- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====

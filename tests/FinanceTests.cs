@@ -168,6 +168,43 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
+        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed; 对所有票付款 with none
+        /// ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_customers_tickets_are_received_against_and_settled()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("仁和大药房", 500m);
+            int[] ids = new int[2];
+            decimal[] amounts = { 300m, 200m };
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 欠款金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
+
+            Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            int[] listed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                Click(frm, "btn_付款");
+            }).Answer(DialogResult.OK).Step(() =>
+            {
+                foreach (DataGridViewRow r in dgv.Rows) r.Cells["选中"].Value = 1;
+                Click(frm, "btn_付款");
+            }).Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single(), "btn_Ok"))
+                .Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(ids, listed);
+            Assert.Equal(new[] { "请先选择需要付款的票", "确定保存吗？", "操作成功！" }, script.Messages);
+            Assert.All(ids, id => Assert.Equal(0m, biz_Piao_Out.Query_oByID(id.ToString()).欠款金额));
+            Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
+        }
+
+        /// <summary>
         /// 用户收款 of a single shop (单店) lists the retail customers who owe something and opens the retail receipt
         /// window (no tab for wholesale refund tickets) for the chosen one; the customer's fields are read back through
         /// hidden names, so that window can't show his balance.

@@ -18,8 +18,7 @@ namespace Finance
         private os_Finance_ZiChan _osFinance_ZiChan = biz_Finance_ZiChan.QueryAll();//资产(应收款支付方式)
         #region 入参
         /// <summary>
-        /// Inserted raw inside "and (...)" in the ticket query, so it must be a complete OR-joined
-        /// condition on a.票ID.
+        /// The tickets' IDs as 客户缴款 gives them ("2022,205"), put in the ticket query as a.销售票ID in (…).
         /// </summary>
         public string _strPiaoIDs = "";//需查询的票ID字符串，格式：" a.票ID=2022 or a.票ID=205"
         public decimal _JinE_总应收额 = 0;//需收款的金额
@@ -330,12 +329,12 @@ namespace Finance
             this.dgv_Main.Rows.Clear();
             Parameters.db_Piao_Out db_Piao_Out = new Parameters.db_Piao_Out();
             DataSet ds = null;
-            if (global_Set.ShopType == Type_Shop.Retail) ds = db_Piao_Out.SelectPiaoOutfoByCond_零售("and (" + _strPiaoIDs + ")");
+            if (global_Set.ShopType == Type_Shop.Retail) ds = db_Piao_Out.SelectPiaoOutfoByCond_零售(" and a.销售票ID in (" + _strPiaoIDs + ")");
             if (global_Set.ShopType == Type_Shop.Wholesale)
             {
                 if (!_is_退补价申请票)//不是--销售管理--修改批发销售单--->中的<退补价申请单>则走的是销售单界面
                 {
-                    ds = db_Piao_Out.SelectPiaoOutfoByCond_批发("and (" + _strPiaoIDs + ")");
+                    ds = db_Piao_Out.SelectPiaoOutfoByCond_批发(" and a.销售票ID in (" + _strPiaoIDs + ")");
                 }
                 else//否则是财务管理....调应收条件....这个条件内容相当于<退补价申请单>
                 {

@@ -900,8 +900,9 @@ namespace Parameters
 		               [$COND$]
                  order by 往来日期  ";
 
-            sql = sql.Replace("[$COND$]", strCond);
-            sql = sql.Replace("[$CUSTOMER$]", str_CustomerID);
+            // The caller's condition is on the receipts (r.…), and it gives the customer as his ID
+            sql = sql.Replace("p.销售票ID [$COND$]", "p.销售票ID and " + strCond).Replace("[$COND$]", "");
+            sql = sql.Replace("[$CUSTOMER$]", " and a.往来单位ID = " + str_CustomerID);
             sql = sql.Replace("[$PiaoData>0]", IsShowAllPiao ? "" : " and ISNULL(a.已付完,0) = 0 ");
             sql = sql.Replace("[$PiaoData=0]", IsShowInit ? "" : " and 1 = 2 ");
             return dbFunction.GetDataSet(sql);
