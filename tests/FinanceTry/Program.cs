@@ -3,7 +3,7 @@
 // from ConnectMsg.xml, server settings), signs in operator 001 (管理员) with his rights, then runs the job named
 // on the command line: a script of steps on the opened windows (clicks, typed amounts, message-box answers),
 // each message box printed as "MessageBox: <text>", screenshots taken with ImageMagick's import.
-//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer
+//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets
 // Settings: FINANCE_TRY_SHOPTYPE (a Type_Shop name, e.g. 批发), FINANCE_TRY_TRACE (print each step).
 using System;
 using System.Collections.Generic;
@@ -70,6 +70,8 @@ namespace FinanceTry
             if (job.StartsWith("open:")) Job_Open(job.Substring(5));
             else if (job == "supplier") Job_Supplier();
             else if (job == "customer") Job_Customer();
+            else if (job == "expense") Job_Expense();
+            else if (job == "tickets") Job_Tickets();
             else { Console.WriteLine("unknown job " + job); return 1; }
             return failures;
         }
@@ -304,6 +306,96 @@ namespace FinanceTry
             Run(host);
         }
 
+        #endregion
+
+        #region 费用
+        /// <summary>
+        /// 费用管理: two items entered through 编辑项目, an expense for each through 新票 (the first OK without an amount,
+        /// which the dialog refuses); the list, then the second item's node.
+        /// </summary>
+        static void Job_Expense()
+        {
+            Form frm = new Finance.Frm_ExpenseRecord();
+            Fill(frm);
+            string[] items = { "房租", "水电费" };
+            Step(() => Click(frm, "btn_编辑项目"));
+            foreach (string item in items)
+            {
+                Step(() => Click(Top("FrmD_Edit费用项目"), "btn_新增"));
+                Step(() =>
+                {
+                    Form input = Top("FrmD_InputSmallDoc");
+                    Find<TextBox>(input, "txt_Name").Text = item;
+                    Find<TextBox>(input, "txt_Order").Text = "1";
+                    Shot("expense_item_" + item);
+                    Click(input, "btn_Ok");
+                });
+            }
+            Step(() => { Shot("expense_items"); Top("FrmD_Edit费用项目").Close(); });
+            foreach (string[] e in new[] { new[] { items[0], "", "3000" }, new[] { items[1], "420" } })
+            {
+                Step(() => Click(frm, "btn_新票"));
+                for (int i = 1; i < e.Length; i++)
+                {
+                    string amount = e[i];
+                    Step(() =>
+                    {
+                        Finance.FrmD_费用记录 d = (Finance.FrmD_费用记录)Top("FrmD_费用记录");
+                        d.cb_费用分类.Text = e[0];
+                        Find<TextBox>(d, "txt_金额").Text = amount;
+                        Find<TextBox>(d, "txt_费用说明").Text = e[0] + "（十二月）";
+                        Shot("expense_new_" + e[0] + amount);
+                        Click(d, "btn_Ok");
+                    });
+                    if (amount == "") Step(() => Answer(DialogResult.OK));
+                }
+            }
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_费用记录");
+            Step(() => { Say("expense list:"); List(dgv, "费用分类", "金额"); Shot("expense_list"); });
+            Step(() =>
+            {
+                TreeView tree = Find<TreeView>(frm, "tree_费用项目");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == items[1]);
+                Say("expense list of " + items[1] + ":"); List(dgv, "费用分类", "金额"); Shot("expense_list_" + items[1]);
+            });
+            Step(() => frm.Close());
+            Run(frm);
+        }
+        #endregion
+
+        #region 对票收款
+        /// <summary>
+        /// 客户缴款 for a wholesale customer owing two tickets (as 用户收款's 收款 opens it): 对所有票付款 with none ticked
+        /// (refused), both ticked, 客户收款's OK and confirmation; the customer's receivable and tickets read back.
+        /// </summary>
+        static void Job_Tickets()
+        {
+            o_Customer_P c = Customer("仁和大药房", 500m);
+            foreach (decimal m in new[] { 300m, 200m })
+            {
+                int id = 0;
+                if (!biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 顾客名称 = c.顾客名称, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + m, 日期 = global_Set.Database_Date, 销售总额 = m, 欠款金额 = m }, ref id))
+                    throw new Exception("adding a ticket: " + base_db.dbFunction.sErrMsg);
+                Say("entered ticket XS" + m + " (ID " + id + ") owing " + m.ToString("0.00"));
+            }
+            Form frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            Fill(frm);
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            Step(() => { Say("tickets listed: " + string.Join(",", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["销售票ID"].Value))); Click(frm, "btn_付款"); });
+            Step(() => Answer(DialogResult.OK));
+            Step(() => { foreach (DataGridViewRow r in dgv.Rows) r.Cells["选中"].Value = 1; Shot("tickets_ticked"); Click(frm, "btn_付款"); });
+            Step(() => { Shot("tickets_receipt"); Click(Top("FrmD_Pay_Customer"), "btn_Ok"); });
+            Step(() => Answer(DialogResult.OK));
+            Step(() => Answer(DialogResult.OK));
+            Step(() =>
+            {
+                Say("receivable of " + c.顾客名称 + " read back: " + biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额.ToString("0.00") + ", shown: " + Find<Label>(frm, "lb_应付额2").Text);
+                foreach (o_Piao_Out p in biz_Piao_Out.Query_osByCond("顾客ID=" + c.顾客ID).objs) Say("  ticket " + p.票号 + " received " + p.已收款额.ToString("0.00") + ", owing " + p.欠款金额.ToString("0.00"));
+                Shot("tickets_after");
+                frm.Close();
+            });
+            Run(frm);
+        }
         #endregion
     }
 }
