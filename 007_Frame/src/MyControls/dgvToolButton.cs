@@ -9,7 +9,7 @@ namespace Frame.MyControls
 {
     /// <summary>
     /// 表格工具按钮：把 dgv_Using 表格导出为 Excel 文件或打印。
-    /// isToExcelAndPrint 为真时单击弹出[导出Excel][打印]菜单，否则直接导出。
+    /// isToExcelAndPrint 为真时单击弹出[导出Excel][打印][统计]菜单，否则直接导出。
     /// NoShowColumns 中列出的列(列名或标题，以逗号或竖线分隔)不导出、不打印。
     /// </summary>
     [System.ComponentModel.ToolboxItem(true)]
@@ -85,6 +85,7 @@ namespace Frame.MyControls
             this.menu_工具.Items.AddRange(new ToolStripItem[] { this.mi_导出Excel, this.mi_打印 });
             this.mi_导出Excel.Click += new EventHandler(this.mi_导出Excel_Click);
             this.mi_打印.Click += new EventHandler(this.mi_打印_Click);
+            this.menu_工具.Items.Add("统计(&T)", null, delegate { using (Frm_统计 frm = new Frm_统计()) { frm.dgv_Main = dgv_Using; frm.ShowDialog(FindForm()); } });
             this.Text = "导出/打印";
         }
 
