@@ -220,26 +220,32 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Statistics_counts_the_items_per_condition_in_the_result_window()
+        public void ToolButton_opens_the_statistics_that_count_the_grid_rows_by_a_text_column()
         {
-            DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
-            dgv.Columns.Add("c_供应商", "供应商");
-            dgv.Columns.Add("c_品名", "品名");
-            dgv.Columns.Add("c_数量", "数量");
-            foreach (DataGridViewColumn c in dgv.Columns) c.ValueType = typeof(string);
-            dgv.Columns["c_数量"].ValueType = typeof(decimal);
-            dgv.Rows.Add("甲公司", "阿莫西林", 5m);
-            dgv.Rows.Add("甲公司", "布洛芬", 1m);
-            dgv.Rows.Add("甲公司", "阿莫西林", 2m);
-            dgv.Rows.Add("乙公司", "感冒灵", 3m);
-
             DataTable result = null;
-            using (Frm_统计 frm = new Frm_统计 { dgv_Main = dgv })
+            using (Form frm = new Form())
             {
-                frm.Shown += (s, e) => WhenIdle(() =>
+                DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
+                frm.Controls.Add(dgv);
+                dgv.Columns.Add("c_供应商", "供应商");
+                dgv.Columns.Add("c_品名", "品名");
+                dgv.Columns.Add("c_数量", "数量");
+                foreach (DataGridViewColumn c in dgv.Columns) c.ValueType = typeof(string);
+                dgv.Columns["c_数量"].ValueType = typeof(decimal);
+                dgv.Rows.Add("甲公司", "阿莫西林", 5m);
+                dgv.Rows.Add("甲公司", "布洛芬", 1m);
+                dgv.Rows.Add("甲公司", "阿莫西林", 2m);
+                dgv.Rows.Add("乙公司", "感冒灵", 3m);
+                dgvToolButton btn = new dgvToolButton { dgv_Using = dgv };
+                frm.Controls.Add(btn);
+                frm.Show();
+                btn.PerformClick();
+                var menu = (ContextMenuStrip)typeof(dgvToolButton).GetField("menu_工具", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(btn);
+                WhenIdle(() =>
                 {
-                    CheckedListBox 条件 = Find<CheckedListBox>(frm, "clst_统计条件");
-                    CheckedListBox 项目 = Find<CheckedListBox>(frm, "clst_统计项目");
+                    Form 统计 = Application.OpenForms.OfType<Frm_统计>().Single();
+                    CheckedListBox 条件 = Find<CheckedListBox>(统计, "clst_统计条件");
+                    CheckedListBox 项目 = Find<CheckedListBox>(统计, "clst_统计项目");
                     // Only text and date columns can be counted.
                     Assert.DoesNotContain("数量", 项目.Items.Cast<object>().Select(o => o.ToString()));
                     条件.SetItemChecked(条件.Items.IndexOf("供应商"), true);
@@ -249,11 +255,11 @@ namespace Pharmacy.Tests
                         Form 结果 = Application.OpenForms.OfType<Frm_统计结果>().Single();
                         result = (DataTable)Find<DataGridView>(结果, "dgv_结果").DataSource;
                         结果.Close();
-                        frm.Close();
+                        统计.Close();
                     });
-                    frm.AcceptButton.PerformClick();
+                    统计.AcceptButton.PerformClick();
                 });
-                frm.ShowDialog();
+                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "统计(&T)").PerformClick();
                 Check();
             }
             Assert.Equal(new[] { "甲公司|2|3", "乙公司|1|1" },
@@ -292,15 +298,15 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void InterfaceTool_opens_for_a_retail_shop_and_its_log_tab_shows_the_export_log()
+        public void InterfaceTool_opens_for_a_retail_shop_and_its_log_tab_shows_the_export_log_of_the_log_folder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "FrameUiTests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string oldLog = global_Set.save_log_Path;
             DateTime oldDate = global_Set.Database_Date;
+            string log = Path.Combine(Application.StartupPath, "log", "log.txt");
             try
             {
-                global_Set.save_log_Path = dir + Path.DirectorySeparatorChar;
+                // The program's start makes the log folder (global_Set.LoadAll_LocalSetting).
+                Directory.CreateDirectory(global_Set.save_log_Path);
+                File.Delete(log);
                 global_Set.Database_Date = new DateTime(2024, 3, 15);
                 global_Set.ShopType = Type_Shop.零售;
                 using (Frm_接口工具 frm = new Frm_接口工具())
@@ -309,8 +315,8 @@ namespace Pharmacy.Tests
                     Assert.True(Find<RadioButton>(frm, "rb_导出本店").Checked);
                     Assert.False(Find<RadioButton>(frm, "rb_导出全部店").Visible);
                     Assert.Equal(new DateTime(2024, 2, 15), Find<DateTimePicker>(frm, "dpt_BegainTime").Value.Date);
-                    // The log file is made on opening; each export adds a line to it.
-                    File.AppendAllText(global_Set.save_log_Path + "log.txt", "2024-03-15执行导出成功库存.txt(成功)\r\n");
+                    // The log file is made on opening, in the program's log folder; each export adds a line to it.
+                    File.AppendAllText(log, "2024-03-15执行导出成功库存.txt(成功)\r\n");
                     var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
                     tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().Single(t => t.Text == "导出日志");
                     Assert.Contains("执行导出成功库存.txt(成功)", Find<TextBox>(frm, "txt_日志").Text);
@@ -318,9 +324,8 @@ namespace Pharmacy.Tests
             }
             finally
             {
-                global_Set.save_log_Path = oldLog;
                 global_Set.Database_Date = oldDate;
-                Directory.Delete(dir, true);
+                File.Delete(log);
             }
         }
 

@@ -30,7 +30,7 @@ namespace Frame
         public static string xml_Local_Set_备份 = AppStartPath + @"MyLocalSet.bak";
         public static string xml_ConnectMsg = AppStartPath + @"ConnectMsg.xml";
         public static string xmlFileName { get { return xml_Local_Set; } }
-        public static string save_log_Path = Application.StartupPath + @"\log";
+        public static string save_log_Path = Application.StartupPath + @"\log\";
         public static string ReportPath = AppStartPath + @"Report\";
         public static string ProgramVersion = "";
         public static bool isAccessDatabase = false;
