@@ -2834,6 +2834,17 @@ GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====
+-- The databases the server holds besides master (listed in master..sysdatabases; a login to any other is
+-- refused): the program's own, GSP_New (the tables of this script), and the others the code names, whose
+-- objects stand in this script under their plain names.
+CREATE DATABASE GSP_New
+GO
+CREATE DATABASE 总公司发展
+GO
+CREATE DATABASE xbsj
+GO
+CREATE DATABASE DatabaseDrug
+GO
 -- ===== end of Frame, MainExe and the programs =====
 
 -- ===== Query windows, rows 36-70 (issue 23) =====

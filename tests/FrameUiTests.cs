@@ -384,6 +384,29 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void AccountSetManager_lists_the_servers_account_sets_and_refuses_a_connection_to_one_it_does_not_hold()
+        {
+            using (SG_Manager frm = new SG_Manager { _Is_允许进行帐套管理 = true })
+            {
+                frm.Show();
+                Find<TextBox>(frm, "txt_服务器").Text = "127.0.0.1";
+                Find<TextBox>(frm, "txt_实例名或端口号").Text = ",14330";
+                Find<TextBox>(frm, "txt_登录名").Text = "sa";
+                ComboBox 帐套 = Find<ComboBox>(frm, "cb_帐套");
+                Label 提示 = Find<Label>(frm, "lb_提示信息");
+                Find<Button>(frm, "btn_刷新帐套").PerformClick();
+                Assert.Contains("GSP_New", 帐套.Items.Cast<string>());
+                Assert.DoesNotContain("master", 帐套.Items.Cast<string>());
+                帐套.Text = "GSP_备用";
+                Find<Button>(frm, "btn_测试连接").PerformClick();
+                Assert.StartsWith("连接失败", 提示.Text);
+                帐套.Text = "GSP_New";
+                Find<Button>(frm, "btn_测试连接").PerformClick();
+                Assert.Equal("连接成功", 提示.Text);
+            }
+        }
+
+        [Fact]
         public void BaseFrame_close_button_closes_the_window()
         {
             FrmBaseFrame frm = new FrmBaseFrame();

@@ -42,6 +42,8 @@ namespace SqlServerStandIn
                 if (schema == null || !File.Exists(schema)) { Console.Error.WriteLine("schema not found: " + schema); return 1; }
                 var s = new Session(server);
                 s.Query("PRAGMA journal_mode=WAL");
+                s.Query("CREATE TABLE sysdatabases (name TEXT COLLATE NOCASE PRIMARY KEY, dbid INTEGER, filename TEXT)");
+                s.Query("INSERT INTO sysdatabases VALUES ('master', 1, " + TSql.Literal(server.DbPath) + ")");
                 foreach (var batch in Regex.Split(File.ReadAllText(schema), @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 {
                     if (batch.Trim() == "") continue;

@@ -110,16 +110,11 @@ namespace SqlServerStandIn
         {
             Tds.ParseLogin7(msg, out User, out string db, out int ps, out bool ext);
             if (ps >= 512 && ps <= 32767) packetSize = ps;
+            // master..sysdatabases lists the databases the server holds (master and the schema's CREATE DATABASE);
+            // one database file stands for all of them, and a login to another is refused as SQL Server refuses it.
+            if (db != "" && !DatabaseExists(db))
+                throw new SqlError(4060, "Cannot open database \"" + db + "\" requested by the login. The login failed.", 11);
             if (db != "") Database = LoginDatabase = db;
-            // master..sysdatabases: one database file stands for every catalog a client has logged in to.
-            Exec("CREATE TABLE IF NOT EXISTS sysdatabases (name TEXT COLLATE NOCASE PRIMARY KEY, dbid INTEGER, filename TEXT)");
-            using (var c = Conn.CreateCommand())
-            {
-                c.CommandText = "INSERT OR IGNORE INTO sysdatabases SELECT $n, 5 + (SELECT COUNT(*) FROM sysdatabases), $f";
-                c.Parameters.AddWithValue("$n", Database);
-                c.Parameters.AddWithValue("$f", server.DbPath);
-                c.ExecuteNonQuery();
-            }
             Out.EnvChange(1, Database, "master");
             Out.Message(false, 5701, 2, 0, "Changed database context to '" + Database + "'.", "", 1);
             Out.EnvChangeBytes(7, Tds.Collation, new byte[0]);
@@ -129,6 +124,14 @@ namespace SqlServerStandIn
             Out.EnvChange(4, packetSize.ToString(), "4096");
             if (ext) Out.FeatureExtAck();
             Out.Done(0xFD, 0, 0, 0);
+        }
+
+        bool DatabaseExists(string name)
+        {
+            using var c = Conn.CreateCommand();
+            c.CommandText = "SELECT COUNT(*) FROM sysdatabases WHERE name = $n";
+            c.Parameters.AddWithValue("$n", name);
+            return (long)c.ExecuteScalar() > 0;
         }
 
         void ResetConnection(bool rollback)
@@ -940,6 +943,15 @@ namespace SqlServerStandIn
             {
                 case "TABLE": Query(CreateTable(n, null, false)); return;
                 case "SCHEMA": TSql.Schemas.Add(Name(n[i + 1])); return; // its tables are kept unqualified (as dbo's)
+                case "DATABASE": // listed in sysdatabases; its tables are kept unqualified in the one database file
+                    using (var c = Conn.CreateCommand())
+                    {
+                        c.CommandText = "INSERT INTO sysdatabases SELECT $n, 4 + COUNT(*), $f FROM sysdatabases";
+                        c.Parameters.AddWithValue("$n", Name(n[i + 1]));
+                        c.Parameters.AddWithValue("$f", server.DbPath);
+                        c.ExecuteNonQuery();
+                    }
+                    return;
                 case "INDEX":
                     {
                         i++;
