@@ -197,6 +197,34 @@ namespace Pharmacy.Tests
             }
         }
             /// <summary>
+        /// The chain edition's forced closing first reads this shop's closing state through the shop lookup
+        /// (biz_Shop.Query_oByID): db_Shop.SelectByID's SQL is only the string keys "100117"+"100116", so the start
+        /// ends there with the code's own message and the chain closing window can't open.
+        /// </summary>
+        [Fact]
+        public void Chain_forced_closing_stops_at_the_shop_lookup_and_ends_the_start()
+        {
+            Connect();
+            bool oldForce = global_Set.is_启用强制日结账, oldChain = global_Set.is_连锁版;
+            try
+            {
+                global_Set.is_启用强制日结账 = global_Set.is_连锁版 = true;
+                global_Set.Database_Date = DateTime.Today.AddDays(-1);
+                global_Set.sNowOperatorID = "1";
+                string str_结果 = null;
+                WhenIdle(() => str_结果 = CloseMessageBox());
+                Assert.True((bool)Step("needClose_强制日结账功能"));
+                Check();
+                Assert.Equal("执行(结帐状态)查询时,异常, iShopID = " + global_Set.iShopID, str_结果);
+            }
+            finally
+            {
+                global_Set.is_启用强制日结账 = oldForce;
+                global_Set.is_连锁版 = oldChain;
+            }
+        }
+
+        /// <summary>
         /// The point-of-sale screen with a line of stock entered through the program's own classes (Common's goods
         /// picker can't list it yet): too little money is refused; the sale's audit then fails on the retail customer,
         /// whose column names o_Customer_L reads through hidden strings, and the whole sale is rolled back.
