@@ -1,5 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -130,6 +131,28 @@ namespace Pharmacy.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        // The main program as its build leaves it, started once as on a fresh install: its start
+        // (update.ValitedUpdate.check升级文件) makes Update\'s folders, and it stops at the licence check.
+        private string mainProgram()
+        {
+            string built = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../008_MainExe/bin/Debug/net48"));
+            string main = Path.Combine(root, "main");
+            foreach (string d in Directory.GetDirectories(built, "*", SearchOption.AllDirectories))
+                Directory.CreateDirectory(main + d.Substring(built.Length));
+            foreach (string f in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
+                System.IO.File.Copy(f, main + f.Substring(built.Length));
+            System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MainExeTry.exe"), Path.Combine(main, "MainExeTry.exe"));
+            mono(main, "MainExeTry.exe start");
+            System.IO.File.WriteAllText(Path.Combine(main, "main.txt"), "1.0");
+            return main;
+        }
+
+        private static void mono(string dir, string args)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("mono", args) { WorkingDirectory = dir, UseShellExecute = false }))
+                Assert.True(p.WaitForExit(60000));
+        }
+
         [DllImport("libc")] private static extern int open(string path, int flags);
         [DllImport("libc")] private static extern int flock(int fd, int operation);
         [DllImport("libc")] private static extern int close(int fd);
@@ -229,6 +252,43 @@ namespace Pharmacy.Tests
             Assert.Equal("提示", asked);
             Assert.Equal("升级出错,无法继续升级!", state);
             Assert.False(Directory.Exists(Path.Combine(upd, "新软件文件", "1.2")));
+        }
+
+        // update.exe run from the Update folder the main program's build and start leave there.
+        [Fact]
+        public void Update_exe_applies_a_package_from_the_main_programs_Update_folder()
+        {
+            string main = mainProgram();
+            XML.updatePath = main + "\\";
+            settings(package("1.1"), "1.1");
+
+            mono(Path.Combine(main, "Update"), "update.exe 1.0");
+
+            Assert.Equal("1.0", System.IO.File.ReadAllText(Path.Combine(main, "Update", "原软件备份", "1.0", "main.txt")));
+            Assert.Equal(new[] { Path.Combine(main, "Update", "新软件文件", "1.1", "Copy", "UpdateCopy.exe") }, copierStarts());
+        }
+
+        // The repair (ValitedUpdate.show_软件修复, answered 恢复 by a driver run in the program's folder) starts
+        // Update\update.exe, which restores the highest backup.
+        [Fact]
+        public void The_repair_starts_update_exe_that_restores_the_highest_backup()
+        {
+            string main = mainProgram();
+            string upd = Path.Combine(main, "Update");
+            Assert.True(myRar.UnRAR(Path.Combine(upd, "新软件文件", "1.2"), package("1.2"), ""));
+            Directory.CreateDirectory(Path.Combine(upd, "原软件备份", "1.0"));
+            CompilerParameters p = new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(main, "Repair.exe") };
+            p.ReferencedAssemblies.AddRange(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(main, "update.exe") });
+            CompilerResults r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(p,
+                "using System.Windows.Forms; class R { static void Main() { Timer t = new Timer { Interval = 200 }; t.Tick += delegate {"
+                + " foreach (Form f in Application.OpenForms) if (f is update.FrmD_软件修复) { ((RadioButton)f.Controls.Find(\"rb_恢复\", true)[0]).Checked = true;"
+                + " ((Button)f.Controls.Find(\"btn_确定\", true)[0]).PerformClick(); return; } }; t.Start();"
+                + " new update.ValitedUpdate().show_软件修复(\"1.2\", \"App\"); } }");
+            Assert.False(r.Errors.HasErrors, string.Join("\n", r.Errors.Cast<CompilerError>()));
+
+            mono(main, "Repair.exe");
+
+            Assert.Equal(new[] { Path.Combine(upd, "原软件备份", "1.0", "Copy", "UpdateCopy.exe") }, copierStarts());
         }
     }
 }
