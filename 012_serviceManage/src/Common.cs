@@ -610,7 +610,7 @@ namespace service_Manage
                 return strReturn;
 
             //===================
-            string sFileName = sFullBackFileName.Substring(sFullBackFileName.LastIndexOf("\\") + 1);
+            string sFileName = Path.GetFileName(sFullBackFileName);
             // The name already carries a timestamp and .rar, and the private upload adds a second
             // one, e.g. a.bak[2015-04-06 19-31-07-024333].rar[...].rar.
             string str_Temp现在文件名 = sFileName + "[" + System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss-ffffff") + "].rar";

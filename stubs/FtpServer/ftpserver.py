@@ -6,7 +6,9 @@
 
 The tool's backup servers are IIS FTP sites whose directory listings are in the MS-DOS style
 ("04-06-15  07:31PM  5242880 name", the tool reads date, time, size and name from them); this server
-is set to list the same way. The user may read, write, make folders and delete under the root.
+is set to list the same way. It answers SIZE in ASCII mode too, as the tool's servers do (pyftpdlib refuses
+it there, and Mono's FtpWebRequest asks a download's size without TYPE I). The user may read, write, make
+folders and delete under the root.
 """
 import sys
 import time
@@ -34,11 +36,22 @@ class MsDosListingFS(AbstractedFS):
             yield line.encode("utf8", self.cmd_channel.unicode_errors)
 
 
+class AnyModeSizeHandler(FTPHandler):
+    """SIZE gives the file's size whatever the transfer type."""
+
+    def ftp_SIZE(self, path):
+        kind, self._current_type = self._current_type, "i"
+        try:
+            FTPHandler.ftp_SIZE(self, path)
+        finally:
+            self._current_type = kind
+
+
 def main():
     port, root, user, password = sys.argv[1], sys.argv[2], sys.argv[3], sys.argv[4]
     authorizer = DummyAuthorizer()
     authorizer.add_user(user, password, root, perm="elradfmw")
-    handler = FTPHandler
+    handler = AnyModeSizeHandler
     handler.authorizer = authorizer
     handler.abstracted_fs = MsDosListingFS
     handler.passive_ports = range(int(port) + 1, int(port) + 20)

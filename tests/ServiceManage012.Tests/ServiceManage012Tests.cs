@@ -37,7 +37,9 @@ namespace Pharmacy.Tests
   ""accounts"": [ { ""account"": ""a1"", ""password"": ""pa1"", ""ip"": ""203.0.113.7"" },
                   { ""account"": ""a2"", ""password"": ""pa2"", ""ip"": ""203.0.113.8"" } ],
   ""cards"": [ { ""card"": ""c1"", ""password"": ""cp1"", ""planId"": 5,
-                 ""servers"": [ { ""id"": 1, ""ip"": ""127.0.0.1:18131"", ""ftpUser"": ""backup"", ""ftpPassword"": ""ftppw"" } ] } ],
+                 ""servers"": [ { ""id"": 1, ""ip"": ""127.0.0.1:18131"", ""ftpUser"": ""backup"", ""ftpPassword"": ""ftppw"" } ] },
+             { ""card"": ""c2"", ""password"": ""cp2"", ""planId"": 5,
+                 ""servers"": [ { ""id"": 2, ""ip"": ""127.0.0.1:18131"", ""ftpUser"": ""backup"", ""ftpPassword"": ""ftppw"" } ] } ],
   ""rents"": []
 }");
             string root = AppDomain.CurrentDomain.BaseDirectory;
@@ -146,6 +148,8 @@ namespace Pharmacy.Tests
                 Call(frm, "backgroundWorker_发送动态IP_DoWork", null, null);
                 Call(frm, "backgroundWorker_发送动态IP_RunWorkerCompleted", null, null);
 
+                // Each of the three lookups finds the address, for the account that is let in.
+                Assert.Equal(3, System.Text.RegularExpressions.Regex.Matches(Find<TextBox>(frm, "txt_日志_动态IP").Text, "获取方式\\d\\s*成功获取本机IP\"127.0.0.1\"").Count);
                 Assert.Equal("127.0.0.1", RegisteredIP("a1"));
                 Assert.Equal("203.0.113.8", RegisteredIP("a2"));
                 Assert.Contains("远程更新IP成功", Find<TextBox>(frm, "txt_日志_动态IP").Text);
@@ -197,6 +201,92 @@ namespace Pharmacy.Tests
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), global_Set.Cloud_最新成功云备份日期);
                 Assert.False(File.Exists(global_Set.DB_备份目录 + "备份.data"));
             }
+        }
+
+        // 数据库连接设置: 刷新 lists the databases the server holds; the chosen one is tested and kept.
+        [Fact]
+        public void Database_settings_list_the_servers_databases_and_keep_the_chosen_one()
+        {
+            global_Set.Cloud_卡号 = "c1";
+            global_Set.str_实例名或端口号 = ",18132";
+            global_Set.sLoginName = "sa";
+            global_Set.sPassword = "";
+            using (FrmD_数据库连接设置 frm = new FrmD_数据库连接设置())
+            {
+                frm.Show();
+                Find<Button>(frm, "btn_刷新").PerformClick();
+                ComboBox cb = Find<ComboBox>(frm, "cb_数据库名称");
+                Assert.Contains("GSP_New", ((System.Data.DataTable)cb.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["name"].ToString()));
+                cb.SelectedValue = "GSP_New";
+                Find<Button>(frm, "btn_测试并保存").PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal("GSP_New", global_Set.sIniDataBase);
+            }
+        }
+
+        // 管理互联网备份, 下载: a backup the window lists on the card's server is saved whole (as 下载 does after its save dialog).
+        [Fact]
+        public void Listed_backup_downloads_whole()
+        {
+            string folder = Path.Combine(servers.FtpRoot, "c2");
+            Directory.CreateDirectory(folder);
+            byte[] bytes = new byte[300000];
+            new Random(7).NextBytes(bytes);
+            File.WriteAllBytes(Path.Combine(folder, "GSP_New_2024-03-05.rar"), bytes);
+            global_Set.Cloud_卡号 = "c2";
+            global_Set.Cloud_密码 = "cp2";
+            using (Frm_管理互联网备份 frm = new Frm_管理互联网备份())
+            {
+                frm.Show();
+                Find<Button>(frm, "btn_刷新").PerformClick();
+                System.Data.DataRow row = ((System.Data.DataTable)Find<DataGridView>(frm, "dgv_备份列表").DataSource).Rows.Cast<System.Data.DataRow>()
+                    .Single(r => r["文件名称"].ToString() == "GSP_New_2024-03-05.rar");
+                string local = Path.Combine(servers.AppDir, "下载.rar");
+                Assert.Equal("", Common.Cloud_下载("c2", "cp2", (int)row["备份服务器编号"], "GSP_New_2024-03-05.rar", local));
+                Assert.Equal(bytes, File.ReadAllBytes(local));
+            }
+        }
+
+        // 管理互联网备份, 上传: a local file is packed with the security password, once WinRAR.exe is found beside the
+        // program, and uploaded to the card's folder. The upload (Common.Cloud_上传文件, as 上传 calls it after its
+        // open dialog) runs in a program of its own beside the tool, since it looks for WinRAR.exe beside the program.
+        [Fact]
+        public void Local_file_uploads_packed_to_the_cards_server()
+        {
+            string file = Path.Combine(servers.AppDir, "本地备份.bak");
+            File.WriteAllText(file, "local backup");
+            string bin = AppDomain.CurrentDomain.BaseDirectory, driver = Path.Combine(bin, "Upload012.exe");
+            var p = new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = driver };
+            p.ReferencedAssemblies.AddRange(new[] { "System.dll", "System.Windows.Forms.dll", typeof(Frm_Server).Assembly.Location });
+            var r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(p, "class U { static void Main(string[] a) {"
+                + " service_Manage.global_Set.DB_备份目录 = a[0]; System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();"
+                + " System.Console.Write(service_Manage.Common.Cloud_上传文件(a[1], a[2], a[3], a[4], ref t)); } }");
+            Assert.False(r.Errors.HasErrors);
+            File.Copy(Path.Combine(bin, "ServiceManage012.Tests.dll.config"), driver + ".config", true);
+            try
+            {
+                Process run = Process.Start(new ProcessStartInfo("mono", "Upload012.exe \"" + servers.AppDir + "/\" c2 cp2 \"" + file + "\" pw012")
+                    { WorkingDirectory = bin, UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Equal("", run.StandardOutput.ReadToEnd());
+            }
+            finally
+            {
+                File.Delete(driver);
+                File.Delete(driver + ".config");
+            }
+            string uploaded = Directory.GetFiles(Path.Combine(servers.FtpRoot, "c2"), "本地备份.bak*.rar").Single();
+            Assert.True(myRar.TestRAR(uploaded, "pw012"));
+        }
+
+        // The built serviceManage012.exe.config carries each web-service address the tool reads, for a user to point.
+        [Fact]
+        public void Tool_config_carries_every_web_service_address()
+        {
+            System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(typeof(Frm_Server).Assembly.Location);
+            var section = (System.Configuration.ClientSettingsSection)config.GetSection("applicationSettings/service_Manage.Properties.Settings");
+            Type settings = typeof(Frm_Server).Assembly.GetType("service_Manage.Properties.Settings");
+            Assert.Equal(settings.GetProperties().Where(p => p.IsDefined(typeof(System.Configuration.ApplicationScopedSettingAttribute))).Select(p => p.Name).OrderBy(n => n),
+                section.Settings.Cast<System.Configuration.SettingElement>().Select(e => e.Name).OrderBy(n => n));
         }
 
         // The tool's settings are locked behind the tool password: a wrong one is refused and keeps
