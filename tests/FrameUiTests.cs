@@ -225,17 +225,20 @@ namespace Pharmacy.Tests
             DataTable result = null;
             using (Form frm = new Form())
             {
+                // A grid as the windows' designers make them: columns bound by DataPropertyName to a query's table.
                 DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
                 frm.Controls.Add(dgv);
-                dgv.Columns.Add("c_供应商", "供应商");
-                dgv.Columns.Add("c_品名", "品名");
-                dgv.Columns.Add("c_数量", "数量");
-                foreach (DataGridViewColumn c in dgv.Columns) c.ValueType = typeof(string);
-                dgv.Columns["c_数量"].ValueType = typeof(decimal);
-                dgv.Rows.Add("甲公司", "阿莫西林", 5m);
-                dgv.Rows.Add("甲公司", "布洛芬", 1m);
-                dgv.Rows.Add("甲公司", "阿莫西林", 2m);
-                dgv.Rows.Add("乙公司", "感冒灵", 3m);
+                foreach (string c in new[] { "供应商", "品名", "数量" })
+                    dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "c_" + c, HeaderText = c, DataPropertyName = c });
+                DataTable dt = new DataTable();
+                dt.Columns.Add("供应商");
+                dt.Columns.Add("品名");
+                dt.Columns.Add("数量", typeof(decimal));
+                dt.Rows.Add("甲公司", "阿莫西林", 5m);
+                dt.Rows.Add("甲公司", "布洛芬", 1m);
+                dt.Rows.Add("甲公司", "阿莫西林", 2m);
+                dt.Rows.Add("乙公司", "感冒灵", 3m);
+                dgv.DataSource = dt;
                 dgvToolButton btn = new dgvToolButton { dgv_Using = dgv };
                 frm.Controls.Add(btn);
                 frm.Show();

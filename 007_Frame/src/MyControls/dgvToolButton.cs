@@ -85,7 +85,7 @@ namespace Frame.MyControls
             this.menu_工具.Items.AddRange(new ToolStripItem[] { this.mi_导出Excel, this.mi_打印 });
             this.mi_导出Excel.Click += new EventHandler(this.mi_导出Excel_Click);
             this.mi_打印.Click += new EventHandler(this.mi_打印_Click);
-            this.menu_工具.Items.Add("统计(&T)", null, delegate { using (Frm_统计 frm = new Frm_统计()) { frm.dgv_Main = dgv_Using; frm.ShowDialog(FindForm()); } });
+            this.menu_工具.Items.Add("统计(&T)", null, delegate { 统计(); });
             this.Text = "导出/打印";
         }
 
@@ -129,6 +129,23 @@ namespace Frame.MyControls
             if (显示界面和报表名称一致) return Get标题();
             Form frm = FindForm();
             return (frm == null ? "" : frm.Name + "_") + (dgv_Using == null ? Name : dgv_Using.Name);
+        }
+
+        /// <summary>
+        /// 统计: Frm_统计 over the grid. It offers text and date columns to count by their ValueType, which Mono leaves
+        /// unset on a column bound by DataPropertyName (.NET sets it to the bound field's type): set here as .NET does.
+        /// </summary>
+        private void 统计()
+        {
+            if (dgv_Using.DataSource != null)
+                foreach (PropertyDescriptor p in dgv_Using.BindingContext[dgv_Using.DataSource, dgv_Using.DataMember].GetItemProperties())
+                    foreach (DataGridViewColumn col in dgv_Using.Columns)
+                        if (col.ValueType == null && col.DataPropertyName == p.Name) col.ValueType = p.PropertyType;
+            using (Frm_统计 frm = new Frm_统计())
+            {
+                frm.dgv_Main = dgv_Using;
+                frm.ShowDialog(FindForm());
+            }
         }
 
         private void mi_导出Excel_Click(object sender, EventArgs e)
