@@ -434,6 +434,56 @@ namespace Pharmacy.Tests
             Assert.Equal("需要指定【滞纳金比例】", script.Messages[0]);
         }
 
+        /// <summary>
+        /// 预收管理 from the main menu (财务) fills the working area and lists the customers; 预收款 for one with no amount
+        /// is refused, then the amount given (none: cancelled). The messages shown.
+        /// </summary>
+        List<string> Advance(Type_Shop shop, string menu, string amount)
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = shop;
+            global_Set.sNowOperatorID = "1";
+            MainExe.MainSpace.MainForm main = new MainExe.MainSpace.MainForm("");
+            main.allIni();
+            Form frm = null;
+            Func<Form> dialog = () => Application.OpenForms.OfType<Finance.FrmD_Pay_预收预付>().Single();
+            Script script = new Script();
+            script.Step(() =>
+            {
+                ToolStripMenuItem 财务 = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "财务");
+                财务.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == menu).PerformClick();
+            }).Step(() =>
+            {
+                frm = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "Frm_" + menu);
+                Assert.Equal(Screen.FromControl(main).WorkingArea, frm.Bounds);
+                Find<ComboBox>(frm, "cb_全部或不为零").SelectedIndex = 0;
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["顾客名称"];
+                Click(frm, "btn_预收款");
+            }).Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = ""; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
+            if (amount == null) script.Step(() => Click(dialog(), "btn_Cancel"));
+            else script.Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = amount; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
+            script.Step(() => { frm.Close(); main.Close(); });
+            script.Run(main);
+            return script.Messages;
+        }
+
+        /// <summary>The members' advances: the window and the dialog's refusal (a member read by ID has hidden column names).</summary>
+        [Fact]
+        public void Advance_receipts_of_members_open_from_the_menu_and_refuse_no_amount()
+        {
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "王芳" + _tag }), base_db.dbFunction.sErrMsg);
+            Assert.Equal(new[] { "请输入实际别的金额。" }, Advance(Type_Shop.零售, "预收管理_零售", null));
+        }
+
+        [Fact]
+        public void Advance_receipts_of_a_wholesale_customer_raise_his_advance()
+        {
+            o_Customer_P c = NewCustomer("百草堂", 0m);
+            Assert.Equal(new[] { "请输入实际别的金额。", "您即将对指定对象进行【预收】\r\n" }, Advance(Type_Shop.批发, "预收管理_批发", "200"));
+            Assert.Equal(200m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).预收款);
+        }
+
         [Fact]
         public void A_payment_method_is_added_once_by_name()
         {
