@@ -2837,6 +2837,36 @@ GO
 -- ===== end of Frame, MainExe and the programs =====
 
 -- ===== Query windows, rows 36-70 (issue 23) =====
+-- Purchase plans: the lines (Parameters.o_JiHuaDetail; db_JiHuaDetail writes [o_jihuaDetail]) and the names
+-- 请货计划查询 (FrmQ_请货计划查询) reads plans and lines under: F_ZtShop.S_NceCGh (a plan with its shop) and
+-- F_ZtShop.S_NceCGjhmx (the lines).
+CREATE TABLE o_JiHuaDetail (
+    采购计划明细ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    采购计划ID int NULL,
+    明细日期 datetime NULL,
+    操作员 nvarchar(50) NULL,
+    备注 nvarchar(500) NULL,
+    商品ID int NULL,
+    拟采购单价 decimal(18,4) NULL,
+    拟采购数量 decimal(18,4) NULL,
+    拟采购金额 decimal(18,4) NULL,
+    供应商ID int NULL,
+    销售量 decimal(18,4) NULL,
+    库存量 decimal(18,4) NULL,
+    采购重要性 decimal(18,4) NULL,
+    已询价 int NULL
+)
+GO
+CREATE SCHEMA F_ZtShop
+GO
+CREATE VIEW F_ZtShop.S_NceCGh AS
+SELECT a.*, b.名称 AS 门店, (SELECT SUM(d.拟采购数量) FROM o_JiHuaDetail d WHERE d.采购计划ID = a.采购计划ID) AS 数量
+FROM JiHua a LEFT JOIN 门店 b ON a.门店ID = b.门店ID
+GO
+CREATE VIEW F_ZtShop.S_NceCGjhmx AS
+SELECT * FROM o_JiHuaDetail
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

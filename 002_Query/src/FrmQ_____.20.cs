@@ -149,7 +149,7 @@ namespace Query
                 sqlWhere += "AND a.从门店ID=" + cb_从门店.SelectedValue.ToString();
 
             //门店
-            if (btn_shop._GetStrcond != "") sqlWhere += " AND a.到门店ID in " + btn_shop.GetStrcond;
+            if (btn_shop._GetStrcond != "") sqlWhere += " AND a.到门店ID in (" + btn_shop.GetStrcond + ")";
             //查询条件
             if (txt_输入码.Text.Trim() != "")
             {
@@ -172,7 +172,7 @@ namespace Query
                 sqlWhere += "AND b.从门店ID=" + cb_从门店明细.SelectedValue.ToString();
 
             //门店
-            if (btn_shop._GetStrcond != "") sqlWhere += " AND b.到门店ID in " + btn_shop.GetStrcond;
+            if (btn_shop._GetStrcond != "") sqlWhere += " AND b.到门店ID in (" + btn_shop.GetStrcond + ")";
             //查询条件
             if (txt_输入码_明细.Text.Trim() != "")
             {

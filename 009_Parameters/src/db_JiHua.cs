@@ -95,11 +95,10 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 采购计划及门店名称; cond 为条件
+        /// 执行给出的采购计划查询语句 (请货计划查询给出整句)
         /// </summary>
-        public DataSet Select_请货计划查询(string cond)
+        public DataSet Select_请货计划查询(string strSql)
         {
-            string strSql = "select a.*,b.名称 as 门店名称 from JiHua a left join 门店 b on a.门店ID=b.门店ID where " + cond + " order by a.日期,a.采购计划ID";
             return dbParam.GetDataSet(strSql);
         }
 

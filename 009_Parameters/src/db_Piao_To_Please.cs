@@ -110,12 +110,12 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 选择请货票: 请货票及门店名称 (店号 为到门店ID); cond 以 and 开头
+        /// 选择请货票: 请货票(a)及门店名称 (店号 为到门店ID); cond 以 and 开头, 请货票的列写作 a.列
         /// </summary>
         public DataSet SelectByCond_选择请货票(string cond)
         {
-            string strSql = "select * from (select a.*,a.到门店ID as 店号,b.名称 as 从门店,c.名称 as 到门店 from Piao_To_Please a left join 门店 b on a.从门店ID=b.门店ID"
-                + " left join 门店 c on a.到门店ID=c.门店ID) t where 1=1 " + cond + " order by 日期,请货票ID";
+            string strSql = "select a.*,a.到门店ID as 店号,b.名称 as 从门店,c.名称 as 到门店 from Piao_To_Please a left join 门店 b on a.从门店ID=b.门店ID"
+                + " left join 门店 c on a.到门店ID=c.门店ID where 1=1 " + cond + " order by a.日期,a.请货票ID";
             return dbParam.GetDataSet(strSql);
         }
     }

@@ -271,7 +271,7 @@ namespace Parameters
         /// </summary>
         public DataSet Query_商品ID_数量(string str_请货票ID)
         {
-            string strSql = "select a.商品ID,sum(a.数量) as 数量 from Zhang_To a inner join Piao_To b on a.调库票ID=b.调库票ID"
+            string strSql = "select a.商品ID,sum(a.数量) as 调库数量 from Zhang_To a inner join Piao_To b on a.调库票ID=b.调库票ID"
                 + " where b.请货票ID=@请货票ID group by a.商品ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@请货票ID", str_请货票ID));
         }

@@ -28,19 +28,21 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_请货票ID)
         {
-            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To_Please a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
-                + " where a.请货票ID=@请货票ID order by a.请货帐ID";
+            string strSql = "select a.*,a.数量 as 金额,b.品名,b.规格,b.单位,b.产地,b.生产厂家,b.通用名,b.批准文号,b.剂型,b.零售价,b.最新进价 from Zhang_To_Please a"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.请货票ID=@请货票ID order by a.请货帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@请货票ID", str_请货票ID));
         }
 
         /// <summary>
-        /// 请货票及其帐、商品信息; cond 为条件
+        /// 请货票(a)及其帐(z)、门店(b: 从门店ID, 到门店ID 及其名称)、商品(q, 拼音 为输入码); cond 以 and 开头
         /// </summary>
         public DataSet selectPiaoZhangByCond(string cond)
         {
-            string strSql = "select c.票号,c.日期,c.从门店ID,c.到门店ID,c.审核状态,a.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To_Please a"
-                + " inner join Piao_To_Please c on a.请货票ID=c.请货票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond
-                + " order by c.日期,a.请货帐ID";
+            string strSql = "select a.票号,a.日期,a.时间,a.操作员,a.请货员,a.审核状态,b.从门店ID,b.到门店ID,b.从门店,b.到门店,z.*,z.数量 as 金额,q.品名,q.规格,q.单位,q.产地,q.生产厂家,q.通用名,q.批准文号,q.剂型,q.零售价,q.最新进价"
+                + " from Zhang_To_Please z inner join Piao_To_Please a on z.请货票ID=a.请货票ID"
+                + " inner join (select p.请货票ID,p.从门店ID,p.到门店ID,s1.名称 as 从门店,s2.名称 as 到门店 from Piao_To_Please p left join 门店 s1 on p.从门店ID=s1.门店ID left join 门店 s2 on p.到门店ID=s2.门店ID) b on a.请货票ID=b.请货票ID"
+                + " left join (select g.*,g.输入码 as 拼音 from [Parameters].[Goods] g) q on z.商品ID=q.商品ID where 1=1 " + cond
+                + " order by a.日期,z.请货帐ID";
             return dbParam.GetDataSet(strSql);
         }
     }

@@ -243,7 +243,31 @@ namespace SqlServerStandIn
             list = TopToLimit(list);
             list = SelectAliases(list);
             list = PlusMinus(list);
+            DateLiterals(list);
             return list;
+        }
+
+        static readonly System.Text.RegularExpressions.Regex OtherDate = new System.Text.RegularExpressions.Regex(
+            @"^(\d{4}[-/.]\d{1,2}[-/.]\d{1,2}|\d{1,2}/\d{1,2}/\d{4})(\s+\d{1,2}:\d{1,2}(:\d{1,2}(\.\d+)?)?)?$");
+
+        /// <summary>A date string compared with a value (after =, &lt;, &gt;, BETWEEN ... AND) in another form than
+        /// yyyy-MM-dd (a culture's short date: 2024/5/6 or 05/06/2024) is read as SQL Server reads it (mdy) and written
+        /// in the stored form (yyyy-MM-dd HH:mm:ss.fff), so that it compares with stored dates as SQL Server compares them.</summary>
+        static void DateLiterals(List<Node> l)
+        {
+            for (int i = 1; i < l.Count; i++)
+            {
+                var t = l[i].Tok;
+                if (t == null || t.K != TK.Str || !OtherDate.IsMatch(t.T.Trim())) continue;
+                var p = l[i - 1];
+                bool compared = (p.Tok?.K == TK.Op && "= < > <= >= <> != !< !>".Split(' ').Contains(p.Tok.T)) || p.Is("BETWEEN")
+                    || (p.Is("AND") && i >= 3 && l[i - 3].Is("BETWEEN"));
+                if (!compared) continue;
+                string s = System.Text.RegularExpressions.Regex.Replace(t.T.Trim(), @"^(\d{1,2})/(\d{1,2})/(\d{4})", "$3-$1-$2");
+                if (!DateTime.TryParse(s, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var d)) continue;
+                if (System.Text.RegularExpressions.Regex.IsMatch(t.T, @"^\d{4}-\d{2}-\d{2}( \d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$")) continue;
+                l[i] = Node.Leaf(TK.Str, Values.FormatDate(d));
+            }
         }
 
         /// <summary>Schemas made by CREATE SCHEMA: their qualifier is dropped like dbo.</summary>

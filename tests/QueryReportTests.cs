@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Parameters;
+using Query;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// The rows the report windows list, entered once through Parameters' classes: two goods from two suppliers,
+    /// a purchase audited into stock (one lot expiring in 40 days), a purchase order, a requisition and a
+    /// purchase plan.
+    /// </summary>
+    public class QueryReportData
+    {
+        public readonly string Tag = "QR" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        public int GoodsA, GoodsB, Supplier1, Supplier2, Please, Plan;
+        static DBConnect db => base_db.dbFunction;
+
+        public QueryReportData()
+        {
+            TestDatabase.Connect();
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.sNowOperatorID = "1";
+            global_Set.sNowOperatorName = "管理员";
+            global_Set.iShopID = 1;
+            global_Set.Database_Date = DateTime.Today;
+
+            GoodsA = NewGoods("板蓝根颗粒", "BLG", 15m);
+            GoodsB = NewGoods("维生素C片", "VC", 3.5m);
+            Supplier1 = NewSupplier("华润医药");
+            Supplier2 = NewSupplier("国药控股");
+            StockIn(Supplier1, (GoodsA, 10m, 11m, DateTime.Today.AddDays(40)), (GoodsB, 60m, 2.5m, DateTime.Today.AddDays(400)));
+
+            // A requisition from shop 1, approved, through the program's draft maker.
+            o_Piao_To_Please please = new o_Piao_To_Please { 从门店ID = 1, 到门店ID = 1, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "请货", 操作员 = "管理员", 请货员 = "管理员", 品种数 = 2, 审核状态 = "已审核", 备注 = Tag };
+            var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
+            Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
+
+            // A purchase plan with a line for each goods.
+            Assert.True(biz_JiHua.Add(new o_JiHua { 日期 = DateTime.Today, 门店ID = 1, 拟采购金额 = 90m, 票号 = "JH" + Tag, 是否审核 = "否" }, ref Plan), db.sErrMsg);
+            Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsA, 拟采购数量 = 5m, 拟采购单价 = 11m, 拟采购金额 = 55m, 供应商ID = Supplier1 }), db.sErrMsg);
+            Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsB, 拟采购数量 = 14m, 拟采购单价 = 2.5m, 拟采购金额 = 35m, 供应商ID = Supplier2 }), db.sErrMsg);
+        }
+
+        int NewGoods(string name, string code, decimal price)
+        {
+            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
+            int id = 0;
+            Assert.True(biz_Goods.Add(o, ref id), db.sErrMsg);
+            return id;
+        }
+
+        int NewSupplier(string name)
+        {
+            int id = 0;
+            Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = name + Tag }, ref id), db.sErrMsg);
+            return id;
+        }
+
+        /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
+        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        {
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag };
+            int pid = 0;
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
+            p.入库票ID = pid;
+            foreach (var l in lines)
+                Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.goods, 仓库ID = 1, 数量 = l.qty, 实际进价 = l.price, 显示进价 = l.price, 批号 = "B" + l.goods, 有效期 = l.expiry }), db.sErrMsg);
+            db.BeginTransaction();
+            try
+            {
+                biz_Piao_In_Edit.Auditing_采购入库(p, out int 入库票ID);
+                db.Commit();
+            }
+            catch (Exception ex)
+            {
+                db.RollBack(ex);
+                throw;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Query's report windows (rows 36-70 of the window list) opened as the menu opens them and queried as the
+    /// user does, on the rows of QueryReportData.
+    /// </summary>
+    public class QueryReportTests : IClassFixture<QueryReportData>
+    {
+        readonly QueryReportData d;
+        readonly string tag;
+
+        public QueryReportTests(QueryReportData data)
+        {
+            d = data;
+            tag = data.Tag;
+            TestDatabase.Connect();
+        }
+
+        static T Find<T>(Control parent, string name) where T : class
+        {
+            return (T)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
+        }
+
+        static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        /// <summary>The text of a column in the grid's rows.</summary>
+        static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        /// <summary>Sets the window's date ranges from 30 days back to tomorrow.</summary>
+        static void Range(Control frm, params string[] names)
+        {
+            foreach (string name in names)
+            {
+                Common.DateInterval dtp = Find<Common.DateInterval>(frm, name);
+                dtp._BeginDate = DateTime.Today.AddDays(-30);
+                dtp._EndDate = DateTime.Today.AddDays(1);
+            }
+        }
+
+        /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
+        static void Open(Form frm, Action check)
+        {
+            Exception failure = null;
+            ThreadExceptionEventHandler h = (s, e) => failure = failure ?? e.Exception;
+            Application.ThreadException += h;
+            try
+            {
+                frm.Show();
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                if (failure != null) throw new Exception("the window failed", failure);
+                check();
+            }
+            finally
+            {
+                Application.ThreadException -= h;
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Requisition_query_lists_the_requisition_and_its_lines_and_the_completion_window_its_quantities()
+        {
+            FrmQ_请货查询 frm = new FrmQ_请货查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期请货单", "dtp_日期请货明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                Assert.Contains(d.Please.ToString(), Column(piao, "票号_请货单"));
+                DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(all, "品名").Where(n => n.EndsWith(tag)));
+
+                Find<TextBox>(frm, "txt_输入码_明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag }, Column(all, "品名"));
+
+                // The window's button reads the requisition through o_Piao_To_Please.Mapping, whose column names are hidden.
+                Assert.Throws<ArgumentException>(() => biz_Piao_To_Please.Query_oByID(d.Please.ToString()));
+                FrmQ_请货完成情况查询 done = new FrmQ_请货完成情况查询 { _oPiaoPlease = new o_Piao_To_Please { 请货票ID = d.Please } };
+                Open(done, () => Assert.Equal(new[] { "5", "10" }, Column(Find<DataGridView>(done, "dgv_明细"), "数量").Select(q => decimal.Parse(q).ToString("0"))));
+            });
+        }
+
+        [Fact]
+        public void Purchase_plan_query_lists_todays_plan_and_its_lines()
+        {
+            FrmQ_请货计划查询 frm = new FrmQ_请货计划查询();
+            Open(frm, () =>
+            {
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("JH" + tag);
+                Assert.True(row >= 0);
+                Assert.Equal(19m, Convert.ToDecimal(piao.Rows[row].Cells["数量"].Value));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
+                Assert.Equal(2, Find<DataGridView>(frm, "dgv_明细").Rows.Count);
+            });
+        }
+    }
+}
