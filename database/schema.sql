@@ -409,7 +409,7 @@ GO
 
 -- o_ChaiLing (db_ChaiLing)
 CREATE TABLE ChaiLing (
-    [拆零记录ID] int NULL,
+    [拆零记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [拆零日期] datetime NULL,
     [拆零时间] datetime NULL,
     [门店ID] int NULL,

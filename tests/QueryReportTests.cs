@@ -44,6 +44,11 @@ namespace Pharmacy.Tests
             var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
             Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
 
+            // One box of A split into 24 pieces of B (Common's split dialog does the same).
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + GoodsA);
+            Assert.Equal("", Biz_Transact_Stock.Auditing_药品拆零(new o_ChaiLing { 库存ID = lot.库存ID, 门店ID = 1, 仓库ID = lot.仓库ID, 拆后仓库ID = lot.仓库ID, 产品ID = GoodsA, 拆后产品ID = GoodsB,
+                拆前数量 = 1m, 拆后数量 = 24m, 拆零比率 = 24m, 进价 = 11m, 拆后进价 = 0.4583m, 批号 = lot.批号, 有效期 = lot.有效期, 原库存量 = lot.数量, 操作员 = "管理员", 拆零日期 = DateTime.Today, 拆零时间 = DateTime.Now }));
+
             // A purchase plan with a line for each goods.
             Assert.True(biz_JiHua.Add(new o_JiHua { 日期 = DateTime.Today, 门店ID = 1, 拟采购金额 = 90m, 票号 = "JH" + Tag, 是否审核 = "否" }, ref Plan), db.sErrMsg);
             Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsA, 拟采购数量 = 5m, 拟采购单价 = 11m, 拟采购金额 = 55m, 供应商ID = Supplier1 }), db.sErrMsg);
@@ -174,6 +179,21 @@ namespace Pharmacy.Tests
                 Assert.Throws<ArgumentException>(() => biz_Piao_To_Please.Query_oByID(d.Please.ToString()));
                 FrmQ_请货完成情况查询 done = new FrmQ_请货完成情况查询 { _oPiaoPlease = new o_Piao_To_Please { 请货票ID = d.Please } };
                 Open(done, () => Assert.Equal(new[] { "5", "10" }, Column(Find<DataGridView>(done, "dgv_明细"), "数量").Select(q => decimal.Parse(q).ToString("0"))));
+            });
+        }
+
+        [Fact]
+        public void Split_query_lists_the_split_with_the_goods_before_and_after()
+        {
+            FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData_ChaiFenPiao");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Column(grid, "品名_拆前").IndexOf("板蓝根颗粒" + tag);
+                Assert.Equal("维生素C片" + tag, grid.Rows[row].Cells["品名_拆后"].Value);
+                Assert.Equal(24m, Convert.ToDecimal(grid.Rows[row].Cells["数量_拆后"].Value));
             });
         }
 

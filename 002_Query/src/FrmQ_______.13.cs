@@ -138,7 +138,7 @@ namespace Query
         {
             string str_SelectCond;
 
-            str_SelectCond = "拆零日期>='" + dtp_日期1._BeginDate.ToString("d") + "' and 拆零日期<'" + dtp_日期1._EndDate.ToString("d") + "'" + " and ";
+            str_SelectCond = "拆零日期>='" + dtp_日期1._BeginDate.ToString("d") + "' and 拆零日期<'" + dtp_日期1._EndDate.ToString("d") + "'";
 
             str_SelectCond += mygoodstype.Getstrcond;    //商品类别条件
 
