@@ -44,6 +44,13 @@ namespace Pharmacy.Tests
             var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
             Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
 
+            // Goods sent against the requisition, reviewed on the way out.
+            o_Piao_To to = new o_Piao_To { 从门店ID = 1, 到门店ID = 1, 票号 = "DB" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "系统配送", 操作员 = "管理员", 品种数 = 2, 审核状态 = "已调出", 请货票ID = Please, 出库复核 = 1, 复核人 = "管理员" };
+            int toID = 0;
+            Assert.True(biz_Piao_To.Add(to, ref toID), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 5m), (GoodsB, 8m) })
+                Assert.True(biz_Zhang_To.Add(new o_Zhang_To { 调库票ID = toID, 商品ID = l.Item1, 数量 = l.Item2, 进价 = 2m, 复核人 = "管理员", 复核结论 = "合格" }), db.sErrMsg);
+
             // One box of A split into 24 pieces of B (Common's split dialog does the same).
             o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + GoodsA);
             Assert.Equal("", Biz_Transact_Stock.Auditing_药品拆零(new o_ChaiLing { 库存ID = lot.库存ID, 门店ID = 1, 仓库ID = lot.仓库ID, 拆后仓库ID = lot.仓库ID, 产品ID = GoodsA, 拆后产品ID = GoodsB,
@@ -178,7 +185,37 @@ namespace Pharmacy.Tests
                 // The window's button reads the requisition through o_Piao_To_Please.Mapping, whose column names are hidden.
                 Assert.Throws<ArgumentException>(() => biz_Piao_To_Please.Query_oByID(d.Please.ToString()));
                 FrmQ_请货完成情况查询 done = new FrmQ_请货完成情况查询 { _oPiaoPlease = new o_Piao_To_Please { 请货票ID = d.Please } };
-                Open(done, () => Assert.Equal(new[] { "5", "10" }, Column(Find<DataGridView>(done, "dgv_明细"), "数量").Select(q => decimal.Parse(q).ToString("0"))));
+                Open(done, () =>
+                {
+                    DataGridView lines = Find<DataGridView>(done, "dgv_明细");
+                    Assert.Equal(new[] { "5", "10" }, Column(lines, "数量").Select(q => decimal.Parse(q).ToString("0")));
+                    Assert.Equal(new[] { "5", "8" }, Column(lines, "调库数量").Select(q => decimal.Parse(q).ToString("0")));
+                });
+            });
+        }
+
+        [Fact]
+        public void Transfer_review_and_delivery_queries_list_the_transfer_sent_against_the_requisition()
+        {
+            FrmQ_调拨出库复核查询 review = new FrmQ_调拨出库复核查询();
+            Open(review, () =>
+            {
+                Range(review, "dtp_日期1");
+                Call(review, "RefreshData");
+                DataGridView grid = Find<DataGridView>(review, "dgv_Main");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(grid, "品名").Where(n => n.EndsWith(tag)));
+            });
+            FrmQ_配送及时情况查询 delivery = new FrmQ_配送及时情况查询();
+            Open(delivery, () =>
+            {
+                Range(delivery, "dtp_日期1");
+                Call(delivery, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(delivery, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("DB" + tag);
+                Assert.Equal("管理员", piao.Rows[row].Cells["请调人"].Value);
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(delivery, "chk_显示票明细").Checked = true;
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(delivery, "dgv_明细"), "品名_账"));
             });
         }
 

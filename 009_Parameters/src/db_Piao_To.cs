@@ -308,12 +308,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 调出票的配送及时情况: 启运到到货的天数与运输时限; cond 为条件
+        /// 调出票的配送及时情况: 启运到到货的天数与运输时限; cond 为调出票 a 的条件 (单据状态 为调库方式, 请调人、请调日期、请调时间 为其请货票的)
         /// </summary>
         public DataSet SelectOut_配送及时情况查询(string cond)
         {
             string strSql = "select a.*,datediff(day,a.启运时间,a.到货时间) as 运输天数,case when datediff(day,a.启运时间,a.到货时间)>a.运输时限 then '超时' else '及时' end as 配送情况"
-                + " from Piao_To a where " + cond + " order by a.日期,a.调库票ID";
+                + " from (select t.*,t.调库方式 as 单据状态,t.审核状态 as 状态,p.请货员 as 请调人,p.日期 as 请调日期,p.时间 as 请调时间,t.操作员 as 调出人,t.日期 as 调出日期,t.时间 as 调出时间,"
+                + "t.拣货员 as 拣货人,t.收货员 as 收货人,s1.名称 as 从门店,s2.名称 as 到门店 from Piao_To t left join Piao_To_Please p on t.请货票ID=p.请货票ID"
+                + " left join 门店 s1 on t.从门店ID=s1.门店ID left join 门店 s2 on t.到门店ID=s2.门店ID) a where " + cond + " order by a.日期,a.调库票ID";
             return dbParam.GetDataSet(strSql);
         }
     }

@@ -277,12 +277,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 调库帐的出库复核记录; cond 为条件
+        /// 调库帐的出库复核记录 (出店、入店 为门店名称, 调出仓库ID 为从仓库ID); cond 以 and 开头
         /// </summary>
         public DataSet Select_调拨出库复核记录(string cond)
         {
-            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.票号,c.日期,c.从门店ID,c.到门店ID from Zhang_To a inner join Piao_To c on a.调库票ID=c.调库票ID"
-                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by c.日期,a.调库帐ID";
+            string strSql = "select * from (select a.*,a.从仓库ID as 调出仓库ID,b.品名,b.输入码,b.规格,b.单位,b.包装,b.产地,b.生产厂家,b.通用名,b.批准文号,b.剂型,b.是否处方,b.特殊药品类型,"
+                + "c.票号,c.日期,c.从门店ID,c.到门店ID,s1.名称 as 出店,s2.名称 as 入店 from Zhang_To a inner join Piao_To c on a.调库票ID=c.调库票ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID left join 门店 s1 on c.从门店ID=s1.门店ID left join 门店 s2 on c.到门店ID=s2.门店ID) t"
+                + " where 1=1 " + cond + " order by 日期,调库帐ID";
             return dbParam.GetDataSet(strSql);
         }
 
