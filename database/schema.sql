@@ -2867,6 +2867,26 @@ CREATE VIEW F_ZtShop.S_NceCGjhmx AS
 SELECT * FROM o_JiHuaDetail
 GO
 
+-- Purchase tickets as the purchase queries read them (db_Piao_In.SelectPiaoInfoByCond, selectPiaoZhangByCond:
+-- 采购开票查询): Piao_Info, a ticket with its supplier, invoice state (开票状态 1 when it came with its invoice) and
+-- amounts; pd_info, its lines with their goods. Supplier_BuyerInfo (采购员报表): each ticket under its buyer.
+CREATE VIEW Piao_Info AS
+SELECT p.*, p.日期 AS 开票日期, CASE WHEN ISNULL(p.是否带票, 0) <> 0 THEN 1 ELSE 0 END AS 开票状态, CAST(NULL AS int) AS 订单状态,
+    s.名称 AS 供应商, p.入库总额 AS 进价金额, p.欠款额 AS 应付账款, p.审核人 AS 核单人, p.时间 AS 经办时间,
+    (SELECT SUM(z.数量 * z.零售价) FROM Zhang_In z WHERE z.入库票ID = p.入库票ID) AS 零售金额
+FROM Piao_In p LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+GO
+CREATE VIEW pd_info AS
+SELECT z.入库帐ID, z.入库票ID AS 帐入库票ID, z.商品ID, z.库存ID, z.仓库ID, z.批号, z.有效期, z.数量, z.件数, z.实际进价 AS 进价,
+    z.实际进价 AS 不含税进价, z.显示进价, z.数量 * z.实际进价 AS 金额, CAST(0 AS decimal(18,4)) AS 增点金额, z.零售价, z.批发价,
+    z.电子检验报告查验码, g.品名, g.输入码, g.通用名, g.规格, g.单位, g.产地, g.生产厂家
+FROM Zhang_In z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW Supplier_BuyerInfo AS
+SELECT 入库票ID, 采购员 AS 姓名, 门店ID AS 门店号, 日期, 品种数 AS 总品种数, 入库总额 AS 采购金额, 付款额, 欠款额
+FROM Piao_In
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

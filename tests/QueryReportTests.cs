@@ -80,7 +80,7 @@ namespace Pharmacy.Tests
         /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
         void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
         {
-            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag };
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
             int pid = 0;
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
             p.入库票ID = pid;
@@ -216,6 +216,33 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Find<CheckBox>(delivery, "chk_显示票明细").Checked = true;
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(delivery, "dgv_明细"), "品名_账"));
+            });
+        }
+
+        [Fact]
+        public void Buyer_report_and_purchase_invoice_query_list_the_audited_purchase()
+        {
+            FrmQ_采购员报表 buyers = new FrmQ_采购员报表();
+            Open(buyers, () =>
+            {
+                Range(buyers, "dtp_日期1");
+                Call(buyers, "RefreshData");
+                DataGridView grid = Find<DataGridView>(buyers, "dgv_采购");
+                int row = Column(grid, "姓名").IndexOf("张采购" + tag);
+                Assert.Equal(260m, Convert.ToDecimal(grid.Rows[row].Cells["采购金额"].Value));
+            });
+            FrmQ_采购开票查询 invoices = new FrmQ_采购开票查询();
+            Open(invoices, () =>
+            {
+                Range(invoices, "dtp_日期1", "dtp_日期_采购明细");
+                Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "已开票";
+                Call(invoices, "RefreshData_Piao");
+                Call(invoices, "RefreshData_AllMingXi");
+                Assert.Contains("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
+                Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
+                Call(invoices, "RefreshData_Piao");
+                Assert.DoesNotContain("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
             });
         }
 

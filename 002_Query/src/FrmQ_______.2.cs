@@ -112,7 +112,7 @@ namespace Query
             // listed.
             cond += " and isnull(订单状态,0) < 2 ";
 
-            cond += " " + Query_采购票.getWhere();
+            cond += " and " + Query_采购票.getWhere();
 
             if (global_Set.is_连锁版)
             {
@@ -152,7 +152,7 @@ namespace Query
             if (cb_开票状态_明细.SelectedItem.ToString() == "未开票")
                 cond += "and 开票状态=0";
 
-            cond += " " + Query_采购票明细.getWhere();
+            cond += " and " + Query_采购票明细.getWhere();
 
             if (global_Set.is_连锁版)
             {

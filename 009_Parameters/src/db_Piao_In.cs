@@ -239,11 +239,11 @@ namespace Parameters
             string strSql = "";
             if ( !global_Set.is隐藏标记过的商品 )
             {
-                strSql =  "SELECT pd.*, Piao_Info.*,seler.* from Piao_Info,19xd470j7x9226f82U05c34ykY02977LH190336g817g92Z69x318Piao_Info.入库票ID 集ed" +  cond ;
+                strSql =  "SELECT * from Piao_Info " +  cond ;
             }
             else
             {
-                strSql =  "SELECT pd.*, Piao_label.*,piao_Info.*,seler.* from piao_info lEFT OUTE JOIN Piao_label for piaoId) where 1=1 " +  lib_cond +  cond ;
+                strSql =  "SELECT * from piao_info " +  cond + " and isnull(标记,0)=0" ;
             }
 
             strSql = strSql.Replace( "fsAz61", lib_cond) ;
@@ -282,7 +282,7 @@ namespace Parameters
 
         [MethodImpl(MethodImplOptions.NoInlining)]public DataSet selectPiaoZhangByCond(string cond)
         {
-                                                string strSql =  "SELECT pd.*, Piao_Info.* from Piao_info,Piano_In WHERE piao_info.入库票ID = pd.入库票ID " ;
+                                                string strSql =  "SELECT pd.*, Piao_Info.* from Piao_info join pd_info pd on piao_info.入库票ID = pd.帐入库票ID " + cond ;
 
                    if ( global_Set.is隐藏标记过的商品) strSql = strSql.Replace( "0byhRv", "aFd6L" );
                 else strSql = strSql.Replace("0byhRv", "7SP1M3");
@@ -331,7 +331,7 @@ namespace Parameters
         //查询供应商的采购员
         [MethodImpl(MethodImplOptions.NoInlining)]public DataSet SelectBuyerByCond(string cond)
         {
-            string strSql =  "SELECT * FROM Supplier_BuyerInfoWHERE 1=" +  cond ;
+            string strSql =  "SELECT * FROM Supplier_BuyerInfo WHERE 1=1 and " +  cond ;
             return dbFunction.GetDataSet( strSql );
         }
 
