@@ -2745,7 +2745,10 @@ CREATE TABLE 票入库单 (
     审核后修改 int NULL,
     审核后修改原因 nvarchar(500) NULL,
     对接时空单据号 nvarchar(50) NULL,
-    是否草稿 int NULL
+    是否草稿 int NULL,
+    订单状态 nvarchar(20) NOT NULL DEFAULT N'',
+    门店ID_销售票 int NOT NULL DEFAULT 0,
+    营业日期 AS (录入日期)
 )
 GO
 CREATE TABLE DRUGSTORE_IN (
@@ -2885,6 +2888,22 @@ GO
 CREATE VIEW Supplier_BuyerInfo AS
 SELECT 入库票ID, 采购员 AS 姓名, 门店ID AS 门店号, 日期, 品种数 AS 总品种数, 入库总额 AS 采购金额, 付款额, 欠款额
 FROM Piao_In
+GO
+
+-- The goods as the order lines' statement (db_Zhang_In_Order.Query_订单票账明细) names them, and each order line with
+-- its order and goods (订单帐明细, alias data), which 采购订单 and 购进记录查询 filter the lines by (入库门店ID,
+-- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval).
+CREATE VIEW 商品表 AS
+SELECT 商品ID, 品名 AS 商品名称, CAST(NULL AS int) AS 部门ID FROM [Parameters].[Goods]
+GO
+CREATE VIEW 订单帐明细 AS
+SELECT z.*, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
+    p.门店ID_销售票 AS 入库门店ID, p.营业日期 AS 验收日期, CASE p.状态 WHEN N'已质管审核' THEN 1 ELSE 0 END AS 质管审核状态,
+    g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店
+FROM 订单进货账 z JOIN 票入库单 p ON z.订单票ID = p.订单票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
 GO
 
 -- ===== end of query windows, rows 36-70 =====

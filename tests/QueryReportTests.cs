@@ -44,6 +44,13 @@ namespace Pharmacy.Tests
             var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
             Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
 
+            // A purchase order for both goods, received (状态 已验收).
+            o_Piao_In_Order order = new o_Piao_In_Order { 门店ID = 1, 供应商ID = Supplier1, 票号 = "DD" + Tag, 录入日期 = DateTime.Now, 交货日期 = DateTime.Today.AddDays(3), 品种数 = 2, 订单金额 = 260m, 状态 = "已验收" };
+            int orderID = 0;
+            Assert.True(new db_Piao_In_Order().Insert(order, ref orderID), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 10m, 11m), (GoodsB, 60m, 2.5m) })
+                Assert.True(new db_Zhang_In_Order().Insert(new o_Zhang_In_Order { 订单票ID = orderID, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 显示进价 = l.Item3, 帐金额 = l.Item2 * l.Item3 }), db.sErrMsg);
+
             // Goods sent against the requisition, reviewed on the way out.
             o_Piao_To to = new o_Piao_To { 从门店ID = 1, 到门店ID = 1, 票号 = "DB" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "系统配送", 操作员 = "管理员", 品种数 = 2, 审核状态 = "已调出", 请货票ID = Please, 出库复核 = 1, 复核人 = "管理员" };
             int toID = 0;
@@ -141,6 +148,24 @@ namespace Pharmacy.Tests
                 dtp._BeginDate = DateTime.Today.AddDays(-30);
                 dtp._EndDate = DateTime.Today.AddDays(1);
             }
+        }
+
+        /// <summary>Runs open, which shows a dialog of type T, and closes that dialog; true when it was shown.</summary>
+        static bool Dialog<T>(Action open) where T : Form
+        {
+            bool shown = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f == null) return;
+                shown = true;
+                f.Close();
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return shown;
         }
 
         /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
@@ -243,6 +268,33 @@ namespace Pharmacy.Tests
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
                 Assert.DoesNotContain("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+            });
+        }
+
+        [Fact]
+        public void Purchase_order_and_received_order_queries_list_the_order_and_its_lines()
+        {
+            FrmQ_采购订单 orders = new FrmQ_采购订单();
+            Open(orders, () =>
+            {
+                Range(orders, "dtp_日期", "dtp_日期_采购明细");
+                Call(orders, "RefreshData_Piao");
+                Call(orders, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(orders, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("DD" + tag);
+                Assert.True(Convert.ToInt32(piao.Rows[row].Cells["订单票ID"].Value) > 0);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(orders, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Assert.True(Dialog<FrmQ_关联查询采购票>(() => Call(orders, "btn_查看关联采购票_Click", null, EventArgs.Empty)));
+            });
+            FrmQ_购进记录查询 received = new FrmQ_购进记录查询();
+            Open(received, () =>
+            {
+                Range(received, "dtp_日期", "dtp_日期_采购明细");
+                Call(received, "RefreshData_Piao");
+                Call(received, "RefreshData_AllMingXi");
+                Assert.Contains("DD" + tag, Column(Find<DataGridView>(received, "dgv_票"), "票号"));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
             });
         }
 

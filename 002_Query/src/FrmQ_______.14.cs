@@ -124,7 +124,7 @@ namespace Query
         {
             // Refused orders and tickets with 门店ID_销售票 above zero are always excluded; dates are
             // formatted with the short "d" pattern of the current culture.
-            string cond = "订单状态<>'拒绝' and 门店ID_销售票<=0 and 营业日期 Between '" + dtp_日期._BeginDate.ToString("d") + "' and '" + dtp_日期._EndDate.ToString("d") + "' ";
+            string cond = " and 订单状态<>'拒绝' and 门店ID_销售票<=0 and 营业日期 Between '" + dtp_日期._BeginDate.ToString("d") + "' and '" + dtp_日期._EndDate.ToString("d") + "' ";
             //多门店时只查询上面选择的门店采购的数据
             if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
                 cond = cond + " and " + btn_shop.GetStrcond;
@@ -317,7 +317,7 @@ namespace Query
         string getMingXiCond()
         {
             // Only rows with 入库门店ID at or below zero are listed, always within the 验收日期 range.
-            string cond = "入库门店ID<=0 and 验收日期 Between '" + dtp_日期_采购明细._BeginDate.ToString("d") + "' and '" + dtp_日期_采购明细._EndDate.ToString("d") + "' ";
+            string cond = " and 入库门店ID<=0 and 验收日期 Between '" + dtp_日期_采购明细._BeginDate.ToString("d") + "' and '" + dtp_日期_采购明细._EndDate.ToString("d") + "' ";
             //多门店时只查询上面选择的门店采购的数据
             if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
                 cond = cond + " and " + btn_shop.GetStrcond;

@@ -342,7 +342,7 @@ namespace Parameters
         public DataSet Query_订单票账明细(string cond)
         {
             string str_sql =
-               "select 订单进货账.订单票ID as 订单票ID,订单进货账.订单帐ID as 订单帐ID, "
+               "select data.*,订单进货账.订单票ID as 订单票ID,订单进货账.订单帐ID as 订单帐ID, "
                + "商品表.商品名称 as 商品名称,订单进货账.数量 as 账数量,订单进货账.件数 as 账件数"
                + ",订单进货账.进价 as 账进价,订单进货账.显示进价 as 显示进价"
                + ",订单进货账.帐备注 as 帐备注,[订单进货账].帐金额 as 帐金额,采购进货账.退补价累计 as 采购退补价累计 "
@@ -355,6 +355,7 @@ namespace Parameters
                + "from 订单进货账"
                + "  LEFT JOIN 商品表 ON 订单进货账.商品ID=商品表.商品ID"
                + "  LEFT JOIN 采购进货账 ON 订单进货账.订单帐ID=采购进货账.订单帐ID"
+               + "  JOIN 订单帐明细 data ON 订单进货账.订单帐ID=data.订单帐ID where 1=1"
                + "   @@@";
 
             str_sql = str_sql.Replace("@@@", cond);
