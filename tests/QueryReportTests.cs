@@ -44,6 +44,8 @@ namespace Pharmacy.Tests
             var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
             Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
 
+            ReturnToSupplier(Supplier1, GoodsB, 5m);
+
             // A purchase order for both goods, received (状态 已验收).
             o_Piao_In_Order order = new o_Piao_In_Order { 门店ID = 1, 供应商ID = Supplier1, 票号 = "DD" + Tag, 录入日期 = DateTime.Now, 交货日期 = DateTime.Today.AddDays(3), 品种数 = 2, 订单金额 = 260m, 状态 = "已验收" };
             int orderID = 0;
@@ -84,15 +86,20 @@ namespace Pharmacy.Tests
             return id;
         }
 
-        /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
-        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        /// <summary>A return of goods from its stock lot to the supplier, audited.</summary>
+        void ReturnToSupplier(int supplier, int goods, decimal qty)
         {
-            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + goods);
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购退货.ToString(), 票号 = "TH" + Tag, 品种数 = 1, 入库总额 = -qty * lot.实际进价 };
             int pid = 0;
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
             p.入库票ID = pid;
-            foreach (var l in lines)
-                Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.goods, 仓库ID = 1, 数量 = l.qty, 实际进价 = l.price, 显示进价 = l.price, 批号 = "B" + l.goods, 有效期 = l.expiry }), db.sErrMsg);
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = goods, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 数量 = -qty, 实际进价 = lot.实际进价, 显示进价 = lot.实际进价, 批号 = lot.批号, 有效期 = lot.有效期, 验收人 = "管理员", 验收结论 = "合格" }), db.sErrMsg);
+            Audit(p);
+        }
+
+        void Audit(o_Piao_In_Edit p)
+        {
             db.BeginTransaction();
             try
             {
@@ -104,6 +111,18 @@ namespace Pharmacy.Tests
                 db.RollBack(ex);
                 throw;
             }
+        }
+
+        /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
+        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        {
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
+            int pid = 0;
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
+            p.入库票ID = pid;
+            foreach (var l in lines)
+                Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.goods, 仓库ID = 1, 数量 = l.qty, 实际进价 = l.price, 显示进价 = l.price, 批号 = "B" + l.goods, 有效期 = l.expiry }), db.sErrMsg);
+            Audit(p);
         }
     }
 
@@ -264,7 +283,7 @@ namespace Pharmacy.Tests
                 Call(invoices, "RefreshData_Piao");
                 Call(invoices, "RefreshData_AllMingXi");
                 Assert.Contains("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
-                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
                 Assert.DoesNotContain("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
@@ -295,6 +314,21 @@ namespace Pharmacy.Tests
                 Call(received, "RefreshData_AllMingXi");
                 Assert.Contains("DD" + tag, Column(Find<DataGridView>(received, "dgv_票"), "票号"));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Purchase_return_review_query_lists_the_returned_goods()
+        {
+            FrmQ_采购退货复核查询 frm = new FrmQ_采购退货复核查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Column(grid, "票号").IndexOf("TH" + tag);
+                Assert.Equal("维生素C片" + tag, grid.Rows[row].Cells["品名"].Value);
+                Assert.Equal(-5m, Convert.ToDecimal(grid.Rows[row].Cells["数量"].Value));
             });
         }
 

@@ -220,13 +220,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 采购退货的帐 (数量小于0) 及其复核 (验收) 记录; cond 为条件
+        /// 采购退货的帐 (数量小于0) 及其复核 (验收) 记录: complete_date 为退货票的日期, 结论、复核人 为验收的; cond 为条件
         /// </summary>
         public DataSet Select_采购退回复核记录(string cond)
         {
-            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,c.票号,c.日期,c.供应商ID,d.名称 as 供应商名称"
+            string strSql = "select * from (select a.*,a.数量*a.实际进价 as 金额,a.验收结论 as 结论,a.验收人 as 复核人,a.验收人2 as 复核人2,b.品名,b.输入码,b.输入码 as 品名输入码,b.通用名,b.生产厂家,"
+                + "b.规格,b.单位,b.包装,b.产地,b.剂型,b.批准文号,b.是否处方,b.特殊药品类型,b.是否含麻黄碱 as 是否含麻黄碱类,c.票号,c.日期,c.日期 as complete_date,c.审核状态 as 票状态,c.供应商ID,c.门店ID,d.名称 as 供货单位,e.名称 as 门店"
                 + " from Zhang_In a inner join Piao_In c on a.入库票ID=c.入库票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
-                + " left join Supplier d on c.供应商ID=d.供应商ID where a.数量<0 and " + cond + " order by c.日期,a.入库帐ID";
+                + " left join Supplier d on c.供应商ID=d.供应商ID left join 门店 e on c.门店ID=e.门店ID where a.数量<0) t where " + cond + " order by 日期,入库帐ID";
             return dbParam.GetDataSet(strSql);
         }
     }
