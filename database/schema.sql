@@ -2906,6 +2906,24 @@ LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
 GO
 
+-- 采购曲线图 (FrmQ_采购曲线图): purchase amounts (金额值) per day of the range, or per month (日期 yyyyMM); the last
+-- column is the day or month. @nosql is the category tree's condition.
+CREATE PROCEDURE pro_Q_采购_按日统计_进销存 @beginTime datetime, @endTime datetime, @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CAST(CONVERT(varchar(10), p.日期, 120) AS datetime) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE p.日期 >= @beginTime AND p.日期 < DATEADD(day, 1, @endTime)
+GROUP BY CONVERT(varchar(10), p.日期, 120)
+ORDER BY CONVERT(varchar(10), p.日期, 120)
+GO
+CREATE PROCEDURE pro_Q_采购_按月统计_进销存 @beginPeriod nvarchar(20), @endPeriod nvarchar(20), @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CONVERT(varchar(6), p.日期, 112) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+GROUP BY CONVERT(varchar(6), p.日期, 112)
+ORDER BY CONVERT(varchar(6), p.日期, 112)
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -333,6 +333,23 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Purchase_chart_shows_todays_purchases_by_day_and_by_month()
+        {
+            FrmQ_采购曲线图 frm = new FrmQ_采购曲线图();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                foreach (string type in new[] { "按日统计", "按月统计" })
+                {
+                    Find<ComboBox>(frm, "cb_统计类型").SelectedItem = type;
+                    Call(frm, "btn_查询_Click", null, EventArgs.Empty);
+                    Assert.True(Convert.ToDecimal(grid.Rows[grid.Rows.Count - 1].Cells["金额值"].Value) >= 235m);
+                }
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();
