@@ -2924,6 +2924,65 @@ GROUP BY CONVERT(varchar(6), p.日期, 112)
 ORDER BY CONVERT(varchar(6), p.日期, 112)
 GO
 
+-- Direct dispatch (直调): purchase tickets and lines (Parameters.o_ZhiDiao_PiaoIn/ZhangIn, db_ZhiDiao_PiaoIn writes
+-- ZhiDiao_PiaoIn, db_ZhiDiao_ZhangIn ZhiDiao_ZhangIn), sales tickets and lines (ZhiDiao_PiaoOut, g_直调售帐).
+CREATE TABLE ZhiDiao_PiaoIn (
+    直调采购票ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL, 部门ID int NULL, 供应商ID int NULL, 批发企业ID int NULL, 直调原因 nvarchar(200) NULL,
+    单据号 nvarchar(50) NULL, 票号 nvarchar(50) NULL, 日期 datetime NULL, 时间 datetime NULL, 品种数 int NULL,
+    采购总额 decimal(18,4) NULL, 操作员 nvarchar(50) NULL, 采购员 nvarchar(50) NULL, 质管审核 nvarchar(50) NULL,
+    质管审核时间 datetime NULL, 经理审核 nvarchar(50) NULL, 经理审核时间 datetime NULL, 运输单位 nvarchar(100) NULL,
+    运输工具 nvarchar(100) NULL, 运输状况 nvarchar(100) NULL, 发运地点 nvarchar(100) NULL, 起运时间 datetime NULL,
+    到货时间 datetime NULL, 收货人员 nvarchar(50) NULL, 验收人员 nvarchar(50) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE ZhiDiao_ZhangIn (
+    直调采购帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    直调采购票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
+    数量 decimal(18,4) NULL, 件数 decimal(18,4) NULL, 进价 decimal(18,4) NULL, 金额 decimal(18,4) NULL,
+    到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL
+)
+GO
+CREATE TABLE ZhiDiao_PiaoOut (
+    直调销售票ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    关联直调采购票ID int NULL, 门店ID int NULL, 部门ID int NULL, 供应商ID int NULL, 批发企业ID int NULL,
+    直调原因 nvarchar(200) NULL, 单据号 nvarchar(50) NULL, 票号 nvarchar(50) NULL, 日期 datetime NULL, 时间 datetime NULL,
+    品种数 int NULL, 票件数 decimal(18,4) NULL, 成本总额 decimal(18,4) NULL, 销售总额 decimal(18,4) NULL, 利润总额 decimal(18,4) NULL,
+    操作员 nvarchar(50) NULL, 业务员 nvarchar(50) NULL, 质管审核 nvarchar(50) NULL, 质管审核时间 datetime NULL,
+    经理审核 nvarchar(50) NULL, 经理审核时间 datetime NULL, 运输单位 nvarchar(100) NULL, 运输工具 nvarchar(100) NULL,
+    运输状况 nvarchar(100) NULL, 发运地点 nvarchar(100) NULL, 启运时间 datetime NULL, 到货时间 datetime NULL,
+    收货人员 nvarchar(50) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE g_直调售帐 (
+    直调销售帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    直调销售票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
+    数量 decimal(18,4) NULL, 件数 decimal(18,4) NULL, 进价 decimal(18,4) NULL, 成本金额 decimal(18,4) NULL, 售价 decimal(18,4) NULL,
+    销售金额 decimal(18,4) NULL, 帐利润 decimal(18,4) NULL, 到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL
+)
+GO
+-- 直调采购查询 (FrmQ_直调采购查询): each direct purchase line with its ticket, parties and goods (签收数量 is the
+-- accepted quantity); its two procedures list them under the window's and-led condition.
+CREATE VIEW xbsj.dbo.v_直调采购查询 AS
+SELECT p.*, z.直调采购帐ID, z.商品ID, z.批号, z.生产日期, z.有效期, z.数量, z.件数, z.进价, z.金额, z.到货温度, z.验收合格数量,
+    z.验收合格数量 AS 签收数量, g.品名, g.输入码, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.通用名, g.批准文号, g.自编码字段 AS 自编码,
+    d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称, dp.名称 AS 部门
+FROM ZhiDiao_PiaoIn p JOIN ZhiDiao_ZhangIn z ON p.直调采购票ID = z.直调采购票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+GO
+CREATE PROCEDURE query_直调商品查询 @cond nvarchar(4000)
+AS
+EXEC ('SELECT * FROM v_直调采购查询 WHERE 1=1 ' + @cond + ' ORDER BY 直调采购帐ID')
+GO
+CREATE PROCEDURE query_直调明细查询 @cond nvarchar(4000)
+AS
+EXEC ('SELECT * FROM v_直调采购查询 WHERE 1=1 ' + @cond + ' ORDER BY 日期, 直调采购帐ID')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

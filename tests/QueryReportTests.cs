@@ -21,7 +21,7 @@ namespace Pharmacy.Tests
     public class QueryReportData
     {
         public readonly string Tag = "QR" + Guid.NewGuid().ToString("N").Substring(0, 6);
-        public int GoodsA, GoodsB, Supplier1, Supplier2, Please, Plan;
+        public int GoodsA, GoodsB, Supplier1, Supplier2, Wholesaler, Please, Plan;
         static DBConnect db => base_db.dbFunction;
 
         public QueryReportData()
@@ -37,6 +37,7 @@ namespace Pharmacy.Tests
             GoodsB = NewGoods("维生素C片", "VC", 3.5m);
             Supplier1 = NewSupplier("华润医药");
             Supplier2 = NewSupplier("国药控股");
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + Tag }, ref Wholesaler), db.sErrMsg);
             StockIn(Supplier1, (GoodsA, 10m, 11m, DateTime.Today.AddDays(40)), (GoodsB, 60m, 2.5m, DateTime.Today.AddDays(400)));
 
             // A requisition from shop 1, approved, through the program's draft maker.
@@ -52,6 +53,12 @@ namespace Pharmacy.Tests
             Assert.True(new db_Piao_In_Order().Insert(order, ref orderID), db.sErrMsg);
             foreach (var l in new[] { (GoodsA, 10m, 11m), (GoodsB, 60m, 2.5m) })
                 Assert.True(new db_Zhang_In_Order().Insert(new o_Zhang_In_Order { 订单票ID = orderID, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 显示进价 = l.Item3, 帐金额 = l.Item2 * l.Item3 }), db.sErrMsg);
+
+            // Goods bought from supplier 2 and sent straight to the wholesaler (直调).
+            int zd = 0;
+            Assert.True(biz_ZhiDiao_PiaoIn.Add(new o_ZhiDiao_PiaoIn { 门店ID = 1, 供应商ID = Supplier2, 批发企业ID = Wholesaler, 票号 = "ZD" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 品种数 = 2, 采购总额 = 65m, 操作员 = "管理员", 经理审核 = "1" }, ref zd), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 3m, 11m), (GoodsB, 12m, 2.5m) })
+                Assert.True(biz_ZhiDiao_ZhangIn.Add(new o_ZhiDiao_ZhangIn { 直调采购票ID = zd, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 金额 = l.Item2 * l.Item3, 批号 = "Z" + l.Item1, 有效期 = DateTime.Today.AddYears(2), 验收合格数量 = l.Item2 }), db.sErrMsg);
 
             // Goods sent against the requisition, reviewed on the way out.
             o_Piao_To to = new o_Piao_To { 从门店ID = 1, 到门店ID = 1, 票号 = "DB" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "系统配送", 操作员 = "管理员", 品种数 = 2, 审核状态 = "已调出", 请货票ID = Please, 出库复核 = 1, 复核人 = "管理员" };
@@ -346,6 +353,25 @@ namespace Pharmacy.Tests
                     Call(frm, "btn_查询_Click", null, EventArgs.Empty);
                     Assert.True(Convert.ToDecimal(grid.Rows[grid.Rows.Count - 1].Cells["金额值"].Value) >= 235m);
                 }
+            });
+        }
+
+        [Fact]
+        public void Direct_purchase_query_lists_the_direct_purchase_and_its_lines()
+        {
+            FrmQ_直调采购查询 frm = new FrmQ_直调采购查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1", "dtp_日期_采购明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("ZD" + tag);
+                Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名_明细").Where(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "品名"));
             });
         }
 

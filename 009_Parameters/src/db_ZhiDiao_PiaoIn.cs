@@ -249,9 +249,9 @@ namespace Parameters {
         }
         
         public DataSet query_直调采购查询(string cond) {
-            string str = "SELECT (\"签收数量=\"+convert(varchar(20),签收数量)+\"。  批号=\"+批号+\"。  生产日期=\"" +
-                "+convert(varchar(20),生产日期,120)+\"。  有效期=\"+convert(varchar(20),有效期,120)) AS 说" +
-                "明, * from xbsj.dbo.v_直调采购查询  WHERE XXX      ORDER BY 日期  ASC,部门 ASC,品" +
+            string str = "SELECT ('签收数量='+convert(varchar(20),签收数量)+'。  批号='+批号+'。  生产日期='" +
+                "+convert(varchar(20),生产日期,120)+'。  有效期='+convert(varchar(20),有效期,120)) AS 说" +
+                "明, * from xbsj.dbo.v_直调采购查询  WHERE 1=1 XXX      ORDER BY 日期  ASC,部门 ASC,品" +
                 "名 ASC ";
             str = str.Replace("XXX", cond);
             return base_db.dbFunction.GetDataSet(str);

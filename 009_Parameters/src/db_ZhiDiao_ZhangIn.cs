@@ -275,16 +275,16 @@ namespace Parameters
         /// <returns></returns>
         public DataSet query_直调商品查询(string cond)
         {
-            string strSQL = "exec query_直调商品查询 条件";
-            strSQL = strSQL.Replace("条件", cond);
+            string strSQL = "exec query_直调商品查询 '条件'";
+            strSQL = strSQL.Replace("条件", cond.Replace("'", "''"));
             return dbFunction.GetDataSet(strSQL);
         }
 
 
         public DataSet query_直调明细查询(string cond)
         {
-            string strSQL = "exec query_直调明细查询 条件";
-            strSQL = strSQL.Replace("条件", cond);
+            string strSQL = "exec query_直调明细查询 '条件'";
+            strSQL = strSQL.Replace("条件", cond.Replace("'", "''"));
             return dbFunction.GetDataSet(strSQL);
         }
 
