@@ -21,7 +21,7 @@ namespace Pharmacy.Tests
     public class QueryReportData
     {
         public readonly string Tag = "QR" + Guid.NewGuid().ToString("N").Substring(0, 6);
-        public int GoodsA, GoodsB, Supplier1, Supplier2, Wholesaler, Please, Plan;
+        public int GoodsA, GoodsB, Supplier1, Supplier2, Wholesaler, Member, Please, Plan, RetailSale, WholesaleSale;
         static DBConnect db => base_db.dbFunction;
 
         public QueryReportData()
@@ -46,6 +46,37 @@ namespace Pharmacy.Tests
             Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
 
             ReturnToSupplier(Supplier1, GoodsB, 5m);
+
+            // A member buys both goods at the counter; the wholesaler buys both on credit (audited as the wholesale
+            // edition audits a sale).
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "李会员" + Tag, 条码 = "HY" + Tag, 会员等级 = 1, 是否使用 = 1 }, ref Member), db.sErrMsg);
+            o_Piao_Out retail = new o_Piao_Out { 门店ID = 1, 票号 = "LS" + Tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 记账日期 = DateTime.Today, 批发or零售 = "零售", 出库方式 = PiaoType_销售.销售.ToString(),
+                顾客ID = Member, 顾客名称 = "李会员" + Tag, 品种数 = 2, 销售总额 = 37m, 已收款额 = 37m, 成本金额 = 27m, 利润 = 10m, 操作员 = "管理员", 开票员 = "管理员", 收款员 = "管理员", 审核状态 = "已审核" };
+            Assert.True(biz_Piao_Out.Add(retail, ref RetailSale), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 2m, 15m, 11m), (GoodsB, 2m, 3.5m, 2.5m) })
+            {
+                int zid = 0;
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1 }, ref zid), db.sErrMsg);
+            }
+            Type_Shop shop = global_Set.ShopType;
+            try
+            {
+                global_Set.ShopType = Type_Shop.Wholesaler;
+                o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = Wholesaler, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "PF" + Tag, 销售总额 = 66m, 欠款金额 = 66m, 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = "王业务" };
+                int sid = 0;
+                Assert.True(biz_Piao_Out_Edit.Add(sale, ref sid), db.sErrMsg);
+                sale.销售票ID = sid;
+                foreach (var l in new[] { (GoodsA, 2m, 18m), (GoodsB, 10m, 3m) })
+                {
+                    o_NowLib stock = biz_NowLib.Query_oByCond(" where 商品ID=" + l.Item1);
+                    Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = sid, 商品ID = l.Item1, 库存ID = stock.库存ID, 仓库ID = stock.仓库ID, 批号 = stock.批号, 数量 = l.Item2, 实际售价 = l.Item3, 实收金额 = l.Item2 * l.Item3 }), db.sErrMsg);
+                }
+                Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(sale, 0, out WholesaleSale, null, null));
+            }
+            finally
+            {
+                global_Set.ShopType = shop;
+            }
 
             // A purchase order for both goods, received (状态 已验收).
             o_Piao_In_Order order = new o_Piao_In_Order { 门店ID = 1, 供应商ID = Supplier1, 票号 = "DD" + Tag, 录入日期 = DateTime.Now, 交货日期 = DateTime.Today.AddDays(3), 品种数 = 2, 订单金额 = 260m, 状态 = "已验收" };
@@ -372,6 +403,22 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
                 Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "品名"));
+            });
+        }
+
+        [Fact]
+        public void Near_expiry_query_lists_the_lot_expiring_within_the_months_chosen()
+        {
+            Frm_近效期商品查询 frm = new Frm_近效期商品查询();
+            Open(frm, () =>
+            {
+                Find<DevComponents.Editors.IntegerInput>(frm, "int_几个月之内").Value = 2;
+                Call(frm, "refreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                var mine = grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["品名"].Value).EndsWith(tag)).ToList();
+                Assert.Contains(mine, r => Convert.ToString(r.Cells["品名"].Value) == "板蓝根颗粒" + tag);
+                // The lot of B expiring in 400 days is left out (B's split pieces keep A's expiry).
+                Assert.All(mine, r => Assert.True(Convert.ToDateTime(r.Cells["有效期_明细"].Value) < DateTime.Today.AddMonths(2)));
             });
         }
 

@@ -334,7 +334,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " ORDER BY 门店ID, 商品编码, 有效期";
                 }
@@ -346,7 +346,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " ORDER BY 门店ID, 商品编码, 有效期";
                 }
@@ -363,7 +363,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " GROUP BY  库存ID, 门店ID, 商品ID, 仓库ID, 商品编码, 商品名称, 拼音码, 货位编码,";
                     Sql += " 采购税点, 批号, 有效期, 规格, 包装, 批准文号, 供应商编码, 供应商名称, 出价,";
@@ -380,7 +380,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " GROUP BY  库存ID, 门店ID, 门店, 商品ID, 仓库ID, 商品编码, 商品名称, 拼音码, 货位编码,";
                     Sql += " 采购税点, 批号, 有效期, 规格, 包装, 批准文号, 供应商编码, 供应商名称, 出价,";
@@ -389,7 +389,8 @@ namespace Parameters
                 }
             }
             Sql = Sql.Replace("条件", str_cond);
-            Sql = Sql.Replace("1=1", str_Having);
+            // An empty having condition keeps the 1=1 that the conditions are appended to.
+            if (str_Having != "") Sql = Sql.Replace("1=1", str_Having);
             if (global_Set.is隐藏标记过的商品)
             {
                 Sql = Sql.Replace("---", "WHERE 是否标记 IS NULL");
