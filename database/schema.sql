@@ -3034,6 +3034,26 @@ AS
 EXEC ('SELECT * FROM v_直调采购查询 WHERE 1=1 ' + @cond + ' ORDER BY 日期, 直调采购帐ID')
 GO
 
+-- The sales lines as the sales statistics read them: each line (Zhang_Out) with its ticket (销售票), goods and shop;
+-- 是否计入销售统计 marks the lines the statistics count (every sale).
+CREATE VIEW v_销售帐 AS
+SELECT z.*, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.客户人员ID, p.出库方式, p.票号, p.单据号, p.顾客名称, p.日期, p.时间, p.记账日期,
+    p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.标记 AS 票标记, p.销售总额, p.已收款额, p.欠款金额, p.优惠金额, p.利润 AS 票利润,
+    g.品名, g.通用名, g.规格, g.单位, g.包装, g.产地, g.生产厂家, g.输入码, g.条码, g.批准文号, g.剂型, g.药品分类, g.功能分类, g.是否处方,
+    g.特殊药品类型, g.内用或外用, g.自编码字段 AS 商品自编码, g.是否含麻黄碱 AS 含麻黄碱, g.分类编号, g.零售价, g.经营日期,
+    1 AS 是否计入销售统计, d.名称 AS 门店
+FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+GO
+-- 药品分类查询统计 (FrmQ_药品分类查询统计): sales per functional category; [cond] is the window's " where ..." and
+-- [cond_天数] the days of the range.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'药品分类查询统计',
+N'SELECT 功能分类, SUM(实收金额) AS 金额, SUM(实收金额) / [cond_天数] AS 平均每日销售额, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润,
+    COUNT(DISTINCT 销售票ID) AS 销售次数, COUNT(DISTINCT 销售票ID) * 1.0 / [cond_天数] AS 平均每日销售次数
+FROM v_销售帐 [cond] GROUP BY 功能分类 ORDER BY 功能分类')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -33,8 +33,8 @@ namespace Pharmacy.Tests
             global_Set.iShopID = 1;
             global_Set.Database_Date = DateTime.Today;
 
-            GoodsA = NewGoods("板蓝根颗粒", "BLG", 15m);
-            GoodsB = NewGoods("维生素C片", "VC", 3.5m);
+            GoodsA = NewGoods("板蓝根颗粒", "BLG", "清热解毒" + Tag, 15m);
+            GoodsB = NewGoods("维生素C片", "VC", "维生素类" + Tag, 3.5m);
             Supplier1 = NewSupplier("华润医药");
             Supplier2 = NewSupplier("国药控股");
             Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + Tag }, ref Wholesaler), db.sErrMsg);
@@ -56,7 +56,8 @@ namespace Pharmacy.Tests
             foreach (var l in new[] { (GoodsA, 2m, 15m, 11m), (GoodsB, 2m, 3.5m, 2.5m) })
             {
                 int zid = 0;
-                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1 }, ref zid), db.sErrMsg);
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1,
+                    实收金额 = l.Item2 * l.Item3, 成本金额 = l.Item2 * l.Item4, 利润 = l.Item2 * (l.Item3 - l.Item4) }, ref zid), db.sErrMsg);
             }
             Type_Shop shop = global_Set.ShopType;
             try
@@ -109,9 +110,9 @@ namespace Pharmacy.Tests
             Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsB, 拟采购数量 = 14m, 拟采购单价 = 2.5m, 拟采购金额 = 35m, 供应商ID = Supplier2 }), db.sErrMsg);
         }
 
-        int NewGoods(string name, string code, decimal price)
+        int NewGoods(string name, string code, string function, decimal price)
         {
-            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
+            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 功能分类 = function, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
             int id = 0;
             Assert.True(biz_Goods.Add(o, ref id), db.sErrMsg);
             return id;
@@ -419,6 +420,23 @@ namespace Pharmacy.Tests
                 Assert.Contains(mine, r => Convert.ToString(r.Cells["品名"].Value) == "板蓝根颗粒" + tag);
                 // The lot of B expiring in 400 days is left out (B's split pieces keep A's expiry).
                 Assert.All(mine, r => Assert.True(Convert.ToDateTime(r.Cells["有效期_明细"].Value) < DateTime.Today.AddMonths(2)));
+            });
+        }
+
+        [Fact]
+        public void Category_statistics_list_the_sales_by_functional_category_and_by_goods()
+        {
+            FrmQ_药品分类查询统计 frm = new FrmQ_药品分类查询统计();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期", "dtp_商品分类", "dtp_商品分类利润比");
+                Call(frm, "refreshDgv_商品功能分类查询");
+                Call(frm, "refreshDgv_商品分类查询");
+                Call(frm, "refresDgv_商品分类利润占比查询");
+                DataGridView functions = Find<DataGridView>(frm, "dgv_商品功能分类查询");
+                int row = Column(functions, "功能分类").IndexOf("清热解毒" + tag);
+                Assert.Equal(66m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_商品分类查询"), "品名").Where(n => n.EndsWith(tag)));
             });
         }
 

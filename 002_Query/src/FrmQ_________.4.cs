@@ -41,7 +41,7 @@ namespace Query
         {
             DateTime begin = this.dtp_日期._BeginDate;
             DateTime end = this.dtp_日期._EndDate;
-            string strcond = " where 是否计入销售统计 and 日期 >= '" + begin.ToString("yyyy-MM-dd") + "' and 日期 <= '" + end.ToString("yyyy-MM-dd") + "' ";
+            string strcond = " where 是否计入销售统计=1 and 日期 >= '" + begin.ToString("yyyy-MM-dd") + "' and 日期 <= '" + end.ToString("yyyy-MM-dd") + "' ";
             if (global_Set.is_连锁版)
             {
                 if (this.btn_shop._GetStrcond != "") strcond += " and " + this.btn_shop._GetStrcond;
@@ -85,7 +85,7 @@ namespace Query
             this.txt_商品分类合计.Text = "";
             DateTime begin = this.dtp_商品分类._BeginDate;
             DateTime end = this.dtp_商品分类._EndDate;
-            string strcond = " where 是否计入销售统计 and 日期 >= '" + begin.ToString("yyyy-MM-dd") + "' and 日期 <= '" + end.ToString("yyyy-MM-dd") + "' ";
+            string strcond = " where 是否计入销售统计=1 and 日期 >= '" + begin.ToString("yyyy-MM-dd") + "' and 日期 <= '" + end.ToString("yyyy-MM-dd") + "' ";
             if (this.goodsTypeTree_商品分类.SelectedNode != null)
             {
                 if (this.goodsTypeTree_商品分类.SelectedNode.Level != 0 && this.goodsTypeTree_商品分类.SelectedNode.Tag != null)
@@ -186,7 +186,7 @@ namespace Query
                 dgv_row.Cells["子类利润占比"].Value = null;
             }
 
-            string strcond_baseall = " where 是否计入销售统计 and 日期 >= '" + this.dtp_商品分类利润比._BeginDate.ToString("yyyy-MM-dd") + "' and 日期 <= '" + this.dtp_商品分类利润比._EndDate.ToString("yyyy-MM-dd") + "'";
+            string strcond_baseall = " where 是否计入销售统计=1 and 日期 >= '" + this.dtp_商品分类利润比._BeginDate.ToString("yyyy-MM-dd") + "' and 日期 <= '" + this.dtp_商品分类利润比._EndDate.ToString("yyyy-MM-dd") + "'";
 
             if (global_Set.is_连锁版)
             {
@@ -208,7 +208,7 @@ namespace Query
                 string classify= dgv_row.Cells["分类编号"].Value.ToString();
                 DataView dv = query_ds.Tables[0].DefaultView;
                 if (classify == "000")
-                    dv.RowFilter="左(分类编号,3)='" + classify + "' ";
+                    dv.RowFilter="SUBSTRING(分类编号,1,3)='" + classify + "' ";
                 else
                     dv.RowFilter = "分类编号='" + classify + "' ";
                 DataTable dt = dv.ToTable();

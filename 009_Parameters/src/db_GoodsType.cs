@@ -55,7 +55,9 @@ namespace Parameters
 
         public DataSet SelectByCond(string cond)
         {
-            string strSql = "select * from GoodsType " + cond;
+            // Callers give the condition bare (1=1), with its where, or as an order by only.
+            string c = cond.TrimStart().ToLower();
+            string strSql = "select * from GoodsType " + (c.StartsWith("where") || c.StartsWith("order") || c == "" ? "" : "where ") + cond;
             return dbFunction.GetDataSet(strSql);
         }
 

@@ -175,24 +175,24 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 按商品药品分类汇总的销售; cond 为条件
+        /// 按商品 (及其商品分类 c) 汇总的销售; cond 为 where 开头的条件
         /// </summary>
         public DataSet Select_品分类查询(string cond)
         {
-            string strSql = "select b.药品分类,sum(a.数量) as 数量,sum(a.件数) as 件数,sum(a.实收金额) as 金额,sum(a.成本金额) as 成本金额,sum(a.利润) as 利润"
-                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
-                + " where " + cond + " group by b.药品分类 order by b.药品分类";
+            string strSql = "select a.商品ID,a.品名,a.通用名,a.生产厂家,a.产地,a.规格,a.单位,a.条码,a.剂型,a.药品分类,a.是否处方,a.特殊药品类型,a.功能分类,a.商品自编码,a.内用或外用,a.批准文号,a.含麻黄碱,"
+                + "c.分类编号,c.名称 as 分类,sum(a.数量) as 数量,sum(a.件数) as 件数,sum(a.实收金额) as 实收金额,sum(a.成本金额) as 成本金额,sum(a.利润) as 利润"
+                + " from v_销售帐 a left join GoodsType c on a.分类编号=c.分类编号 " + cond
+                + " group by a.商品ID,a.品名,a.通用名,a.生产厂家,a.产地,a.规格,a.单位,a.条码,a.剂型,a.药品分类,a.是否处方,a.特殊药品类型,a.功能分类,a.商品自编码,a.内用或外用,a.批准文号,a.含麻黄碱,c.分类编号,c.名称 order by a.品名";
             return dbParam.GetDataSet(strSql);
         }
 
         /// <summary>
-        /// 按商品药品分类汇总的销售额、成本额和利润; cond 为条件
+        /// 按商品分类编号汇总的销售额、成本额和利润; cond 为 where 开头的条件
         /// </summary>
         public DataSet Select商品分类利润(string cond)
         {
-            string strSql = "select b.药品分类,sum(a.实收金额) as 销售额,sum(a.成本金额) as 成本额,sum(a.利润) as 利润"
-                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
-                + " where " + cond + " group by b.药品分类 order by b.药品分类";
+            string strSql = "select 分类编号,sum(实收金额) as 销售额,sum(成本金额) as 成本额,sum(利润) as 利润 from v_销售帐 " + cond
+                + " group by 分类编号 order by 分类编号";
             return dbParam.GetDataSet(strSql);
         }
 
