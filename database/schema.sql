@@ -3054,6 +3054,29 @@ N'SELECT 功能分类, SUM(实收金额) AS 金额, SUM(实收金额) / [cond_�
 FROM v_销售帐 [cond] GROUP BY 功能分类 ORDER BY 功能分类')
 GO
 
+-- Price changes (Parameters.o_PriceRecord_L; db_PriceRecord_L writes [Jxc_PriceRecord]) as 调价记录 (FrmQ_调价记录)
+-- reads them: with the goods (Jxc_Goods: 助记符 the pinyin code, 药品本位码 the goods' code), the shop (Jxc_Store) and
+-- the price-target list of each change (Jxc_PriceTargetList); 调整日期 is the day of 调整时间.
+CREATE TABLE Jxc_PriceRecord (
+    调价记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    商品ID int NULL, 调整方式 nvarchar(50) NULL, 调整对象 nvarchar(50) NULL, 门店ID int NULL, 价格类型 nvarchar(50) NULL,
+    调整时间 datetime NULL, 原价格 nvarchar(50) NULL, 调后价格 nvarchar(50) NULL, 操作员 nvarchar(50) NULL, 备注 nvarchar(500) NULL,
+    序号 int NULL,
+    调整日期 AS (CONVERT(varchar(10), 调整时间, 120))
+)
+GO
+CREATE TABLE Jxc_PriceTargetList (
+    价格调整对象表ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PriceAdjID int NULL
+)
+GO
+CREATE VIEW Jxc_Goods AS
+SELECT g.*, g.输入码 AS 助记符, g.自编码字段 AS 药品本位码 FROM [Parameters].[Goods] g
+GO
+CREATE VIEW Jxc_Store AS
+SELECT 门店ID, 名称 AS 门店名称 FROM 门店
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -104,6 +104,9 @@ namespace Pharmacy.Tests
             Assert.Equal("", Biz_Transact_Stock.Auditing_药品拆零(new o_ChaiLing { 库存ID = lot.库存ID, 门店ID = 1, 仓库ID = lot.仓库ID, 拆后仓库ID = lot.仓库ID, 产品ID = GoodsA, 拆后产品ID = GoodsB,
                 拆前数量 = 1m, 拆后数量 = 24m, 拆零比率 = 24m, 进价 = 11m, 拆后进价 = 0.4583m, 批号 = lot.批号, 有效期 = lot.有效期, 原库存量 = lot.数量, 操作员 = "管理员", 拆零日期 = DateTime.Today, 拆零时间 = DateTime.Now }));
 
+            // A's retail price raised.
+            Assert.True(biz_PriceRecord_L.Add(new o_PriceRecord_L { 商品ID = GoodsA, 门店ID = 1, 调整方式 = "3", 调整对象 = "2", 价格类型 = "1", 调整时间 = DateTime.Now, 原价格 = "15", 调后价格 = "16", 操作员 = "管理员", 备注 = Tag }), db.sErrMsg);
+
             // A purchase plan with a line for each goods.
             Assert.True(biz_JiHua.Add(new o_JiHua { 日期 = DateTime.Today, 门店ID = 1, 拟采购金额 = 90m, 票号 = "JH" + Tag, 是否审核 = "否" }, ref Plan), db.sErrMsg);
             Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsA, 拟采购数量 = 5m, 拟采购单价 = 11m, 拟采购金额 = 55m, 供应商ID = Supplier1 }), db.sErrMsg);
@@ -437,6 +440,21 @@ namespace Pharmacy.Tests
                 int row = Column(functions, "功能分类").IndexOf("清热解毒" + tag);
                 Assert.Equal(66m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_商品分类查询"), "品名").Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Price_change_query_lists_the_change_and_filters_by_name()
+        {
+            FrmQ_调价记录 frm = new FrmQ_调价记录();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期");
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + tag;
+                Call(frm, "refreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_售价调整");
+                Assert.Equal(new[] { "16" }, Column(grid, "调后价格"));
+                Assert.Equal("零售价格", grid.Rows[0].Cells["调整对象"].Value);
             });
         }
 

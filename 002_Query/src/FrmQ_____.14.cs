@@ -47,26 +47,26 @@ namespace Query
         private void refreshData()
         {
             string where = " 1=1 ";
-            where = where + " and s.调整日期 >= '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd")
-                + "' and s.调整日期 <= '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "'";
+            where = where + " and Jxc_PriceRecord.调整日期 >= '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd")
+                + "' and Jxc_PriceRecord.调整日期 <= '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "'";
 
             if (txt_品名.Text.Trim() != "")
             {
-                where += " and c.品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
+                where += " and 商品P.品名 like '%" + txt_品名.Text.Trim().Replace("'", "''") + "%'";
             }
             if (txt_输入码.Text.Trim() != "")
             {
-                where += " and c.助记符 like '%" + txt_输入码.Text.Trim().Replace("'", "''") + "%'";
+                where += " and 商品P.助记符 like '%" + txt_输入码.Text.Trim().Replace("'", "''") + "%'";
             }
             if (chk_调整对象.Checked)
             {
-                where += " and s.调整方式 like '%" + cb_调整类型.Text + "%'";
+                where += " and Jxc_PriceRecord.调整方式 like '%" + cb_调整类型.Text + "%'";
             }
             if (chk_价格类型.Checked)
             {
-                where += " and s.价格类型 like '%" + cb_价格类型.Text + "%'";
+                where += " and Jxc_PriceRecord.价格类型 like '%" + cb_价格类型.Text + "%'";
             }
-            where += " and s." + Query_调价记录.getWhere();
+            where += " and " + Query_调价记录.getWhere();
 
 
           DataSet ds = new Parameters.db_PriceRecord_L().Select_调整记录(where);

@@ -28,7 +28,7 @@ Jxc_PriceRecord.备注 ,
 from Jxc_PriceRecord
 inner join Jxc_Goods 商品P on Jxc_PriceRecord.商品ID=商品P.商品ID
 inner join Jxc_Store 门店 on Jxc_PriceRecord.门店ID=门店.门店ID
-left join Jxc_PriceTargetList on Jxc_PriceRecord.调价记录ID=Jxc_PriceTargetList.PriceAdjID " + cond;
+left join Jxc_PriceTargetList on Jxc_PriceRecord.调价记录ID=Jxc_PriceTargetList.PriceAdjID where " + cond;
             return dbFunction.GetDataSet(sql);
         }
 
