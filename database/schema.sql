@@ -3077,6 +3077,14 @@ CREATE VIEW Jxc_Store AS
 SELECT 门店ID, 名称 AS 门店名称 FROM 门店
 GO
 
+-- 销售开票员报表 (FrmQ_销售开票员报表): the sales tickets per invoicing clerk; [cond] is the window's
+-- "WHERE posdate ... AND active = 1" (posdate the ticket's date, active every audited ticket).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'按开票员统计',
+N'SELECT 开票员 AS 姓名, COUNT(*) AS 票总数, SUM(销售总额) AS 销售总额, SUM(成本金额) AS 成本金额, SUM(已收款额) AS 已收款额,
+    SUM(欠款金额) AS 欠款金额, SUM(优惠金额) AS 优惠金额, SUM(利润) AS 利润
+FROM (SELECT p.*, p.日期 AS posdate, 1 AS active FROM 销售票 p) t [cond] GROUP BY 开票员 ORDER BY 开票员')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

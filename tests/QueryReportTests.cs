@@ -459,6 +459,20 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Invoicing_clerk_report_sums_the_sales_of_the_period()
+        {
+            FrmQ_销售开票员报表 frm = new FrmQ_销售开票员报表();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_销售");
+                Assert.True(grid.Rows.Count > 0);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(grid, "销售总额") >= 103m);
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();
