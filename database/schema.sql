@@ -3085,6 +3085,35 @@ N'SELECT 开票员 AS 姓名, COUNT(*) AS 票总数, SUM(销售总额) AS 销售
 FROM (SELECT p.*, p.日期 AS posdate, 1 AS active FROM 销售票 p) t [cond] GROUP BY 开票员 ORDER BY 开票员')
 GO
 
+-- The sales tickets as the sales queries read them: each ticket (销售票) with its shop and department and the names
+-- the windows show and filter by (销售金额, 欠款额 ...; pd_date, is_delete, Is_InvoPrint are 销售开票查询's names: its
+-- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket).
+CREATE VIEW v_销售票 AS
+SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 销售金额, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
+    p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
+    CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime
+FROM 销售票 p
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+GO
+-- 销售查询 and 销售开票查询 (and 提醒中心's ticket lookup): the sales tickets; [cond_共同] is the window's condition on the
+-- ticket (t_piao).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息',
+N'SELECT t_piao.* FROM v_销售票 t_piao WHERE [cond_共同] ORDER BY t_piao.日期, t_piao.销售票ID')
+GO
+-- The sales lines (查询帐单: 销售开票查询's, 销售特殊药品处方查询's and 经营日期's lines): each line (t_marketing) with its
+-- ticket's cash mark (piao) and its goods' name (goods); [cond_共同] is the window's condition on the lines and [cond_其他]
+-- its query box's.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
+N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
+        0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
+    FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
+    LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
+JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
+JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
+WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.销售帐ID')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -473,6 +473,26 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Sales_invoice_query_lists_the_sales_their_lines_and_all_lines()
+        {
+            FrmQ_销售开票查询 frm = new FrmQ_销售开票查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单", "dtp_日期_销售明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("LS" + tag);
+                Assert.Equal(37m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
+                Assert.Contains("PF" + tag, Column(piao, "票号_销售单"));
+                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

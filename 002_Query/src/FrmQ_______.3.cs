@@ -333,7 +333,7 @@ namespace Query
             }
             db_Zhang_Out zhang = new db_Zhang_Out();
 
-            DataSet ds = zhang.SelectZhangInfoByPiaoID(dgv_票.CurrentRow.Cells["销售票据号"].Value.ToString());
+            DataSet ds = zhang.SelectZhangInfoByPiaoID(dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value.ToString());
             if (ds != null)
             {
                 dgv_明细.DataSource = ds.Tables[0];
