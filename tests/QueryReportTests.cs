@@ -493,6 +493,23 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Sales_query_lists_the_sales_and_the_lines_of_the_one_chosen()
+        {
+            FrmQ_销售查询 frm = new FrmQ_销售查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
+                Assert.Equal(66m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

@@ -170,7 +170,7 @@ namespace Query {
             else {
                 db_Zhang_Out o = new db_Zhang_Out();
                 // The Col_票_ID cell of the current row picks the ticket whose items are loaded.
-                DataSet ds = o.SelectZhangInfoByPiaoID(dgv_票.CurrentRow.Cells["Col_票_ID"].Value.ToString());
+                DataSet ds = o.SelectZhangInfoByPiaoID(dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value.ToString());
                 if (ds != null) {
                     dgv_明细.DataSource = ds.Tables[0];
 
