@@ -115,7 +115,7 @@ namespace Pharmacy.Tests
 
         int NewGoods(string name, string code, string function, decimal price)
         {
-            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 功能分类 = function, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
+            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 功能分类 = function, 经营日期 = DateTime.Today, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
             int id = 0;
             Assert.True(biz_Goods.Add(o, ref id), db.sErrMsg);
             return id;
@@ -506,6 +506,31 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
+        public void Special_drug_sales_query_lists_the_lines_of_its_menu_entry()
+        {
+            FrmQ_销售特殊药品处方查询 frm = new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" };
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+            });
+        }
+
+        [Fact]
+        public void Business_date_query_lists_the_sales_and_stock_of_goods_whose_business_date_is_in_the_range()
+        {
+            FrmQ_经营日期 frm = new FrmQ_经营日期();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_经营日期");
+                Call(frm, "btn_查询_Click", null, EventArgs.Empty);
+                Assert.Contains("维生素C片" + tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                Assert.Contains("维生素C片" + tag, Column(Find<DataGridView>(frm, "dgv_库存明细"), "品名_库存明细"));
             });
         }
 

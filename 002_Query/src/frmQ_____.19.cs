@@ -2129,7 +2129,7 @@ namespace Query
         {
             string strCond = "  经营日期>='" + this.dtp_经营日期._BeginDate.ToString("d") + "' and 经营日期<= '" + this.dtp_经营日期._EndDate.ToString("d") +"'";
             if (this.btn_shop._GetStrcond != "")
-                strCond += " and " + btn_shop.GetStrcond;
+                strCond += " and 门店ID in (" + btn_shop.GetStrcond + ")";
             DataSet ds = new Parameters.db_Piao_Out().selectPiaoZhang_经营日期(strCond, this.Query_销售记录.getWhere());
             if (ds != null)
             {
@@ -2164,7 +2164,7 @@ namespace Query
         {
             string strCond = "  经营日期>='" + this.dtp_经营日期._BeginDate.ToString("d") + "' and 经营日期<= '" + this.dtp_经营日期._EndDate.ToString("d") + "'";
             if (this.btn_shop._GetStrcond != "")
-                strCond += " and " + btn_shop.GetStrcond;
+                strCond += " and 门店ID in (" + btn_shop.GetStrcond + ")";
             if(this.Query_库存.getWhere() != "")
                 strCond += " and " + this.Query_库存.getWhere();
             DataSet ds = new Parameters.db_NowLib().GetNowLibByCond(strCond,"",true);
