@@ -2265,7 +2265,8 @@ CREATE TABLE 销售_仓库 (
     [停售] int NULL,
     [禁止外调] int NULL,
     [整货库] int NULL,
-    [储存条件] nvarchar(200) NULL
+    [储存条件] nvarchar(200) NULL,
+    [临时库] int NULL
 )
 GO
 
@@ -3112,6 +3113,19 @@ N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有�
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
 JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
 WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.销售帐ID')
+GO
+
+-- 销售流向查询 (FrmQ_销售流向查询): the sales tickets to each customer; [cond_共同] is the window's " where ..." on the
+-- lines (i: 付出数量 the quantity, 单据日期 the date), their prices (b) and customers (g: 往来单位ID).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_销售流向',
+N'SELECT i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号 AS 销售票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式 AS 销售类型,
+    i.单据号, COUNT(DISTINCT i.商品ID) AS 品种数, SUM(i.实收金额) AS 金额
+FROM (SELECT v.*, v.数量 AS 付出数量, v.日期 AS 单据日期, w.停售, w.临时库 FROM v_销售帐 v LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID) i
+JOIN (SELECT 销售帐ID AS 帐ID, 实际售价 AS 售价 FROM Zhang_Out) b ON b.帐ID = i.销售帐ID
+LEFT JOIN (SELECT 销售票ID AS 票ID, 顾客ID AS 往来单位ID FROM 销售票) g ON g.票ID = i.销售票ID
+[cond_共同]
+GROUP BY i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式, i.单据号
+ORDER BY i.日期, i.销售票ID')
 GO
 
 -- ===== end of query windows, rows 36-70 =====

@@ -535,6 +535,21 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Sales_flow_query_lists_the_tickets_to_each_customer()
+        {
+            FrmQ_销售流向查询 frm = new FrmQ_销售流向查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
+                Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
+                Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

@@ -257,7 +257,7 @@ namespace Query
             #region 公共查询条件
             // The custom conditions from the query control are appended after all fixed
             // conditions, joined by a space.
-            rs = rs + " " + Query_销售票.getWhere();//自定义查询条件
+            rs = rs + " and " + Query_销售票.getWhere();//自定义查询条件
             rs += Common.CommonBiz.SQLCond_仓库属性();
             #endregion
             return rs;
