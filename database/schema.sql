@@ -3128,6 +3128,17 @@ GROUP BY i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号, i.
 ORDER BY i.日期, i.销售票ID')
 GO
 
+-- 销售退货收货记录查询 (FrmQ_销售退货收货记录查询): the sales-return tickets received back (出库方式 销售退货) with their
+-- transport data; 销售票.[cond] is the window's and-led condition on the ticket (顾客销售主) and [lib_cond] the range on its
+-- receipt record (白缺: 生成时间, when the return was entered). 票状态 未登录 reads its lines from the audited sales.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_收货记录查询',
+N'SELECT 顾客销售主.*, 顾客销售主.销售票ID AS 销售票ID_销售单, 顾客销售主.顾客ID AS 顾客ID_销售票, 顾客销售主.门店 AS 门店_销售单,
+    顾客销售主.部门ID AS 部门ID_销售票, 顾客销售主.部门 AS 部门_销售票, 顾客销售主.票号 AS 票号_销售单, 顾客销售主.顾客名称 AS 顾客名称_销售单,
+    顾客销售主.销售总额 AS 销售金额_销售单, N''未登录'' AS 票状态, 顾客销售主.运输工具 AS 运输方式
+FROM v_销售票 顾客销售主 JOIN (SELECT 销售票ID AS 白缺票ID, ISNULL(时间, 日期) AS 生成时间 FROM 销售票) 白缺 ON 白缺.白缺票ID = 顾客销售主.销售票ID
+WHERE 顾客销售主.出库方式 = N''销售退货'' 销售票.[cond] [lib_cond] ORDER BY 顾客销售主.日期, 顾客销售主.销售票ID')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -59,6 +59,13 @@ namespace Pharmacy.Tests
                 Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1,
                     实收金额 = l.Item2 * l.Item3, 成本金额 = l.Item2 * l.Item4, 利润 = l.Item2 * (l.Item3 - l.Item4) }, ref zid), db.sErrMsg);
             }
+            // The wholesaler sends one box of A back, received with its transport record.
+            int back = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "XT" + Tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售退货.ToString(),
+                顾客ID = Wholesaler, 顾客名称 = "仁和大药房" + Tag, 品种数 = 1, 销售总额 = -18m, 运输单位 = "顺丰", 收货人员 = "管理员", 到货时间 = DateTime.Now }, ref back), db.sErrMsg);
+            int backLine = 0;
+            Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = back, 商品ID = GoodsA, 数量 = -1m, 实际售价 = 18m, 实收金额 = -18m, 仓库ID = 1, 退货原因 = "破损" }, ref backLine), db.sErrMsg);
+
             Type_Shop shop = global_Set.ShopType;
             try
             {
@@ -438,7 +445,7 @@ namespace Pharmacy.Tests
                 Call(frm, "refresDgv_商品分类利润占比查询");
                 DataGridView functions = Find<DataGridView>(frm, "dgv_商品功能分类查询");
                 int row = Column(functions, "功能分类").IndexOf("清热解毒" + tag);
-                Assert.Equal(66m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value));
+                Assert.Equal(48m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value)); // 30 + 36 sold, 18 returned
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_商品分类查询"), "品名").Where(n => n.EndsWith(tag)));
             });
         }
@@ -468,7 +475,7 @@ namespace Pharmacy.Tests
                 Call(frm, "RefreshData");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_销售");
                 Assert.True(grid.Rows.Count > 0);
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(grid, "销售总额") >= 103m);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(grid, "销售总额") >= 85m); // 37 + 66 sold, 18 returned
             });
         }
 
@@ -485,7 +492,7 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("LS" + tag);
                 Assert.Equal(37m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
                 Assert.Contains("PF" + tag, Column(piao, "票号_销售单"));
-                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
@@ -546,6 +553,23 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+            });
+        }
+
+        [Fact]
+        public void Sales_return_receipt_query_lists_the_return_and_its_lines()
+        {
+            FrmQ_销售退货收货记录查询 frm = new FrmQ_销售退货收货记录查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("XT" + tag);
+                Assert.Equal("顺丰", piao.Rows[row].Cells["运输单位"].Value);
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
             });
         }
 

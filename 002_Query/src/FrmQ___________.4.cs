@@ -192,7 +192,7 @@ namespace Query
             }
             // The MagicQuery condition is appended last, after the date, customer, hidden-period
             // and shop terms.
-            str_Cond = str_Cond + " " + this.Query_销售票.getWhere();
+            str_Cond = str_Cond + " and " + this.Query_销售票.getWhere();
             return str_Cond;
         }
 
