@@ -3139,6 +3139,15 @@ FROM v_销售票 顾客销售主 JOIN (SELECT 销售票ID AS 白缺票ID, ISNULL
 WHERE 顾客销售主.出库方式 = N''销售退货'' 销售票.[cond] [lib_cond] ORDER BY 顾客销售主.日期, 顾客销售主.销售票ID')
 GO
 
+-- 门店顾客销售分析 (FrmQ_门店顾客销售分析): each shop's sales, cost, profit and tickets; [cond] is the window's
+-- "AND time ..." range on the ticket's date and [cond_门店条件] its shop condition.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'门店经营统计表',
+N'SELECT p.门店ID, d.名称 AS 门店名称, SUM(p.销售总额) AS 销售总额, SUM(p.成本金额) AS 成本金额, SUM(p.利润) AS 利润, COUNT(*) AS 客单数量,
+    (SELECT SUM(i.入库总额) FROM Piao_In i WHERE i.门店ID = p.门店ID) AS 采购金额
+FROM (SELECT s.*, s.日期 AS time FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称 ORDER BY p.门店ID')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

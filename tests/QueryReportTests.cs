@@ -574,6 +574,20 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Shop_sales_analysis_lists_each_shops_sales()
+        {
+            FrmQ_门店顾客销售分析 frm = new FrmQ_门店顾客销售分析();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期2");
+                Call(frm, "refresh_经营统计表");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
+                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["门店ID"].Value));
+                Assert.True(Convert.ToInt32(((DataTable)grid.DataSource).Rows[0]["客单数量"]) >= 3);
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

@@ -472,9 +472,9 @@ left join StorageIn_Head B on A.订单票ID=B.入库票ID WHERE A.订单票ID=10
 		public DataSet Query_订单票(string cond)
 		{
 			string sql= @"select 
-dr.订单票ID
-,订单票ID as 合同ID
+订单票ID as 合同ID
 ,订单票ID as 入库票ID
+,订单票ID
 ,批发or零售
 ,门店ID
 ,票号

@@ -243,7 +243,7 @@ namespace SqlServerStandIn
             list = TopToLimit(list);
             list = SelectAliases(list);
             list = PlusMinus(list);
-            DateLiterals(list);
+            ShortDates(list);
             return list;
         }
 
@@ -253,7 +253,7 @@ namespace SqlServerStandIn
         /// <summary>A date string compared with a value (after =, &lt;, &gt;, BETWEEN ... AND) in another form than
         /// yyyy-MM-dd (a culture's short date: 2024/5/6 or 05/06/2024) is read as SQL Server reads it (mdy) and written
         /// in the stored form (yyyy-MM-dd HH:mm:ss.fff), so that it compares with stored dates as SQL Server compares them.</summary>
-        static void DateLiterals(List<Node> l)
+        static void ShortDates(List<Node> l)
         {
             for (int i = 1; i < l.Count; i++)
             {
