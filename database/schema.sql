@@ -3148,6 +3148,26 @@ FROM (SELECT s.*, s.日期 AS time FROM 销售票 s) p LEFT JOIN 门店 d ON p.�
 WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称 ORDER BY p.门店ID')
 GO
 
+-- 智能分析 (FrmQ_智能分析): the goods in stock with their stock and retail amount (SP_GetGoodsCount, under the window's
+-- "WHERE ..." condition on 拼音, 品名 and the category names), and each goods' sales in the last 7 and 30 days with its
+-- last stock-in date (SP_Query_Goods_Sale).
+CREATE PROCEDURE SP_GetGoodsCount @cond nvarchar(4000) = N''
+AS
+EXEC ('SELECT * FROM (SELECT g.商品ID, g.品名, g.输入码 AS 拼音, g.生产厂家, g.产地, g.规格, g.单位, g.条码, g.零售价,
+    g.药品分类 AS 小类名称, g.功能分类 AS 分类名称, g.特殊药品类型 AS 药品处方类型, SUM(n.数量) AS 库存数量, SUM(n.数量) * g.零售价 AS 零售金额,
+    0 AS 预计销售天数
+    FROM [Parameters].[Goods] g JOIN NowLib n ON n.商品ID = g.商品ID
+    GROUP BY g.商品ID, g.品名, g.输入码, g.生产厂家, g.产地, g.规格, g.单位, g.条码, g.零售价, g.药品分类, g.功能分类, g.特殊药品类型) t ' + @cond + ' ORDER BY 品名')
+GO
+CREATE PROCEDURE SP_Query_Goods_Sale @date7 datetime, @date30 datetime, @today datetime
+AS
+SELECT g.商品ID,
+    (SELECT SUM(z.数量) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID AND p.日期 >= @date7) AS 近30天销售量,
+    (SELECT SUM(z.数量) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID AND p.日期 >= @date30) AS 近3个月销售量,
+    (SELECT MIN(n.入库日期) FROM NowLib n WHERE n.商品ID = g.商品ID) AS 入库日期
+FROM [Parameters].[Goods] g
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -588,6 +588,20 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Intelligent_analysis_lists_the_goods_in_stock_with_their_days_of_sale()
+        {
+            FrmQ_智能分析 frm = new FrmQ_智能分析();
+            Open(frm, () =>
+            {
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + tag;
+                Call(frm, "RefreshDgv");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(grid, "品名"));
+                Assert.Equal(7m, Convert.ToDecimal(grid.Rows[0].Cells["库存数量"].Value)); // 10 in, 1 split, 2 sold to the wholesaler
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

@@ -1022,8 +1022,8 @@ namespace Parameters
         /// <returns></returns>
         public System.Data.DataSet GetGoodsCountByCond(string cond,string Cond_shop)
         {
-            string Sql = "exec dbo.SP_GetGoodsCount 商品cond";
-            Sql = Sql.Replace("商品cond", cond);
+            string Sql = "exec dbo.SP_GetGoodsCount '商品cond'";
+            Sql = Sql.Replace("商品cond", cond.Replace("'", "''"));
 
             if (Cond_shop == "")
             {
@@ -1051,7 +1051,7 @@ namespace Parameters
             string Str_7天 = global_Set.Database_Date.AddDays(-7).ToString("yyyy-MM-dd");
             string Str_30天 = global_Set.Database_Date.AddDays(-30).ToString("yyyy-MM-dd");
 
-            string Sql = "EXEC SP_Query_Goods_Sale 7天,30天,当天";
+            string Sql = "EXEC SP_Query_Goods_Sale '7天','30天','当天'";
             Sql = Sql.Replace("7天", Str_7天);
             Sql = Sql.Replace("30天", Str_30天);
             Sql = Sql.Replace("当天", Str_当天);
