@@ -220,26 +220,35 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Statistics_counts_the_items_per_condition_in_the_result_window()
+        public void ToolButton_opens_the_statistics_that_count_the_grid_rows_by_a_text_column()
         {
-            DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
-            dgv.Columns.Add("c_供应商", "供应商");
-            dgv.Columns.Add("c_品名", "品名");
-            dgv.Columns.Add("c_数量", "数量");
-            foreach (DataGridViewColumn c in dgv.Columns) c.ValueType = typeof(string);
-            dgv.Columns["c_数量"].ValueType = typeof(decimal);
-            dgv.Rows.Add("甲公司", "阿莫西林", 5m);
-            dgv.Rows.Add("甲公司", "布洛芬", 1m);
-            dgv.Rows.Add("甲公司", "阿莫西林", 2m);
-            dgv.Rows.Add("乙公司", "感冒灵", 3m);
-
             DataTable result = null;
-            using (Frm_统计 frm = new Frm_统计 { dgv_Main = dgv })
+            using (Form frm = new Form())
             {
-                frm.Shown += (s, e) => WhenIdle(() =>
+                // A grid as the windows' designers make them: columns bound by DataPropertyName to a query's table.
+                DataGridView dgv = new DataGridView { AllowUserToAddRows = false };
+                frm.Controls.Add(dgv);
+                foreach (string c in new[] { "供应商", "品名", "数量" })
+                    dgv.Columns.Add(new DataGridViewTextBoxColumn { Name = "c_" + c, HeaderText = c, DataPropertyName = c });
+                DataTable dt = new DataTable();
+                dt.Columns.Add("供应商");
+                dt.Columns.Add("品名");
+                dt.Columns.Add("数量", typeof(decimal));
+                dt.Rows.Add("甲公司", "阿莫西林", 5m);
+                dt.Rows.Add("甲公司", "布洛芬", 1m);
+                dt.Rows.Add("甲公司", "阿莫西林", 2m);
+                dt.Rows.Add("乙公司", "感冒灵", 3m);
+                dgv.DataSource = dt;
+                dgvToolButton btn = new dgvToolButton { dgv_Using = dgv };
+                frm.Controls.Add(btn);
+                frm.Show();
+                btn.PerformClick();
+                var menu = (ContextMenuStrip)typeof(dgvToolButton).GetField("menu_工具", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(btn);
+                WhenIdle(() =>
                 {
-                    CheckedListBox 条件 = Find<CheckedListBox>(frm, "clst_统计条件");
-                    CheckedListBox 项目 = Find<CheckedListBox>(frm, "clst_统计项目");
+                    Form 统计 = Application.OpenForms.OfType<Frm_统计>().Single();
+                    CheckedListBox 条件 = Find<CheckedListBox>(统计, "clst_统计条件");
+                    CheckedListBox 项目 = Find<CheckedListBox>(统计, "clst_统计项目");
                     // Only text and date columns can be counted.
                     Assert.DoesNotContain("数量", 项目.Items.Cast<object>().Select(o => o.ToString()));
                     条件.SetItemChecked(条件.Items.IndexOf("供应商"), true);
@@ -249,11 +258,11 @@ namespace Pharmacy.Tests
                         Form 结果 = Application.OpenForms.OfType<Frm_统计结果>().Single();
                         result = (DataTable)Find<DataGridView>(结果, "dgv_结果").DataSource;
                         结果.Close();
-                        frm.Close();
+                        统计.Close();
                     });
-                    frm.AcceptButton.PerformClick();
+                    统计.AcceptButton.PerformClick();
                 });
-                frm.ShowDialog();
+                menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "统计(&T)").PerformClick();
                 Check();
             }
             Assert.Equal(new[] { "甲公司|2|3", "乙公司|1|1" },
@@ -292,15 +301,15 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void InterfaceTool_opens_for_a_retail_shop_and_its_log_tab_shows_the_export_log()
+        public void InterfaceTool_opens_for_a_retail_shop_and_its_log_tab_shows_the_export_log_of_the_log_folder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "FrameUiTests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string oldLog = global_Set.save_log_Path;
             DateTime oldDate = global_Set.Database_Date;
+            string log = Path.Combine(Application.StartupPath, "log", "log.txt");
             try
             {
-                global_Set.save_log_Path = dir + Path.DirectorySeparatorChar;
+                // The program's start makes the log folder (global_Set.LoadAll_LocalSetting).
+                Directory.CreateDirectory(global_Set.save_log_Path);
+                File.Delete(log);
                 global_Set.Database_Date = new DateTime(2024, 3, 15);
                 global_Set.ShopType = Type_Shop.零售;
                 using (Frm_接口工具 frm = new Frm_接口工具())
@@ -309,8 +318,8 @@ namespace Pharmacy.Tests
                     Assert.True(Find<RadioButton>(frm, "rb_导出本店").Checked);
                     Assert.False(Find<RadioButton>(frm, "rb_导出全部店").Visible);
                     Assert.Equal(new DateTime(2024, 2, 15), Find<DateTimePicker>(frm, "dpt_BegainTime").Value.Date);
-                    // The log file is made on opening; each export adds a line to it.
-                    File.AppendAllText(global_Set.save_log_Path + "log.txt", "2024-03-15执行导出成功库存.txt(成功)\r\n");
+                    // The log file is made on opening, in the program's log folder; each export adds a line to it.
+                    File.AppendAllText(log, "2024-03-15执行导出成功库存.txt(成功)\r\n");
                     var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
                     tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().Single(t => t.Text == "导出日志");
                     Assert.Contains("执行导出成功库存.txt(成功)", Find<TextBox>(frm, "txt_日志").Text);
@@ -318,9 +327,8 @@ namespace Pharmacy.Tests
             }
             finally
             {
-                global_Set.save_log_Path = oldLog;
                 global_Set.Database_Date = oldDate;
-                Directory.Delete(dir, true);
+                File.Delete(log);
             }
         }
 
@@ -375,6 +383,29 @@ namespace Pharmacy.Tests
                 global_Set.sLoginName = old[3];
                 global_Set.sPassword = old[4];
                 Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void AccountSetManager_lists_the_servers_account_sets_and_refuses_a_connection_to_one_it_does_not_hold()
+        {
+            using (SG_Manager frm = new SG_Manager { _Is_允许进行帐套管理 = true })
+            {
+                frm.Show();
+                Find<TextBox>(frm, "txt_服务器").Text = "127.0.0.1";
+                Find<TextBox>(frm, "txt_实例名或端口号").Text = ",14330";
+                Find<TextBox>(frm, "txt_登录名").Text = "sa";
+                ComboBox 帐套 = Find<ComboBox>(frm, "cb_帐套");
+                Label 提示 = Find<Label>(frm, "lb_提示信息");
+                Find<Button>(frm, "btn_刷新帐套").PerformClick();
+                Assert.Contains("GSP_New", 帐套.Items.Cast<string>());
+                Assert.DoesNotContain("master", 帐套.Items.Cast<string>());
+                帐套.Text = "GSP_备用";
+                Find<Button>(frm, "btn_测试连接").PerformClick();
+                Assert.StartsWith("连接失败", 提示.Text);
+                帐套.Text = "GSP_New";
+                Find<Button>(frm, "btn_测试连接").PerformClick();
+                Assert.Equal("连接成功", 提示.Text);
             }
         }
 
