@@ -3179,6 +3179,106 @@ SELECT g.商品ID,
 FROM [Parameters].[Goods] g
 GO
 
+-- 日报表 and 收银统计 (FrmQ_日报表, FrmQ_收银统计): the day's business. v_营业流水 is every stock movement with its
+-- business date (定付日期, 营业日期) and warehouse: purchases, returns to suppliers, losses and gains (报损报溢), transfers
+-- out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细, 会员卡基本信息) is the retail
+-- sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by payment (方式).
+CREATE VIEW v_营业流水 AS
+SELECT p.日期 AS 定付日期, p.日期 AS 营业日期, z.仓库ID, p.门店ID,
+    CASE WHEN p.入库方式 = N'采购入库' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购金额,
+    CASE WHEN p.入库方式 = N'采购退货' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购退货,
+    CASE WHEN p.入库方式 IN (N'报损', N'报溢') THEN z.数量 * z.实际进价 ELSE 0 END AS 报损报溢,
+    0 AS 调库金额, 0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+UNION ALL
+SELECT p.日期, p.日期, z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0
+FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+UNION ALL
+SELECT 日期, 日期, 仓库ID, 门店ID, 0, 0, 0, 0,
+    CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润
+FROM v_销售帐
+GO
+CREATE VIEW 前台销售单 AS
+SELECT p.*, p.销售票ID AS 销售单id, p.日期 AS 服务器日期, CONVERT(varchar(10), p.日期, 120) AS 营业日期, 0 AS 是否挂单, c.条码 AS 会员卡号,
+    p.收款员 AS 收银员, CASE WHEN ISNULL(p.现金收银, N'') = N'' THEN N'现金' ELSE p.现金收银 END AS 方式
+FROM 销售票 p LEFT JOIN Customer_L c ON p.顾客ID = c.顾客ID
+WHERE p.批发or零售 = N'零售'
+GO
+CREATE VIEW 前台销售明细 AS
+SELECT z.销售票ID AS 销售单id, z.商品ID AS 明细商品ID, g.品名, g.规格, z.数量, z.实际售价, z.实收金额 AS 明细金额
+FROM Zhang_Out z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW 会员卡基本信息 AS
+SELECT 条码 AS 会员卡号, 顾客名称 AS 会员姓名, 会员等级, 积分 AS 会员积分 FROM Customer_L
+GO
+CREATE VIEW v_前台收款 AS
+SELECT 营业日期, 门店ID, 方式, 收银员, 已收款额 AS 收款 FROM 前台销售单
+GO
+-- 收银统计's report data and 日报表's front-desk page: the front-desk sales lines the caller selects (收银统计 gives the
+-- whole select) or those of the business days its condition names (日报表).
+CREATE PROCEDURE SP_Query_前台收款统计_日报表 @日期 nvarchar(4000), @门店ID int = NULL
+AS
+IF LTRIM(@日期) LIKE 'select%'
+    EXEC (@日期)
+ELSE
+    EXEC ('SELECT * FROM 前台销售单 INNER JOIN 前台销售明细 ON 前台销售单.销售单id = 前台销售明细.销售单id WHERE ' + @日期 + ' ORDER BY 前台销售单.销售单id')
+GO
+-- 日报表's pages: per day and warehouse (分库), per day (汇总, in DatabaseDrug) from v_营业流水 under the caller's
+-- and-led condition on 销售单主表.定付日期; the front-desk takings per day and payment (DatabaseDrug) and the back office's
+-- receipts and payments per day (tb_YingSF) under the caller's 营业日期 condition.
+CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(10), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE SP_库存统计_新_分库_月统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(7), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_日统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'
+AS
+EXEC ('SELECT 营业日期 AS 日期, 方式 AS 付款方式, SUM(收款) AS 收款合计 FROM v_前台收款 WHERE ' + @Date + ' AND ' + @回款方式 + '
+    GROUP BY 营业日期, 方式 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_月统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'
+AS
+EXEC ('SELECT LEFT(营业日期, 7) AS 日期, 方式 AS 付款方式, SUM(收款) AS 收款合计 FROM v_前台收款 WHERE ' + @Date + ' AND ' + @回款方式 + '
+    GROUP BY LEFT(营业日期, 7), 方式 ORDER BY 1, 2')
+GO
+CREATE VIEW v_后台收付款 AS
+SELECT CONVERT(varchar(10), 日期, 120) AS 营业日期, 门店ID, CAST(资产分类ID AS nvarchar(20)) AS 付款方式,
+    CASE WHEN 收款或付款 = N'收款' THEN 金额 ELSE 0 END AS 收款, CASE WHEN 收款或付款 = N'付款' THEN 金额 ELSE 0 END AS 付款,
+    CASE WHEN 收款或付款 = N'预收' THEN 金额 ELSE 0 END AS 预收, CASE WHEN 收款或付款 = N'预付' THEN 金额 ELSE 0 END AS 预付
+FROM tb_YingSF WHERE ISNULL(已作废, 0) = 0
+GO
+CREATE PROCEDURE SP_Query_后台收付款统计_日统计 @Date nvarchar(4000), @资产 nvarchar(4000) = N' ', @门店ID int = NULL
+AS
+EXEC ('SELECT 营业日期 AS 日期, 付款方式, SUM(收款) AS 收款合计, SUM(付款) AS 付款合计, SUM(预收) AS 预收合计, SUM(预付) AS 预付合计
+    FROM v_后台收付款 WHERE ' + @Date + ' ' + @资产 + ' GROUP BY 营业日期, 付款方式 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE SP_Query_后台收付款统计_月统计 @Date nvarchar(4000), @资产 nvarchar(4000) = N' ', @门店ID int = NULL
+AS
+EXEC ('SELECT LEFT(营业日期, 7) AS 日期, 付款方式, SUM(收款) AS 收款合计, SUM(付款) AS 付款合计, SUM(预收) AS 预收合计, SUM(预付) AS 预付合计
+    FROM v_后台收付款 WHERE ' + @Date + ' ' + @资产 + ' GROUP BY LEFT(营业日期, 7), 付款方式 ORDER BY 1, 2')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

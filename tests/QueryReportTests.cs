@@ -602,6 +602,43 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Takings_report_gets_the_days_front_desk_sales()
+        {
+            Query.报表.FrmQ_收银统计 frm = new Query.报表.FrmQ_收银统计();
+            Open(frm, () =>
+            {
+                Common.Frm_PrintBase report = frm.Controls.Find("panel_报表容器", true)[0].Controls.OfType<Common.Frm_PrintBase>().Single();
+                DataTable rows = (DataTable)typeof(Common.Frm_PrintBase).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Single(f => f.Name == "_ReportDetailGridData").GetValue(report);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])).Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Daily_report_lists_the_days_business_by_warehouse_in_total_and_by_takings_though_its_report_page_stops()
+        {
+            FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "日报表" };
+            try
+            {
+                // The report page, shown first, reads the shop through db_Shop.SelectByID, whose SQL is hidden.
+                Assert.Throws<NullReferenceException>(() => frm.Show());
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计");
+                Call(frm, "Refresh_分库详细统计分页");
+                Call(frm, "Refresh_汇总统计分页");
+                Call(frm, "Refresh_前台收款统计分页");
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

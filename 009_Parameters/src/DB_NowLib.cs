@@ -752,7 +752,7 @@ namespace Parameters
         public System.Data.DataSet Select_分库详细统计_日(string cond)
         {
             string Sql = "exec SP_库存统计_新_分库_日统计 '@Date'";
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
             return dbFunction.GetDataSet(Sql);
         }
         /// <summary>
@@ -764,7 +764,7 @@ namespace Parameters
         {
             string Sql = "exec SP_库存统计_新_分库_月统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
         }
@@ -777,7 +777,7 @@ namespace Parameters
         {
             string Sql = "exec DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
         }
@@ -789,7 +789,7 @@ namespace Parameters
         public System.Data.DataSet Select_汇总统计_日(string cond)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_库存统计_新_汇总_日统计 '@Date'";
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
 
@@ -804,8 +804,8 @@ namespace Parameters
         public System.Data.DataSet Query_前台收款统计_日(string cond,string cond_付款方式)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_查询前台收款统计_日统计 '@Date','@回款方式'";
-            Sql = Sql.Replace("@Date", cond);
-            Sql = Sql.Replace("@回款方式", cond_付款方式);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
+            Sql = Sql.Replace("@回款方式", cond_付款方式.Replace("'", "''"));
             return dbFunction.GetDataSet(Sql);
 
         }
@@ -818,8 +818,8 @@ namespace Parameters
         public System.Data.DataSet Query_前台收款统计_月(string cond,string cond_付款方式)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_查询前台收款统计_月统计 '@Date','@回款方式'";
-            Sql = Sql.Replace("@Date", cond);
-            Sql = Sql.Replace("@回款方式", cond_付款方式);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
+            Sql = Sql.Replace("@回款方式", cond_付款方式.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
 
@@ -839,7 +839,7 @@ namespace Parameters
             Sql += "'and 收银员ID=@收银员'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@收银员", "'" + str_收银员 + "'");
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? ",@门店ID=" + str_门店ID : "");
  
@@ -859,7 +859,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_前台收款统计_日报表 '@日期'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? " ,@门店ID=" + str_门店ID : "");
  
             return dbFunction.GetDataSet(Sql);
@@ -874,7 +874,7 @@ namespace Parameters
         {
             string Sql = "exec dbo.SP_Query_前台收款统计_日报表 '@日期'";
             Sql += "@门店ID";
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? " ,@门店ID=" + str_门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
@@ -891,7 +891,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_后台预收付款统计_日统计 '@Date'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
 
@@ -924,8 +924,8 @@ namespace Parameters
             Sql += ",'@资产'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
-            Sql = Sql.Replace("@资产", str_资产Cond == "" ? " " : str_资产Cond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
+            Sql = Sql.Replace("@资产", (str_资产Cond == "" ? " " : str_资产Cond).Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
 
@@ -944,7 +944,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_后台预收付款统计_月统计 '@Date'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
@@ -962,8 +962,8 @@ namespace Parameters
             Sql += ",'@资产'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
-            Sql = Sql.Replace("@资产", str_资产Cond == "" ? "" : str_资产Cond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
+            Sql = Sql.Replace("@资产", (str_资产Cond == "" ? "" : str_资产Cond).Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
