@@ -110,12 +110,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 选择请货票: 请货票(a)及门店名称 (店号 为到门店ID); cond 以 and 开头, 请货票的列写作 a.列
+        /// 选择请货票: 请货票(a)及门店名称 (店号 为到门店ID, 货票状态 0 为尚未调出); cond 以 and 开头或不带 and
         /// </summary>
         public DataSet SelectByCond_选择请货票(string cond)
         {
-            string strSql = "select a.*,a.到门店ID as 店号,b.名称 as 从门店,c.名称 as 到门店 from Piao_To_Please a left join 门店 b on a.从门店ID=b.门店ID"
-                + " left join 门店 c on a.到门店ID=c.门店ID where 1=1 " + cond + " order by a.日期,a.请货票ID";
+            string strSql = "select * from (select p.*,p.到门店ID as 店号,b.名称 as 从门店,c.名称 as 到门店,"
+                + "case when exists (select 1 from Piao_To t where t.请货票ID=p.请货票ID) then 1 else 0 end as 货票状态 from Piao_To_Please p"
+                + " left join 门店 b on p.从门店ID=b.门店ID left join 门店 c on p.到门店ID=c.门店ID) a where 1=1 "
+                + (cond.TrimStart().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? "" : " and ") + cond + " order by a.日期,a.请货票ID";
             return dbParam.GetDataSet(strSql);
         }
     }
