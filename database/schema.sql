@@ -3279,6 +3279,11 @@ EXEC ('SELECT LEFT(营业日期, 7) AS 日期, 付款方式, SUM(收款) AS 收�
     FROM v_后台收付款 WHERE ' + @Date + ' ' + @资产 + ' GROUP BY LEFT(营业日期, 7), 付款方式 ORDER BY 1, 2')
 GO
 
+-- The warehouses as db_Lib reads them (提醒中心's warehouse tabs): revID is the warehouse's ID, 门店 its shop.
+CREATE VIEW V_销售_仓库 AS
+SELECT w.*, w.仓库ID AS revID, d.名称 AS 门店 FROM 销售_仓库 w LEFT JOIN 门店 d ON w.门店ID = d.门店ID
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -639,6 +639,20 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Reminder_centre_lists_the_stock_of_each_warehouse_in_detail()
+        {
+            FrmQ_提醒中心 frm = new FrmQ_提醒中心();
+            Open(frm, () =>
+            {
+                Find<RadioButton>(frm, "radio_明细查询").Checked = true;
+                // The quantity filter's operators are hidden strings: with no quantity typed it is left out.
+                Find<Control>(frm, "txt_数量").Text = "";
+                Call(frm, "RefreshData_锁定商品");
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "商品名称"));
+            });
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

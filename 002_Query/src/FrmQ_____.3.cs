@@ -172,7 +172,7 @@ namespace Query
 
             string strcond ="1=1";
             if (btn_shop._GetStrcond != "")
-                strcond = strcond + @" and " + btn_shop.GetStrcond;
+                strcond = strcond + @" and 门店ID in (" + btn_shop.GetStrcond + ")";
             strcond = strcond + CommonBiz.SQLCond_仓库属性(true, true);
             os_Lib obj_Libs = biz_Lib.Query_osByCond(strcond);
 
@@ -204,7 +204,7 @@ namespace Query
         {
             string s = "1=1";
             if (btn_shop._GetStrcond!="")
-                s = s + " and " + btn_shop.GetStrcond;
+                s = s + " and 门店ID in (" + btn_shop.GetStrcond + ")";
             
             if (txt_拼音码.Text.Trim() != "")
             {
