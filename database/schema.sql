@@ -3284,6 +3284,16 @@ CREATE VIEW V_销售_仓库 AS
 SELECT w.*, w.仓库ID AS revID, d.名称 AS 门店 FROM 销售_仓库 w LEFT JOIN 门店 d ON w.门店ID = d.门店ID
 GO
 
+-- Maintenance plans (Parameters.o_YH_JiHua; db_YH_JiHua writes [养护计划]); 提醒中心 lists the unaudited open ones
+-- (计划状态 0).
+CREATE TABLE 养护计划 (
+    养护计划ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL, 日期 datetime NULL, 票号 nvarchar(50) NULL, 操作人 nvarchar(50) NULL, 备注 nvarchar(500) NULL,
+    是否审核 int NULL, 计划类型 nvarchar(50) NULL, 仓库IDs nvarchar(500) NULL, 已养护 int NULL,
+    计划状态 int NOT NULL DEFAULT 0
+)
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

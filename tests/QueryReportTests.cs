@@ -114,6 +114,9 @@ namespace Pharmacy.Tests
             // A's retail price raised.
             Assert.True(biz_PriceRecord_L.Add(new o_PriceRecord_L { 商品ID = GoodsA, 门店ID = 1, 调整方式 = "3", 调整对象 = "2", 价格类型 = "1", 调整时间 = DateTime.Now, 原价格 = "15", 调后价格 = "16", 操作员 = "管理员", 备注 = Tag }), db.sErrMsg);
 
+            // A maintenance plan not yet audited.
+            Assert.True(new db_YH_JiHua().Insert(new o_YH_JiHua { 门店ID = 1, 日期 = DateTime.Today, 票号 = "YH" + Tag, 操作人 = "管理员", 计划类型 = "重点养护", 仓库IDs = "1" }), db.sErrMsg);
+
             // A purchase plan with a line for each goods.
             Assert.True(biz_JiHua.Add(new o_JiHua { 日期 = DateTime.Today, 门店ID = 1, 拟采购金额 = 90m, 票号 = "JH" + Tag, 是否审核 = "否" }, ref Plan), db.sErrMsg);
             Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsA, 拟采购数量 = 5m, 拟采购单价 = 11m, 拟采购金额 = 55m, 供应商ID = Supplier1 }), db.sErrMsg);
@@ -639,7 +642,7 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Reminder_centre_lists_the_stock_of_each_warehouse_in_detail()
+        public void Reminder_centre_lists_the_stock_in_detail_and_the_open_maintenance_plans()
         {
             FrmQ_提醒中心 frm = new FrmQ_提醒中心();
             Open(frm, () =>
@@ -649,6 +652,9 @@ namespace Pharmacy.Tests
                 Find<Control>(frm, "txt_数量").Text = "";
                 Call(frm, "RefreshData_锁定商品");
                 Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "商品名称"));
+                Call(frm, "refresh_未完成的养护计划");
+                DataTable plans = (DataTable)Find<DataGridView>(frm, "dgv_未完成的养护计划").DataSource;
+                Assert.Contains("YH" + tag, plans.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
             });
         }
 
