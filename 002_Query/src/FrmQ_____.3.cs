@@ -21,7 +21,7 @@ namespace Query
             txt_运输时限.Text = "";
             string strcond = "";
           strcond= SQLCond_获取指定类型的单据 (Query_Type.Transport_YSD_Name);
-            strcond += " and date<='" + DateTime.Now.ToString("yyyy-MM-dd") + "' and status<'" + global_Set.int_运输时限.ToString();
+            strcond += " and date<='" + DateTime.Now.ToString("yyyy-MM-dd") + "' and status<'" + global_Set.int_运输时限.ToString() + "'";
             if (global_Set.is_连锁版 && btn_shop._GetStrcond!="")
                 strcond = strcond + " and " + btn_shop.GetStrcond;
             if(Query_运输时限提醒.getWhere()!="")
