@@ -3294,6 +3294,19 @@ CREATE TABLE 养护计划 (
 )
 GO
 
+-- 直调销售查询's lines (db_ZhiDiao_ZhangOut): the direct sales tickets (g_直调售票: 销售日期, 状态 0, 业务性质 直调, the
+-- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID).
+CREATE VIEW g_直调售票 AS
+SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, p.日期, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
+FROM ZhiDiao_PiaoOut p
+GO
+CREATE VIEW p_商品 AS
+SELECT 商品ID, 自编码字段 AS 商品编码, 品名 AS 商品名称, 规格, 商品ID AS 厂商ID, 药品分类 AS 商品类别 FROM [Parameters].[Goods]
+GO
+CREATE VIEW p_厂商 AS
+SELECT 商品ID AS 厂商ID, 生产厂家 AS 厂商名称 FROM [Parameters].[Goods]
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -99,6 +99,13 @@ namespace Pharmacy.Tests
             foreach (var l in new[] { (GoodsA, 3m, 11m), (GoodsB, 12m, 2.5m) })
                 Assert.True(biz_ZhiDiao_ZhangIn.Add(new o_ZhiDiao_ZhangIn { 直调采购票ID = zd, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 金额 = l.Item2 * l.Item3, 批号 = "Z" + l.Item1, 有效期 = DateTime.Today.AddYears(2), 验收合格数量 = l.Item2 }), db.sErrMsg);
 
+            // ... and sold on to the wholesaler.
+            int zdOut = 0;
+            Assert.True(new db_ZhiDiao_PiaoOut().Insert(new o_ZhiDiao_PiaoOut { 关联直调采购票ID = zd, 门店ID = 1, 供应商ID = Supplier2, 批发企业ID = Wholesaler, 票号 = "ZX" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now,
+                品种数 = 2, 成本总额 = 63m, 销售总额 = 80m, 利润总额 = 17m, 操作员 = "管理员", 经理审核 = "1" }, ref zdOut), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 3m, 11m, 16m), (GoodsB, 12m, 2.5m, 2.67m) })
+                Assert.True(new db_ZhiDiao_ZhangOut().Insert(new o_ZhiDiao_ZhangOut { 直调销售票ID = zdOut, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 售价 = l.Item4, 成本金额 = l.Item2 * l.Item3, 销售金额 = l.Item2 * l.Item4 }), db.sErrMsg);
+
             // Goods sent against the requisition, reviewed on the way out.
             o_Piao_To to = new o_Piao_To { 从门店ID = 1, 到门店ID = 1, 票号 = "DB" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "系统配送", 操作员 = "管理员", 品种数 = 2, 审核状态 = "已调出", 请货票ID = Please, 出库复核 = 1, 复核人 = "管理员" };
             int toID = 0;
@@ -655,6 +662,23 @@ namespace Pharmacy.Tests
                 Call(frm, "refresh_未完成的养护计划");
                 DataTable plans = (DataTable)Find<DataGridView>(frm, "dgv_未完成的养护计划").DataSource;
                 Assert.Contains("YH" + tag, plans.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+            });
+        }
+
+        [Fact]
+        public void Direct_sales_query_lists_the_direct_sale_and_its_lines()
+        {
+            FrmQ_直调销售查询 frm = new FrmQ_直调销售查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1", "dtp_日期_采购明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("ZX" + tag);
+                Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
+                DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
+                Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
             });
         }
 
