@@ -2938,6 +2938,7 @@ GO
 -- amounts; pd_info, its lines with their goods. Supplier_BuyerInfo (采购员报表): each ticket under its buyer.
 CREATE VIEW Piao_Info AS
 SELECT p.*, p.日期 AS 开票日期, CASE WHEN ISNULL(p.是否带票, 0) <> 0 THEN 1 ELSE 0 END AS 开票状态, CAST(NULL AS int) AS 订单状态,
+    0 AS is发票, p.入库总额 AS 入库金额,
     s.名称 AS 供应商, p.入库总额 AS 进价金额, p.欠款额 AS 应付账款, p.审核人 AS 核单人, p.时间 AS 经办时间,
     (SELECT SUM(z.数量 * z.零售价) FROM Zhang_In z WHERE z.入库票ID = p.入库票ID) AS 零售金额
 FROM Piao_In p LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
@@ -3305,6 +3306,13 @@ SELECT 商品ID, 自编码字段 AS 商品编码, 品名 AS 商品名称, 规格
 GO
 CREATE VIEW p_厂商 AS
 SELECT 商品ID AS 厂商ID, 生产厂家 AS 厂商名称 FROM [Parameters].[Goods]
+GO
+
+-- 邢台市药监平台接口's sales side (查询销售信息_票信息_不显示标记): the retail tickets to upload, with the warehouse their
+-- lines left (库房ID); [cond_共同] and [lib_cond] are the window's and-led conditions.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息_不显示标记',
+N'SELECT t.* FROM (SELECT v.*, ISNULL((SELECT MAX(z.仓库ID) FROM Zhang_Out z WHERE z.销售票ID = v.销售票ID), 0) AS 库房ID FROM v_销售票 v) t
+WHERE 1=1 [cond_共同] [lib_cond] ORDER BY t.日期, t.销售票ID')
 GO
 
 -- ===== end of query windows, rows 36-70 =====

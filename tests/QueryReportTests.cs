@@ -683,6 +683,32 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Regulator_upload_window_lists_the_purchases_and_sales_to_upload()
+        {
+            Frm_邢台市药监平台接口 frm = new Frm_邢台市药监平台接口();
+            try
+            {
+                Open(frm, () =>
+                {
+                    Range(frm, "dtp_日期_采购", "dtp_日期_销售单");
+                    Call(frm, "RefreshData_Piao_采购");
+                    Call(frm, "RefreshData_Piao_销售");
+                    DataGridView purchases = Find<DataGridView>(frm, "dgv_采购票");
+                    int row = Column(purchases, "票号_采购单").IndexOf("CG" + tag);
+                    purchases.CurrentCell = purchases.Rows[row].Cells["票号_采购单"];
+                    Call(frm, "RefreshData_MingXi_采购");
+                    Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_采购明细"), "品名_采购单明细"));
+                    Assert.Contains("LS" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_销售票").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+                });
+            }
+            finally
+            {
+                // The window turns the hidden-marks setting on for the whole program.
+                global_Set.is隐藏标记过的商品 = false;
+            }
+        }
+
+        [Fact]
         public void Split_query_lists_the_split_with_the_goods_before_and_after()
         {
             FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();

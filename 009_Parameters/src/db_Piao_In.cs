@@ -243,7 +243,7 @@ namespace Parameters
             }
             else
             {
-                strSql =  "SELECT * from piao_info " +  cond + " and isnull(标记,0)=0" ;
+                strSql =  "SELECT * from piao_info where 1=1 " +  lib_cond +  cond ;
             }
 
             strSql = strSql.Replace( "fsAz61", lib_cond) ;
