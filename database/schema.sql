@@ -420,7 +420,7 @@ GO
 
 -- o_ChaiLing (db_ChaiLing)
 CREATE TABLE ChaiLing (
-    [拆零记录ID] int NULL,
+    [拆零记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [拆零日期] datetime NULL,
     [拆零时间] datetime NULL,
     [门店ID] int NULL,
@@ -2281,7 +2281,8 @@ CREATE TABLE 销售_仓库 (
     [停售] int NULL,
     [禁止外调] int NULL,
     [整货库] int NULL,
-    [储存条件] nvarchar(200) NULL
+    [储存条件] nvarchar(200) NULL,
+    [临时库] int NULL
 )
 GO
 
@@ -2763,7 +2764,10 @@ CREATE TABLE 票入库单 (
     审核后修改 int NULL,
     审核后修改原因 nvarchar(500) NULL,
     对接时空单据号 nvarchar(50) NULL,
-    是否草稿 int NULL
+    是否草稿 int NULL,
+    订单状态 nvarchar(20) NOT NULL DEFAULT N'',
+    门店ID_销售票 int NOT NULL DEFAULT 0,
+    营业日期 AS (录入日期)
 )
 GO
 CREATE TABLE DRUGSTORE_IN (
@@ -2808,6 +2812,7 @@ ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
     a.商品ID AS 药品ID, a.数量 AS 零售数量, a.有效期 AS 失效期,
+    a.数量 AS 库存数量, a.数量 AS 真实数量, a.锁定 AS 锁定数量, a.仓库ID AS WinID, b.自编码字段 AS 商品编码, b.输入码 AS 拼音码, b.经营日期,
     CASE WHEN a.有效期 IS NULL OR a.有效期 >= CONVERT(varchar(10), GETDATE(), 120) THEN N'有效' ELSE N'失效' END AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商
@@ -2916,6 +2921,418 @@ GO
 -- ===== end of Frame, MainExe and the programs =====
 
 -- ===== Query windows, rows 36-70 (issue 23) =====
+-- Purchase plans: the lines (Parameters.o_JiHuaDetail; db_JiHuaDetail writes [o_jihuaDetail]) and the names
+-- 请货计划查询 (FrmQ_请货计划查询) reads plans and lines under: F_ZtShop.S_NceCGh (a plan with its shop) and
+-- F_ZtShop.S_NceCGjhmx (the lines).
+CREATE TABLE o_JiHuaDetail (
+    采购计划明细ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    采购计划ID int NULL,
+    明细日期 datetime NULL,
+    操作员 nvarchar(50) NULL,
+    备注 nvarchar(500) NULL,
+    商品ID int NULL,
+    拟采购单价 decimal(18,4) NULL,
+    拟采购数量 decimal(18,4) NULL,
+    拟采购金额 decimal(18,4) NULL,
+    供应商ID int NULL,
+    销售量 decimal(18,4) NULL,
+    库存量 decimal(18,4) NULL,
+    采购重要性 decimal(18,4) NULL,
+    已询价 int NULL
+)
+GO
+CREATE SCHEMA F_ZtShop
+GO
+CREATE VIEW F_ZtShop.S_NceCGh AS
+SELECT a.*, b.名称 AS 门店, (SELECT SUM(d.拟采购数量) FROM o_JiHuaDetail d WHERE d.采购计划ID = a.采购计划ID) AS 数量
+FROM JiHua a LEFT JOIN 门店 b ON a.门店ID = b.门店ID
+GO
+CREATE VIEW F_ZtShop.S_NceCGjhmx AS
+SELECT * FROM o_JiHuaDetail
+GO
+
+-- Purchase tickets as the purchase queries read them (db_Piao_In.SelectPiaoInfoByCond, selectPiaoZhangByCond:
+-- 采购开票查询): Piao_Info, a ticket with its supplier, invoice state (开票状态 1 when it came with its invoice) and
+-- amounts; pd_info, its lines with their goods. Supplier_BuyerInfo (采购员报表): each ticket under its buyer.
+CREATE VIEW Piao_Info AS
+SELECT p.*, p.日期 AS 开票日期, CASE WHEN ISNULL(p.是否带票, 0) <> 0 THEN 1 ELSE 0 END AS 开票状态, CAST(NULL AS int) AS 订单状态,
+    0 AS is发票, p.入库总额 AS 入库金额,
+    s.名称 AS 供应商, p.入库总额 AS 进价金额, p.欠款额 AS 应付账款, p.审核人 AS 核单人, p.时间 AS 经办时间,
+    (SELECT SUM(z.数量 * z.零售价) FROM Zhang_In z WHERE z.入库票ID = p.入库票ID) AS 零售金额
+FROM Piao_In p LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+GO
+CREATE VIEW pd_info AS
+SELECT z.入库帐ID, z.入库票ID AS 帐入库票ID, z.商品ID, z.库存ID, z.仓库ID, z.批号, z.有效期, z.数量, z.件数, z.实际进价 AS 进价,
+    z.实际进价 AS 不含税进价, z.显示进价, z.数量 * z.实际进价 AS 金额, CAST(0 AS decimal(18,4)) AS 增点金额, z.零售价, z.批发价,
+    z.电子检验报告查验码, g.品名, g.输入码, g.通用名, g.规格, g.单位, g.产地, g.生产厂家
+FROM Zhang_In z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW Supplier_BuyerInfo AS
+SELECT 入库票ID, 采购员 AS 姓名, 门店ID AS 门店号, 日期, 品种数 AS 总品种数, 入库总额 AS 采购金额, 付款额, 欠款额
+FROM Piao_In
+GO
+
+-- The goods as the order lines' statement (db_Zhang_In_Order.Query_订单票账明细) names them, and each order line with
+-- its order and goods (订单帐明细, alias data), which 采购订单 and 购进记录查询 filter the lines by (入库门店ID,
+-- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval).
+CREATE VIEW 商品表 AS
+SELECT 商品ID, 品名 AS 商品名称, CAST(NULL AS int) AS 部门ID FROM [Parameters].[Goods]
+GO
+CREATE VIEW 订单帐明细 AS
+SELECT z.*, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
+    p.门店ID_销售票 AS 入库门店ID, p.营业日期 AS 验收日期, CASE p.状态 WHEN N'已质管审核' THEN 1 ELSE 0 END AS 质管审核状态,
+    g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店
+FROM 订单进货账 z JOIN 票入库单 p ON z.订单票ID = p.订单票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+GO
+
+-- 采购曲线图 (FrmQ_采购曲线图): purchase amounts (金额值) per day of the range, or per month (日期 yyyyMM); the last
+-- column is the day or month. @nosql is the category tree's condition.
+CREATE PROCEDURE pro_Q_采购_按日统计_进销存 @beginTime datetime, @endTime datetime, @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CAST(CONVERT(varchar(10), p.日期, 120) AS datetime) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE p.日期 >= @beginTime AND p.日期 < DATEADD(day, 1, @endTime)
+GROUP BY CONVERT(varchar(10), p.日期, 120)
+ORDER BY CONVERT(varchar(10), p.日期, 120)
+GO
+CREATE PROCEDURE pro_Q_采购_按月统计_进销存 @beginPeriod nvarchar(20), @endPeriod nvarchar(20), @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CONVERT(varchar(6), p.日期, 112) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+GROUP BY CONVERT(varchar(6), p.日期, 112)
+ORDER BY CONVERT(varchar(6), p.日期, 112)
+GO
+
+-- Direct dispatch (直调): purchase tickets and lines (Parameters.o_ZhiDiao_PiaoIn/ZhangIn, db_ZhiDiao_PiaoIn writes
+-- ZhiDiao_PiaoIn, db_ZhiDiao_ZhangIn ZhiDiao_ZhangIn), sales tickets and lines (ZhiDiao_PiaoOut, g_直调售帐).
+CREATE TABLE ZhiDiao_PiaoIn (
+    直调采购票ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL, 部门ID int NULL, 供应商ID int NULL, 批发企业ID int NULL, 直调原因 nvarchar(200) NULL,
+    单据号 nvarchar(50) NULL, 票号 nvarchar(50) NULL, 日期 datetime NULL, 时间 datetime NULL, 品种数 int NULL,
+    采购总额 decimal(18,4) NULL, 操作员 nvarchar(50) NULL, 采购员 nvarchar(50) NULL, 质管审核 nvarchar(50) NULL,
+    质管审核时间 datetime NULL, 经理审核 nvarchar(50) NULL, 经理审核时间 datetime NULL, 运输单位 nvarchar(100) NULL,
+    运输工具 nvarchar(100) NULL, 运输状况 nvarchar(100) NULL, 发运地点 nvarchar(100) NULL, 起运时间 datetime NULL,
+    到货时间 datetime NULL, 收货人员 nvarchar(50) NULL, 验收人员 nvarchar(50) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE ZhiDiao_ZhangIn (
+    直调采购帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    直调采购票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
+    数量 decimal(18,4) NULL, 件数 decimal(18,4) NULL, 进价 decimal(18,4) NULL, 金额 decimal(18,4) NULL,
+    到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL
+)
+GO
+CREATE TABLE ZhiDiao_PiaoOut (
+    直调销售票ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    关联直调采购票ID int NULL, 门店ID int NULL, 部门ID int NULL, 供应商ID int NULL, 批发企业ID int NULL,
+    直调原因 nvarchar(200) NULL, 单据号 nvarchar(50) NULL, 票号 nvarchar(50) NULL, 日期 datetime NULL, 时间 datetime NULL,
+    品种数 int NULL, 票件数 decimal(18,4) NULL, 成本总额 decimal(18,4) NULL, 销售总额 decimal(18,4) NULL, 利润总额 decimal(18,4) NULL,
+    操作员 nvarchar(50) NULL, 业务员 nvarchar(50) NULL, 质管审核 nvarchar(50) NULL, 质管审核时间 datetime NULL,
+    经理审核 nvarchar(50) NULL, 经理审核时间 datetime NULL, 运输单位 nvarchar(100) NULL, 运输工具 nvarchar(100) NULL,
+    运输状况 nvarchar(100) NULL, 发运地点 nvarchar(100) NULL, 启运时间 datetime NULL, 到货时间 datetime NULL,
+    收货人员 nvarchar(50) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE g_直调售帐 (
+    直调销售帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    直调销售票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
+    数量 decimal(18,4) NULL, 件数 decimal(18,4) NULL, 进价 decimal(18,4) NULL, 成本金额 decimal(18,4) NULL, 售价 decimal(18,4) NULL,
+    销售金额 decimal(18,4) NULL, 帐利润 decimal(18,4) NULL, 到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL
+)
+GO
+-- 直调采购查询 (FrmQ_直调采购查询): each direct purchase line with its ticket, parties and goods (签收数量 is the
+-- accepted quantity); its two procedures list them under the window's and-led condition.
+CREATE VIEW xbsj.dbo.v_直调采购查询 AS
+SELECT p.*, z.直调采购帐ID, z.商品ID, z.批号, z.生产日期, z.有效期, z.数量, z.件数, z.进价, z.金额, z.到货温度, z.验收合格数量,
+    z.验收合格数量 AS 签收数量, g.品名, g.输入码, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.通用名, g.批准文号, g.自编码字段 AS 自编码,
+    d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称, dp.名称 AS 部门
+FROM ZhiDiao_PiaoIn p JOIN ZhiDiao_ZhangIn z ON p.直调采购票ID = z.直调采购票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+GO
+CREATE PROCEDURE query_直调商品查询 @cond nvarchar(4000)
+AS
+EXEC ('SELECT * FROM v_直调采购查询 WHERE 1=1 ' + @cond + ' ORDER BY 直调采购帐ID')
+GO
+CREATE PROCEDURE query_直调明细查询 @cond nvarchar(4000)
+AS
+EXEC ('SELECT * FROM v_直调采购查询 WHERE 1=1 ' + @cond + ' ORDER BY 日期, 直调采购帐ID')
+GO
+
+-- The sales lines as the sales statistics read them: each line (Zhang_Out) with its ticket (销售票), goods and shop;
+-- 是否计入销售统计 marks the lines the statistics count (every sale).
+CREATE VIEW v_销售帐 AS
+SELECT z.*, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.客户人员ID, p.出库方式, p.票号, p.单据号, p.顾客名称, p.日期, p.时间, p.记账日期,
+    p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.标记 AS 票标记, p.销售总额, p.已收款额, p.欠款金额, p.优惠金额, p.利润 AS 票利润,
+    g.品名, g.通用名, g.规格, g.单位, g.包装, g.产地, g.生产厂家, g.输入码, g.条码, g.批准文号, g.剂型, g.药品分类, g.功能分类, g.是否处方,
+    g.特殊药品类型, g.内用或外用, g.自编码字段 AS 商品自编码, g.是否含麻黄碱 AS 含麻黄碱, g.分类编号, g.零售价, g.经营日期,
+    1 AS 是否计入销售统计, d.名称 AS 门店
+FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
+LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+GO
+-- 药品分类查询统计 (FrmQ_药品分类查询统计): sales per functional category; [cond] is the window's " where ..." and
+-- [cond_天数] the days of the range.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'药品分类查询统计',
+N'SELECT 功能分类, SUM(实收金额) AS 金额, SUM(实收金额) / [cond_天数] AS 平均每日销售额, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润,
+    COUNT(DISTINCT 销售票ID) AS 销售次数, COUNT(DISTINCT 销售票ID) * 1.0 / [cond_天数] AS 平均每日销售次数
+FROM v_销售帐 [cond] GROUP BY 功能分类 ORDER BY 功能分类')
+GO
+
+-- Price changes (Parameters.o_PriceRecord_L; db_PriceRecord_L writes [Jxc_PriceRecord]) as 调价记录 (FrmQ_调价记录)
+-- reads them: with the goods (Jxc_Goods: 助记符 the pinyin code, 药品本位码 the goods' code), the shop (Jxc_Store) and
+-- the price-target list of each change (Jxc_PriceTargetList); 调整日期 is the day of 调整时间.
+CREATE TABLE Jxc_PriceRecord (
+    调价记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    商品ID int NULL, 调整方式 nvarchar(50) NULL, 调整对象 nvarchar(50) NULL, 门店ID int NULL, 价格类型 nvarchar(50) NULL,
+    调整时间 datetime NULL, 原价格 nvarchar(50) NULL, 调后价格 nvarchar(50) NULL, 操作员 nvarchar(50) NULL, 备注 nvarchar(500) NULL,
+    序号 int NULL,
+    调整日期 AS (CONVERT(varchar(10), 调整时间, 120))
+)
+GO
+CREATE TABLE Jxc_PriceTargetList (
+    价格调整对象表ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PriceAdjID int NULL
+)
+GO
+CREATE VIEW Jxc_Goods AS
+SELECT g.*, g.输入码 AS 助记符, g.自编码字段 AS 药品本位码 FROM [Parameters].[Goods] g
+GO
+CREATE VIEW Jxc_Store AS
+SELECT 门店ID, 名称 AS 门店名称 FROM 门店
+GO
+
+-- 销售开票员报表 (FrmQ_销售开票员报表): the sales tickets per invoicing clerk; [cond] is the window's
+-- "WHERE posdate ... AND active = 1" (posdate the ticket's date, active every audited ticket).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'按开票员统计',
+N'SELECT 开票员 AS 姓名, COUNT(*) AS 票总数, SUM(销售总额) AS 销售总额, SUM(成本金额) AS 成本金额, SUM(已收款额) AS 已收款额,
+    SUM(欠款金额) AS 欠款金额, SUM(优惠金额) AS 优惠金额, SUM(利润) AS 利润
+FROM (SELECT p.*, p.日期 AS posdate, 1 AS active FROM 销售票 p) t [cond] GROUP BY 开票员 ORDER BY 开票员')
+GO
+
+-- The sales tickets as the sales queries read them: each ticket (销售票) with its shop and department and the names
+-- the windows show and filter by (销售金额, 欠款额 ...; pd_date, is_delete, Is_InvoPrint are 销售开票查询's names: its
+-- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket).
+CREATE VIEW v_销售票 AS
+SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 销售金额, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
+    p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
+    CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime
+FROM 销售票 p
+LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+GO
+-- 销售查询 and 销售开票查询 (and 提醒中心's ticket lookup): the sales tickets; [cond_共同] is the window's condition on the
+-- ticket (t_piao).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息',
+N'SELECT t_piao.* FROM v_销售票 t_piao WHERE [cond_共同] ORDER BY t_piao.日期, t_piao.销售票ID')
+GO
+-- The sales lines (查询帐单: 销售开票查询's, 销售特殊药品处方查询's and 经营日期's lines): each line (t_marketing) with its
+-- ticket's cash mark (piao) and its goods' name (goods); [cond_共同] is the window's condition on the lines and [cond_其他]
+-- its query box's.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
+N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
+        0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
+    FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
+    LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
+JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
+JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
+WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.销售帐ID')
+GO
+
+-- 销售流向查询 (FrmQ_销售流向查询): the sales tickets to each customer; [cond_共同] is the window's " where ..." on the
+-- lines (i: 付出数量 the quantity, 单据日期 the date), their prices (b) and customers (g: 往来单位ID).
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_销售流向',
+N'SELECT i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号 AS 销售票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式 AS 销售类型,
+    i.单据号, COUNT(DISTINCT i.商品ID) AS 品种数, SUM(i.实收金额) AS 金额
+FROM (SELECT v.*, v.数量 AS 付出数量, v.日期 AS 单据日期, w.停售, w.临时库 FROM v_销售帐 v LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID) i
+JOIN (SELECT 销售帐ID AS 帐ID, 实际售价 AS 售价 FROM Zhang_Out) b ON b.帐ID = i.销售帐ID
+LEFT JOIN (SELECT 销售票ID AS 票ID, 顾客ID AS 往来单位ID FROM 销售票) g ON g.票ID = i.销售票ID
+[cond_共同]
+GROUP BY i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式, i.单据号
+ORDER BY i.日期, i.销售票ID')
+GO
+
+-- 销售退货收货记录查询 (FrmQ_销售退货收货记录查询): the sales-return tickets received back (出库方式 销售退货) with their
+-- transport data; 销售票.[cond] is the window's and-led condition on the ticket (顾客销售主) and [lib_cond] the range on its
+-- receipt record (白缺: 生成时间, when the return was entered). 票状态 未登录 reads its lines from the audited sales.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_收货记录查询',
+N'SELECT 顾客销售主.*, 顾客销售主.销售票ID AS 销售票ID_销售单, 顾客销售主.顾客ID AS 顾客ID_销售票, 顾客销售主.门店 AS 门店_销售单,
+    顾客销售主.部门ID AS 部门ID_销售票, 顾客销售主.部门 AS 部门_销售票, 顾客销售主.票号 AS 票号_销售单, 顾客销售主.顾客名称 AS 顾客名称_销售单,
+    顾客销售主.销售总额 AS 销售金额_销售单, N''未登录'' AS 票状态, 顾客销售主.运输工具 AS 运输方式
+FROM v_销售票 顾客销售主 JOIN (SELECT 销售票ID AS 白缺票ID, ISNULL(时间, 日期) AS 生成时间 FROM 销售票) 白缺 ON 白缺.白缺票ID = 顾客销售主.销售票ID
+WHERE 顾客销售主.出库方式 = N''销售退货'' 销售票.[cond] [lib_cond] ORDER BY 顾客销售主.日期, 顾客销售主.销售票ID')
+GO
+
+-- 门店顾客销售分析 (FrmQ_门店顾客销售分析): each shop's sales, cost, profit and tickets; [cond] is the window's
+-- "AND time ..." range on the ticket's date and [cond_门店条件] its shop condition.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'门店经营统计表',
+N'SELECT p.门店ID, d.名称 AS 门店名称, SUM(p.销售总额) AS 销售总额, SUM(p.成本金额) AS 成本金额, SUM(p.利润) AS 利润, COUNT(*) AS 客单数量,
+    (SELECT SUM(i.入库总额) FROM Piao_In i WHERE i.门店ID = p.门店ID) AS 采购金额
+FROM (SELECT s.*, s.日期 AS time FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称 ORDER BY p.门店ID')
+GO
+
+-- 智能分析 (FrmQ_智能分析): the goods in stock with their stock and retail amount (SP_GetGoodsCount, under the window's
+-- "WHERE ..." condition on 拼音, 品名 and the category names), and each goods' sales in the last 7 and 30 days with its
+-- last stock-in date (SP_Query_Goods_Sale).
+CREATE PROCEDURE SP_GetGoodsCount @cond nvarchar(4000) = N''
+AS
+EXEC ('SELECT * FROM (SELECT g.商品ID, g.品名, g.输入码 AS 拼音, g.生产厂家, g.产地, g.规格, g.单位, g.条码, g.零售价,
+    g.药品分类 AS 小类名称, g.功能分类 AS 分类名称, g.特殊药品类型 AS 药品处方类型, SUM(n.数量) AS 库存数量, SUM(n.数量) * g.零售价 AS 零售金额,
+    0 AS 预计销售天数
+    FROM [Parameters].[Goods] g JOIN NowLib n ON n.商品ID = g.商品ID
+    GROUP BY g.商品ID, g.品名, g.输入码, g.生产厂家, g.产地, g.规格, g.单位, g.条码, g.零售价, g.药品分类, g.功能分类, g.特殊药品类型) t ' + @cond + ' ORDER BY 品名')
+GO
+CREATE PROCEDURE SP_Query_Goods_Sale @date7 datetime, @date30 datetime, @today datetime
+AS
+SELECT g.商品ID,
+    (SELECT SUM(z.数量) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID AND p.日期 >= @date7) AS 近30天销售量,
+    (SELECT SUM(z.数量) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID AND p.日期 >= @date30) AS 近3个月销售量,
+    (SELECT MIN(n.入库日期) FROM NowLib n WHERE n.商品ID = g.商品ID) AS 入库日期
+FROM [Parameters].[Goods] g
+GO
+
+-- 日报表 and 收银统计 (FrmQ_日报表, FrmQ_收银统计): the day's business. v_营业流水 is every stock movement with its
+-- business date (定付日期, 营业日期) and warehouse: purchases, returns to suppliers, losses and gains (报损报溢), transfers
+-- out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细, 会员卡基本信息) is the retail
+-- sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by payment (方式).
+CREATE VIEW v_营业流水 AS
+SELECT p.日期 AS 定付日期, p.日期 AS 营业日期, z.仓库ID, p.门店ID,
+    CASE WHEN p.入库方式 = N'采购入库' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购金额,
+    CASE WHEN p.入库方式 = N'采购退货' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购退货,
+    CASE WHEN p.入库方式 IN (N'报损', N'报溢') THEN z.数量 * z.实际进价 ELSE 0 END AS 报损报溢,
+    0 AS 调库金额, 0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+UNION ALL
+SELECT p.日期, p.日期, z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0
+FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+UNION ALL
+SELECT 日期, 日期, 仓库ID, 门店ID, 0, 0, 0, 0,
+    CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润
+FROM v_销售帐
+GO
+CREATE VIEW 前台销售单 AS
+SELECT p.*, p.销售票ID AS 销售单id, p.日期 AS 服务器日期, CONVERT(varchar(10), p.日期, 120) AS 营业日期, 0 AS 是否挂单, c.条码 AS 会员卡号,
+    p.收款员 AS 收银员, CASE WHEN ISNULL(p.现金收银, N'') = N'' THEN N'现金' ELSE p.现金收银 END AS 方式
+FROM 销售票 p LEFT JOIN Customer_L c ON p.顾客ID = c.顾客ID
+WHERE p.批发or零售 = N'零售'
+GO
+CREATE VIEW 前台销售明细 AS
+SELECT z.销售票ID AS 销售单id, z.商品ID AS 明细商品ID, g.品名, g.规格, z.数量, z.实际售价, z.实收金额 AS 明细金额
+FROM Zhang_Out z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW 会员卡基本信息 AS
+SELECT 条码 AS 会员卡号, 顾客名称 AS 会员姓名, 会员等级, 积分 AS 会员积分 FROM Customer_L
+GO
+CREATE VIEW v_前台收款 AS
+SELECT 营业日期, 门店ID, 方式, 收银员, 已收款额 AS 收款 FROM 前台销售单
+GO
+-- 收银统计's report data and 日报表's front-desk page: the front-desk sales lines the caller selects (收银统计 gives the
+-- whole select) or those of the business days its condition names (日报表).
+CREATE PROCEDURE SP_Query_前台收款统计_日报表 @日期 nvarchar(4000), @门店ID int = NULL
+AS
+IF LTRIM(@日期) LIKE 'select%'
+    EXEC (@日期)
+ELSE
+    EXEC ('SELECT * FROM 前台销售单 INNER JOIN 前台销售明细 ON 前台销售单.销售单id = 前台销售明细.销售单id WHERE ' + @日期 + ' ORDER BY 前台销售单.销售单id')
+GO
+-- 日报表's pages: per day and warehouse (分库), per day (汇总, in DatabaseDrug) from v_营业流水 under the caller's
+-- and-led condition on 销售单主表.定付日期; the front-desk takings per day and payment (DatabaseDrug) and the back office's
+-- receipts and payments per day (tb_YingSF) under the caller's 营业日期 condition.
+CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(10), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE SP_库存统计_新_分库_月统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(7), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
+AS
+EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_日统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'
+AS
+EXEC ('SELECT 营业日期 AS 日期, 方式 AS 付款方式, SUM(收款) AS 收款合计 FROM v_前台收款 WHERE ' + @Date + ' AND ' + @回款方式 + '
+    GROUP BY 营业日期, 方式 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_月统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'
+AS
+EXEC ('SELECT LEFT(营业日期, 7) AS 日期, 方式 AS 付款方式, SUM(收款) AS 收款合计 FROM v_前台收款 WHERE ' + @Date + ' AND ' + @回款方式 + '
+    GROUP BY LEFT(营业日期, 7), 方式 ORDER BY 1, 2')
+GO
+CREATE VIEW v_后台收付款 AS
+SELECT CONVERT(varchar(10), 日期, 120) AS 营业日期, 门店ID, CAST(资产分类ID AS nvarchar(20)) AS 付款方式,
+    CASE WHEN 收款或付款 = N'收款' THEN 金额 ELSE 0 END AS 收款, CASE WHEN 收款或付款 = N'付款' THEN 金额 ELSE 0 END AS 付款,
+    CASE WHEN 收款或付款 = N'预收' THEN 金额 ELSE 0 END AS 预收, CASE WHEN 收款或付款 = N'预付' THEN 金额 ELSE 0 END AS 预付
+FROM tb_YingSF WHERE ISNULL(已作废, 0) = 0
+GO
+CREATE PROCEDURE SP_Query_后台收付款统计_日统计 @Date nvarchar(4000), @资产 nvarchar(4000) = N' ', @门店ID int = NULL
+AS
+EXEC ('SELECT 营业日期 AS 日期, 付款方式, SUM(收款) AS 收款合计, SUM(付款) AS 付款合计, SUM(预收) AS 预收合计, SUM(预付) AS 预付合计
+    FROM v_后台收付款 WHERE ' + @Date + ' ' + @资产 + ' GROUP BY 营业日期, 付款方式 ORDER BY 1, 2')
+GO
+CREATE PROCEDURE SP_Query_后台收付款统计_月统计 @Date nvarchar(4000), @资产 nvarchar(4000) = N' ', @门店ID int = NULL
+AS
+EXEC ('SELECT LEFT(营业日期, 7) AS 日期, 付款方式, SUM(收款) AS 收款合计, SUM(付款) AS 付款合计, SUM(预收) AS 预收合计, SUM(预付) AS 预付合计
+    FROM v_后台收付款 WHERE ' + @Date + ' ' + @资产 + ' GROUP BY LEFT(营业日期, 7), 付款方式 ORDER BY 1, 2')
+GO
+
+-- The warehouses as db_Lib reads them (提醒中心's warehouse tabs): revID is the warehouse's ID, 门店 its shop.
+CREATE VIEW V_销售_仓库 AS
+SELECT w.*, w.仓库ID AS revID, d.名称 AS 门店 FROM 销售_仓库 w LEFT JOIN 门店 d ON w.门店ID = d.门店ID
+GO
+
+-- Maintenance plans (Parameters.o_YH_JiHua; db_YH_JiHua writes [养护计划]); 提醒中心 lists the unaudited open ones
+-- (计划状态 0).
+CREATE TABLE 养护计划 (
+    养护计划ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL, 日期 datetime NULL, 票号 nvarchar(50) NULL, 操作人 nvarchar(50) NULL, 备注 nvarchar(500) NULL,
+    是否审核 int NULL, 计划类型 nvarchar(50) NULL, 仓库IDs nvarchar(500) NULL, 已养护 int NULL,
+    计划状态 int NOT NULL DEFAULT 0
+)
+GO
+
+-- 直调销售查询's lines (db_ZhiDiao_ZhangOut): the direct sales tickets (g_直调售票: 销售日期, 状态 0, 业务性质 直调, the
+-- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID).
+CREATE VIEW g_直调售票 AS
+SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, p.日期, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
+FROM ZhiDiao_PiaoOut p
+GO
+CREATE VIEW p_商品 AS
+SELECT 商品ID, 自编码字段 AS 商品编码, 品名 AS 商品名称, 规格, 商品ID AS 厂商ID, 药品分类 AS 商品类别 FROM [Parameters].[Goods]
+GO
+CREATE VIEW p_厂商 AS
+SELECT 商品ID AS 厂商ID, 生产厂家 AS 厂商名称 FROM [Parameters].[Goods]
+GO
+
+-- 邢台市药监平台接口's sales side (查询销售信息_票信息_不显示标记): the retail tickets to upload, with the warehouse their
+-- lines left (库房ID); [cond_共同] and [lib_cond] are the window's and-led conditions.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息_不显示标记',
+N'SELECT t.* FROM (SELECT v.*, ISNULL((SELECT MAX(z.仓库ID) FROM Zhang_Out z WHERE z.销售票ID = v.销售票ID), 0) AS 库房ID FROM v_销售票 v) t
+WHERE 1=1 [cond_共同] [lib_cond] ORDER BY t.日期, t.销售票ID')
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -334,7 +334,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " ORDER BY 门店ID, 商品编码, 有效期";
                 }
@@ -346,7 +346,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " ORDER BY 门店ID, 商品编码, 有效期";
                 }
@@ -363,7 +363,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " GROUP BY  库存ID, 门店ID, 商品ID, 仓库ID, 商品编码, 商品名称, 拼音码, 货位编码,";
                     Sql += " 采购税点, 批号, 有效期, 规格, 包装, 批准文号, 供应商编码, 供应商名称, 出价,";
@@ -380,7 +380,7 @@ namespace Parameters
                     Sql += " FROM";
                     Sql += " vw_NowLib";
                     Sql += " WHERE 1=1 and 1=1 ";
-                    Sql += " Where";
+                    Sql += " and";
                     Sql += " 条件";
                     Sql += " GROUP BY  库存ID, 门店ID, 门店, 商品ID, 仓库ID, 商品编码, 商品名称, 拼音码, 货位编码,";
                     Sql += " 采购税点, 批号, 有效期, 规格, 包装, 批准文号, 供应商编码, 供应商名称, 出价,";
@@ -389,7 +389,8 @@ namespace Parameters
                 }
             }
             Sql = Sql.Replace("条件", str_cond);
-            Sql = Sql.Replace("1=1", str_Having);
+            // An empty having condition keeps the 1=1 that the conditions are appended to.
+            if (str_Having != "") Sql = Sql.Replace("1=1", str_Having);
             if (global_Set.is隐藏标记过的商品)
             {
                 Sql = Sql.Replace("---", "WHERE 是否标记 IS NULL");
@@ -751,7 +752,7 @@ namespace Parameters
         public System.Data.DataSet Select_分库详细统计_日(string cond)
         {
             string Sql = "exec SP_库存统计_新_分库_日统计 '@Date'";
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
             return dbFunction.GetDataSet(Sql);
         }
         /// <summary>
@@ -763,7 +764,7 @@ namespace Parameters
         {
             string Sql = "exec SP_库存统计_新_分库_月统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
         }
@@ -776,7 +777,7 @@ namespace Parameters
         {
             string Sql = "exec DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
         }
@@ -788,7 +789,7 @@ namespace Parameters
         public System.Data.DataSet Select_汇总统计_日(string cond)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_库存统计_新_汇总_日统计 '@Date'";
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
 
@@ -803,8 +804,8 @@ namespace Parameters
         public System.Data.DataSet Query_前台收款统计_日(string cond,string cond_付款方式)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_查询前台收款统计_日统计 '@Date','@回款方式'";
-            Sql = Sql.Replace("@Date", cond);
-            Sql = Sql.Replace("@回款方式", cond_付款方式);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
+            Sql = Sql.Replace("@回款方式", cond_付款方式.Replace("'", "''"));
             return dbFunction.GetDataSet(Sql);
 
         }
@@ -817,8 +818,8 @@ namespace Parameters
         public System.Data.DataSet Query_前台收款统计_月(string cond,string cond_付款方式)
         {
             string Sql = "exec DatabaseDrug.dbo.SP_查询前台收款统计_月统计 '@Date','@回款方式'";
-            Sql = Sql.Replace("@Date", cond);
-            Sql = Sql.Replace("@回款方式", cond_付款方式);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
+            Sql = Sql.Replace("@回款方式", cond_付款方式.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
 
@@ -838,7 +839,7 @@ namespace Parameters
             Sql += "'and 收银员ID=@收银员'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@收银员", "'" + str_收银员 + "'");
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? ",@门店ID=" + str_门店ID : "");
  
@@ -858,7 +859,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_前台收款统计_日报表 '@日期'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? " ,@门店ID=" + str_门店ID : "");
  
             return dbFunction.GetDataSet(Sql);
@@ -873,7 +874,7 @@ namespace Parameters
         {
             string Sql = "exec dbo.SP_Query_前台收款统计_日报表 '@日期'";
             Sql += "@门店ID";
-            Sql = Sql.Replace("@日期", str_日期);
+            Sql = Sql.Replace("@日期", str_日期.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", str_门店ID != "" ? " ,@门店ID=" + str_门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
@@ -890,7 +891,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_后台预收付款统计_日统计 '@Date'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
 
@@ -923,8 +924,8 @@ namespace Parameters
             Sql += ",'@资产'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
-            Sql = Sql.Replace("@资产", str_资产Cond == "" ? " " : str_资产Cond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
+            Sql = Sql.Replace("@资产", (str_资产Cond == "" ? " " : str_资产Cond).Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
 
@@ -943,7 +944,7 @@ namespace Parameters
             string Sql = "exec dbo.SP_Query_后台预收付款统计_月统计 '@Date'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
@@ -961,8 +962,8 @@ namespace Parameters
             Sql += ",'@资产'";
             Sql += "@门店ID";
 
-            Sql = Sql.Replace("@Date", strCond);
-            Sql = Sql.Replace("@资产", str_资产Cond == "" ? "" : str_资产Cond);
+            Sql = Sql.Replace("@Date", strCond.Replace("'", "''"));
+            Sql = Sql.Replace("@资产", (str_资产Cond == "" ? "" : str_资产Cond).Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? ",@门店ID=" + 门店ID : "");
 
             return dbFunction.GetDataSet(Sql);
@@ -1021,8 +1022,8 @@ namespace Parameters
         /// <returns></returns>
         public System.Data.DataSet GetGoodsCountByCond(string cond,string Cond_shop)
         {
-            string Sql = "exec dbo.SP_GetGoodsCount 商品cond";
-            Sql = Sql.Replace("商品cond", cond);
+            string Sql = "exec dbo.SP_GetGoodsCount '商品cond'";
+            Sql = Sql.Replace("商品cond", cond.Replace("'", "''"));
 
             if (Cond_shop == "")
             {
@@ -1050,7 +1051,7 @@ namespace Parameters
             string Str_7天 = global_Set.Database_Date.AddDays(-7).ToString("yyyy-MM-dd");
             string Str_30天 = global_Set.Database_Date.AddDays(-30).ToString("yyyy-MM-dd");
 
-            string Sql = "EXEC SP_Query_Goods_Sale 7天,30天,当天";
+            string Sql = "EXEC SP_Query_Goods_Sale '7天','30天','当天'";
             Sql = Sql.Replace("7天", Str_7天);
             Sql = Sql.Replace("30天", Str_30天);
             Sql = Sql.Replace("当天", Str_当天);
