@@ -244,7 +244,16 @@ CREATE TABLE finance_ZiChan (
     金额 decimal(18,4) NOT NULL DEFAULT 0,
     图片编号 nvarchar(100) NULL,
     备注 nvarchar(500) NULL,
-    是否停用 int NOT NULL DEFAULT 0
+    是否停用 int NOT NULL DEFAULT 0,
+    no_P int NOT NULL DEFAULT 0,        -- 1: left out of the 批发 lists
+    no_L int NOT NULL DEFAULT 0,        -- 1: left out of the 零售 lists
+    包括下级资产 int NOT NULL DEFAULT 0, -- 1: an account grouping others (医保回款's tree shows the others)
+    -- The names the windows' lists give the same columns, each account being a payment method (财务科目 2):
+    -- 用户收款 (字典类型, 字典名称, ID), 应付款确认 (财产类别, 单位, 编号), 应付管理_配送分店 (Type, 上级父ID, 资产ID)
+    -- and 银行回款登记 (资产分类).
+    字典类型 AS N'付款方式', 字典名称 AS 名称, ID AS 资产分类ID,
+    财产类别 AS N'付款方式', 单位 AS 名称, 编号 AS 资产分类ID,
+    Type AS N'财务科目', 上级父ID AS 2, 资产ID AS 资产分类ID, 资产分类 AS 名称
 )
 GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'现金', N'现金', 0, 0)
@@ -254,7 +263,7 @@ GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
 GO
 
--- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, className the
+-- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, 类别 (and className) the
 -- dictionary; the expense items (FrmD_Edit费用项目, Frm_ExpenseRecord's tree) are the rows not limited to
 -- a department (只看科室 '').
 CREATE TABLE contracts (
@@ -267,7 +276,9 @@ CREATE TABLE contracts (
     提成比例 decimal(18,4) NULL,
     利润百分比提成 decimal(18,4) NULL,
     消费多少元积1分 decimal(18,4) NULL,
-    只看科室 nvarchar(100) NOT NULL DEFAULT ''
+    只看科室 nvarchar(100) NOT NULL DEFAULT '',
+    -- an expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
+    费用分类ID AS MainID
 )
 GO
 
@@ -597,7 +608,9 @@ CREATE TABLE ExpenseRecord (
     [操作员] nvarchar(200) NULL,
     [已作废] int NULL,
     [费用说明] nvarchar(1000) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    -- the names 费用管理's list and 编辑常用费用's delete check give the same columns
+    [作废标志] AS [已作废], [费用分类] AS [费用分类ID], [FeeID] AS [费用分类ID]
 )
 GO
 
@@ -643,7 +656,9 @@ CREATE TABLE FinanceRecord (
     [已作废] int NULL,
     [经办人] nvarchar(200) NULL,
     [操作员] nvarchar(200) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    [消费or回款] nvarchar(20) NULL,  -- 医保回款 lists 消费 and 回款 records by 回款日
+    [回款日] datetime NULL
 )
 GO
 
@@ -1927,6 +1942,7 @@ CREATE TABLE Customer (
     [审批签日期] datetime NULL,
     [填报人] nvarchar(200) NULL,
     [是否审核] nvarchar(200) NULL,
+    [ID] AS ([顾客ID]), [已审核] AS ([是否审核]), [审核状态] AS ([是否审核]),  -- as 批发顾客管理 lists them
     [应收额] decimal(18,4) NULL,
     [应付额] decimal(18,4) NULL,
     [预收款] decimal(18,4) NULL,
@@ -2305,7 +2321,9 @@ CREATE TABLE 销售退补价票 (
     [结余退补金额] decimal(18,4) NULL,
     [申请人] nvarchar(200) NULL,
     [审核人] nvarchar(200) NULL,
-    [票备注] nvarchar(1000) NULL
+    [票备注] nvarchar(1000) NULL,
+    -- the names 销售退补价查询's ticket list (FrmQ_销售退补价查询) shows the amounts by
+    [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额])
 )
 GO
 
@@ -2674,9 +2692,9 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2310, N'按钮', 2, 10, N'应付管理_配送分店', 2300, N'Finance.dll', N'Finance.Frm_应付管理_配送分店', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 1)
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2313, N'按钮', 2, 13, N'开票管理_批发顾客', 2300, N'Finance.dll', N'Finance.Frm_开票管理_批发顾客', NULL, 1)
 GO
@@ -3318,6 +3336,72 @@ GO
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====
+-- The Finance windows' own rights (biz_Right.os_NowOperatorRights.HaveRight(权限类别, 业务权限名称)), held by the first
+-- operator: 医保回款 voids a record with 财务费用管理.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2401, N'Finance', N'财务费用管理', 0, N'可以作废财务记录')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2401, N'1')
+GO
+-- 费用管理 lists an expense category's records by the item's name (Frm_ExpenseRecord): the expense items are the
+-- small dictionary 费用分类 that 编辑常用费用 writes.
+CREATE VIEW 费用项目 AS SELECT MainID AS ID, 名称 FROM contracts WHERE 类别 = N'费用分类'
+GO
+-- Staff (Parameters.o_Employee, db_Employee; entered through Common's FrmD_InputEmployee): the salesmen of 业务员账期管理,
+-- the 经办人 lists (MyComboBox's Employee lists read cy_employee: MainID, the shop as shopID, 离职否 for those who left).
+CREATE TABLE 员工 (
+    员工ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL,
+    姓名 nvarchar(50) NULL,
+    输入码 nvarchar(50) NULL,
+    性别 nvarchar(10) NULL,
+    职务 nvarchar(50) NULL,
+    身份证号 nvarchar(50) NULL,
+    联系电话 nvarchar(50) NULL,
+    住址 nvarchar(200) NULL,
+    出生日期 nvarchar(50) NULL,
+    采购管理权 int NULL,
+    销售管理权 int NULL,
+    库存管理权 int NULL,
+    提成比例 decimal(18,4) NULL,
+    备注 nvarchar(500) NULL,
+    离职否 int NOT NULL DEFAULT 0
+)
+GO
+CREATE VIEW cy_employee AS SELECT *, 员工ID AS MainID, 门店ID AS shopID FROM 员工
+GO
+-- The members as 预收管理_零售 (Frm_预收管理_零售) lists them: 名称, 应收款, 总积分, 默认顾客, 顾客类型 (the level), 类 0 (a
+-- member), 生效 (none is marked, so its search by code or name filters).
+CREATE VIEW 顾客单位 AS
+SELECT *, 顾客名称 AS 名称, 应收额 AS 应收款, 积分 AS 总积分, 是否默认顾客 AS 默认顾客, 会员等级 AS 顾客类型, 0 AS 类,
+    CAST(NULL AS nvarchar(1)) AS 生效
+FROM Customer_L
+GO
+-- A customer's tickets to receive on (db_YingSF_rec.SelectYingShouByCond, 客户缴款): the sales tickets (销售票) as
+-- 往来帐 entries (a: 往来单位ID the customer, 已付完 once nothing is owed) and as tickets (p), and what was received
+-- against each (r: a receipt's or payment's lines, YingSF_rec_detail, with PiaoType 0 for a receipt, 属于单位 the
+-- shop type the receipt was made in, 批发零售 2 for 批发, and 销售类型 1, a sale).
+CREATE VIEW view_应收付票_PiaoOut_往来帐 AS
+SELECT 销售票ID AS view_待收付票_ID, 销售票ID AS pk_ID, 销售票ID AS PiaoOutID, 顾客ID AS 往来单位ID, 日期 AS 往来日期,
+    销售总额 AS 合计应收, CASE WHEN ISNULL(欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完
+FROM 销售票
+GO
+CREATE VIEW tb_MaiJinRec_PiaoOut AS
+SELECT *, 1 AS 审核通过, 票号 AS 票面号码, 票号 AS 票据号, 销售总额 AS 金额, 优惠金额 AS 优惠额, 日期 AS 票据日期 FROM 销售票
+GO
+CREATE VIEW tb_YingSF_rec AS
+SELECT f.付款记录ID, f.单位ID, f.门店ID, f.日期, f.收款或付款, f.来源, f.已作废, d.关联票ID AS PiaoOutID, d.修改金额 AS 金额,
+    d.修改优惠额 AS 优惠额, CASE WHEN f.收款或付款 = N'收款' THEN 0 ELSE 1 END AS PiaoType, 0 AS display,
+    CASE f.批发零售 WHEN 2 THEN N'批发' ELSE N'零售' END AS 属于单位, 1 AS 销售类型
+FROM tb_YingSF f JOIN YingSF_rec_detail d ON d.付款记录ID = f.付款记录ID
+GO
+-- The tickets a receipt against tickets settles (客户收款, FrmD_Pay_Customer: the condition is " and a.销售票ID in (…)"),
+-- with what is owed on each.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_批发', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''批发'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_零售', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''零售'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_零售_排序', N' order by a.日期, a.销售票ID')
+GO
 -- ===== end of finance windows =====
 
 -- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====
