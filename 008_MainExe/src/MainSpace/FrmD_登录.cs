@@ -6,7 +6,7 @@ using Parameters;
 namespace MainExe.MainSpace
 {
     /// <summary>
-    /// 登录窗口: 选操作员(未停用的), 输入密码; 密码按 MD5 与操作员的密码比对(同 FrmD_密码签字),
+    /// 登录窗口: 选操作员(未停用的), 输入密码; 密码按 MD5 与操作员的密码比对(同 FrmD_密码签字), 密码为空的操作员(新增或密码置空后)不输入密码,
     /// 停用或过了有效日期的操作员不能登录. 登录成功后 _Operator 为该操作员.
     /// </summary>
     public class FrmD_登录 : FrmBaseDialog
@@ -68,7 +68,7 @@ namespace MainExe.MainSpace
             if (item == null) return "请选择操作员";
             o_Operator o = biz_Operator.Query_oByID(item.o.操作员ID.ToString());
             if (o == null) return "操作员不存在";
-            if (CommonX.MD5_Encrypt(txt_密码.Text) != o.密码) return "密码有误";
+            if ((o.密码 == "" ? txt_密码.Text : CommonX.MD5_Encrypt(txt_密码.Text)) != o.密码) return "密码有误";
             if (o.是否停用 == "是") return "该操作员已停用";
             if (o.有效日期 != DateTime.MinValue && o.有效日期 < DateTime.Today) return "该操作员已过有效日期";
             _Operator = o;
