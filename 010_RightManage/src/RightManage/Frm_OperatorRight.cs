@@ -2290,7 +2290,7 @@ namespace RightManage
             // 角色名称
             // 
             this.角色名称.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.角色名称.DataPropertyName = "门店";
+            this.角色名称.DataPropertyName = "角色名称";
             this.角色名称.HeaderText = "角色";
             this.角色名称.Name = "角色名称";
             this.角色名称.ReadOnly = true;
