@@ -133,7 +133,7 @@ namespace Parameters
 
         public bool Delete(string str_操作员ID)
         {
-            string strSql = "delete from 操作员 where 操作员ID=@ID1";
+            string strSql = "delete from 操作员权限 where 操作员ID=@ID1 delete from 操作员角色 where 操作员ID=@ID1 delete from 操作员 where 操作员ID=@ID1";
             return dbFunction.ExecuteSQL(strSql, new SqlParameter("@ID1", str_操作员ID));
         }
 
