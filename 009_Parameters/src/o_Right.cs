@@ -314,8 +314,7 @@ namespace Parameters
             return iIndex;
         }
         /// <summary>
-        /// Only the types "按钮" and "操作" can match. "按钮" compares 菜单标题 and "操作" compares 业务权限名称. Any
-        /// other strType always gives false.
+        /// "按钮" compares 菜单标题; "操作" and the other types its callers name (干扰防范 ...) compare 业务权限名称.
         /// </summary>
         public bool HaveRight(string strType, string strName)
         {
@@ -325,7 +324,7 @@ namespace Parameters
                 if (o.权限类别 == strType)
                 {
                     if (strType == "按钮" && o.菜单标题 == strName) return true;
-                    if (strType == "操作" && o.业务权限名称 == strName) return true;
+                    if (strType != "按钮" && o.业务权限名称 == strName) return true;
                 }
             }
             return false;
