@@ -124,7 +124,12 @@ CREATE TABLE 权限 (
     是否模式窗口 int NULL,
     是否MDI窗口 int NULL,
     功能说明 nvarchar(500) NULL,
-    是否在右侧边栏 int NULL
+    是否在右侧边栏 int NULL,
+    -- the names the pickers' right checks give a business right (db_Right.SelectOperatorRightByCond)
+    描述 nvarchar(100) NULL,
+    权限分类 nvarchar(50) NULL,
+    权限内容 nvarchar(100) NULL,
+    Name nvarchar(100) NULL
 )
 GO
 
@@ -1956,7 +1961,13 @@ CREATE TABLE Customer (
     [回撤原因] nvarchar(1000) NULL,
     [电子监管网企业ID] nvarchar(200) NULL,
     [启用电子监管] int NULL,
-    [默认业务员] nvarchar(200) NULL
+    [默认业务员] nvarchar(200) NULL,
+    [顾客类型] int NULL,
+    [助记码] nvarchar(200) NULL,
+    [停用电子监管] int NULL,
+    -- the names 预收管理_批发 (Frm_预收管理_批发) searches 顾客名称 and 拼音码 by
+    [顾客名称助记符] AS ([顾客名称]),
+    [拼音助记符] AS ([拼音码])
 )
 GO
 
@@ -2843,4 +2854,32 @@ GO
 -- ===== end of finance windows =====
 
 -- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====
+
+-- The pickers' business rights, held by the first operator: adding a supplier (FrmD_ChooseSupplier: 描述), a
+-- member or a wholesale customer (FrmD_ChooseCustomer: 权限分类/权限内容), editing goods (FrmD_Select_药品: Name),
+-- and choosing a member by name rather than by card only (FrmD_ChooseCustomer: HaveRight 干扰防范/手工选择会员).
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 描述) VALUES (1031, N'操作', N'添加往来单位', 0, N'可以在选择供应商时添加供应商', N'添加往来单位')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 权限分类, 权限内容) VALUES (1032, N'操作', N'添加门店顾客', 0, N'可以在选择会员时添加会员', N'综合查询', N'添加门店顾客')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 权限分类, 权限内容) VALUES (1033, N'操作', N'往来客户-添加', 0, N'可以在选择批发顾客时添加顾客', N'往来客户', N'往来客户-添加')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, Name) VALUES (1034, N'操作', N'商品修改', 0, N'可以在选择商品时修改商品', N'商品修改')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1035, N'干扰防范', N'手工选择会员', 0, N'可以按名称选择会员, 否则只能刷卡')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 1031 AND 1035
+GO
+
+-- Members as the member picker (FrmD_ChooseCustomer) lists and finds them: by card (卡号, the member's 条码), name,
+-- pinyin or mnemonic code; its grid reads 会员卡号, 允许欠款, 顾客类型 (the member's level) and the shop's 门店名称.
+CREATE VIEW view_顾客_L AS
+SELECT c.*, c.条码 AS 卡号, c.条码 AS 会员卡号, c.拼音码 AS 助记码, CAST(NULL AS nvarchar(200)) AS 联系人,
+    c.已停用 AS 禁用标记, c.顾客地址 AS 详细地址, c.是否允许欠款 AS 允许欠款, c.会员等级 AS 顾客类型, s.名称 AS 门店名称
+FROM Customer_L c LEFT JOIN 门店 s ON s.门店ID = c.开户门店ID
+GO
+
+-- The employees (员工) as the wholesale customer list (db_Customer_P.SelectCustomerByCond) joins them.
+CREATE VIEW Employee AS SELECT 员工ID, 姓名 FROM 员工
+GO
 -- ===== end of Common and RightManage =====

@@ -1,18 +1,153 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Common;
 using Frame;
+using Frame.Database;
+using Parameters;
 using Xunit;
 
 namespace Pharmacy.Tests
 {
     /// <summary>
     /// Common's printing as ToPrint drives it: a report file from the report folder, the detail rows
-    /// and the static texts handed to Frm_PrintBase, printed directly.
+    /// and the static texts handed to Frm_PrintBase, printed directly; the customer and supplier pickers
+    /// against the SQL Server stand-in, on customers entered through Parameters' classes.
     /// </summary>
-    public class CommonTests
+    public class CommonTests : IDisposable
     {
+        readonly string _tag = "CT" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        bool _connected;
+
+        void Connect()
+        {
+            TestDatabase.Connect();
+            _connected = true;
+            global_Set.sNowOperatorID = "1";
+        }
+
+        public void Dispose()
+        {
+            if (!_connected) return;
+            SqlParameter Tag() => new SqlParameter("@tag", "%" + _tag);
+            base_db.dbFunction.ExecuteSQL("delete from Customer_L where 顾客名称 like @tag", Tag());
+            base_db.dbFunction.ExecuteSQL("delete from Customer where 顾客名称 like @tag", Tag());
+            global_Set.sNowOperatorID = "1";
+            base_db.dbFunction.CloseConnect();
+        }
+
+        static T Field<T>(object frm, string name)
+        {
+            return (T)frm.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(frm);
+        }
+
+        /// <summary>Runs action on the shown window; returns the text of the message box it shows, if any.</summary>
+        static string Do(Action action)
+        {
+            string message = null;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault();
+                FieldInfo f = box == null ? null : box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f == null) return;
+                message = (string)f.GetValue(box);
+                box.Close();
+            };
+            t.Start();
+            try
+            {
+                action();
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            }
+            finally { t.Stop(); t.Dispose(); }
+            return message;
+        }
+
+        [Fact]
+        public void Member_picker_finds_members_by_name_or_by_swiped_card_and_says_when_none_matches()
+        {
+            Connect();
+            int id = 0;
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "会员甲" + _tag, 拼音码 = "hyj", 条码 = "K1" + _tag }, ref id), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "会员乙" + _tag, 拼音码 = "hyy", 条码 = "K2" + _tag }, ref id), base_db.dbFunction.sErrMsg);
+
+            // The first operator may choose members by name (干扰防范/手工选择会员)
+            using (FrmD_ChooseCustomer frm = new FrmD_ChooseCustomer { _strType = "零售" })
+            {
+                Do(() => frm.Show());
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Field<TextBox>(frm, "txt_拼音码").Text = _tag;
+                Assert.Null(Do(() => Field<Button>(frm, "btn_查询").PerformClick()));
+                // ordered by name (乙 before 甲 by code point)
+                Assert.Equal(new[] { "会员乙" + _tag, "会员甲" + _tag }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value));
+                Assert.Equal("K2" + _tag, dgv.Rows[0].Cells["卡号"].Value);
+                dgv.Rows[0].Selected = true;
+                Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                Assert.NotNull(frm._oCustomer_L);
+
+                Field<TextBox>(frm, "txt_拼音码").Text = "无此人" + _tag;
+                Assert.Equal("未查询到相关顾客,请重新查找,如有必要请添加此顾客。", Do(() => Field<Button>(frm, "btn_查询").PerformClick()));
+                Assert.Equal(0, dgv.Rows.Count);
+            }
+
+            // An operator without that right chooses by swiping the card only
+            global_Set.sNowOperatorID = "0";
+            using (FrmD_ChooseCustomer frm = new FrmD_ChooseCustomer { _strType = "零售" })
+            {
+                Do(() => frm.Show());
+                Assert.False(Field<Button>(frm, "btn_查询").Visible);
+                Field<TextBox>(frm, "txt_拼音码").Text = "K1" + _tag;
+                frm.GetType().GetField("Is_正在刷卡", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, true);
+                Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                Assert.Equal("会员甲" + _tag, Field<DataGridView>(frm, "dgv_Main").Rows[0].Cells["顾客名称"].Value);
+                Assert.NotNull(frm._oCustomer_L);
+            }
+        }
+
+        [Fact]
+        public void Wholesale_picker_lists_the_wholesale_customers_found_and_returns_the_chosen_one()
+        {
+            Connect();
+            int id = 0;
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + _tag, 拼音码 = "rhdyf", 联系人 = "王经理" }, ref id), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "百姓药店" + _tag, 拼音码 = "bxyd", 联系人 = "李经理" }, ref id), base_db.dbFunction.sErrMsg);
+
+            using (FrmD_ChooseCustomer frm = new FrmD_ChooseCustomer { _strType = "批发", _sPIM = _tag })
+            {
+                Do(() => frm.Show());
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_Main");
+                Assert.Equal(new[] { "仁和大药房" + _tag, "百姓药店" + _tag }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value));
+                dgv.Rows[0].Selected = true;
+                Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                Assert.Equal("仁和大药房" + _tag, frm._oCustomer_P.顾客名称);
+
+                Field<TextBox>(frm, "txt_拼音码").Text = "无此单位" + _tag;
+                Assert.Equal("未查询到相关顾客,请重新查找,如有必要请添加此顾客。", Do(() => Field<Button>(frm, "btn_查询").PerformClick()));
+            }
+        }
+
+        [Fact]
+        public void Pickers_offer_adding_only_to_operators_with_the_adding_right()
+        {
+            Connect();
+            foreach (string op in new[] { "1", "0" })
+            {
+                global_Set.sNowOperatorID = op;
+                using (FrmD_ChooseSupplier frm = new FrmD_ChooseSupplier())
+                using (FrmD_ChooseCustomer frm2 = new FrmD_ChooseCustomer { _strType = "批发" })
+                {
+                    Do(() => { frm.Show(); frm2.Show(); });
+                    Assert.Equal(op == "1", Field<Control>(frm, "btn_添加供应商").Enabled);
+                    Assert.Equal(op == "1", Field<Control>(frm2, "btn_添加顾客").Enabled);
+                }
+            }
+        }
+
         [Fact]
         public void PrintBase_loads_the_report_file_and_prints_the_rows_and_texts_it_was_given()
         {

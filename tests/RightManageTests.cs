@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Frame;
 using Frame.Database;
+using MainExe.MainSpace;
 using Parameters;
 using RightManage;
 using Xunit;
@@ -115,6 +116,53 @@ namespace Pharmacy.Tests
             Assert.Null(biz_Right.QueryByOperator("业务权限", id, Type_Shop.零售));
             Assert.True(biz_Role.Delete(role.角色ID.ToString()));
             Assert.Null(biz_Right.QueryAllByOperator(id, Type_Shop.零售));
+        }
+    
+        /// <summary>The login window's check for the operator and the typed password (the window shown, as Main shows it).</summary>
+        static string Login(o_Operator o, string password)
+        {
+            using (FrmD_登录 frm = new FrmD_登录())
+            {
+                frm.Show();
+                frm.cb_操作员.SelectedItem = frm.cb_操作员.Items.Cast<object>().Single(i => i.ToString().EndsWith(" " + o.姓名));
+                frm.txt_密码.Text = password;
+                return frm.check_登录();
+            }
+        }
+
+        [Fact]
+        public void A_new_operator_logs_in_without_a_password_until_he_sets_one_and_a_wrong_password_is_refused()
+        {
+            Assert.Null(EnterOperator("RM测试丁"));
+            o_Operator o = biz_Operator.Query_oByCond("姓名 = 'RM测试丁'");
+            Assert.Equal("", Login(o, ""));
+            Assert.Equal("密码有误", Login(o, "123"));
+            // 修改密码 (MainForm.do_修改密码) saves the new password so
+            Assert.True(biz_Operator.ChangePassword(o.操作员ID.ToString(), "ding"));
+            Assert.Equal("密码有误", Login(o, ""));
+            Assert.Equal("", Login(o, "ding"));
+        }
+
+        [Fact]
+        public void The_rights_window_lists_the_roles_by_name_and_a_deleted_operator_leaves_no_rights_or_roles()
+        {
+            Assert.True(biz_Role.Add(new o_Role { 角色名称 = "RM测试店员", 权限值 = "1" }));
+            o_Role role = biz_Role.QueryByCond("角色名称 = 'RM测试店员'").objs[0];
+            using (Frm_OperatorRight frm = new Frm_OperatorRight())
+            {
+                frm.Show();
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_操作员角色");
+                Assert.Contains("RM测试店员", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["角色名称"].Value));
+            }
+
+            Assert.Null(EnterOperator("RM测试戊"));
+            int id = biz_Operator.Query_oByCond("姓名 = 'RM测试戊'").操作员ID;
+            Assert.Equal("", biz_Operator_RightChange.do_保存权限(id, "1021,", ""));
+            Assert.True(biz_OperatorRole.SaveIt(new o_OperatorRole { 操作员ID = id, 角色ID = role.角色ID, 权限值 = "1" }, true));
+            // FrmQ_Operator's 删除 deletes through biz_Operator.Delete
+            Assert.True(biz_Operator.Delete(id.ToString()));
+            Assert.Equal(0, Convert.ToInt32(base_db.dbFunction.GetDataSet("select (select count(*) from 操作员权限 where 操作员ID = @id) + (select count(*) from 操作员角色 where 操作员ID = @id)",
+                new SqlParameter("@id", id)).Tables[0].Rows[0][0]));
         }
     }
 }

@@ -180,8 +180,10 @@ namespace Parameters
         /// </summary>
         public DataSet SelectCustomerByCond(string cond, string str_排序)
         {
-            // cond brings its own where, as 用户收款 (Frm_CustomerPay) gives it: " where 1=1 and ..."
-            string strSql = "select * from Customer_L " + cond + (str_排序.Trim() == "" ? "" : " order by " + str_排序);
+            // cond brings its own where, as 用户收款 (Frm_CustomerPay) gives it: " where 1=1 and ...", or is a whole
+            // statement, as the member picker (FrmD_ChooseCustomer, over view_顾客_L) gives it
+            string strSql = (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase) ? cond : "select * from Customer_L " + cond)
+                + (str_排序.Trim() == "" ? "" : " order by " + str_排序);
             return dbParam.GetDataSet(strSql);
         }
 
@@ -191,7 +193,8 @@ namespace Parameters
         public DataSet SelectTop1000CustomerByCond(string cond, string str_行数)
         {
             int int_行数;
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "* from Customer_L where " + cond + " order by 顾客ID";
+            // cond starts with and, as 会员客户查询 (FrmQ_会员客户查询) gives it
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "* from Customer_L where 1=1 " + cond + " order by 顾客ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 

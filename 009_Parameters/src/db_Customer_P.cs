@@ -481,8 +481,12 @@ LEFT JOIN Employee B ON A.默认业务员=B.员工ID
 WHERE 1=1
 /* WHERE_HERE */
 ORDER BY A.顾客名称;"; 
-        str33 = str33.Replace("/* WHERE_HERE */", cond);
-        str33 = str33.Replace("100", top);
+        // Its callers give their condition inside a whole statement (FrmD_ChooseCustomer, Frm_预收管理_批发) or after a
+        // where of their own (Frm_CustomerPay); a top that is no count (the picker's order column, "") takes no TOP.
+        cond = System.Text.RegularExpressions.Regex.Replace(cond, @"^\s*(select\b.*?\bfrom\s+\S+)?\s*(where\b)?", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+        str33 = str33.Replace("/* WHERE_HERE */", cond == "" || cond.StartsWith("and", StringComparison.OrdinalIgnoreCase) ? " " + cond : " and " + cond);
+        int n;
+        str33 = str33.Replace("TOP 100", int.TryParse(top, out n) ? "TOP " + n : "");
 	return dbFunction.GetDataSet(str33);
         }
 		/// <param name="str_ID"></param>
