@@ -2882,4 +2882,17 @@ GO
 -- The employees (员工) as the wholesale customer list (db_Customer_P.SelectCustomerByCond) joins them.
 CREATE VIEW Employee AS SELECT 员工ID, 姓名 FROM 员工
 GO
+-- Fingerprint attendance (Parameters.o_KaoQin, db_KaoQin): one row per sign-in at 考勤登记 (RightManage.FrmD_考勤登记),
+-- which the system menu opens; operators' fingerprints are 操作员.指纹特征 (操作员 → 指纹采集).
+CREATE TABLE 考勤 (
+    考勤记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    操作员ID int NOT NULL,
+    考勤日期 datetime NULL,
+    考勤时间 datetime NULL
+)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1014, N'按钮', 2, 4, N'考勤登记', 1010, N'RightManage.dll', N'RightManage.FrmD_考勤登记', N'按指纹签到、签退')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, N'1')
+GO
 -- ===== end of Common and RightManage =====

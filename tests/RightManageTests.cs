@@ -31,6 +31,7 @@ namespace Pharmacy.Tests
             base_db.dbFunction.ExecuteSQL("delete from 操作员角色 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 角色权限 where 角色ID in (select 角色ID from 角色 where 角色名称 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 角色 where 角色名称 like 'RM测试%'");
+            base_db.dbFunction.ExecuteSQL("delete from 考勤 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 like 'RM测试%'");
             base_db.dbFunction.CloseConnect();
         }
@@ -163,6 +164,52 @@ namespace Pharmacy.Tests
             Assert.True(biz_Operator.Delete(id.ToString()));
             Assert.Equal(0, Convert.ToInt32(base_db.dbFunction.GetDataSet("select (select count(*) from 操作员权限 where 操作员ID = @id) + (select count(*) from 操作员角色 where 操作员ID = @id)",
                 new SqlParameter("@id", id)).Tables[0].Rows[0][0]));
+        }
+    
+        /// <summary>Shows the fingerprint window, lays a finger with this template on its reader and answers its message box
+        /// with answer; returns the box's text (null for none).</summary>
+        static string Finger(Form frm, string template, DialogResult answer)
+        {
+            string message = null;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault();
+                var field = box == null ? null : box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                if (field == null) return;
+                message = (string)field.GetValue(box);
+                box.DialogResult = answer;
+            };
+            t.Start();
+            try
+            {
+                if (!frm.Visible) frm.Show();
+                Application.DoEvents();
+                ((AxZKFPEngXControl.AxZKFPEngX)frm.GetType().GetField("axZKFPEngX1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frm)).FeedTemplate(template);
+                Application.DoEvents();
+            }
+            finally { t.Stop(); t.Dispose(); }
+            return message;
+        }
+
+        [Fact]
+        public void A_fingerprint_enrolled_for_an_operator_signs_him_in_and_an_unknown_finger_is_not_signed_in()
+        {
+            Assert.Null(EnterOperator("RM测试己"));
+            o_Operator o = biz_Operator.Query_oByCond("姓名 = 'RM测试己'");
+            // 操作员 → 指纹采集 (shown when prescriptions are signed by fingerprint)
+            using (Common.FrmD_指纹采集 frm = new Common.FrmD_指纹采集 { _oOperator = o })
+                Assert.Equal("指纹采集成功，是否要将此指纹资料保存？", Finger(frm, "FP-" + o.操作员ID, DialogResult.Yes));
+            Assert.Equal("FP-" + o.操作员ID, biz_Operator.Query_oByID(o.操作员ID.ToString()).指纹特征);
+
+            using (FrmD_考勤登记 frm = new FrmD_考勤登记())
+            {
+                Assert.Null(Finger(frm, "FP-unknown", DialogResult.OK));
+                Assert.Contains("未在数据库中找到匹配指纹.", Find<RichTextBox>(frm, "richTextBox1").Text);
+                Assert.Equal("RM测试己 " + o.性别 + ",指纹考勤成功.", Finger(frm, "FP-" + o.操作员ID, DialogResult.OK));
+            }
+            o_KaoQin k = biz_KaoQin.Query_oByCond("操作员ID = " + o.操作员ID);
+            Assert.Equal(DateTime.Today, k.考勤日期);
         }
     }
 }

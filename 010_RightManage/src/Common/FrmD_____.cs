@@ -106,6 +106,7 @@ namespace Common
             int hdc = graphics.GetHdc().ToInt32();
             // The control draws the print straight into the bitmap through its device context.
             this.axZKFPEngX1.PrintImageAt(hdc, 0, 0, image.Width, image.Height);
+            graphics.ReleaseHdc();
             graphics.Dispose();
             this.pictureBox1.Image = image;
         }

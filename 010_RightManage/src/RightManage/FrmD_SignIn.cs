@@ -173,7 +173,7 @@ namespace RightManage
 
                     // The condition is built as literal SQL text from the operator id and a
                     // timestamp.
-                    string cond = " 操作员ID=" + pOperator.操作员ID + " And 考勤日期=" + DateTime.Now.AddMinutes(-5) + "";
+                    string cond = " 操作员ID=" + pOperator.操作员ID + " And 考勤日期='" + DateTime.Now.AddMinutes(-5) + "'";
                     o_KaoQin oKaoqin = biz_KaoQin.Query_oByCond(cond);
                     // No record found means a new one is added, with the date part as 考勤日期 and the
                     // full time as 考勤时间.
@@ -229,6 +229,7 @@ namespace RightManage
             g = Graphics.FromImage(bitmap);
             int dc = g.GetHdc().ToInt32();
             axZKFPEngX1.PrintImageAt(dc, 0, 0, bitmap.Width, bitmap.Height);
+            g.ReleaseHdc();
             g.Dispose();
             pictureBox1.Image = bitmap;
         }
