@@ -40,12 +40,20 @@ namespace Pharmacy.Tests
             base_db.dbFunction.CloseConnect();
         }
 
+        /// <summary>The report folder as the program finds it beside itself (global_Set.ReportPath is AppStartPath + "Report\\").</summary>
+        static readonly string ReportPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report") + Path.DirectorySeparatorChar;
+
+        public CommonTests()
+        {
+            global_Set.ReportPath = ReportPath;
+        }
+
         static T Field<T>(object frm, string name)
         {
             return (T)frm.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(frm);
         }
 
-        /// <summary>Runs action on the shown window; returns the text of the message box it shows, if any.</summary>
+        /// <summary>Runs action on the shown window, answering its message boxes with OK; returns the last one's text, if any.</summary>
         static string Do(Action action)
         {
             string message = null;
@@ -56,7 +64,7 @@ namespace Pharmacy.Tests
                 FieldInfo f = box == null ? null : box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (f == null) return;
                 message = (string)f.GetValue(box);
-                box.Close();
+                box.DialogResult = DialogResult.OK;
             };
             t.Start();
             try
@@ -149,41 +157,45 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void PrintBase_loads_the_report_file_and_prints_the_rows_and_texts_it_was_given()
+        public void PrintBase_loads_the_shipped_report_file_and_prints_the_rows_and_texts_it_was_given()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "CommonTests_" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(dir);
-            string oldPath = global_Set.ReportPath;
-            try
-            {
-                global_Set.ReportPath = dir;
-                File.WriteAllText(dir + "直调采购.grf", "report 直调采购");
-                DataTable dt = new DataTable();
-                dt.Columns.Add("品名");
-                dt.Columns.Add("数量", typeof(decimal));
-                dt.Rows.Add("阿莫西林胶囊", 12m);
-                dt.Rows.Add("板蓝根颗粒", 3.5m);
+            DataTable dt = new DataTable();
+            dt.Columns.Add("品名");
+            dt.Columns.Add("数量", typeof(decimal));
+            dt.Rows.Add("阿莫西林胶囊", 12m);
+            dt.Rows.Add("板蓝根颗粒", 3.5m);
 
-                using (Frm_PrintBase frm = new Frm_PrintBase("直调采购", "直调采购单", printType.prType_直接打印))
-                {
-                    frm.fill_From_DataTable(dt);
-                    frm.set_控件赋值("票号", "ZC0001");
-                    frm.ShowDialog();
-
-                    Assert.Equal("report 直调采购", frm.GridppReport.Definition);
-                    Assert.Equal("ZC0001", frm.GridppReport.ControlByName("票号").AsStaticBox.Text);
-                    Assert.Equal("直调采购单", frm.GridppReport.ControlByName("单位名称").AsStaticBox.Text);
-                    var records = frm.GridppReport.DetailGrid.Recordset.Records;
-                    Assert.Equal(2, records.Count);
-                    Assert.Equal("板蓝根颗粒", records[1]["品名"]);
-                    Assert.Equal(3.5m, records[1]["数量"]);
-                }
-            }
-            finally
+            using (Frm_PrintBase frm = new Frm_PrintBase("直调采购", "直调采购单", printType.prType_直接打印))
             {
-                global_Set.ReportPath = oldPath;
-                Directory.Delete(dir, true);
+                frm.fill_From_DataTable(dt);
+                frm.set_控件赋值("票号", "ZC0001");
+                frm.ShowDialog();
+
+                Assert.Contains("Title='直调采购'", frm.GridppReport.Definition);
+                Assert.Equal("ZC0001", frm.GridppReport.ControlByName("票号").AsStaticBox.Text);
+                Assert.Equal("直调采购单", frm.GridppReport.ControlByName("单位名称").AsStaticBox.Text);
+                var records = frm.GridppReport.DetailGrid.Recordset.Records;
+                Assert.Equal(2, records.Count);
+                Assert.Equal("板蓝根颗粒", records[1]["品名"]);
+                Assert.Equal(3.5m, records[1]["数量"]);
             }
+        }
+
+        [Fact]
+        public void Edit_report_restores_a_report_from_its_default_copy_and_says_when_none_is_chosen()
+        {
+            string file = ReportPath + "课程表.frx";
+            File.Delete(file);
+            using (Frm_EditReport frm = new Frm_EditReport())
+            {
+                Do(() => frm.Show());
+                ListBox list = Field<ListBox>(frm, "list_报表显示名称");
+                Assert.Equal("请选择一项再进行操作", Do(() => Field<Button>(frm, "btn_恢复报表").PerformClick()));
+                list.SelectedItem = "默认报表专用";
+                Assert.Equal("恢复成功", Do(() => Field<Button>(frm, "btn_恢复报表").PerformClick()));
+            }
+            Assert.Contains("Title='默认报表专用'", File.ReadAllText(file));
+            File.Delete(file);
         }
     }
 }
