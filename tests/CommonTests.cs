@@ -182,6 +182,27 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Remote_prescription_video_starts_the_chat_client_with_the_user_and_server_it_was_given()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory, oldStart = global_Set.AppStartPath;
+            string log = Path.Combine(dir, "VideoChatRoom.log");
+            File.Delete(log);
+            try
+            {
+                global_Set.AppStartPath = dir + "/";
+                using (Common.VideoChat.Frm_远程审方视频 frm = new Common.VideoChat.Frm_远程审方视频())
+                {
+                    Do(() => frm.Show());
+                    Field<TextBox>(frm, "txt_登陆名").Text = "药师甲";
+                    Assert.Null(Do(() => Field<Button>(frm, "btn_远程审方视频").PerformClick()));
+                }
+                for (int i = 0; i < 100 && !File.Exists(log); i++) System.Threading.Thread.Sleep(50);
+                Assert.Matches(@"VideoChatRoom\.exe: user \[药师甲\] server \[" + global_Set.sServerName + ":", File.ReadAllText(log));
+            }
+            finally { global_Set.AppStartPath = oldStart; }
+        }
+
+        [Fact]
         public void Edit_report_restores_a_report_from_its_default_copy_and_says_when_none_is_chosen()
         {
             string file = ReportPath + "课程表.frx";
