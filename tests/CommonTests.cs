@@ -203,6 +203,27 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Document_camera_saves_the_frame_it_sees_into_the_image_buffer()
+        {
+            string oldStart = global_Set.AppStartPath;
+            try
+            {
+                global_Set.AppStartPath = AppDomain.CurrentDomain.BaseDirectory + "/";
+                using (FrmD_图像采集_捷易拍高拍仪 frm = new FrmD_图像采集_捷易拍高拍仪())
+                using (System.Drawing.Bitmap frame = new System.Drawing.Bitmap(64, 48))
+                {
+                    Do(() => frm.Show());
+                    Field<AxDOCCAMERAOCXLib.AxDoccameraOcx>(frm, "axDoccameraOcx1").FeedImage(frame);
+                    Assert.Null(Do(() => Field<Button>(frm, "btn_Ok").PerformClick()));
+                    using (FileStream saved = File.OpenRead(frm._ImagePath))
+                        Assert.Equal(48, System.Drawing.Image.FromStream(saved).Height);
+                    File.Delete(frm._ImagePath);
+                }
+            }
+            finally { global_Set.AppStartPath = oldStart; }
+        }
+
+        [Fact]
         public void Edit_report_restores_a_report_from_its_default_copy_and_says_when_none_is_chosen()
         {
             string file = ReportPath + "课程表.frx";
