@@ -142,6 +142,22 @@ namespace Pharmacy.Tests
             Assert.True(biz_Operator.ChangePassword(o.操作员ID.ToString(), "ding"));
             Assert.Equal("密码有误", Login(o, ""));
             Assert.Equal("", Login(o, "ding"));
+
+            // His role gives him the operator window: his menu holds it and no other
+            Assert.True(biz_Role.Add(new o_Role { 角色名称 = "RM测试人事", 权限值 = "1" }));
+            o_Role role = biz_Role.QueryByCond("角色名称 = 'RM测试人事'").objs[0];
+            Assert.True(biz_RoleRight.SaveIt(new o_RoleRight { 角色ID = role.角色ID, 权限ID = 1010, 权限值 = "1" }, true));
+            Assert.True(biz_RoleRight.SaveIt(new o_RoleRight { 角色ID = role.角色ID, 权限ID = 1011, 权限值 = "1" }, true));
+            Assert.True(biz_OperatorRole.SaveIt(new o_OperatorRole { 操作员ID = o.操作员ID, 角色ID = role.角色ID, 权限值 = "1" }, true));
+            global_Set.sNowOperatorID = o.操作员ID.ToString();
+            using (MainForm frmMain = new MainForm(""))
+            {
+                frmMain.allIni();
+                ToolStripMenuItem[] menus = frmMain.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToArray();
+                Assert.Equal(new[] { "系统管理", "系统" }, menus.Select(m => m.Text));
+                Assert.Equal(new[] { "操作员" }, menus[0].DropDownItems.Cast<ToolStripItem>().Select(m => m.Text));
+            }
+            global_Set.sNowOperatorID = "1";
         }
 
         [Fact]
