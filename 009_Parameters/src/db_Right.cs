@@ -69,11 +69,12 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 操作员拥有的、满足条件的权限 (b 为权限表); 没有时返回 null
+        /// 操作员本人及其角色拥有的、满足条件的权限 (b 为权限表); 没有时返回 null
         /// </summary>
         public DataSet SelectOperatorRightByCond(string str_操作员ID, string cond)
         {
-            string strSql = "select b.* from 操作员权限 a inner join 权限 b on a.权限ID=b.权限ID where a.操作员ID=@操作员ID";
+            string strSql = "select b.* from 权限 b where b.权限ID in (select 权限ID from 操作员权限 where 操作员ID=@操作员ID"
+                + " union select r.权限ID from 角色权限 r inner join 操作员角色 o on r.角色ID=o.角色ID where o.操作员ID=@操作员ID)";
             if (cond.Trim() != "")
                 strSql += cond.Trim().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? " " + cond : " and " + cond;
             return dbParam.GetDataSet(strSql, new SqlParameter("@操作员ID", str_操作员ID));
