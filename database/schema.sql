@@ -1272,6 +1272,7 @@ CREATE TABLE Supplier (
     [全称] nvarchar(200) NULL,
     [认证证书有效期] datetime NULL,
     [输入码] nvarchar(200) NULL,
+    [拼音码] AS ([输入码]),   -- as 供应商付款 searches and lists it
     [税号] nvarchar(200) NULL,
     [特殊药品经营权] nvarchar(200) NULL,
     [委托书有效期] datetime NULL,
@@ -1978,8 +1979,11 @@ CREATE TABLE Customer (
     [电子监管网企业ID] nvarchar(200) NULL,
     [启用电子监管] int NULL,
     [默认业务员] nvarchar(200) NULL,
-    [顾客类型] int NULL,
+    -- 8: enum_单位类型.未设置, no unit type set, as a customer is entered (批发顾客管理 lists 顾客类型=8)
+    [顾客类型] int NULL DEFAULT 8,
     [助记码] nvarchar(200) NULL,
+    [免开票] int NOT NULL DEFAULT 0,    -- 1: left out of 开票查询 (Query_批发顾客开票查询)
+    [批发标志] AS (1),                  -- a wholesale customer (开票管理_批发顾客's condition)
     [停用电子监管] int NULL,
     -- the names 预收管理_批发 (Frm_预收管理_批发) searches 顾客名称 and 拼音码 by
     [顾客名称助记符] AS ([顾客名称]),
@@ -3391,13 +3395,17 @@ GO
 -- 往来帐 entries (a: 往来单位ID the customer, 已付完 once nothing is owed) and as tickets (p), and what was received
 -- against each (r: a receipt's or payment's lines, YingSF_rec_detail, with PiaoType 0 for a receipt, 属于单位 the
 -- shop type the receipt was made in, 批发零售 2 for 批发, and 销售类型 1, a sale).
+-- The entries carry the names 客户缴款's grid reads (the statement gives them as a.*); the tickets (p) only what the
+-- statement names, so that the query box's conditions on the grid's names resolve on a.
 CREATE VIEW view_应收付票_PiaoOut_往来帐 AS
-SELECT 销售票ID AS view_待收付票_ID, 销售票ID AS pk_ID, 销售票ID AS PiaoOutID, 顾客ID AS 往来单位ID, 日期 AS 往来日期,
-    销售总额 AS 合计应收, CASE WHEN ISNULL(欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完
-FROM 销售票
+SELECT p.销售票ID AS view_待收付票_ID, p.销售票ID AS pk_ID, p.销售票ID AS PiaoOutID, p.顾客ID AS 往来单位ID, p.日期 AS 往来日期,
+    p.销售总额 AS 合计应收, CASE WHEN ISNULL(p.欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完,
+    p.顾客ID, p.日期, p.票号, p.销售总额 AS 正常销售金额, p.已收款额 AS 实收金额, p.欠款金额, p.优惠金额, p.成本金额, p.利润,
+    p.业务员, p.操作员, p.收款员, p.品种数, p.备注, s.名称 AS 门店名称
+FROM 销售票 p LEFT JOIN 门店 s ON s.门店ID = p.门店ID
 GO
 CREATE VIEW tb_MaiJinRec_PiaoOut AS
-SELECT *, 1 AS 审核通过, 票号 AS 票面号码, 票号 AS 票据号, 销售总额 AS 金额, 优惠金额 AS 优惠额, 日期 AS 票据日期 FROM 销售票
+SELECT 销售票ID, 门店ID, 1 AS 审核通过, 票号 AS 票面号码, 票号 AS 票据号, 销售总额 AS 金额, 优惠金额 AS 优惠额, 日期 AS 票据日期 FROM 销售票
 GO
 CREATE VIEW tb_YingSF_rec AS
 SELECT f.付款记录ID, f.单位ID, f.门店ID, f.日期, f.收款或付款, f.来源, f.已作废, d.关联票ID AS PiaoOutID, d.修改金额 AS 金额,
@@ -3412,6 +3420,142 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_零售', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''零售'' ')
 GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_零售_排序', N' order by a.日期, a.销售票ID')
+GO
+-- A supplier's tickets to pay (db_YingSF_rec.SelectYingFuByCond, 供应商付款's 对票付款): the audited purchase tickets
+-- (Piao_In, 审核状态 已审核) as 往来帐 entries (a: 往来单位ID the supplier, 已付完 once nothing is owed, 付款状态 0 unpaid,
+-- 1 in part, 2 paid, and the names the window's grid and conditions read) and as tickets (p: only what the statement
+-- names). The payables statements number the buying side's tickets above 1000000 (p.门店id > 1000000, against the
+-- shops' own payments below, r.门店id < 1000000, and the head office's 往来帐 at 1000000; SelectYingSFByCond parts 批发
+-- and 零售 tickets the same way): a purchase ticket's shop is there 1000000 + its 门店ID. v_sal_Piao_Out: the sales
+-- booked against a purchase ticket (所属入库票ID, a direct dispatch's), which no sale of this program is.
+CREATE VIEW view_应收付票_PiaoIn_往来帐 AS
+SELECT p.入库票ID AS view_待收付票_ID, p.入库票ID AS pk_ID, p.供应商ID AS 往来单位ID, p.日期 AS 往来日期,
+    CASE WHEN ISNULL(p.欠款额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完,
+    CASE WHEN ISNULL(p.欠款额, 0) <= 0 THEN 2 WHEN ISNULL(p.付款额, 0) > 0 THEN 1 ELSE 0 END AS 付款状态,
+    p.供应商ID, p.日期, p.票号, p.入库总额 AS 入库金额, p.付款额, p.欠款额, p.付款方式, p.采购员, p.品种数, p.备注, s.名称 AS 门店
+FROM Piao_In p LEFT JOIN 门店 s ON s.门店ID = p.门店ID
+WHERE p.审核状态 = N'已审核'
+GO
+CREATE VIEW tb_MaiJinRec_PiaoInMain AS
+SELECT 入库票ID, 1000000 + 门店ID AS 门店ID, CASE 审核状态 WHEN N'已审核' THEN 1 ELSE 0 END AS 审核通过, 票号 AS 发票号码,
+    票号 AS 小票号, 入库总额 AS 金额, CAST(NULL AS decimal(18,4)) AS 优惠额, 日期 AS 发票日期
+FROM Piao_In
+GO
+CREATE VIEW v_sal_Piao_Out AS
+SELECT 销售票ID, CAST(NULL AS int) AS 入库票ID, CAST(NULL AS int) AS 所属入库票ID FROM 销售票
+GO
+-- The 往来 histories (db_YingSF_rec.SelectLaiWangRecord_In: 供应商付款, 应付款确认; _Out_L, _Out_P: 用户收款; the 配送
+-- forms) and the advance histories: each receipt or payment the program saves (tb_YingSF) as a 往来 record. Its unit
+-- (往来单位ID) is a supplier (付款, 预付: 单位ID), a customer (收款, 预收: 顾客ID; a member in the 零售 edition, a
+-- wholesale customer otherwise) or, for 配送 (门店配送总部, 采购配送运费), a shop. 门店ID is the edition the record was
+-- saved in, as the statements compare it with the shop type (1 零售, 2 批发): the ticket dialogs write it so in 批发零售,
+-- the direct and advance dialogs (后台收付款_直接, 预收付款) write 1 for 批发 and 2 otherwise. 来往单位ID is the record's
+-- own key: the statements name a record's unit through tb_FirmName by it, suppliers, customers and members being
+-- numbered apart.
+CREATE VIEW 往来记录 AS
+SELECT x.付款记录ID AS 来往记录ID, x.付款记录ID AS 来往单位ID, x.付款记录ID AS 记录ID, x.往来单位ID, x.往来类别, x.门店ID,
+    CASE x.往来类别 WHEN N'供应商' THEN x.往来单位ID END AS 单位ID,
+    CASE x.往来类别 WHEN N'顾客' THEN x.往来单位ID END AS 顾客ID,
+    CASE WHEN x.往来类别 = N'供应商' THEN (SELECT s.名称 FROM Supplier s WHERE s.供应商ID = x.往来单位ID)
+        WHEN x.往来类别 = N'配送' THEN (SELECT d.名称 FROM 门店 d WHERE d.门店ID = x.往来单位ID)
+        WHEN x.门店ID = 1 THEN (SELECT c.顾客名称 FROM Customer_L c WHERE c.顾客ID = x.往来单位ID)
+        ELSE (SELECT c.顾客名称 FROM Customer c WHERE c.顾客ID = x.往来单位ID) END AS 名称,
+    x.日期, x.金额, x.优惠额, CAST(0 AS decimal(18,4)) AS 手续费或补贴, x.资产分类ID, z.名称 AS 付款方式, z.资产类别,
+    x.开户行, x.帐号, x.操作员, x.操作员 AS 经办人, x.备注, x.已作废, x.单据号 AS 票号, x.来源, x.来源明细,
+    x.收款或付款 AS 记录类型, x.付款确认, (SELECT d.名称 FROM 门店 d WHERE d.门店ID = x.店ID) AS 门店,
+    (SELECT MIN(r.关联票ID) FROM YingSF_rec_detail r WHERE r.付款记录ID = x.付款记录ID) AS 销售或入库ID
+FROM (SELECT f.付款记录ID, f.单位ID AS 往来单位ID, f.门店ID AS 店ID, f.日期, f.金额, ISNULL(f.优惠额, 0) AS 优惠额, f.资产分类ID,
+        f.开户行, f.帐号, f.操作员, f.备注, f.已作废, f.单据号, f.来源, f.来源明细, f.收款或付款, f.付款确认,
+        CASE WHEN f.来源 IN (N'门店配送总部', N'采购配送运费') THEN N'配送'
+            WHEN f.收款或付款 IN (N'付款', N'预付', N'直接付款') THEN N'供应商' ELSE N'顾客' END AS 往来类别,
+        CASE WHEN f.来源 IN (N'后台收付款_直接', N'预收付款') THEN 3 - f.批发零售 ELSE f.批发零售 END AS 门店ID
+    FROM tb_YingSF f) x
+LEFT JOIN finance_ZiChan z ON z.资产分类ID = x.资产分类ID
+GO
+-- tb_FirmName (t): each record's unit by its key, with the names the history windows' grids and conditions read
+-- (the statements give them as t.*): 已作废 as those grids read it ('' or 是), amounts as 借 (purchases, sales: none
+-- in a record) and 贷 (paid or received), 会计确认状态 1 for a payment to confirm (应付款确认).
+CREATE VIEW tb_FirmName AS
+SELECT 来往单位ID AS ParentID, CAST(NULL AS nvarchar(10)) AS 单位简码, 名称 AS 单位名称, 记录ID, 单位ID, 顾客ID, 往来单位ID,
+    名称, 名称 AS 单位, 名称 AS 字典名称, 日期 AS 采购日期, 日期 AS 往来日期, 付款方式, 票号, 来源, 记录类型,
+    CAST(0 AS decimal(18,4)) AS 采购金额_借, 金额 AS 付款金额_贷, CAST(0 AS decimal(18,4)) AS 销售金额, 金额 AS 付款金额,
+    金额 AS 实际付款金额, CAST(NULL AS decimal(18,4)) AS 欠款额, CAST(NULL AS decimal(18,4)) AS 欠款, 操作员,
+    CASE WHEN 往来类别 = N'供应商' THEN 1 ELSE 0 END AS 会计确认状态, 付款确认,
+    CASE WHEN 已作废 = 1 THEN N'是' ELSE N'' END AS 已作废
+FROM 往来记录
+GO
+-- The records (p) as the statements read them: receipts (YingSF) and payments (YingFu), those of 配送 (_ps), customers'
+-- receipts against price adjustments (tuibujia) and customers' other receipts and advances (tb_Bank_LaiWang_rec, 表名
+-- tb_MaiJin_Payment in the 批发 edition, tb_CaiWuMuZhang in 零售, 款项来源 付款: the customer's). tb_AssetClass: the
+-- accounts (付款方式) by 资产分类ID.
+CREATE VIEW tb_YingFu_lw_rec AS
+SELECT 来往记录ID, 来往单位ID, 日期, 门店ID, 金额, 优惠额, 优惠额 AS 优惠或补差额, 手续费或补贴, 资产分类ID, 开户行, 帐号, 经办人, 已作废,
+    备注, 销售或入库ID
+FROM 往来记录 WHERE 往来类别 = N'供应商'
+GO
+CREATE VIEW tb_YingSF_lw_rec AS
+SELECT 来往记录ID, 来往单位ID, 日期, 门店ID, 金额, 优惠额, 优惠额 AS 优惠或补差额, 手续费或补贴, 资产分类ID, 开户行, 帐号, 经办人, 已作废,
+    备注, 销售或入库ID
+FROM 往来记录 WHERE 往来类别 = N'顾客'
+GO
+CREATE VIEW tb_YingFu_lw_rec_ps AS
+SELECT 来往记录ID, 来往单位ID, 日期, 门店ID, 金额, 优惠额, 手续费或补贴, 资产分类ID, 开户行, 帐号, 经办人, 已作废, 备注, 销售或入库ID
+FROM 往来记录 WHERE 往来类别 = N'配送' AND 记录类型 = N'付款'
+GO
+CREATE VIEW tb_YingSF_lw_rec_ps AS
+SELECT 来往记录ID, 来往单位ID, 日期, 门店ID, 金额, 优惠额, 手续费或补贴, 资产分类ID, 开户行, 帐号, 经办人, 备注, 销售或入库ID
+FROM 往来记录 WHERE 往来类别 = N'配送' AND 记录类型 = N'收款'
+GO
+CREATE VIEW tb_YingFu_lw_tuibujia_rec AS
+SELECT 来往记录ID AS ID, 来往记录ID, 日期, 门店ID, 来往单位ID, 优惠额 AS 优惠或补差额, 手续费或补贴, 资产分类ID, 金额 AS 申请金额, 开户行,
+    帐号, 经办人, 已作废, 备注
+FROM 往来记录 WHERE 往来类别 = N'顾客' AND 来源 = N'退补价'
+GO
+CREATE VIEW tb_Bank_LaiWang_rec AS
+SELECT 销售或入库ID AS PK_IDTable, 来往记录ID, 日期, 门店ID, 来往单位ID, 优惠额, 手续费或补贴, 资产分类ID, 金额, 开户行, 帐号,
+    CASE 门店ID WHEN 2 THEN N'tb_MaiJin_Payment' ELSE N'tb_CaiWuMuZhang' END AS 表名, N'付款' AS 款项来源, 操作员, 已作废, 备注
+FROM 往来记录 WHERE 往来类别 = N'顾客' AND ISNULL(来源, N'') <> N'退补价'
+GO
+CREATE VIEW tb_AssetClass AS SELECT 资产分类ID AS ParentID, 名称 FROM finance_ZiChan
+GO
+-- A customer's advance history (Select_预收往来记录 in the 批发 and 零售 editions: 预收管理's 往来 page, 预售款往来查询,
+-- alias m): his advances (预收: 预收金额_借, the bonus 赠送金额) and the receipts paid from his advance (an account of
+-- 资产类别 客户预收款: 预收抵用金额_贷), with the names both windows' grids and conditions read.
+CREATE VIEW 预收往来记录 AS
+SELECT 记录ID, 记录ID AS YingSF_ID, 顾客ID, 顾客ID AS from_id, 顾客ID AS 单位ID, 名称 AS 顾客名称, 名称 AS 单位名称, 日期,
+    日期 AS 月份单据日期, 票号, 门店, 门店ID, 来源, 来源 AS 票据来源, 来源明细, 记录类型, 记录类型 AS 收付款, 付款方式,
+    CASE WHEN 记录类型 = N'预收' THEN 金额 ELSE 0 END AS 预收金额_借, CASE WHEN 记录类型 = N'预收' THEN 金额 ELSE 0 END AS 销售金额,
+    CASE WHEN 记录类型 = N'预收' THEN 0 ELSE 金额 END AS 预收抵用金额_贷, CASE WHEN 记录类型 = N'预收' THEN 0 ELSE 金额 END AS 付款金额,
+    CASE WHEN 记录类型 = N'预收' THEN 0 ELSE 优惠额 END AS 优惠, CASE WHEN 记录类型 = N'预收' THEN 0 ELSE 优惠额 END AS 优惠额,
+    CASE WHEN 记录类型 = N'预收' THEN 优惠额 ELSE 0 END AS 赠送金额, CAST(NULL AS decimal(18,4)) AS 欠款额, 操作员,
+    CASE WHEN 已作废 = 1 THEN N'是' ELSE N'' END AS 已作废, 备注
+FROM 往来记录
+WHERE 往来类别 = N'顾客' AND (记录类型 = N'预收' OR 资产类别 = N'客户预收款')
+GO
+-- 开票管理_批发顾客's list (db_Customer_P.Query_未开票的销售票): each wholesale ticket (销售单 a: the 批发 sales tickets,
+-- 操作类型 医院票 being a ticket to an institution, as the statement's write-offs name them; 销售汇总 c its total) with what
+-- its invoices wrote off (V_历史零售: 核销金额 the invoiced amount).
+CREATE VIEW 销售单 AS
+SELECT 销售票ID AS 单据ID, 票号 AS 单据编号, 票号, 顾客ID, 日期 AS 业务日期, N'医院票' AS 操作类型 FROM 销售票 WHERE 批发or零售 = N'批发'
+GO
+CREATE VIEW 销售汇总 AS SELECT 销售票ID AS 单据ID, 票号 AS 单据编号, 销售总额 AS 总额 FROM 销售票
+GO
+CREATE VIEW V_历史零售 AS
+SELECT 票号, ISNULL(已开票金额, 0) AS 核销金额, ISNULL(部门ID, 0) AS 部门ID, N'医院票' AS 操作类型 FROM 销售票 WHERE 批发or零售 = N'批发'
+GO
+-- 开票查询's wholesale invoices (db_Customer_P.Query_批发顾客开票查询 sums per customer): the sales invoices (销项发票) not
+-- voided, as a customer's 批发销售单 amounts (票金额), by 开据日期 (日期) and invoice number (票号).
+CREATE VIEW View_批发账龄 AS
+SELECT 单位ID AS 顾客ID, N'批发销售单' AS 单据类型, 票面金额 AS 票金额, CAST(0 AS decimal(18,4)) AS 回款金额, 开据日期 AS 日期,
+    单据号 AS 票号
+FROM FaPiaoRecord WHERE 发票类型 = N'销项发票' AND ISNULL(已作废, 0) = 0
+GO
+-- The accounts as MyComboBox's account boxes list them (cy_finance_zichan: 银行回款登记's bank box lists the bank and
+-- insurance accounts, 项目银行否 1; 医保类别 99 an insurance account).
+CREATE VIEW cy_finance_zichan AS
+SELECT 资产分类ID AS MainID, 名称, 资产类别, CASE WHEN 资产类别 IN (N'银行账户', N'医保') THEN 1 ELSE 0 END AS 项目银行否,
+    CASE WHEN 资产类别 = N'医保' THEN 99 ELSE 0 END AS 医保类别
+FROM finance_ZiChan WHERE 是否停用 = 0
 GO
 -- ===== end of finance windows =====
 

@@ -168,8 +168,8 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed; 对所有票付款 with none
-        /// ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
+        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed (number, amount owed);
+        /// 对所有票付款 with none ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
         /// </summary>
         [Fact]
         public void A_wholesale_customers_tickets_are_received_against_and_settled()
@@ -186,10 +186,12 @@ namespace Pharmacy.Tests
             Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
             DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
             int[] listed = null;
+            string[] shown = null;
             Script script = new Script();
             script.Step(() =>
             {
                 listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                shown = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_付款");
             }).Answer(DialogResult.OK).Step(() =>
             {
@@ -199,6 +201,7 @@ namespace Pharmacy.Tests
                 .Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
             script.Run(frm);
             Assert.Equal(ids, listed);
+            Assert.Equal(new[] { "XS" + _tag + "0 300", "XS" + _tag + "1 200" }, shown);
             Assert.Equal(new[] { "请先选择需要付款的票", "确定保存吗？", "操作成功！" }, script.Messages);
             Assert.All(ids, id => Assert.Equal(0m, biz_Piao_Out.Query_oByID(id.ToString()).欠款金额));
             Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
@@ -260,11 +263,13 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// 开票 for a wholesale customer (Frm_开票_对批发顾客, as 开票管理_批发顾客 opens it): his tickets of the period
-        /// listed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part.
+        /// listed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part. 开票查询
+        /// (批发顾客) finds the invoiced amount under the customer.
         /// </summary>
         [Fact]
         public void Invoicing_a_customers_tickets_records_the_invoice_and_what_is_left_to_invoice()
         {
+            Assert.True(global_Set.LoadAll_ServerSetting());
             o_Customer_P c = NewCustomer("百姓药店", 500m);
             int[] ids = new int[2];
             decimal[] amounts = { 300m, 200m };
@@ -297,6 +302,16 @@ namespace Pharmacy.Tests
             o_FaPiaoRecord f = biz_FaPiaoRecord.Query_oByCond("单据号 = 'FP" + _tag + "'");
             Assert.Equal("销项发票", f.发票类型);
             Assert.Equal(400m, f.票面金额);
+
+            Finance.FrmQ_开票查询 query = new Finance.FrmQ_开票查询 { FunctionName = "批发顾客" };
+            string[] found = null;
+            new Script().Step(() =>
+            {
+                found = Find<DataGridView>(query, "dgv_批发顾客发票").Rows.Cast<DataGridViewRow>().Where(r => Convert.ToInt32(r.Cells["单位ID_批发顾客"].Value) == c.顾客ID)
+                    .Select(r => r.Cells["名称"].Value + " " + Convert.ToDecimal(r.Cells["票面金额"].Value).ToString("0")).ToArray();
+                query.Close();
+            }).Run(query);
+            Assert.Equal(new[] { c.顾客名称 + " 400" }, found);
         }
 
         /// <summary>
@@ -436,10 +451,12 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// 预收管理 from the main menu (财务) fills the working area and lists the customers; 预收款 for one with no amount
-        /// is refused, then the amount given (none: cancelled). The messages shown.
+        /// is refused, then the amount given (none: cancelled). The messages shown; the customer's 往来 page (显示往来记录)
+        /// in history (null when it has none).
         /// </summary>
-        List<string> Advance(Type_Shop shop, string menu, string amount)
+        List<string> Advance(Type_Shop shop, string menu, string amount, out string[] history)
         {
+            string[] rows = null;
             Assert.True(global_Set.LoadAll_ServerSetting());
             global_Set.ShopType = shop;
             global_Set.sNowOperatorID = "1";
@@ -463,8 +480,18 @@ namespace Pharmacy.Tests
             }).Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = ""; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
             if (amount == null) script.Step(() => Click(dialog(), "btn_Cancel"));
             else script.Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = amount; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
-            script.Step(() => { frm.Close(); main.Close(); });
+            script.Step(() =>
+            {
+                DataGridView list = Find<DataGridView>(frm, "dgv_Main");
+                list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["顾客名称"];
+                Find<CheckBox>(frm, "chk_往来记录").Checked = true;
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_往来");
+                if (dgv.DataSource != null) rows = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["销售金额_借"].Value).ToString("0")).ToArray();
+                frm.Close();
+                main.Close();
+            });
             script.Run(main);
+            history = rows;
             return script.Messages;
         }
 
@@ -473,15 +500,19 @@ namespace Pharmacy.Tests
         public void Advance_receipts_of_members_open_from_the_menu_and_refuse_no_amount()
         {
             Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "王芳" + _tag }), base_db.dbFunction.sErrMsg);
-            Assert.Equal(new[] { "请输入实际别的金额。" }, Advance(Type_Shop.零售, "预收管理_零售", null));
+            string[] history;
+            Assert.Equal(new[] { "请输入实际别的金额。" }, Advance(Type_Shop.零售, "预收管理_零售", null, out history));
         }
 
+        /// <summary>A wholesale customer's advance raises his advance and shows on his 往来 page.</summary>
         [Fact]
         public void Advance_receipts_of_a_wholesale_customer_raise_his_advance()
         {
             o_Customer_P c = NewCustomer("百草堂", 0m);
-            Assert.Equal(new[] { "请输入实际别的金额。", "您即将对指定对象进行【预收】\r\n" }, Advance(Type_Shop.批发, "预收管理_批发", "200"));
+            string[] history;
+            Assert.Equal(new[] { "请输入实际别的金额。", "您即将对指定对象进行【预收】\r\n" }, Advance(Type_Shop.批发, "预收管理_批发", "200", out history));
             Assert.Equal(200m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).预收款);
+            Assert.Equal(new[] { "预收 200" }, history);
         }
 
         [Fact]
@@ -502,6 +533,159 @@ namespace Pharmacy.Tests
             os_Finance_ZiChan os = biz_Finance_ZiChan.Query_osByCond("where 名称 = '" + name + "'");
             Assert.Single(os.objs);
             Assert.Equal("银行账户", os.objs[0].资产类别);
+        }
+
+        /// <summary>
+        /// 供应商付款's tickets (as its 付款 opens them) list the supplier's audited purchase tickets with what is owed;
+        /// 对所有票付款 with none ticked is refused (paying ticked ones reads them through db_Piao_In's hidden table name).
+        /// </summary>
+        [Fact]
+        public void A_suppliers_audited_purchase_tickets_are_listed_to_pay()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 500m);
+            foreach (decimal m in new[] { 300m, 200m })
+                Assert.True(biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG" + _tag + m, 日期 = DateTime.Today, 入库总额 = m, 欠款额 = m, 审核状态 = PiaoState.已审核.ToString() }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_SupplierPiaoPay frm = new Finance.Frm_SupplierPiaoPay { _oSupplier = s };
+            string[] listed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                listed = Find<DataGridView>(frm, "dgv_PayFor").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
+                Click(frm, "btn_付款");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(new[] { "CG" + _tag + "300 300", "CG" + _tag + "200 200" }, listed);
+            Assert.Equal("请选择需付款的票", script.Messages[0]);
+        }
+
+        /// <summary>The 往来 rows of the window's chosen unit (its list filtered by the tag): 名称, 记录类型, amount paid or received.</summary>
+        static string[] History(Form frm, string list, string name, Action choose)
+        {
+            string[] rows = null;
+            new Script().Step(() =>
+            {
+                Find<TextBox>(frm, "txt_拼音码").Text = name;
+                choose();
+                DataGridView dgv = Find<DataGridView>(frm, list);
+                dgv.CurrentCell = dgv.Rows[0].Cells[1];
+                rows = Find<DataGridView>(frm, "dgv_往来记录").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["来往单位名称"].Value + " " + r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["付款金额_贷"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            return rows;
+        }
+
+        /// <summary>供应商付款's 往来 page shows a supplier's direct payment, with its account.</summary>
+        [Fact]
+        public void A_suppliers_payment_shows_in_his_history()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("康泰药业", 800m);
+            Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today }, "300", new Script()));
+            Finance.Frm_SupplierPay frm = new Finance.Frm_SupplierPay();
+            Assert.Equal(new[] { s.名称 + " 付款 300" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+        }
+
+        /// <summary>
+        /// 用户收款's 往来 page (批发 edition) shows a wholesale customer's direct receipt, his receipt against a ticket and
+        /// his advance (预收管理_批发's dialog writes its edition as 1), and no other unit's record.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_customers_receipts_and_advance_show_in_his_history()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            o_Customer_P c = NewCustomer("仁和大药房", 900m);
+            NewSupplier("仁和", 100m);
+            Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.收款, _oCustomer_P = c, _JinE_应收付 = c.应收额, _日期 = DateTime.Today }, "400", new Script()));
+            int id = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag, 日期 = DateTime.Today, 销售总额 = 200m, 欠款金额 = 200m }, ref id), base_db.dbFunction.sErrMsg);
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 2, 日期 = DateTime.Today, 收款或付款 = "收款", 来源 = Type_YingSF.客户支付.ToString(), 金额 = 150m },
+                new[] { new o_YingSF_rec_detail { 关联票ID = id, 修改金额 = 150m } }));
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "预收", 来源 = Type_YingSF.预收付款.ToString(), 金额 = 250m }, null));
+            Finance.Frm_CustomerPay frm = new Finance.Frm_CustomerPay();
+            string[] rows = History(frm, "dgv_顾客列表", c.顾客名称, () => frm.GetType().GetMethod("Refresh_顾客列表", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null));
+            Assert.Equal(new[] { " 预收 250", " 收款 150", " 收款 400" }, rows.Select(r => r.Replace(c.顾客名称, "")).ToArray());
+        }
+
+        /// <summary>批发顾客管理 lists the wholesale customers entered through the program (顾客类型 8: no unit type set).</summary>
+        [Fact]
+        public void Wholesale_customers_entered_are_listed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            NewCustomer("百姓药店", 0m);
+            NewCustomer("同济堂", 120m);
+            Finance.Frm_批发顾客管理 frm = new Finance.Frm_批发顾客管理();
+            string[] listed = null;
+            new Script().Step(() =>
+            {
+                Find<TextBox>(frm, "txt_顾客名称").Text = _tag;
+                Click(frm, "btn_查询");
+                listed = Find<DataGridView>(frm, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["顾客名称"].Value).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { "同济堂" + _tag, "百姓药店" + _tag }, listed.OrderBy(n => n.Length).ToArray());
+        }
+
+        /// <summary>
+        /// 开票管理_批发顾客 lists the wholesale tickets of the period still to invoice (a fully invoiced one left out) with
+        /// their customer, amount and what was invoiced; 开票 opens the customer's invoicing.
+        /// </summary>
+        [Fact]
+        public void Wholesale_tickets_still_to_invoice_are_listed_by_customer()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            o_Customer_P c = NewCustomer("百草堂", 0m);
+            foreach (decimal[] m in new[] { new[] { 300m, 100m }, new[] { 200m, 0m }, new[] { 150m, 150m } })
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + m[0], 日期 = global_Set.Database_Date.Date, 销售总额 = m[0], 已开票金额 = m[1], 未开票金额 = m[0] - m[1] }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_开票管理_批发顾客 frm = new Finance.Frm_开票管理_批发顾客();
+            string[] listed = null;
+            Finance.Frm_开票_对批发顾客 opened = null;
+            new Script().Step(() =>
+            {
+                Find<TextBox>(frm, "txt_名称").Text = _tag;
+                Click(frm, "btn_查询");
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value + " " + string.Join(" ", new[] { "销售金额", "已开票金额", "未开票金额" }.Select(n => Convert.ToDecimal(r.Cells[n].Value).ToString("0")))).ToArray();
+                dgv.CurrentCell = dgv.Rows[0].Cells["顾客名称"];
+                Click(frm, "btn_开票");
+            }).Step(() =>
+            {
+                opened = Find<Finance.Frm_开票_对批发顾客>(frm, "Frm_开票_对批发顾客");
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { c.顾客名称 + " 200 0 200", c.顾客名称 + " 300 100 200" }, listed);
+            Assert.Equal(c.顾客ID, opened._oCustomer_P.顾客ID);
+        }
+
+        /// <summary>
+        /// 医保回款's 新票 (银行回款登记) offers the bank and insurance accounts in its bank box and refuses OK with no amount
+        /// (saving goes on to the hidden field list).
+        /// </summary>
+        [Fact]
+        public void The_remittance_dialog_offers_the_bank_accounts_and_refuses_no_amount()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            string bank = "工商银行" + _tag;
+            Assert.True(biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = bank }));
+            Finance.FrmD_FinanceRecord frm = new Finance.FrmD_FinanceRecord();
+            string[] banks = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                ComboBox cb = Find<ComboBox>(frm, "cb_银行");
+                banks = cb.Items.Cast<object>().Select(cb.GetItemText).ToArray();
+                cb.SelectedIndex = banks.ToList().IndexOf(bank);
+                Find<TextBox>(frm, "txt_金额").Text = "";
+                Click(frm, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Contains("银行汇款", banks);
+            Assert.Contains(bank, banks);
+            Assert.DoesNotContain("现金", banks);
+            Assert.Equal("金额不能为空！", script.Messages[0]);
         }
     }
 }

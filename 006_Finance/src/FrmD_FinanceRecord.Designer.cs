@@ -314,8 +314,8 @@ namespace Finance
             this.cb_银行.allowDown = true;
             this.cb_银行.allowEnter = true;
             this.cb_银行.allowUp = true;
-            this.cb_银行.ContentType = Common.EnumContentType.商品名;
-            this.cb_银行.DisplayMember = "Text";
+            this.cb_银行.ContentType = Common.EnumContentType.FinanceItem_医保及银行;
+            this.cb_银行.DisplayMember = "名称";
             this.cb_银行.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.cb_银行.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cb_银行.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));

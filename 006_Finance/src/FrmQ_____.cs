@@ -1098,7 +1098,7 @@ namespace Finance
             // 
             // 单位ID_批发顾客
             // 
-            this.单位ID_批发顾客.DataPropertyName = "单位ID";
+            this.单位ID_批发顾客.DataPropertyName = "顾客ID";
             this.单位ID_批发顾客.HeaderText = "单位ID";
             this.单位ID_批发顾客.Name = "单位ID_批发顾客";
             this.单位ID_批发顾客.ReadOnly = true;
@@ -1114,7 +1114,7 @@ namespace Finance
             // 
             // 票面金额
             // 
-            this.票面金额.DataPropertyName = "票面金额";
+            this.票面金额.DataPropertyName = "销售单金额";
             dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle15.Format = "N2";
             this.票面金额.DefaultCellStyle = dataGridViewCellStyle15;
@@ -1141,7 +1141,7 @@ namespace Finance
             // 
             // 名称
             // 
-            this.名称.DataPropertyName = "名称";
+            this.名称.DataPropertyName = "顾客名称";
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.名称.DefaultCellStyle = dataGridViewCellStyle16;
             this.名称.HeaderText = "名称";

@@ -147,11 +147,11 @@ namespace Finance
             }
 
             //用会计确认状态选择
-            strCond += " and 会计确认状态=true";
+            strCond += " and 会计确认状态=1";
             // A null 付款确认 counts as unconfirmed, the same as false; the 会计确认状态=true clause above
             // still applies in both radio modes.
             if (rb_显示未确认付款记录.Checked)
-                strCond += " and (付款确认 IS NULL OR 付款确认=false) ";
+                strCond += " and (付款确认 IS NULL OR 付款确认=0) ";
 
             //加入查询条件
             if (Query_查询.getWhere() != "")

@@ -284,7 +284,7 @@ namespace Finance
             // 
             // 销售金额
             // 
-            this.销售金额.DataPropertyName = "销售金额";
+            this.销售金额.DataPropertyName = "销售单金额";
             dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle20.Format = "f0";
             this.销售金额.DefaultCellStyle = dataGridViewCellStyle20;
@@ -304,7 +304,7 @@ namespace Finance
             // 
             // 已开票金额
             // 
-            this.已开票金额.DataPropertyName = "已开票金额";
+            this.已开票金额.DataPropertyName = "核销金额";
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle22.Format = "f0";
             this.已开票金额.DefaultCellStyle = dataGridViewCellStyle22;
@@ -324,7 +324,7 @@ namespace Finance
             // 
             // 未开票金额
             // 
-            this.未开票金额.DataPropertyName = "未开票金额";
+            this.未开票金额.DataPropertyName = "未核销金额";
             dataGridViewCellStyle24.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle24.Format = "f0";
             this.未开票金额.DefaultCellStyle = dataGridViewCellStyle24;

@@ -57,13 +57,13 @@ namespace Finance
             if (txt_拼音码.Text.Trim() != "")
                 sql = sql + "AND p1.拼音码 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + "%' ";
 
-            string dateSql = "（" + dtp_日期._BeginDate.ToString("d") + " ～ " + dtp_日期._EndDate.ToString("d") + "）";
+            string dateSql = " AND a.业务日期 BETWEEN '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "' AND '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "'";
 
             string sql1 = "  ";  //限定为零时的sql
             // Index 1 is "只显示未开的". The 0.009 threshold drops rounding leftovers, e.g. 100.00 sold
             // and 99.995 invoiced leaves 0.005, which is hidden.
             if (cb_全部或不为零.SelectedIndex == 1)
-                sql1 += " WHERE (销售金额-已开票金额)>0.009";
+                sql1 += " AND (销售单金额-核销金额)>0.009";
 
             DataSet ds = new Parameters.db_Customer_P().Query_未开票的销售票(dateSql, sql, sql1);
             if (ds != null)

@@ -537,7 +537,7 @@ WHERE 1=1
 /* WHERE_HERE2 */
 ORDER BY 顾客名称, 医院票日期, 单据编号;"; 
         str33 = str33.Replace("/* WHERE_TIME */", str_票时间);
-        str33 = str33.Replace("/* WHERE_HERE */", cond);
+        str33 = str33.Replace("/* WHERE_HERE */", cond.Replace("p1.", "b."));   // 开票管理_批发顾客 names the customers p1
         str33 = str33.Replace("/* WHERE_HERE2 */", having);
 	return dbFunction.GetDataSet(str33);
         }
@@ -731,8 +731,9 @@ Group By Cus.顾客ID,Cus.顾客名称
 Having (Sum(case when CONVERT(varchar(20),单据类型) in ('批发销售单','销售退回单') then 票金额 Else 0 end) + 
 	Sum(case when CONVERT(varchar(20),单据类型) in ('批发回款单','回款补差单') then 回款金额 Else 0 end)) > 0.01
 
-Select * from #批发账龄 Order by 顾客名称"; 
-        str33 = str33.Replace("/* WHERE_HERE */", str_cond);
+Select * from #批发账龄 Order by 顾客名称
+Drop Table #批发账龄"; 
+        str33 = str33.Replace("/* WHERE_HERE */", " And " + str_cond);
 	return dbFunction.GetDataSet(str33);
         }
         public bool Update_审核(string str_供应商ID, string str_审核否) 

@@ -167,8 +167,9 @@ namespace Parameters
         
         public DataSet SelectByCond(string cond)
         {
-            // 调用者给的条件: 空串、" where …"、" and …" 或 "列=值"
+            // 调用者给的条件: 空串、" where …"、" and …"、"列=值" 或整句 select
             string c = cond.Trim();
+            if (c.StartsWith("select ", StringComparison.OrdinalIgnoreCase)) return dbFunction.GetDataSet(c);   // MyComboBox's whole statement
             if (c != "" && !c.StartsWith("where ", StringComparison.OrdinalIgnoreCase))
                 c = "where 1=1 " + (c.StartsWith("and ", StringComparison.OrdinalIgnoreCase) ? c : "and " + c);
             string sql = "select * from finance_ZiChan " + c;

@@ -28,7 +28,7 @@ namespace Parameters
         public System.Data.DataSet SelectYingFuByCond(string str_SupplierID, bool IsShowAllPiao,bool IsShowInit, string strCond)
         {
             //字段必须与  视图view_应收付票_PiaoIn_往来帐 一致
-            string sql = @" select  a.view_待收付票_ID,p.入库票ID,
+            string sql = @" select  a.*,p.入库票ID,
 		                a.往来日期, 
                         case ISNULL(p.审核通过,0) when 0 then 'n' when 1 then 'y' end as 审核,
 		                p.发票号码 as 单号,
@@ -65,7 +65,7 @@ namespace Parameters
                       [$PiaoData>0]
                       [$COND$]
             union all        
-                select a.view_待收付票_ID,0 as 入库票ID, 
+                select a.*,0 as 入库票ID, 
 		                a.往来日期 as 往来日期, 
 		                 '' as 审核,
 		                '' as 单号,
@@ -86,9 +86,10 @@ namespace Parameters
 		               [$COND$]
                  order by 往来日期  ";
 
-            sql = sql.Replace("[$COND$]", strCond);
-            sql = sql.Replace("[$SUPPLIER$]", str_SupplierID);
-            sql = sql.Replace("[$PiaoData>0]", IsShowAllPiao ? "" : " and ISNULL(a.已付完,0) = 0 ");
+            // The caller's condition is on the tickets, bare, and it gives the supplier as his ID; the payments' sums take none
+            sql = System.Text.RegularExpressions.Regex.Replace(sql, @"as r\s+\[\$COND\$\]", "as r where 1=1").Replace("[$COND$]", "");
+            sql = sql.Replace("[$SUPPLIER$]", " and a.往来单位ID = " + str_SupplierID);
+            sql = sql.Replace("[$PiaoData>0]", (IsShowAllPiao ? "" : " and ISNULL(a.已付完,0) = 0 ") + " and " + strCond);
             sql = sql.Replace("[$PiaoData=0]", IsShowInit ? "" : " and 1=2 ");
             return dbFunction.GetDataSet(sql);
 
@@ -402,7 +403,7 @@ namespace Parameters
         {
             string sqlShouKuan = @" select 
 
-                                     p.来往单位ID as 单位ID ,
+                                     t.*, p.来往单位ID as 单位ID ,
 		                            convert(varchar(10),isnull(replace(t.单位简码,'|',''),'000001')) as 单位简码 ,
 		                            convert(varchar(20),isnull(replace(t.单位名称,'|',''),'短期内二月双'))as 单位名称,
                                     isnull(l.名称,'') as 类别 ,
@@ -426,7 +427,7 @@ namespace Parameters
                         "  ;
             string sqlFuKuan = @" 			
                           select 
-                                    p.来往单位ID as 单位ID ,
+                                    t.*, p.来往单位ID as 单位ID ,
 		                            convert(varchar(10),isnull(replace(t.单位简码,'|',''),'000001')) as 单位简码 ,
 		                            convert(varchar(20),isnull(replace(t.单位名称,'|',''),'短期内二月双'))as 单位名称,
                                     isnull(l.名称,'') as 类别 ,
@@ -457,7 +458,7 @@ namespace Parameters
                sql +=@" order by 编号 desc";
 
                if (strCond.Trim() != "") sql = sql.Replace("[$COND$]", " and " + strCond);
-               sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and 已作废=0 ");
+               sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and p.已作废=0 ");   // t (the unit) names 已作废 as the grids read it
                return dbFunction.GetDataSet(sql);
           
         }
@@ -661,7 +662,7 @@ namespace Parameters
             }
             sql += " ) ps ";
                if (strCond.Trim() != "") sql = sql.Replace("[$COND$]", " and " + strCond);
-               sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and 已作废=0 ");
+               sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and p.已作废=0 ");   // t (the unit) names 已作废 as the grids read it
                sql = sql.Replace("[$门店ID]", " = " + ((int)Frame.global_Set.ShopType).ToString());
                return dbFunction.GetDecimalValue(sql);
         }
@@ -679,7 +680,7 @@ namespace Parameters
         {
             string sqlFuKuan = @" 			
                            	    select 
-                                    p.来往单位ID as 单位ID ,
+                                    t.*, p.来往单位ID as 单位ID ,
         
 		                            convert(varchar(10),isnull(replace(t.单位简码,'|',''),'000001')) as 单位简码 ,
 		                            convert(varchar(20),isnull(replace(t.单位名称,'|',''),'短期内二月双'))as 单位名称,
@@ -725,7 +726,7 @@ namespace Parameters
             }
             sql += @" order by 编号 desc";
             if (strCond.Trim() != "") sql = sql.Replace("[$COND$]", " and " + strCond);
-            sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and 已作废=0 ");
+            sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and p.已作废=0 ");   // t (the unit) names 已作废 as the grids read it
             sql = sql.Replace("[$门店ID]", " = " + ((int)Frame.global_Set.ShopType).ToString());
             return dbFunction.GetDataSet(sql);
 
@@ -787,7 +788,7 @@ namespace Parameters
         {
             string sqlFuKuan = @" 			
                             select 
-                                    p.来往单位ID as 单位ID ,
+                                    t.*, p.来往单位ID as 单位ID ,
 		                            convert(varchar(10),isnull(replace(t.单位简码,'|',''),'000001')) as 单位简码 ,
 		                            convert(varchar(20),isnull(replace(t.单位名称,'|',''),'短期内二月双'))as 单位名称,
                                     isnull(l.名称,'') as 类别 ,
@@ -840,7 +841,7 @@ namespace Parameters
             }
             sql += @" order by 编号 desc";
             if (strCond.Trim() != "") sql = sql.Replace("[$COND$]", " and " + strCond);
-            sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and 已作废=0 ");
+            sql = sql.Replace("[$是否作废]", is_显示作废项 ? "" : " and p.已作废=0 ");   // t (the unit) names 已作废 as the grids read it
             sql = sql.Replace("[$门店ID]", " = " + ((int)Frame.global_Set.ShopType).ToString());
             return dbFunction.GetDataSet(sql);
 
@@ -864,7 +865,7 @@ namespace Parameters
 
         public System.Data.DataSet SelectYingShouByCond(string str_CustomerID, bool IsShowAllPiao, bool IsShowInit, string strCond)
         {
-            string sql = @" select  a.view_待收付票_ID,p.销售票ID,
+            string sql = @" select  a.*,p.销售票ID,
 		                a.往来日期, 
                         case ISNULL(p.审核通过,0) when 0 then 'n' when 1 then 'y' end as 审核,
 		                p.票面号码 as 单号,
@@ -885,7 +886,7 @@ namespace Parameters
                       [$PiaoData>0]
                       [$COND$]
             union all        
-                select a.view_待收付票_ID,0 as 销售票ID, 
+                select a.*,0 as 销售票ID, 
 		                a.往来日期 as 往来日期, 
 		                 '' as 审核,
 		                '' as 单号,
@@ -1201,8 +1202,10 @@ namespace Parameters
                             where 1=1 [$COND$]
                                   " ;
             }
+            // 批发 and 零售: a customer's advance records (预收往来记录); 预售款往来查询 leads its condition with and
+            if (typeShop == Frame.Type_Shop.批发 || typeShop == Frame.Type_Shop.零售) sql = "select * from 预收往来记录 m where 1=1 [$COND$]";
             if (strCond.Trim() != "")
-                sql = sql.Replace("[$COND$]", " and " + strCond);
+                sql = sql.Replace("[$COND$]", (strCond.TrimStart().StartsWith("and") ? " " : " and ") + strCond);
             return dbFunction.GetDataSet(sql);
         }
 
