@@ -3,7 +3,7 @@
 // from ConnectMsg.xml, server settings), signs in operator 001 (管理员) with his rights, then runs the job named
 // on the command line: a script of steps on the opened windows (clicks, typed amounts, message-box answers),
 // each message box printed as "MessageBox: <text>", screenshots taken with ImageMagick's import.
-//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets
+//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets | menu
 // Settings: FINANCE_TRY_SHOPTYPE (a Type_Shop name, e.g. 批发), FINANCE_TRY_TRACE (print each step).
 using System;
 using System.Collections.Generic;
@@ -72,6 +72,7 @@ namespace FinanceTry
             else if (job == "customer") Job_Customer();
             else if (job == "expense") Job_Expense();
             else if (job == "tickets") Job_Tickets();
+            else if (job == "menu") Job_Menu();
             else { Console.WriteLine("unknown job " + job); return 1; }
             return failures;
         }
@@ -118,6 +119,7 @@ namespace FinanceTry
 
         static void Shot(string name)
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) f.Refresh();
             Application.DoEvents();
             string file = Path.Combine(shotDir, name + ".png");
             Process p = Process.Start(new ProcessStartInfo("import", "-window root \"" + file + "\"") { UseShellExecute = false });
@@ -395,6 +397,170 @@ namespace FinanceTry
                 frm.Close();
             });
             Run(frm);
+        }
+        #endregion
+
+        #region 从主菜单
+        static MainExe.MainSpace.MainForm mainForm;
+
+        /// <summary>Opens 财务 → title from the main window's menu; the window gets the screen (Xvfb has no window manager).</summary>
+        static void Menu(string title)
+        {
+            Step(() =>
+            {
+                ToolStripMenuItem 财务 = mainForm.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "财务");
+                财务.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == title).PerformClick();
+            });
+            Step(() =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().Last(x => x is FrmBaseFrame && !(x is FrmBaseDialog) && x.TopLevel);
+                f.Bounds = Screen.PrimaryScreen.WorkingArea;
+                Say("opened from the menu: " + title + " (" + f.GetType().Name + ")");
+            });
+        }
+
+        static void Rows(string window, string grid, params string[] cols)
+        {
+            Step(() =>
+            {
+                DataGridView dgv = Find<DataGridView>(Top(window), grid);
+                Say(window + "." + grid + ": " + dgv.Rows.Count + " rows");
+                foreach (DataGridViewRow r in dgv.Rows) Say("  " + string.Join(" | ", cols.Select(c => Convert.ToString(r.Cells[c].Value))));
+            });
+        }
+
+        static void Pick(string window, string grid, string col, string value)
+        {
+            Step(() =>
+            {
+                DataGridView dgv = Find<DataGridView>(Top(window), grid);
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[col].Value) == value).Cells[col];
+            });
+        }
+
+        /// <summary>
+        /// The Finance windows from the main menu (批发 edition): two suppliers with audited purchase tickets, two wholesale
+        /// customers with sales tickets, each paid or received once directly and once with the amount left out (refused);
+        /// 供应商付款's tickets and 往来 page, 用户收款's 往来 page, an advance and 预收管理_批发's 往来 page, 开票管理_批发顾客's
+        /// list and an invoice found in 开票查询, 批发顾客管理's list, 医保回款's bank box.
+        /// </summary>
+        static void Job_Menu()
+        {
+            global_Set.ShopType = Type_Shop.批发;
+            string[] suppliers = { "华北医药", "康泰药业" }, customers = { "仁和大药房", "百姓药店" };
+            foreach (string n in suppliers)
+            {
+                o_Supplier s = Supplier(n, 500m);
+                foreach (decimal m in new[] { 300m, 200m })
+                    if (!biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG-" + n + m, 日期 = global_Set.Database_Date.Date, 入库总额 = m, 欠款额 = m, 采购员 = "赵采购", 审核状态 = PiaoState.已审核.ToString() }))
+                        throw new Exception("adding a purchase ticket: " + base_db.dbFunction.sErrMsg);
+                Say("entered audited purchase tickets CG-" + n + "300, CG-" + n + "200");
+            }
+            foreach (string n in customers)
+            {
+                o_Customer_P c = Customer(n, 500m);
+                foreach (decimal m in new[] { 300m, 200m })
+                    if (!biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 顾客名称 = n, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS-" + n + m, 日期 = global_Set.Database_Date.Date, 销售总额 = m, 欠款金额 = m, 未开票金额 = m, 业务员 = "张伟" }))
+                        throw new Exception("adding a sales ticket: " + base_db.dbFunction.sErrMsg);
+                Say("entered wholesale tickets XS-" + n + "300, XS-" + n + "200");
+            }
+            mainForm = new MainExe.MainSpace.MainForm("");
+            mainForm.allIni();
+            mainForm.allLoad();
+
+            Menu("供应商付款");
+            foreach (string n in suppliers)
+            {
+                Pick("Frm_SupplierPay", "dgv_Main", "名称", n);
+                Step(() => Click(Top("Frm_SupplierPay"), "btn_付款"));
+                Rows("Frm_SupplierPiaoPay", "dgv_PayFor", "票号", "入库金额", "付款额", "欠款额", "采购员");
+                Step(() => { Shot("menu_supplier_tickets_" + n); Click(Top("Frm_SupplierPiaoPay"), "btn_付款"); });
+                Step(() => Answer(DialogResult.OK));
+                // Both ticked: 对所有票付款 reads the tickets through db_Piao_In (a hidden table name), which finds none.
+                Step(() =>
+                {
+                    foreach (DataGridViewRow r in Find<DataGridView>(Top("Frm_SupplierPiaoPay"), "dgv_PayFor").Rows) r.Cells["选中"].Value = 1;
+                    try { Click(Top("Frm_SupplierPiaoPay"), "btn_付款"); }
+                    catch (Exception ex) { Say("paying the ticked tickets stops: " + (ex.InnerException ?? ex).Message + " (" + base_db.dbFunction.sErrMsg + ")"); }
+                });
+                Pay_直接("Frm_SupplierPiaoPay", "btn_对应付付款", n == suppliers[0] ? "300" : "120", "menu_supplier_pay_" + n);
+                Step(() => Click(Top("Frm_SupplierPiaoPay"), "btn_Close"));
+            }
+            Step(() => Find<CheckBox>(Top("Frm_SupplierPay"), "chk_显示往来记录").Checked = true);
+            foreach (string n in suppliers)
+            {
+                Pick("Frm_SupplierPay", "dgv_Main", "名称", n);
+                Rows("Frm_SupplierPay", "dgv_往来记录", "日期", "来往单位名称", "记录类型", "来源", "付款方式", "付款金额_贷", "操作员");
+                Step(() => { Say("  " + Find<TextBox>(Top("Frm_SupplierPay"), "txt_往来").Text); Shot("menu_supplier_history_" + n); });
+            }
+            Step(() => Top("Frm_SupplierPay").Close());
+
+            Menu("用户收款");
+            Step(() => Find<ComboBox>(Top("Frm_CustomerPay"), "cb_全部或不为零").SelectedIndex = 0);
+            foreach (string n in customers)
+            {
+                Pick("Frm_CustomerPay", "dgv_顾客列表", "顾客名称", n);
+                Step(() => Click(Top("Frm_CustomerPay"), "btn_收款"));
+                Rows("Frm_CustomerPiaoPay", "dgv_Main", "票号", "销售金额", "收款额", "欠款额", "业务员");
+                Pay_直接("Frm_CustomerPiaoPay", "btn_对应收收款", n == customers[0] ? "250" : "80", "menu_customer_receipt_" + n);
+                Step(() => Click(Top("Frm_CustomerPiaoPay"), "btn_Close"));
+            }
+            Step(() => Find<CheckBox>(Top("Frm_CustomerPay"), "chk_显示往来记录").Checked = true);
+            foreach (string n in customers)
+            {
+                Pick("Frm_CustomerPay", "dgv_顾客列表", "顾客名称", n);
+                Rows("Frm_CustomerPay", "dgv_往来记录", "日期", "来往单位名称", "记录类型", "来源", "付款方式", "付款金额_贷", "操作员");
+                Step(() => { Say("  " + Find<TextBox>(Top("Frm_CustomerPay"), "txt_往来记录").Text); Shot("menu_customer_history_" + n); });
+            }
+            Step(() => Top("Frm_CustomerPay").Close());
+
+            Menu("预收管理_批发");
+            Step(() => Find<ComboBox>(Top("Frm_预收管理_批发"), "cb_全部或不为零").SelectedIndex = 0);
+            Pick("Frm_预收管理_批发", "dgv_Main", "顾客名称", customers[0]);
+            Step(() => Click(Top("Frm_预收管理_批发"), "btn_预收款"));
+            Step(() => { Form d = Top("FrmD_Pay_预收预付"); Find<TextBox>(d, "txt_实际收付金额").Text = "600"; Click(d, "btn_Ok"); });
+            Step(() => Answer(DialogResult.OK));
+            Pick("Frm_预收管理_批发", "dgv_Main", "顾客名称", customers[0]);
+            Step(() => Find<CheckBox>(Top("Frm_预收管理_批发"), "chk_往来记录").Checked = true);
+            Rows("FrmQ_往来记录_预收", "dgv_往来", "日期_往来记录", "来往单位名称", "记录类型", "付款方式_往来记录", "销售金额_借", "付款金额_贷");
+            Step(() => { Shot("menu_advance_history"); Top("Frm_预收管理_批发").Close(); });
+
+            Menu("开票管理_批发顾客");
+            Rows("Frm_开票管理_批发顾客", "dgv_Main", "顾客名称", "销售金额", "已开票金额", "未开票金额");
+            Step(() => Shot("menu_invoice_list"));
+            Pick("Frm_开票管理_批发顾客", "dgv_Main", "顾客名称", customers[1]);
+            Step(() => Click(Top("Frm_开票管理_批发顾客"), "btn_开票"));
+            Step(() => { DataGridView g = Find<DataGridView>(Top("Frm_开票_对批发顾客"), "dgv_Main"); foreach (DataGridViewRow r in g.Rows) r.Cells["选中"].Value = 1; Click(Top("Frm_开票_对批发顾客"), "btn_付款"); });
+            Step(() => Click(Top("FrmD_开票_对批发顾客"), "btn_Ok"));
+            Step(() => Answer(DialogResult.OK));
+            Step(() => { Form d = Top("FrmD_开票_对批发顾客"); Find<TextBox>(d, "txt_发票号").Text = "FP0001"; Shot("menu_invoice_dialog"); Click(d, "btn_Ok"); });
+            Step(() => Click(Top("Frm_开票_对批发顾客"), "btn_Close"));
+            Step(() => Click(Top("Frm_开票管理_批发顾客"), "btn_查询"));
+            Rows("Frm_开票管理_批发顾客", "dgv_Main", "顾客名称", "销售金额", "已开票金额", "未开票金额");
+            Step(() => { Shot("menu_invoice_list_after"); Top("Frm_开票管理_批发顾客").Close(); });
+            Menu("开票查询_批发顾客");
+            Rows("FrmQ_开票查询", "dgv_批发顾客发票", "单位ID_批发顾客", "名称", "票面金额");
+            Step(() => { Shot("menu_invoice_query"); Top("FrmQ_开票查询").Close(); });
+
+            Menu("批发顾客管理");
+            Rows("Frm_批发顾客管理", "dgv_Main", "顾客名称", "应收额");
+            Step(() => { Shot("menu_wholesale_customers"); Top("Frm_批发顾客管理").Close(); });
+
+            Menu("医保回款");
+            Step(() => Click(Top("Frm_医保回款"), "btn_新票"));
+            Step(() =>
+            {
+                Form d = Top("FrmD_FinanceRecord");
+                ComboBox cb = Find<ComboBox>(d, "cb_银行");
+                Say("bank box: " + string.Join(", ", cb.Items.Cast<object>().Select(cb.GetItemText)));
+                Shot("menu_remittance_dialog");
+                Click(d, "btn_Ok");
+            });
+            Step(() => Answer(DialogResult.OK));
+            Step(() => { Top("FrmD_FinanceRecord").Close(); });
+            Step(() => { Top("Frm_医保回款").Close(); mainForm.Close(); });
+            Step(() => { });
+            Application.Run(mainForm);
         }
         #endregion
     }
