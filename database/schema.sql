@@ -2831,6 +2831,51 @@ GO
 -- ===== end of sales =====
 
 -- ===== Query windows, rows 1-35 (issue 20) =====
+-- The draft lines of a transfer slip (Parameters.o_Zhang_To_Edit; db_Zhang_To_Edit writes [调库帐]); the transfer
+-- audits (biz_Piao_To_Edit) move them into Zhang_To, which the transfer queries list.
+CREATE TABLE 调库帐 (
+    调库帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    调库票ID int NULL,
+    商品ID int NULL,
+    从仓库ID int NULL,
+    从货位 nvarchar(200) NULL,
+    到仓库ID int NULL,
+    到货位 nvarchar(200) NULL,
+    临时仓库ID int NULL,
+    数量 decimal(18,4) NULL,
+    件数 decimal(18,4) NULL,
+    进价 decimal(18,4) NULL,
+    金额 decimal(18,4) NULL,
+    批号 nvarchar(200) NULL,
+    有效期 datetime NULL,
+    序号 int NULL,
+    库存ID int NULL,
+    临时库存ID int NULL,
+    生产日期 datetime NULL,
+    验收日期 datetime NULL,
+    验收人 nvarchar(200) NULL,
+    验收包装 nvarchar(200) NULL,
+    验收标签 nvarchar(200) NULL,
+    验收说明书 nvarchar(1000) NULL,
+    验收性状 nvarchar(200) NULL,
+    验收合格证 nvarchar(200) NULL,
+    验收其他 nvarchar(200) NULL,
+    验收结论 nvarchar(1000) NULL,
+    到货温度 decimal(18,4) NULL,
+    验收合格数量 decimal(18,4) NULL,
+    验收人2 nvarchar(200) NULL,
+    灭菌批号 nvarchar(200) NULL,
+    验收不合格数量 decimal(18,4) NULL,
+    验收不合格原因 nvarchar(1000) NULL,
+    拒收数量 decimal(18,4) NULL,
+    拒收原因 nvarchar(1000) NULL,
+    配送价 decimal(18,4) NULL,
+    配送金额 decimal(18,4) NULL,
+    利润 decimal(18,4) NULL,
+    到库库存ID int NULL,
+    供应商ID int NULL
+)
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====

@@ -354,7 +354,7 @@ namespace Query
 				// against midnight of those days.
 				text = text + " and ((sh_入库日期 is null and SystemDate<'" + global_Set.date_开始隐藏日期.ToString("yyyy-MM-dd") + "') or (sh_入库日期 is null and SystemDate>'" + global_Set.date_结束隐藏日期.ToString("yyyy-MM-dd") + "')) ";
 			}
-			return text + " " + Query_外部调入票.getWhere();
+			return text + " and " + Query_外部调入票.getWhere();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ namespace Query
 			{
 				text = text + " and ((sh_入库日期 is null and SystemDate<'" + global_Set.date_开始隐藏日期.ToString("yyyy-MM-dd") + "') or (sh_入库日期 is null and SystemDate>'" + global_Set.date_结束隐藏日期.ToString("yyyy-MM-dd") + "')) ";
 			}
-			text = text + " " + Query_外部调入明细.getWhere();
+			text = text + " and " + Query_外部调入明细.getWhere();
 			if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
 			{
 				text = text + " and (" + btn_shop.GetStrcond;

@@ -100,9 +100,8 @@ namespace Query
                 tmp_where += " and ( c.日期<'" + global_Set.date_开始隐藏日期.ToString("yyyyMMdd")
                 + "' or c.日期>'" + global_Set.date_结束隐藏日期.ToString("yyyyMMdd") + "')";
             }
-            // The condition from the query control is appended last and joined with a space, so it
-            // must begin with its own connective such as "and".
-            tmp_where = tmp_where + " " + Query_内部调库票.getWhere();
+            // The condition from the query control (a bare "( ... )") is appended last with "and".
+            tmp_where = tmp_where + " and " + Query_内部调库票.getWhere();
 
             return tmp_where;
         }
@@ -137,7 +136,7 @@ namespace Query
             if (global_Set.is隐藏标记过的商品) tmp_where += " and S.库存ID not in (select 库存ID from o_MarkLib a)";
 
 
-            tmp_where = tmp_where + " " + Query_内部调库明细.getWhere();
+            tmp_where = tmp_where + " and " + Query_内部调库明细.getWhere();
             return tmp_where;
         }
 

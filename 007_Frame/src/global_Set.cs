@@ -40,7 +40,8 @@ namespace Frame
         public static int sNowOfficeID = 0;
         public static int ComputerNum = 0;
         public static string sCurrentWindowName = "";
-        public static string str_NowDatabase_ID_Storehouse = "";
+        /// <summary>本库房 (执行部门) 的ID: 当前门店</summary>
+        public static string str_NowDatabase_ID_Storehouse { get { return iShopID.ToString(); } }
         public static string use_code = "";
         public static string sSoftSource = "";
         public static Rectangle MainFormContent;

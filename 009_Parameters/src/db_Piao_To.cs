@@ -252,41 +252,61 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 调库票及门店名称; cond 为票的条件, str_帐条件 为帐的条件 (可为空): 只取有满足帐条件的帐的票
+        /// 内部调库票 (c: 票, 执行部门ID 为出库门店) 及门店名称; cond 为整个 where 子句, str_日期条件 为票的日期的 where 子句
         /// </summary>
-        public DataSet SelectPiaoInfoByCond(string cond, string str_帐条件)
+        public DataSet SelectPiaoInfoByCond(string cond, string str_日期条件)
         {
-            if (str_帐条件.Trim() == "") return SelectPiaoInfoByCond(cond);
-            return SelectPiaoInfoByCond(cond + " and a.调库票ID in (select 调库票ID from Zhang_To where " + str_帐条件 + ")");
+            string strSql = "select * from (select a.*,a.从门店ID as 执行部门ID,b.名称 as 门店,b.名称 as 出库,d.名称 as 入库 from Piao_To a"
+                + " left join 门店 b on a.从门店ID=b.门店ID left join 门店 d on a.到门店ID=d.门店ID " + str_日期条件 + ") c "
+                + cond + " order by c.日期,c.调库票ID";
+            return dbParam.GetDataSet(strSql);
         }
 
         /// <summary>
-        /// 调库票及其帐、商品信息; cond 为条件
+        /// 内部调库的帐 (S) 及其票 (c)、商品信息; cond 为整个 where 子句
         /// </summary>
         public DataSet selectPiaoZhangByCond(string cond)
         {
-            string strSql = "select a.票号,a.日期,a.从门店ID,a.到门店ID,a.调库方式,a.审核状态,z.*,b.品名,b.规格,b.单位,b.产地 from Zhang_To z"
-                + " inner join Piao_To a on z.调库票ID=a.调库票ID left join [Parameters].[Goods] b on z.商品ID=b.商品ID where " + cond
-                + " order by a.日期,z.调库帐ID";
+            string strSql = "select c.票号,c.日期,c.操作员,c.标记,c.门店,S.*,g.品名,g.输入码,g.生产厂家,g.产地,g.规格,g.单位,g.通用名,g.批准文号,g.剂型,g.是否处方,g.特殊药品类型,g.零售价,"
+                + "f.仓库名称 as 出库,t.仓库名称 as 入库 from Zhang_To S"
+                + " inner join (select a.*,a.从门店ID as 执行部门ID,b.名称 as 门店 from Piao_To a left join 门店 b on a.从门店ID=b.门店ID) c on S.调库票ID=c.调库票ID"
+                + " left join [Parameters].[Goods] g on S.商品ID=g.商品ID left join 销售_仓库 f on S.从仓库ID=f.仓库ID left join 销售_仓库 t on S.到仓库ID=t.仓库ID "
+                + cond + " order by c.日期,S.调库帐ID";
             return dbParam.GetDataSet(strSql);
         }
 
         /// <summary>
-        /// 调入本店的调库票 (品种数_票 为品种数); cond 为票的条件, str_日期条件 为另加的条件
+        /// 外部调拨的票 (调配类型 为调库方式; 出店、入店 为门店名称); 外部调入、调出查询的条件都不带票的别名
+        /// </summary>
+        const string sql_外部调拨票 = "select a.*,a.品种数 as 品种数_票,a.日期 as SystemDate,a.日期 as 调入日期,a.调库方式 as 调配类型,a.票号 as 调库票号,a.审核状态 as 状态,"
+            + "a.操作员 as 出库操作员,a.入库人员 as 入库操作员,a.时间 as 输入时间,a.调拨退货原因 as 退货原因,a.调拨退货原因 as 拒绝接收原因,b.名称 as 出店,b.名称 as 从门店,d.名称 as 入店,d.名称 as 到门店"
+            + " from Piao_To a left join 门店 b on a.从门店ID=b.门店ID left join 门店 d on a.到门店ID=d.门店ID";
+
+        /// <summary>
+        /// 外部调拨的帐及其票、商品、仓库、供应商的名称
+        /// </summary>
+        const string sql_外部调拨帐 = "select z.*,z.调库帐ID as 发货帐ID,z.件数 as sh_件数,p.票号,p.日期,p.日期 as SystemDate,p.调库方式 as 调配类型,p.入库日期,p.审核状态,p.审核状态 as 状态,p.出库复核,p.标记,p.拣货员,"
+            + "f.名称 as 出店,t.名称 as 入店,g.品名,g.品名 as 商品名,g.输入码,g.自编码字段 as 自编码,g.生产厂家,g.产地,g.规格,g.单位,g.通用名,g.批准文号,g.药品分类,g.剂型,g.是否处方,g.特殊药品类型,g.零售价,"
+            + "fc.仓库名称 as 从仓库,tc.仓库名称 as 到仓库,s.名称 as 供应商 from Zhang_To z inner join Piao_To p on z.调库票ID=p.调库票ID"
+            + " left join 门店 f on p.从门店ID=f.门店ID left join 门店 t on p.到门店ID=t.门店ID left join [Parameters].[Goods] g on z.商品ID=g.商品ID"
+            + " left join 销售_仓库 fc on z.从仓库ID=fc.仓库ID left join 销售_仓库 tc on z.到仓库ID=tc.仓库ID left join Supplier s on z.供应商ID=s.供应商ID";
+
+        /// <summary>
+        /// 调入本店的调库票; cond 为以 and 开头的票的条件, str_日期条件 为另加的条件
         /// </summary>
         public DataSet SelectIn_PiaoToInforByCond(string cond, string str_日期条件)
         {
-            string strSql = "select * from (select a.*,a.品种数 as 品种数_票,a.日期 as SystemDate,b.名称 as 从门店 from Piao_To a left join 门店 b on a.从门店ID=b.门店ID) t"
-                + " where " + cond + (str_日期条件.Trim() == "" ? "" : " and " + str_日期条件) + " order by 日期,调库票ID";
+            string strSql = "select * from (" + sql_外部调拨票 + ") t"
+                + " where 1=1 " + cond + (str_日期条件.Trim() == "" ? "" : " and " + str_日期条件) + " order by 日期,调库票ID";
             return dbParam.GetDataSet(strSql);
         }
 
         /// <summary>
-        /// 调入的调库帐及商品信息; cond 为条件
+        /// 调入的调库帐及商品信息 (a 为帐); cond 为条件
         /// </summary>
         public DataSet SelectIn_PiaoToZhangInforByCond(string cond)
         {
-            return selectPiaoZhangByCond(cond);
+            return dbParam.GetDataSet("select * from (" + sql_外部调拨帐 + ") a where " + cond + " order by 日期,调库帐ID");
         }
 
         /// <summary>
@@ -294,7 +314,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectOut_PiaoToInforByCond(string cond, string str_日期条件)
         {
-            string strSql = "select * from (select a.*,a.品种数 as 品种数_票,a.日期 as SystemDate,b.名称 as 到门店 from Piao_To a left join 门店 b on a.到门店ID=b.门店ID) t"
+            string strSql = "select * from (" + sql_外部调拨票 + ") t"
                 + " where " + cond + (str_日期条件.Trim() == "" ? "" : " and " + str_日期条件) + " order by 日期,调库票ID";
             return dbParam.GetDataSet(strSql);
         }
@@ -304,7 +324,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectOut_PiaoTo_ZhangInforBycond(string str_已审核条件, string str_已调出条件)
         {
-            return selectPiaoZhangByCond("((" + str_已审核条件 + ") or (" + str_已调出条件 + "))");
+            return dbParam.GetDataSet("select * from (" + sql_外部调拨帐 + ") a where ((" + str_已审核条件 + ") or (" + str_已调出条件 + ")) order by 日期,调库帐ID");
         }
 
         /// <summary>

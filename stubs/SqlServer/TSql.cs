@@ -239,6 +239,7 @@ namespace SqlServerStandIn
             foreach (var n in list)
                 if (n.Kids != null) n.Kids = Xlate(n.Kids);
             list = StripNames(list);
+            list = DateLiterals(list);
             list = Functions(list);
             list = TopToLimit(list);
             list = SelectAliases(list);
@@ -275,6 +276,18 @@ namespace SqlServerStandIn
                 r.Add(n);
             }
             return r;
+        }
+
+        /// <summary>A 'yyyyMMdd' literal compared with &lt;, &gt;, &lt;= or &gt;= is a date, as SQL Server reads it against a datetime.</summary>
+        static List<Node> DateLiterals(List<Node> l)
+        {
+            for (int i = 1; i < l.Count; i++)
+            {
+                var t = l[i].Tok;
+                if (t == null || t.K != TK.Str || !(l[i - 1].IsOp("<") || l[i - 1].IsOp(">") || l[i - 1].IsOp("<=") || l[i - 1].IsOp(">="))) continue;
+                if (t.T.Length == 8 && t.T.All(char.IsDigit) && Values.TryDate(t.T, out DateTime d)) l[i] = Node.Leaf(TK.Str, Values.FormatDate(d));
+            }
+            return l;
         }
 
         static bool IsHintGroup(Node n) =>
