@@ -1004,7 +1004,13 @@ CREATE TABLE Piao_Out_velvevik (
     [分类汇总_中成药] decimal(18,4) NULL,
     [分类汇总_中草药] decimal(18,4) NULL,
     [医保应用号] nvarchar(200) NULL,
-    [挂起状态] nvarchar(200) NULL
+    [挂起状态] nvarchar(200) NULL,
+    [销售票_方案类型] nvarchar(200) NULL,
+    [销售日期] datetime NULL,
+    [身份证号] nvarchar(200) NULL,
+    [流水号] nvarchar(200) NULL,
+    [票号] nvarchar(200) NULL,
+    [waste] int NULL DEFAULT 0
 )
 GO
 
@@ -2875,6 +2881,51 @@ CREATE TABLE 调库帐 (
     到库库存ID int NULL,
     供应商ID int NULL
 )
+GO
+-- Supplier rebate agreements (Parameters.o_Agreement; db_Agreement writes [协议]): 甲方 is the supplier's
+-- 供应商ID; 状态 is 0 新建, 1 生效, 2 作废, as 协议返利查询 (FrmQ_协议返利查询) filters it. Its list names the
+-- parties from 客户档案, the supplier file.
+CREATE TABLE 协议 (
+    协议ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    约定日期 datetime NULL,
+    乙方 nvarchar(200) NULL,
+    甲方 nvarchar(200) NULL,
+    开始日期 datetime NULL,
+    结束日期 datetime NULL,
+    进货额 decimal(18,4) NULL,
+    已返利 nvarchar(50) NULL,
+    协议条款 nvarchar(1000) NULL,
+    返利日期 datetime NULL,
+    付款方式 nvarchar(50) NULL,
+    返利方式 nvarchar(50) NULL,
+    备注 nvarchar(1000) NULL,
+    实际进货额 decimal(18,4) NULL,
+    状态 int NULL DEFAULT 0
+)
+GO
+CREATE VIEW 客户档案 AS SELECT 供应商ID, 名称 AS 单位名称 FROM Supplier
+GO
+-- 变动库存查询 (FrmQ_变动库存查询, db_NowLib.Select_变动库存查询): the goods that moved in a period. @cond is the
+-- window's whole where clause over 陆_Bill, the goods' moves (sales lines sold, transfer lines out and in, 实际日期
+-- the ticket's date), and the goods' own names; the four shop arguments are the shop chosen ('' for all).
+CREATE PROCEDURE SP_Query_Goods_Move_date @cond nvarchar(4000), @期初 nvarchar(50) = '', @结余 nvarchar(50) = '', @零售 nvarchar(50) = '', @入库 nvarchar(50) = ''
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品 AS 冷藏品, g.自编码字段, g.自定义分类 AS 分类,
+        SUM(陆_Bill.销售量) AS 销售量, SUM(陆_Bill.调出数量) AS 调出数量, SUM(陆_Bill.调入数量) AS 调入数量,
+        (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID' + CASE WHEN @零售 = '' THEN '' ELSE ' AND n.门店ID IN (' + @零售 + ')' END + ') AS 库存量
+    FROM (SELECT p.门店ID, z.商品ID, p.日期 AS 实际日期, z.数量 AS 销售量, 0 AS 调出数量, 0 AS 调入数量 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
+          UNION ALL SELECT p.从门店ID, z.商品ID, p.日期, 0, z.数量, 0 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+          UNION ALL SELECT p.到门店ID, z.商品ID, p.日期, 0, 0, z.数量 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID) 陆_Bill
+    JOIN [Parameters].[Goods] g ON 陆_Bill.商品ID = g.商品ID ' + @cond
+        + CASE WHEN @零售 = '' THEN '' ELSE ' AND 陆_Bill.门店ID IN (' + @零售 + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品, g.自编码字段, g.自定义分类
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
 GO
 -- ===== end of query windows, rows 1-35 =====
 

@@ -37,7 +37,7 @@ namespace Query
         /// </summary>
         private string GetSelectCond()
         {
-            string Where = " where 开始日期 >='" + dtp_日期._BeginDate.ToString("D") + "' and 开始日期 <='" + dtp_日期._EndDate.ToString("D") + "' ";
+            string Where = " 开始日期 >='" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "' and 开始日期 <='" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "' ";
             if (cb_供应商.Checked && txt_供应商.Text.Trim() != "" && _oSupplier != null)
                 Where = Where + " and 甲方 = " + _oSupplier.供应商ID;
             if (cb_协议状态.Text == "" || cb_协议状态.Text == "全部")
@@ -49,7 +49,7 @@ namespace Query
             else if (cb_协议状态.Text == "作废")
                 Where += " and 状态 = 2";
 
-            return Where += ' ' + Query_协议返利.getWhere();
+            return Where += " and " + Query_协议返利.getWhere();
         }
         #endregion
 

@@ -620,8 +620,8 @@ namespace Parameters
         public System.Data.DataSet Select_变动库存查询(string str_cond,string str_门店ID)
         {
             string Sql = "SET ANSI_WARNINGS ON;";
-            Sql += "exec SP_Query_Goods_Move_date  1=1,期初 ,结余 ,零售 ,入库";
-            Sql = Sql.Replace("1=1", str_cond == "" ? "" : str_cond);
+            Sql += "exec SP_Query_Goods_Move_date  '1=1','期初' ,'结余' ,'零售' ,'入库'";
+            Sql = Sql.Replace("1=1", str_cond.Replace("'", "''"));
             Sql = Sql.Replace("期初", str_门店ID == "" ? "" : "" + str_门店ID);
             Sql = Sql.Replace("结余", str_门店ID == "" ? "" : "" + str_门店ID);
             Sql = Sql.Replace("零售", str_门店ID == "" ? "" : "" + str_门店ID);

@@ -176,23 +176,21 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 北京医保结算的销售票: cond 为医保记录的条件, str_票条件 为销售票的条件 (可为空)
+        /// 北京医保结算的销售票: str_Sql 为调用者的整条查询语句 (带 where), str_票条件 为另加的条件 (可为空)
         /// </summary>
-        public DataSet Select_北京医保查询(string cond, string str_票条件)
+        public DataSet Select_北京医保查询(string str_Sql, string str_票条件)
         {
-            string strSql = "select Piao_Out_velvevik.*,销售票.票号 as 销售票号,销售票.日期,销售票.顾客ID,销售票.门店ID from Piao_Out_velvevik"
-                + " inner join 销售票 on Piao_Out_velvevik.销售票ID_历史=销售票.销售票ID where 1=1 " + cond
-                + (str_票条件.Trim() == "" ? "" : " and " + str_票条件) + " order by Piao_Out_velvevik.记录ID desc";
+            string strSql = str_Sql + (str_票条件.Trim() == "" ? "" : " and " + str_票条件) + " order by Piao_Out_velvevik.记录ID desc";
             return dbParam.GetDataSet(strSql);
         }
 
         /// <summary>
-        /// 交易未成功 (挂起) 的医保销售草稿票; cond 以 and 开头
+        /// 交易未成功 (挂起) 的医保销售草稿票; cond 为另加的条件
         /// </summary>
         public DataSet Select_挂起退回(string cond)
         {
             string strSql = "select a.*,b.票号,b.日期,b.顾客ID,b.门店ID,b.销售总额 from Piao_Out_velvevik a inner join Piao_Out_Edit b on a.销售票ID_草稿=b.销售票ID"
-                + " where a.北京医保交易成功=0 " + cond + " order by a.记录ID desc";
+                + " where a.北京医保交易成功=0 and " + cond + " order by a.记录ID desc";
             return dbParam.GetDataSet(strSql);
         }
     }

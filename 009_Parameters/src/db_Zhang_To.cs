@@ -287,15 +287,20 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 请货商品汇总: 请货数量、请货金额 (按最新进价), 及门店的库存数量、库存金额; cond 为请货票的条件
+        /// 请货商品汇总: 请货数量、请货金额 (按最新进价), 及门店的库存数量、库存金额; cond 为以 where 开头的条件,
+        /// 用调用者的名称: 商品请货表 (帐及商品, 助记符 为输入码)、商品请货单 (票)、请货单 (单位编号 为请货门店)
         /// </summary>
         public DataSet Select_请货商品汇总(string cond, int int_门店ID)
         {
-            string strSql = "select a.商品ID,b.品名,b.规格,b.单位,b.产地,sum(a.数量) as 请货数量,sum(a.数量*b.最新进价) as 请货金额,"
-                + "isnull((select sum(n.数量) from NowLib n where n.商品ID=a.商品ID and n.门店ID=@门店ID),0) as 库存数量,"
-                + "isnull((select sum(n.数量*n.实际进价) from NowLib n where n.商品ID=a.商品ID and n.门店ID=@门店ID),0) as 库存金额"
-                + " from Zhang_To_Please a inner join Piao_To_Please c on a.请货票ID=c.请货票ID left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
-                + " where " + cond + " group by a.商品ID,b.品名,b.规格,b.单位,b.产地 order by b.品名";
+            string strSql = "select 商品请货表.商品ID,品名,规格,单位,产地,生产厂家,通用名,剂型,批准文号,商品备注,药品分类,功能分类,零售价,营销分类,最新进价,"
+                + "sum(商品请货表.数量) as 请货数量,sum(商品请货表.数量*最新进价) as 请货金额,"
+                + "isnull((select sum(n.数量) from NowLib n where n.商品ID=商品请货表.商品ID and n.门店ID=@门店ID),0) as 库存数量,"
+                + "isnull((select sum(n.数量*n.实际进价) from NowLib n where n.商品ID=商品请货表.商品ID and n.门店ID=@门店ID),0) as 库存金额"
+                + " from (select a.*,b.品名,b.规格,b.单位,b.产地,b.生产厂家,b.通用名,b.剂型,b.批准文号,b.商品备注,b.药品分类,b.功能分类,b.零售价,b.自定义分类 as 营销分类,b.最新进价,b.输入码 as 助记符"
+                + " from Zhang_To_Please a left join [Parameters].[Goods] b on a.商品ID=b.商品ID) 商品请货表"
+                + " inner join Piao_To_Please 商品请货单 on 商品请货表.请货票ID=商品请货单.请货票ID"
+                + " inner join (select 请货票ID,从门店ID as 单位编号 from Piao_To_Please) 请货单 on 请货单.请货票ID=商品请货单.请货票ID "
+                + cond + " group by 商品请货表.商品ID,品名,规格,单位,产地,生产厂家,通用名,剂型,批准文号,商品备注,药品分类,功能分类,零售价,营销分类,最新进价 order by 品名";
             return dbParam.GetDataSet(strSql, new SqlParameter("@门店ID", int_门店ID));
         }
     }
