@@ -2927,6 +2927,21 @@ BEGIN
     EXEC(@sql)
 END
 GO
+-- 总公司发展.dbo.经营库存_汇总表, the head office's stock summary per goods and shop, which 商品库存分布表
+-- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since.
+CREATE VIEW 总公司发展.dbo.经营库存_汇总表 AS
+SELECT 商品ID, 门店ID, 数量 AS 事前库存数, 0 AS 采购入库数, 0 AS 报溢数, 0 AS 批发销售数, 0 AS 报损数, 0 AS 直调出库数,
+    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数
+FROM NowLib
+GO
+-- Its chart (db_NowLib.get_商品库存分布表): the goods' stock in each shop, 名称 the shop and 销售金额 the quantity.
+CREATE PROCEDURE SP_GetStoreLibData @商品ID int
+AS
+BEGIN
+    SELECT s.名称, ISNULL(SUM(n.数量), 0) AS 销售金额 FROM 门店 s LEFT JOIN NowLib n ON n.门店ID = s.门店ID AND n.商品ID = @商品ID
+    GROUP BY s.门店ID, s.名称 ORDER BY s.门店ID
+END
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====

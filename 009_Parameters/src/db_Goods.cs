@@ -962,8 +962,8 @@ Where 强制查询条件
         public DataSet Select_商品库存分布表(string cond)
         {
             string sql = @"
-Select 商品di,门店ID,isnull(sum(事前库存数)+sum(采购入库数)+sum(报溢数)-sum(批发销售数)-sum(报损数)-sum(直调出库数)+sum(分拆数)+sum(调整数)-sum(采购退货数)-sum(启用药监码销售数)-sum(挂起取处方数),0) 库存 From [总公司发展].[dbo].[经营库存_汇总表]
- " + cond;
+Select 商品ID,门店ID,isnull(sum(事前库存数)+sum(采购入库数)+sum(报溢数)-sum(批发销售数)-sum(报损数)-sum(直调出库数)+sum(分拆数)+sum(调整数)-sum(采购退货数)-sum(启用药监码销售数)-sum(挂起取处方数),0) 库存 From [总公司发展].[dbo].[经营库存_汇总表]
+ " + cond + " group by 商品ID,门店ID";
 
             
             return dbFunction.GetDataSet(sql);

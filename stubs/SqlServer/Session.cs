@@ -542,6 +542,8 @@ namespace SqlServerStandIn
                 case "RESTORE": Restore(n); return;
                 case "KILL": case "DBCC": case "CHECKPOINT": case "WAITFOR": case "GRANT": return;
                 default:
+                    // A batch may open with a procedure's name alone: it runs as EXEC name ...
+                    if (n[0].IsName) { n.Insert(0, Node.Leaf(TK.Word, "EXEC")); Execute(n); return; }
                     throw new SqlError(102, "Incorrect syntax near '" + n[0] + "'.", 15);
             }
         }
