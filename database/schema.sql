@@ -2942,6 +2942,48 @@ BEGIN
     GROUP BY s.门店ID, s.名称 ORDER BY s.门店ID
 END
 GO
+-- 存销比查询 (FrmQ_存销比查询, db_NowLib.get_存销比查询): each goods' sales in a period against its stock. @cond is the
+-- window's where clause over XSDJMX, the sales lines (DJTYPE LSD retail, XSD wholesale; ChangliangDate the ticket's
+-- date), and the goods' names; @门店ID the shop chosen (NULL for all).
+CREATE PROCEDURE SP_Query_doctorsmartquery @cond nvarchar(4000), @门店ID nvarchar(50) = NULL
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类 AS 营销分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, SUM(XSDJMX.数量) AS 销售数量, k.库存数量, k.库存数量 AS 库存,
+        CASE WHEN SUM(XSDJMX.数量) = 0 THEN NULL ELSE k.库存数量 / SUM(XSDJMX.数量) END AS 存销比
+    FROM (SELECT z.商品ID, z.数量, p.门店ID, p.日期 AS ChangliangDate, CASE WHEN p.批发or零售 = ''批发'' THEN ''XSD'' ELSE ''LSD'' END AS DJTYPE
+          FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID) XSDJMX
+    JOIN [Parameters].[Goods] g ON XSDJMX.商品ID = g.商品ID
+    LEFT JOIN (SELECT 商品ID, SUM(数量) AS 库存数量 FROM NowLib' + CASE WHEN @门店ID IS NULL THEN '' ELSE ' WHERE 门店ID IN (' + @门店ID + ')' END + ' GROUP BY 商品ID) k ON k.商品ID = g.商品ID
+    ' + @cond + CASE WHEN @门店ID IS NULL THEN '' ELSE ' AND XSDJMX.门店ID IN (' + @门店ID + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, k.库存数量
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
+GO
+-- 库存不足预警 (FrmQ_库存不足预警, db_NowLib.Select库存预警查询): each goods' stock against its low limit (预警下限), with
+-- its daily sales over the 30 days @开始日期 to @结束日期 and the days the stock lasts. @cond is the window's where clause
+-- over the goods (a输入码 their input code), @数量条件 a where clause over the result (预警数量: how far below the limit).
+CREATE PROCEDURE SP_Look_Middle_Special_Warning @cond nvarchar(4000), @数量条件 nvarchar(4000), @开始日期 datetime, @结束日期 datetime
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT * FROM (SELECT a.*, CASE WHEN a.库存数量 < a.预警下限 THEN a.预警下限 - a.库存数量 ELSE 0 END AS 预警数量,
+            CASE WHEN a.日均销售 = 0 THEN NULL ELSE a.库存数量 / a.日均销售 END AS 可销天数
+        FROM (SELECT g.*, g.输入码 AS a输入码, g.自定义分类 AS 分类,
+                (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID) AS 库存数量,
+                (SELECT ISNULL(SUM(z.数量), 0) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID
+                    AND p.日期 >= ''' + CONVERT(varchar(10), @开始日期, 120) + ''' AND p.日期 < ''' + CONVERT(varchar(10), DATEADD(day, 1, @结束日期), 120) + ''') / 30.0 AS 日均销售
+            FROM [Parameters].[Goods] g) a ' + @cond + ') b ' + @数量条件 + ' ORDER BY 品名'
+    EXEC(@sql)
+END
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====

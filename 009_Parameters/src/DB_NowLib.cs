@@ -1065,11 +1065,11 @@ namespace Parameters
         public System.Data.DataSet Select库存预警查询(string cond, string cond_数量条件)
         {
             string Date_离当前日期小于30天 = "'" + "" + global_Set.Database_Date.AddDays(-30).ToString("yyyy-MM-dd") + "" + "'";
-            Date_离当前日期小于30天 = Date_离当前日期小于30天 + " AND " + "'" + "" + global_Set.Database_Date.ToString("yyyy-MM-dd") + "" + "'";
+            Date_离当前日期小于30天 = Date_离当前日期小于30天 + "," + "'" + "" + global_Set.Database_Date.ToString("yyyy-MM-dd") + "" + "'";
 
-            string Sql = "EXEC SP_Look_Middle_Special_Warning @cond,@数量条件 @Date";
-            Sql = Sql.Replace("cond", cond);
-            Sql = Sql.Replace("@数量条件", cond_数量条件);
+            string Sql = "EXEC SP_Look_Middle_Special_Warning 'cond','@数量条件', @Date";
+            Sql = Sql.Replace("cond", cond.Replace("'", "''"));
+            Sql = Sql.Replace("@数量条件", cond_数量条件.Replace("'", "''"));
             Sql = Sql.Replace("@Date", Date_离当前日期小于30天);
 
             return dbFunction.GetDataSet(Sql);
@@ -1445,9 +1445,9 @@ namespace Parameters
         /// <returns></returns>
         public System.Data.DataSet get_存销比查询(string cond, string str_门店ID)
         {
-            string Sql = @"exec SP_Query_doctorsmartquery cond,@门店ID";
+            string Sql = @"exec SP_Query_doctorsmartquery 'cond',@门店ID";
             Sql = Sql.Replace("@门店ID", str_门店ID == "" ? "NULL" : "" + str_门店ID);
-            Sql = Sql.Replace("cond", " " + cond);
+            Sql = Sql.Replace("cond", " " + cond.Replace("'", "''"));
 
             return dbFunction.GetDataSet(Sql);
         }
