@@ -29,14 +29,14 @@ namespace Query
         }
         private void refresh_考勤查询() 
         {
-            string cond_Str = "select * from t_基础_考勤明细表 where date_Format(考勤时间,'%Y-%m-%d')>= " 
-                + "date_format('" + dtp_考勤日期._BeginDate.ToString("yyyy-MM-dd") + "','%Y-%m-%d')" + 
-                " and date_format(考勤时间,'%Y-%m-%d') <= date_format('" + dtp_考勤日期._EndDate.ToString("yyyy-MM-dd") +
-                "','%Y-%m-%d')";
+            string cond_Str = " and convert(varchar(10),考勤时间,120)>= " 
+                + "'" + dtp_考勤日期._BeginDate.ToString("yyyy-MM-dd") + "'" + 
+                " and convert(varchar(10),考勤时间,120) <= '" + dtp_考勤日期._EndDate.ToString("yyyy-MM-dd") +
+                "'";
             if (Frame.global_Set.is_连锁版)
                 if (btn_shop._GetStrcond != "")
                     cond_Str = cond_Str + " and " + btn_shop.GetStrcond;     
-             cond_Str = cond_Str+ " " + Query_考勤查询.getWhere(); 
+             cond_Str = cond_Str+ " and " + Query_考勤查询.getWhere(); 
             System.Data.DataSet ds = new Parameters.db_KaoQin().Selec_考勤信息(cond_Str);
             if (ds != null)
             {
