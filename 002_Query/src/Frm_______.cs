@@ -85,7 +85,7 @@ namespace Query
             }
             // The order is fixed: every filter above goes ahead of " WHERE 1=1 ", and only the
             // conditions from Query_停售商品 follow it.
-            strcond += " WHERE 1=1 " + Query_停售商品.getWhere();
+            strcond += " WHERE 1=1 and " + Query_停售商品.getWhere();
             return strcond;
         }
 

@@ -991,23 +991,13 @@ namespace Parameters
         /// <returns></returns>
         public System.Data.DataSet SelectByCond_停售商品(string str_cond)
         {
-            string Sql = "";
-            if (!global_Set.is_连锁版)
-            {
-                Sql = "SELECT distinct g.商品编码, g.商品名称 as 名称, g.拼音码, g.英文名,g.简名, g.规格, g.包装, 包装不区分大小写, g.批准文号, 单位编码,";
-                Sql += " 单位不区分大小写名称 as 单位名称, 单位重量, 含量, 生产企业, 生产地址,g.产地, 转换系数, 出价 as 零售价, 商品名称 AS 通用名, 采购税点, 中药规格,p.剂型编码,p.剂型名称 ";
-                Sql += " FROM SellingPriceTable as p";
-                Sql += " left join p_goods g on g.商品ID = p.商品ID ";
-                Sql += " WHERE cond";
-            }
-            else
-            {
-                Sql = "SELECT distinct g.商品编码, g.商品名称 as 名称,  g.拼音码, g.英文名,g.简名, g.规格, g.包装, g.批准文号, g.单位编码,";
-                Sql += "g.单位不区分大小写名称 as 单位名称, g.单位重量, g.含量, g.生产企业,g.生产地址,g.产地, g.出价 as 零售价, g.商品名称 as 通用名, g.采购税点, g.中药规格,s.剂型编码,s.剂型名称 ";
-                Sql += " FROM SellingPriceTable as s";
-                Sql += " left join p_goods as g on g.商品ID=s.商品ID";
-                Sql += " WHERE cond";
-            }
+            // The caller's condition names the stock 库存 and the goods 商品 and goes on from the join (its own
+            // WHERE 1=1 follows): 停用 is the goods' 暂停使用 (是), 拼音码 their input code; nothing disables goods.
+            string Sql = "SELECT 库存.*, 商品.品名, 商品.通用名, 商品.生产厂家, 商品.产地, 商品.规格, 商品.单位, 商品.剂型, 商品.条码, 商品.零售价,";
+            Sql += " 库存.显示进价 AS 进价, 库存.数量 * 库存.显示进价 AS 金额, 库存.数量 * 商品.零售价 AS 零售金额, l.仓库名称, s.名称 AS 门店";
+            Sql += " FROM NowLib 库存 LEFT JOIN 销售_仓库 l ON l.仓库ID = 库存.仓库ID LEFT JOIN 门店 s ON s.门店ID = 库存.门店ID";
+            Sql += " JOIN (SELECT g.*, CASE WHEN g.暂停使用 = N'是' THEN 1 ELSE 0 END AS 停用, 0 AS 禁用, g.输入码 AS 拼音码 FROM [Parameters].[Goods] g) 商品";
+            Sql += " ON 商品.商品ID = 库存.商品ID cond";
             Sql = Sql.Replace("cond", str_cond);
 
             return dbFunction.GetDataSet(Sql);
