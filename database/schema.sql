@@ -2984,6 +2984,61 @@ BEGIN
     EXEC(@sql)
 END
 GO
+-- Commission per goods and shop (Parameters.o_TiCheng_Setting; db_TiCheng_Setting writes [提成设置], Common's
+-- goods commission dialog sets it): 百分比提成 a percentage of the sale, 单品提成 an amount per unit sold.
+CREATE TABLE 提成设置 (
+    商品ID int NULL,
+    门店ID int NULL,
+    分组ID int NULL,
+    百分比提成 decimal(18,4) NULL,
+    单品提成 decimal(18,4) NULL,
+    提成业务员 nvarchar(200) NULL,
+    备注 nvarchar(500) NULL,
+    序号 int NULL
+)
+GO
+-- The salesmen's commission on each sales line, as 业务员按单品提成报表 (FrmQ_业务员按单品提成报表) and its source
+-- lines (FrmQ_业务员提成来源明细) read it: 营业员/业务员 the ticket's salesman, 业务日期 its date, 配送类型 0 (a
+-- sale, not a delivery); the goods' commission (提成设置) and their discount category (折扣分类ID, a contracts row
+-- with its 提成比例 of the sale and 利润百分比提成 of the profit).
+CREATE VIEW v_业务员提成 AS
+SELECT z.销售帐ID, z.销售票ID, z.商品ID, p.门店ID, d.名称 AS 门店, p.票号, p.日期, p.日期 AS 业务日期, p.业务员, p.业务员 AS 营业员,
+    0 AS 配送类型, g.品名, g.产地, g.生产厂家, g.规格, g.单位, g.剂型, z.数量, z.实际售价, z.实收金额 AS 金额, z.成本金额, z.利润,
+    ISNULL(t.百分比提成, 0) AS 百分比提成, ISNULL(t.单品提成, 0) AS 单品提成,
+    ISNULL(z.实收金额, 0) * ISNULL(t.百分比提成, 0) / 100 AS 百分比提成金额, ISNULL(z.数量, 0) * ISNULL(t.单品提成, 0) AS 单品提成金额,
+    g.折扣分类ID, ISNULL(g.折扣分类ID, 0) AS 营销分类ID, c.名称 AS 营销分类, ISNULL(c.提成比例, 0) AS 提成比例,
+    ISNULL(z.实收金额, 0) * ISNULL(c.提成比例, 0) AS 提成金额, ISNULL(c.利润百分比提成, 0) AS 利润百分比提成比例,
+    ISNULL(z.利润, 0) * ISNULL(c.利润百分比提成, 0) AS 利润百分比提成金额
+FROM Zhang_Out z
+JOIN 销售票 p ON z.销售票ID = p.销售票ID
+LEFT JOIN 门店 d ON d.门店ID = p.门店ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+LEFT JOIN 提成设置 t ON t.商品ID = z.商品ID AND t.门店ID = p.门店ID
+LEFT JOIN contracts c ON c.MainID = g.折扣分类ID
+GO
+-- Their statements (db_Piao_Out): [cond] is the window's " where ..." clause, [cond_万能] its query control's
+-- condition; per salesman (and per shop: db_Piao_Out takes 周期提成.门店ID out for the all-shops tab), per salesman
+-- and discount category, and the source lines of a single-goods (单品提成) or category (业务员利润提成) figure.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员提成查询_明细',
+N'SELECT 周期提成.门店ID,MAX(周期提成.门店) AS 门店, 周期提成.业务员, SUM(周期提成.百分比提成金额) AS 百分比提成金额,
+    SUM(周期提成.单品提成金额) AS 单品提成金额, SUM(周期提成.百分比提成金额 + 周期提成.单品提成金额) AS 总金额
+FROM v_业务员提成 周期提成 [cond] and [cond_万能]
+GROUP BY 周期提成.业务员,周期提成.门店ID ORDER BY 周期提成.业务员')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员折扣分类情况',
+N'SELECT 门店ID, MAX(门店) AS 门店, 业务员, 折扣分类ID, 营销分类, SUM(金额) AS 销售额, SUM(成本金额) AS 成本额, SUM(利润) AS 利润,
+    CASE WHEN SUM(金额) = 0 THEN 0 ELSE SUM(利润) / SUM(金额) END AS 售价利润率,
+    CASE WHEN SUM(成本金额) = 0 THEN 0 ELSE SUM(利润) / SUM(成本金额) END AS 成本利润率,
+    提成比例, SUM(提成金额) AS 提成金额, 利润百分比提成比例, SUM(利润百分比提成金额) AS 利润百分比提成金额
+FROM v_业务员提成 [cond] and [cond_万能]
+GROUP BY 门店ID, 业务员, 折扣分类ID, 营销分类, 提成比例, 利润百分比提成比例 ORDER BY 业务员, 营销分类')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_收货价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_差价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====

@@ -153,7 +153,7 @@ namespace Query
 
             FrmQ_业务员提成来源明细 fm = new FrmQ_业务员提成来源明细();
 
-            fm._str_提成类别 = "销售单品";
+            fm._str_提成类别 = "单品提成";
 
             // Doubling each single quote keeps a name containing an apostrophe inside the SQL
             // literal.
@@ -246,8 +246,8 @@ namespace Query
 
 
             FrmQ_业务员提成来源明细 fm = new FrmQ_业务员提成来源明细();
-            fm._str_提成类别 = "销售折扣";
-            fm._str_查询条件 = this.GetCond() + " and 营业员='" + this.dgv_折扣分类报表.CurrentRow.Cells["业务员_折扣分类"].Value.ToString().Replace("'", "''")
+            fm._str_提成类别 = "业务员利润提成";
+            fm._str_查询条件 = this.GetCond() + " and 营业员='" + this.dgv_折扣分类报表.CurrentRow.Cells["业务员_折扣分类"].Value.ToString().Replace("'", "''") + "'"
                 + " and ISNULL(折扣分类ID,1)=" + this.dgv_折扣分类报表.CurrentRow.Cells["折扣分类ID"].Value.ToString();
             fm.ShowDialog();
         }
@@ -319,7 +319,7 @@ namespace Query
                 return;
             FrmQ_业务员提成来源明细 fm = new FrmQ_业务员提成来源明细();
 
-            fm._str_提成类别 = "销售单品";
+            fm._str_提成类别 = "单品提成";
 
             fm._str_查询条件 = this.Get_门店单品查询条件() + " and 营业员='" + this.dgv_门店单品提成.CurrentRow.Cells["业务员_门店单品提成"].Value.ToString().Replace("'", "''") + "'";
             fm.ShowDialog();
@@ -377,8 +377,8 @@ namespace Query
 
 
             FrmQ_业务员提成来源明细 fm = new FrmQ_业务员提成来源明细();
-            fm._str_提成类别 = "销售折扣";
-            fm._str_查询条件 = this.GetCond_按门店() + " and 营业员='" + this.dgv_折扣分类报表_按门店.CurrentRow.Cells["业务员_营销分类按门店"].Value.ToString().Replace("'", "''")
+            fm._str_提成类别 = "业务员利润提成";
+            fm._str_查询条件 = this.GetCond_按门店() + " and 营业员='" + this.dgv_折扣分类报表_按门店.CurrentRow.Cells["业务员_营销分类按门店"].Value.ToString().Replace("'", "''") + "'"
                 + " and ISNULL(折扣分类ID,1)=" + this.dgv_折扣分类报表_按门店.CurrentRow.Cells["折扣分类ID_营销分类按门店"].Value.ToString();
 
             // Only this detail view passes the row's store ID to the source-detail form.

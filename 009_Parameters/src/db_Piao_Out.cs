@@ -454,12 +454,12 @@ namespace Parameters
             string sql = "";
 
 
-            if (str_提成类别 == "收货价提成")
+            if (str_提成类别 == "单品提成")
             {
                 sql = Frame.BillFunction.getSql("销售出库票管理", "查询销售信息_业务员提成_收货价提成_提成明细");
             }
 
-            if (str_提成类别 == "差价提成")
+            if (str_提成类别 == "业务员利润提成")
             {
                 sql = Frame.BillFunction.getSql("销售出库票管理", "查询销售信息_业务员提成_差价提成_提成明细");
                 if (str_门店ID != "")
