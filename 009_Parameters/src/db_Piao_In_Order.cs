@@ -474,6 +474,7 @@ left join StorageIn_Head B on A.订单票ID=B.入库票ID WHERE A.订单票ID=10
 			string sql= @"select 
 订单票ID as 合同ID
 ,订单票ID as 入库票ID
+,订单票ID
 ,批发or零售
 ,门店ID
 ,票号

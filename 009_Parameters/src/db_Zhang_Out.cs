@@ -214,9 +214,10 @@ namespace Parameters
         /// </summary>
         public DataSet query_会员查询报表(string cond)
         {
-            string strSql = "select c.日期,c.票号,d.顾客名称,b.品名,b.规格,a.数量,a.成本金额,a.实收金额 as 销售金额,c.本次积分 as 积分变动"
-                + " from Zhang_Out a inner join 销售票 c on a.销售票ID=c.销售票ID inner join Customer_L d on c.顾客ID=d.顾客ID"
-                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by c.日期";
+            // cond starts with and and names the member's tickets views (票或积分ID the sales ticket)
+            string strSql = "select * from (select c.销售票ID as 票或积分ID,c.顾客ID,c.门店ID,c.日期,N'销售单' as 消费类型,s.名称 as 门店,c.本次积分 as 积分变动,"
+                + "c.成本金额,c.销售总额 as 销售金额,(select sum(z.数量) from Zhang_Out z where z.销售票ID=c.销售票ID) as 数量,c.操作员,c.备注"
+                + " from 销售票 c left join 门店 s on c.门店ID=s.门店ID) views where 1=1 " + cond + " order by 日期";
             return dbParam.GetDataSet(strSql);
         }
     }
