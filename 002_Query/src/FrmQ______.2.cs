@@ -37,7 +37,7 @@ namespace Query
         {
             // Only the date part goes into the range and BETWEEN includes both ends, so with both
             // ends on the same day the query covers that single day.
-            string strCondition = " 购买时间 between '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "' ";
+            string strCondition = " and 购买时间 between '" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "' ";
 
             if (chk_顾客.Checked && txt_顾客.Text.Trim() != "")
             {

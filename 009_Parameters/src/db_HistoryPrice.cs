@@ -12,7 +12,7 @@ namespace Parameters
         public System.Data.DataSet SelectPrice_LByCond(string cond)
         {
             string sql = @"Select ph.*,pi.商品名称,custinfo.名称,custinfo.自编码 From 历史售价 ph left join 商品信息 pi
-                On ph.批发or零售=10 and ph.商品ID=pi.商品ID left join 客户供应商信息 custinfo On ph.顾客ID=custinfo.客户ID Where 1=1 [COND]";
+                On ph.批发or零售='批发' and ph.商品ID=pi.商品ID left join 客户供应商信息 custinfo On ph.顾客ID=custinfo.客户ID Where 1=1 [COND]";
             sql = sql.Replace("[COND]", cond);
             return dbFunction.GetDataSet(sql);
         }
@@ -22,7 +22,7 @@ namespace Parameters
         public System.Data.DataSet SelectPrice_PByCond(string cond)
         {
             string sql = @"Select ph.*,pi.商品名称,custinfo.名称,custinfo.自编码 From 历史售价 ph left join 商品信息 pi
-                On ph.批发or零售=20 and ph.商品ID=pi.商品ID left join 客户供应商信息 custinfo On ph.顾客ID=custinfo.客户ID Where 1=1 [COND]";
+                On ph.批发or零售='零售' and ph.商品ID=pi.商品ID left join 客户供应商信息 custinfo On ph.顾客ID=custinfo.客户ID Where 1=1 [COND]";
             sql = sql.Replace("[COND]", cond);
             return dbFunction.GetDataSet(sql);
         }
