@@ -41,6 +41,16 @@ namespace Pharmacy.Tests
             db.ExecuteSQL("delete from Zhang_Out where 商品ID in " + goods, Tag());
             db.ExecuteSQL("delete from 订单进货账 where 商品ID in " + goods, Tag());
             db.ExecuteSQL("delete from 销售票 where 票号 like @tag", Tag());
+            foreach (string t in new[] { "Zhang_To", "调库帐", "历史售价", "提成设置", "Zhang_To_Please" })
+                db.ExecuteSQL("delete from " + t + " where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from Piao_Out_velvevik where 销售票ID_草稿 in (select 销售票ID from Piao_Out_Edit where 票号 like @tag)", Tag());
+            foreach (string t in new[] { "Piao_To", "Piao_To_Edit", "Piao_To_Please", "Piao_Out_Edit" })
+                db.ExecuteSQL("delete from " + t + " where 票号 like @tag", Tag());
+            db.ExecuteSQL("delete from 门店 where 名称 like @tag", Tag());
+            db.ExecuteSQL("delete from 销售_仓库 where 仓库名称 like @tag", Tag());
+            db.ExecuteSQL("delete from 协议 where 协议条款 like @tag", Tag());
+            db.ExecuteSQL("delete from Customer where 顾客名称 like @tag", Tag());
+            db.ExecuteSQL("delete from Customer_L where 顾客名称 like @tag", Tag());
             db.ExecuteSQL("delete from Piao_In where 票号 like @tag", Tag());
             db.ExecuteSQL("delete from 票入库单 where 票号 like @tag", Tag());
             db.ExecuteSQL("delete from [Parameters].[Goods] where 品名 like @tag", Tag());
@@ -60,12 +70,26 @@ namespace Pharmacy.Tests
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
         }
 
+        /// <summary>The texts of the message boxes the windows showed (each closed at once).</summary>
+        readonly System.Collections.Generic.List<string> _messages = new System.Collections.Generic.List<string>();
+
         /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
-        static void Open(Form frm, Action check)
+        void Open(Form frm, Action check)
         {
             Exception failure = null;
             ThreadExceptionEventHandler h = (s, e) => failure = failure ?? e.Exception;
             Application.ThreadException += h;
+            // Mono's message box is a form holding its text: close it as a user would, keeping the text
+            System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 100 };
+            boxes.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null) { _messages.Add(Convert.ToString(text.GetValue(f))); f.Close(); }
+                }
+            };
+            boxes.Start();
             try
             {
                 frm.Show();
@@ -76,6 +100,7 @@ namespace Pharmacy.Tests
             }
             finally
             {
+                boxes.Dispose();
                 Application.ThreadException -= h;
                 frm.Close();
                 frm.Dispose();
@@ -271,6 +296,342 @@ namespace Pharmacy.Tests
                 state.SelectedItem = "未审核";
                 Call(frm, "RefreshData_Piao");
                 Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["票号"].Value) == "DD" + _tag);
+            });
+        }
+
+        /// <summary>The values a grid shows under a field of its data (the column bound to it).</summary>
+        static string[] Column(DataGridView grid, string field)
+        {
+            int i = grid.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == field).Index;
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[i].Value)).ToArray();
+        }
+
+        /// <summary>Sets every date range of the window from a month back to tomorrow (the windows' end day is a date at midnight).</summary>
+        static void Dates(Form frm)
+        {
+            foreach (FieldInfo f in frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                if (f.GetValue(frm) is Common.DateInterval d) { d._BeginDate = DateTime.Today.AddMonths(-1); d._EndDate = DateTime.Today.AddDays(1); }
+        }
+
+        /// <summary>A wholesale sale by a salesman to a customer, audited as the sales window does: it takes its lines from stock.</summary>
+        int Sale(int customer, params (int goods, decimal qty, decimal price)[] lines)
+        {
+            Type_Shop shop = global_Set.ShopType;
+            global_Set.ShopType = Type_Shop.批发;
+            try
+            {
+                o_Piao_Out_Edit p = new o_Piao_Out_Edit();
+                p.门店ID = 1;
+                p.顾客ID = customer;
+                p.批发or零售 = "批发";
+                p.出库方式 = PiaoType_销售.销售.ToString();
+                p.票号 = "PF" + _tag;
+                p.业务员 = "管理员";
+                p.日期 = p.时间 = DateTime.Now;
+                p.销售总额 = p.欠款金额 = lines.Sum(l => l.qty * l.price);
+                p.审核状态 = PiaoState.草稿.ToString();
+                int pid = 0;
+                Assert.True(biz_Piao_Out_Edit.Add(p, ref pid), db.sErrMsg);
+                p.销售票ID = pid;
+                foreach (var l in lines)
+                {
+                    o_NowLib lib = biz_NowLib.Query_oByCond(" where 商品ID=" + l.goods);
+                    o_Zhang_Out_Edit z = new o_Zhang_Out_Edit();
+                    z.销售票ID = pid;
+                    z.商品ID = l.goods;
+                    z.库存ID = lib.库存ID;
+                    z.仓库ID = lib.仓库ID;
+                    z.批号 = lib.批号;
+                    z.数量 = l.qty;
+                    z.实际售价 = l.price;
+                    z.实收金额 = l.qty * l.price;
+                    Assert.True(biz_Zhang_Out_Edit.Add(z), db.sErrMsg);
+                }
+                int id;
+                Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(p, 0, out id, null, null));
+                return id;
+            }
+            finally
+            {
+                global_Set.ShopType = shop;
+            }
+        }
+
+        /// <summary>A transfer slip of one stock line, audited as an internal (same shop) or outgoing transfer.</summary>
+        void Transfer(string kind, int toShop, int toLib, int goods, decimal qty)
+        {
+            o_NowLib lib = biz_NowLib.Query_oByCond(" where 商品ID=" + goods);
+            o_Piao_To_Edit t = new o_Piao_To_Edit();
+            t.从门店ID = 1;
+            t.到门店ID = toShop;
+            t.票号 = "DK" + kind + _tag;
+            t.调库方式 = kind;
+            t.操作员 = "管理员";
+            t.审核状态 = PiaoState.草稿.ToString();
+            t.品种数 = 1;
+            t.调库金额 = qty * lib.实际进价;
+            int tid = 0;
+            Assert.True(biz_Piao_To_Edit.Add(t, ref tid), db.sErrMsg);
+            t.调库票ID = tid;
+            o_Zhang_To_Edit z = new o_Zhang_To_Edit();
+            z.调库票ID = tid;
+            z.商品ID = goods;
+            z.库存ID = lib.库存ID;
+            z.从仓库ID = lib.仓库ID;
+            z.到仓库ID = z.临时仓库ID = toLib;
+            z.数量 = qty;
+            z.进价 = lib.实际进价;
+            z.金额 = t.调库金额;
+            z.批号 = lib.批号;
+            Assert.True(biz_Zhang_To_Edit.Add(z), db.sErrMsg);
+            db.BeginTransaction();
+            try
+            {
+                int id;
+                if (toShop == 1) biz_Piao_To_Edit.do_内部调拨_throwException(t, out id);
+                else biz_Piao_To_Edit.do_外部调拨_调出_throwException(t, out id, false);
+                db.Commit();
+            }
+            catch (Exception ex)
+            {
+                db.RollBack(ex);
+                throw;
+            }
+        }
+
+        [Fact]
+        public void Transfer_queries_list_the_internal_and_outgoing_transfers_and_the_shops_requests()
+        {
+            int sup = NewSupplier();
+            int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("维生素C片", 3.5m);
+            StockIn(sup, (a, 50m, 5m, DateTime.Today.AddDays(300)), (b, 50m, 2m, DateTime.Today.AddDays(300)));
+            o_Shop shop = new o_Shop();
+            shop.名称 = "二分店" + _tag;
+            int shop2 = 0;
+            Assert.True(new db_Shop().Insert(shop, ref shop2), db.sErrMsg);
+            o_Lib store = new o_Lib();
+            store.门店ID = 1;
+            store.仓库名称 = "二号库" + _tag;
+            int lib2 = 0;
+            Assert.True(new db_Lib().Insert(store, ref lib2), db.sErrMsg);
+            Transfer("内部调拨", 1, lib2, a, 3m);
+            Transfer("门店调库", shop2, lib2, b, 4m);
+            o_Piao_To_Please q = new o_Piao_To_Please();
+            q.从门店ID = 1;
+            q.到门店ID = shop2;
+            q.票号 = "QH" + _tag;
+            q.日期 = DateTime.Now;
+            int qid = 0;
+            Assert.True(biz_Piao_To_Please.Add(q, ref qid), db.sErrMsg);
+            o_Zhang_To_Please ql = new o_Zhang_To_Please();
+            ql.请货票ID = qid;
+            ql.商品ID = a;
+            ql.数量 = 10m;
+            Assert.True(biz_Zhang_To_Please.Add(ql), db.sErrMsg);
+
+            FrmQ_内部调库查询 inner = new FrmQ_内部调库查询();
+            Open(inner, () =>
+            {
+                Dates(inner);
+                Call(inner, "RefreshData_Piao");
+                Call(inner, "RefreshData_AllMingXi");
+                Assert.Contains("DK内部调拨" + _tag, Column(Find<DataGridView>(inner, "dgv_票"), "票号"));
+                Assert.Contains("阿莫西林胶囊" + _tag, Column(Find<DataGridView>(inner, "dgv_全部明细"), "品名"));
+            });
+            // The incoming and outgoing queries stop at the shop lookup (db_Shop.SelectByID is hidden), then list on query.
+            FrmQ_外部调入查询 incoming = new FrmQ_外部调入查询();
+            Open(incoming, () =>
+            {
+                Dates(incoming);
+                Call(incoming, "RefreshData_Piao");
+                Call(incoming, "RefreshData_AllMingXi");
+                Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
+                Assert.DoesNotContain("DK内部调拨" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
+            });
+            Assert.Contains("门店信息有误！", _messages);
+            FrmQ_外部调出查询 outgoing = new FrmQ_外部调出查询();
+            Open(outgoing, () =>
+            {
+                Dates(outgoing);
+                Call(outgoing, "RefreshData_Piao");
+                Call(outgoing, "RefreshData_AllMingXi");
+                Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(outgoing, "dgv_票"), "调库票号"));
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(outgoing, "dgv_全部明细"), "品名"));
+            });
+            FrmQ_外部调出_请货商品汇总 requests = new FrmQ_外部调出_请货商品汇总();
+            Open(requests, () =>
+            {
+                Dates(requests);
+                Call(requests, "RefreshData");
+                DataGridView grid = Find<DataGridView>(requests, "dgv_Main");
+                int row = Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag);
+                Assert.Equal(10m, Convert.ToDecimal(Column(grid, "请货数量")[row]));
+                Assert.Equal(50m, Convert.ToDecimal(Column(grid, "库存数量")[row]));
+            });
+        }
+
+        [Fact]
+        public void Stock_queries_list_the_goods_in_stock_the_paused_ones_and_their_warnings()
+        {
+            int sup = NewSupplier();
+            int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("维生素C片", 3.5m);
+            o_Goods paused = biz_Goods.Query_oByID(a.ToString());
+            paused.暂停使用 = "是";
+            paused.预警下限 = 100;
+            Assert.True(biz_Goods.Modify(paused, "暂停使用,预警下限"), db.sErrMsg);
+            StockIn(sup, (a, 40m, 5m, DateTime.Today.AddDays(300)), (b, 60m, 2m, DateTime.Today.AddDays(300)));
+
+            FrmQ_停售商品查询 stopped = new FrmQ_停售商品查询();
+            Open(stopped, () =>
+            {
+                string[] names = Column(Find<DataGridView>(stopped, "dgv_Main"), "品名");
+                Assert.Contains("阿莫西林胶囊" + _tag, names);
+                Assert.DoesNotContain("维生素C片" + _tag, names);
+            });
+            FrmQ_商品库存分布表 spread = new FrmQ_商品库存分布表();
+            Open(spread, () =>
+            {
+                DataGridView grid = Find<DataGridView>(spread, "dgv_Main");
+                Assert.Equal(60m, Convert.ToDecimal(Column(grid, "库存")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+            });
+            FrmQ_库存不足预警 warning = new FrmQ_库存不足预警();
+            Open(warning, () =>
+            {
+                Find<ComboBox>(warning, "cb_显示方式").SelectedIndex = 1;
+                Call(warning, "Refresh_dgv");
+                string[] names = Column(Find<DataGridView>(warning, "dgv_Main"), "品名");
+                Assert.Contains("阿莫西林胶囊" + _tag, names);
+                Assert.DoesNotContain("维生素C片" + _tag, names);
+            });
+        }
+
+        [Fact]
+        public void Sales_queries_list_the_audited_sale_its_moves_prices_and_the_salesmans_commission()
+        {
+            int sup = NewSupplier();
+            int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("维生素C片", 3.5m);
+            StockIn(sup, (a, 40m, 5m, DateTime.Today.AddDays(300)), (b, 60m, 2m, DateTime.Today.AddDays(300)));
+            o_TiCheng_Setting rate = new o_TiCheng_Setting();
+            rate.商品ID = a;
+            rate.门店ID = 1;
+            rate.单品提成 = 0.5m;
+            Assert.True(biz_TiCheng_Setting.Add(rate), db.sErrMsg);
+            o_Customer_P c = new o_Customer_P();
+            c.顾客名称 = "仁和大药房" + _tag;
+            int cid = 0;
+            Assert.True(biz_Customer_P.Add(c, ref cid), db.sErrMsg);
+            Sale(cid, (a, 4m, 12m), (b, 10m, 3.5m));
+
+            FrmQ_出库复核记录查询 review = new FrmQ_出库复核记录查询();
+            Open(review, () =>
+            {
+                Dates(review);
+                Call(review, "RefreshData");
+                DataGridView grid = Find<DataGridView>(review, "dgv_Main");
+                Assert.Equal(new[] { "48", "35" }, Column(grid, "金额").Where((v, i) => Column(grid, "票号")[i] == "PF" + _tag).Select(v => v.Split('.')[0]));
+            });
+            FrmQ_变动库存查询 moved = new FrmQ_变动库存查询();
+            Open(moved, () =>
+            {
+                Dates(moved);
+                Call(moved, "RefreshDgv");
+                DataGridView grid = Find<DataGridView>(moved, "dgv_变动库存查询");
+                Assert.Equal(10m, Convert.ToDecimal(Column(grid, "销售量")[Array.IndexOf(Column(grid, "品名"), "维生素C片" + _tag)]));
+            });
+            FrmQ_存销比查询 ratio = new FrmQ_存销比查询();
+            Open(ratio, () =>
+            {
+                DataGridView grid = Find<DataGridView>(ratio, "dgv_Main");
+                Dates(ratio);
+                Call(ratio, "refreshDgv");
+                Assert.Equal(9m, Convert.ToDecimal(Column(grid, "存销比")[Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag)]));
+            });
+            FrmQ_历史价查询 prices = new FrmQ_历史价查询();
+            Open(prices, () =>
+            {
+                Dates(prices);
+                Call(prices, "RefreshData");
+                DataGridView grid = Find<DataGridView>(prices, "dgv_Main");
+                Assert.Equal(3.5m, Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+            });
+            FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
+            Open(commission, () =>
+            {
+                DataGridView grid = Find<DataGridView>(commission, "dgv_Main");
+                Assert.True(Convert.ToDecimal(Column(grid, "单品提成金额")[Array.IndexOf(Column(grid, "业务员"), "管理员")]) >= 2m);
+            });
+            // Its source lines, as the report's detail button opens them for the salesman
+            FrmQ_业务员提成来源明细 source = new FrmQ_业务员提成来源明细();
+            source._str_提成类别 = "单品提成";
+            source._str_查询条件 = " where 配送类型<>3 and 业务日期>='" + DateTime.Today.ToString("yyyy-MM-dd") + "' and 营业员='管理员'";
+            Open(source, () =>
+            {
+                DataGridView grid = Find<DataGridView>(source, "dgv_提成明细");
+                Assert.Equal(2m, Convert.ToDecimal(Column(grid, "单品提成金额")[Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag)]));
+            });
+        }
+
+        [Fact]
+        public void Rebate_agreements_member_tickets_and_insurance_holds_are_listed()
+        {
+            int sup = NewSupplier();
+            o_Agreement ag = new o_Agreement();
+            ag.甲方 = sup.ToString();
+            ag.乙方 = "总店";
+            ag.开始日期 = ag.约定日期 = DateTime.Today;
+            ag.结束日期 = ag.返利日期 = DateTime.Today.AddYears(1);
+            ag.进货额 = 10000m;
+            ag.协议条款 = "返利2%" + _tag;
+            Assert.True(biz_Agreement.Add(ag), db.sErrMsg);
+            FrmQ_协议返利查询 rebate = new FrmQ_协议返利查询();
+            Open(rebate, () =>
+            {
+                DataGridView grid = Find<DataGridView>(rebate, "dgv_协议");
+                Dates(rebate);
+                Call(rebate, "Refresh_Dgv");
+                Assert.Contains("返利2%" + _tag, Column(grid, "协议条款"));
+                // A new agreement is not yet in force
+                Find<ComboBox>(rebate, "cb_协议状态").Text = "生效";
+                Call(rebate, "Refresh_Dgv");
+                Assert.DoesNotContain("返利2%" + _tag, Column(grid, "协议条款"));
+            });
+
+            o_Customer_L m = new o_Customer_L();
+            m.顾客名称 = "张三" + _tag;
+            int mid = 0;
+            Assert.True(biz_Customer_L.Add(m, ref mid), db.sErrMsg);
+            o_Piao_Out p = new o_Piao_Out();
+            p.门店ID = 1;
+            p.顾客ID = mid;
+            p.票号 = "XS" + _tag;
+            p.日期 = DateTime.Now;
+            p.销售总额 = 37m;
+            int pid = 0;
+            Assert.True(biz_Piao_Out.Add(p, ref pid), db.sErrMsg);
+            FrmQ_会员查询报表 member = new FrmQ_会员查询报表();
+            Open(member, () =>
+            {
+                // as 选择顾客 sets it
+                member.GetType().GetField("_strCustomerID", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(member, mid.ToString());
+                Call(member, "RefreshData");
+                Assert.Equal(new[] { pid.ToString() }, Column(Find<DataGridView>(member, "dgv_DuiXian"), "票或积分ID"));
+            });
+
+            o_Piao_Out_Edit draft = new o_Piao_Out_Edit();
+            draft.门店ID = 1;
+            draft.票号 = "BJ" + _tag;
+            int did = 0;
+            Assert.True(biz_Piao_Out_Edit.Add(draft, ref did), db.sErrMsg);
+            o_Piao_Out_velvevik hold = new o_Piao_Out_velvevik();
+            hold.销售票ID_草稿 = did;
+            hold.北京医保交易成功 = 0;
+            Assert.True(biz_Piao_Out_velvevik.Add(hold), db.sErrMsg);
+            FrmQ_北京医保销售查询 insurance = new FrmQ_北京医保销售查询();
+            Open(insurance, () =>
+            {
+                Call(insurance, "RefreshData_挂起回退票");
+                Assert.Contains("BJ" + _tag, Column(Find<DataGridView>(insurance, "dgv_挂起销售票"), "票号"));
             });
         }
     }

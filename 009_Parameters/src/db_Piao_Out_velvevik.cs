@@ -189,7 +189,7 @@ namespace Parameters
         /// </summary>
         public DataSet Select_挂起退回(string cond)
         {
-            string strSql = "select a.*,b.票号,b.日期,b.顾客ID,b.门店ID,b.销售总额 from Piao_Out_velvevik a inner join Piao_Out_Edit b on a.销售票ID_草稿=b.销售票ID"
+            string strSql = "select b.票号,b.日期,b.顾客ID,b.门店ID,b.销售总额,a.* from Piao_Out_velvevik a inner join Piao_Out_Edit b on a.销售票ID_草稿=b.销售票ID"
                 + " where a.北京医保交易成功=0 and " + cond + " order by a.记录ID desc";
             return dbParam.GetDataSet(strSql);
         }
