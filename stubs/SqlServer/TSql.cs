@@ -239,7 +239,7 @@ namespace SqlServerStandIn
             foreach (var n in list)
                 if (n.Kids != null) n.Kids = Xlate(n.Kids);
             list = StripNames(list);
-            list = DateLiterals(list);
+            list = CompactDates(list);
             list = Functions(list);
             list = TopToLimit(list);
             list = SelectAliases(list);
@@ -279,7 +279,7 @@ namespace SqlServerStandIn
         }
 
         /// <summary>A 'yyyyMMdd' literal compared with &lt;, &gt;, &lt;= or &gt;= is a date, as SQL Server reads it against a datetime.</summary>
-        static List<Node> DateLiterals(List<Node> l)
+        static List<Node> CompactDates(List<Node> l)
         {
             for (int i = 1; i < l.Count; i++)
             {
