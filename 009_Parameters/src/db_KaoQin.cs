@@ -108,9 +108,9 @@ namespace Parameters {
 		}
 		public DataSet Selec_考勤信息(string cond) {
 			string sql = @"
-SELECT 考勤.*,操作员.操作员名称,KQ.签到时间 as 签到时间,KQ1.签退时间 as 签退时间, --
+SELECT 考勤.*,操作员.姓名,KQ.签到时间 as 签到时间,KQ1.签退时间 as 签退时间, --
  --u1.单位名称,
-case 操作员.性别缩写 when '男' then 1 else 0 end as 男
+case 操作员.性别 when '男' then 1 else 0 end as 男
  from 考勤,操作员 LEFT OUTER JOIN (select 考勤日期, 操作员ID, min(考勤时间) AS 签到时间 from 考勤
 where 考勤时间>'00:00' and 考勤时间<='13:30' 
 group by 考勤日期,操作员ID) KQ
