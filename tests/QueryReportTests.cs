@@ -1,0 +1,742 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Frame;
+using Frame.Database;
+using Parameters;
+using Query;
+using Xunit;
+
+namespace Pharmacy.Tests
+{
+    /// <summary>
+    /// The rows the report windows list, entered once through Parameters' classes: two goods from two suppliers,
+    /// a purchase audited into stock (one lot expiring in 40 days), a purchase order, a requisition and a
+    /// purchase plan.
+    /// </summary>
+    public class QueryReportData
+    {
+        public readonly string Tag = "QR" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        public int GoodsA, GoodsB, Supplier1, Supplier2, Wholesaler, Member, Please, Plan, RetailSale, WholesaleSale;
+        static DBConnect db => base_db.dbFunction;
+
+        public QueryReportData()
+        {
+            TestDatabase.Connect();
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.sNowOperatorID = "1";
+            global_Set.sNowOperatorName = "管理员";
+            global_Set.iShopID = 1;
+            global_Set.Database_Date = DateTime.Today;
+
+            GoodsA = NewGoods("板蓝根颗粒", "BLG", "清热解毒" + Tag, 15m);
+            GoodsB = NewGoods("维生素C片", "VC", "维生素类" + Tag, 3.5m);
+            Supplier1 = NewSupplier("华润医药");
+            Supplier2 = NewSupplier("国药控股");
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + Tag }, ref Wholesaler), db.sErrMsg);
+            StockIn(Supplier1, (GoodsA, 10m, 11m, DateTime.Today.AddDays(40)), (GoodsB, 60m, 2.5m, DateTime.Today.AddDays(400)));
+
+            // A requisition from shop 1, approved, through the program's draft maker.
+            o_Piao_To_Please please = new o_Piao_To_Please { 从门店ID = 1, 到门店ID = 1, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "请货", 操作员 = "管理员", 请货员 = "管理员", 品种数 = 2, 审核状态 = "已审核", 备注 = Tag };
+            var lines = new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = GoodsA, 数量 = 5m }, new o_Zhang_To_Please { 商品ID = GoodsB, 数量 = 10m } };
+            Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(please, lines, ref Please));
+
+            ReturnToSupplier(Supplier1, GoodsB, 5m);
+
+            // A member buys both goods at the counter; the wholesaler buys both on credit (audited as the wholesale
+            // edition audits a sale).
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "李会员" + Tag, 条码 = "HY" + Tag, 会员等级 = 1, 是否使用 = 1 }, ref Member), db.sErrMsg);
+            o_Piao_Out retail = new o_Piao_Out { 门店ID = 1, 票号 = "LS" + Tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 记账日期 = DateTime.Today, 批发or零售 = "零售", 出库方式 = PiaoType_销售.销售.ToString(),
+                顾客ID = Member, 顾客名称 = "李会员" + Tag, 品种数 = 2, 销售总额 = 37m, 已收款额 = 37m, 成本金额 = 27m, 利润 = 10m, 操作员 = "管理员", 开票员 = "管理员", 收款员 = "管理员", 审核状态 = "已审核" };
+            Assert.True(biz_Piao_Out.Add(retail, ref RetailSale), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 2m, 15m, 11m), (GoodsB, 2m, 3.5m, 2.5m) })
+            {
+                int zid = 0;
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1,
+                    实收金额 = l.Item2 * l.Item3, 成本金额 = l.Item2 * l.Item4, 利润 = l.Item2 * (l.Item3 - l.Item4) }, ref zid), db.sErrMsg);
+            }
+            // The wholesaler sends one box of A back, received with its transport record.
+            int back = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "XT" + Tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售退货.ToString(),
+                顾客ID = Wholesaler, 顾客名称 = "仁和大药房" + Tag, 品种数 = 1, 销售总额 = -18m, 运输单位 = "顺丰", 收货人员 = "管理员", 到货时间 = DateTime.Now }, ref back), db.sErrMsg);
+            int backLine = 0;
+            Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = back, 商品ID = GoodsA, 数量 = -1m, 实际售价 = 18m, 实收金额 = -18m, 仓库ID = 1, 退货原因 = "破损" }, ref backLine), db.sErrMsg);
+
+            Type_Shop shop = global_Set.ShopType;
+            try
+            {
+                global_Set.ShopType = Type_Shop.Wholesaler;
+                o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = Wholesaler, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "PF" + Tag, 销售总额 = 66m, 欠款金额 = 66m, 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = "王业务" };
+                int sid = 0;
+                Assert.True(biz_Piao_Out_Edit.Add(sale, ref sid), db.sErrMsg);
+                sale.销售票ID = sid;
+                foreach (var l in new[] { (GoodsA, 2m, 18m), (GoodsB, 10m, 3m) })
+                {
+                    o_NowLib stock = biz_NowLib.Query_oByCond(" where 商品ID=" + l.Item1);
+                    Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = sid, 商品ID = l.Item1, 库存ID = stock.库存ID, 仓库ID = stock.仓库ID, 批号 = stock.批号, 数量 = l.Item2, 实际售价 = l.Item3, 实收金额 = l.Item2 * l.Item3 }), db.sErrMsg);
+                }
+                Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(sale, 0, out WholesaleSale, null, null));
+            }
+            finally
+            {
+                global_Set.ShopType = shop;
+            }
+
+            // A purchase order for both goods, received (状态 已验收).
+            o_Piao_In_Order order = new o_Piao_In_Order { 门店ID = 1, 供应商ID = Supplier1, 票号 = "DD" + Tag, 录入日期 = DateTime.Now, 交货日期 = DateTime.Today.AddDays(3), 品种数 = 2, 订单金额 = 260m, 状态 = "已验收" };
+            int orderID = 0;
+            Assert.True(new db_Piao_In_Order().Insert(order, ref orderID), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 10m, 11m), (GoodsB, 60m, 2.5m) })
+                Assert.True(new db_Zhang_In_Order().Insert(new o_Zhang_In_Order { 订单票ID = orderID, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 显示进价 = l.Item3, 帐金额 = l.Item2 * l.Item3 }), db.sErrMsg);
+
+            // Goods bought from supplier 2 and sent straight to the wholesaler (直调).
+            int zd = 0;
+            Assert.True(biz_ZhiDiao_PiaoIn.Add(new o_ZhiDiao_PiaoIn { 门店ID = 1, 供应商ID = Supplier2, 批发企业ID = Wholesaler, 票号 = "ZD" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 品种数 = 2, 采购总额 = 65m, 操作员 = "管理员", 经理审核 = "1" }, ref zd), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 3m, 11m), (GoodsB, 12m, 2.5m) })
+                Assert.True(biz_ZhiDiao_ZhangIn.Add(new o_ZhiDiao_ZhangIn { 直调采购票ID = zd, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 金额 = l.Item2 * l.Item3, 批号 = "Z" + l.Item1, 有效期 = DateTime.Today.AddYears(2), 验收合格数量 = l.Item2 }), db.sErrMsg);
+
+            // ... and sold on to the wholesaler.
+            int zdOut = 0;
+            Assert.True(new db_ZhiDiao_PiaoOut().Insert(new o_ZhiDiao_PiaoOut { 关联直调采购票ID = zd, 门店ID = 1, 供应商ID = Supplier2, 批发企业ID = Wholesaler, 票号 = "ZX" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now,
+                品种数 = 2, 成本总额 = 63m, 销售总额 = 80m, 利润总额 = 17m, 操作员 = "管理员", 经理审核 = "1" }, ref zdOut), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 3m, 11m, 16m), (GoodsB, 12m, 2.5m, 2.67m) })
+                Assert.True(new db_ZhiDiao_ZhangOut().Insert(new o_ZhiDiao_ZhangOut { 直调销售票ID = zdOut, 商品ID = l.Item1, 数量 = l.Item2, 进价 = l.Item3, 售价 = l.Item4, 成本金额 = l.Item2 * l.Item3, 销售金额 = l.Item2 * l.Item4 }), db.sErrMsg);
+
+            // Goods sent against the requisition, reviewed on the way out.
+            o_Piao_To to = new o_Piao_To { 从门店ID = 1, 到门店ID = 1, 票号 = "DB" + Tag, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "系统配送", 操作员 = "管理员", 品种数 = 2, 审核状态 = "已调出", 请货票ID = Please, 出库复核 = 1, 复核人 = "管理员" };
+            int toID = 0;
+            Assert.True(biz_Piao_To.Add(to, ref toID), db.sErrMsg);
+            foreach (var l in new[] { (GoodsA, 5m), (GoodsB, 8m) })
+                Assert.True(biz_Zhang_To.Add(new o_Zhang_To { 调库票ID = toID, 商品ID = l.Item1, 数量 = l.Item2, 进价 = 2m, 复核人 = "管理员", 复核结论 = "合格" }), db.sErrMsg);
+
+            // One box of A split into 24 pieces of B (Common's split dialog does the same).
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + GoodsA);
+            Assert.Equal("", Biz_Transact_Stock.Auditing_药品拆零(new o_ChaiLing { 库存ID = lot.库存ID, 门店ID = 1, 仓库ID = lot.仓库ID, 拆后仓库ID = lot.仓库ID, 产品ID = GoodsA, 拆后产品ID = GoodsB,
+                拆前数量 = 1m, 拆后数量 = 24m, 拆零比率 = 24m, 进价 = 11m, 拆后进价 = 0.4583m, 批号 = lot.批号, 有效期 = lot.有效期, 原库存量 = lot.数量, 操作员 = "管理员", 拆零日期 = DateTime.Today, 拆零时间 = DateTime.Now }));
+
+            // A's retail price raised.
+            Assert.True(biz_PriceRecord_L.Add(new o_PriceRecord_L { 商品ID = GoodsA, 门店ID = 1, 调整方式 = "3", 调整对象 = "2", 价格类型 = "1", 调整时间 = DateTime.Now, 原价格 = "15", 调后价格 = "16", 操作员 = "管理员", 备注 = Tag }), db.sErrMsg);
+
+            // A maintenance plan not yet audited.
+            Assert.True(new db_YH_JiHua().Insert(new o_YH_JiHua { 门店ID = 1, 日期 = DateTime.Today, 票号 = "YH" + Tag, 操作人 = "管理员", 计划类型 = "重点养护", 仓库IDs = "1" }), db.sErrMsg);
+
+            // A purchase plan with a line for each goods.
+            Assert.True(biz_JiHua.Add(new o_JiHua { 日期 = DateTime.Today, 门店ID = 1, 拟采购金额 = 90m, 票号 = "JH" + Tag, 是否审核 = "否" }, ref Plan), db.sErrMsg);
+            Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsA, 拟采购数量 = 5m, 拟采购单价 = 11m, 拟采购金额 = 55m, 供应商ID = Supplier1 }), db.sErrMsg);
+            Assert.True(biz_JiHuaDetail.Add(new o_JiHuaDetail { 采购计划ID = Plan, 明细日期 = DateTime.Today, 商品ID = GoodsB, 拟采购数量 = 14m, 拟采购单价 = 2.5m, 拟采购金额 = 35m, 供应商ID = Supplier2 }), db.sErrMsg);
+        }
+
+        int NewGoods(string name, string code, string function, decimal price)
+        {
+            o_Goods o = new o_Goods { 品名 = name + Tag, 输入码 = code + Tag, 功能分类 = function, 经营日期 = DateTime.Today, 规格 = "0.25g*24片", 单位 = "盒", 包装 = 24, 零售价 = price, 生产厂家 = "哈药" };
+            int id = 0;
+            Assert.True(biz_Goods.Add(o, ref id), db.sErrMsg);
+            return id;
+        }
+
+        int NewSupplier(string name)
+        {
+            int id = 0;
+            Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = name + Tag }, ref id), db.sErrMsg);
+            return id;
+        }
+
+        /// <summary>A return of goods from its stock lot to the supplier, audited.</summary>
+        void ReturnToSupplier(int supplier, int goods, decimal qty)
+        {
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + goods);
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购退货.ToString(), 票号 = "TH" + Tag, 品种数 = 1, 入库总额 = -qty * lot.实际进价 };
+            int pid = 0;
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
+            p.入库票ID = pid;
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = goods, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 数量 = -qty, 实际进价 = lot.实际进价, 显示进价 = lot.实际进价, 批号 = lot.批号, 有效期 = lot.有效期, 验收人 = "管理员", 验收结论 = "合格" }), db.sErrMsg);
+            Audit(p);
+        }
+
+        void Audit(o_Piao_In_Edit p)
+        {
+            db.BeginTransaction();
+            try
+            {
+                biz_Piao_In_Edit.Auditing_采购入库(p, out int 入库票ID);
+                db.Commit();
+            }
+            catch (Exception ex)
+            {
+                db.RollBack(ex);
+                throw;
+            }
+        }
+
+        /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
+        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        {
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
+            int pid = 0;
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
+            p.入库票ID = pid;
+            foreach (var l in lines)
+                Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.goods, 仓库ID = 1, 数量 = l.qty, 实际进价 = l.price, 显示进价 = l.price, 批号 = "B" + l.goods, 有效期 = l.expiry }), db.sErrMsg);
+            Audit(p);
+        }
+    }
+
+    /// <summary>
+    /// Query's report windows (rows 36-70 of the window list) opened as the menu opens them and queried as the
+    /// user does, on the rows of QueryReportData.
+    /// </summary>
+    public class QueryReportTests : IClassFixture<QueryReportData>
+    {
+        readonly QueryReportData d;
+        readonly string tag;
+
+        public QueryReportTests(QueryReportData data)
+        {
+            d = data;
+            tag = data.Tag;
+            TestDatabase.Connect();
+        }
+
+        static T Find<T>(Control parent, string name) where T : class
+        {
+            return (T)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
+        }
+
+        static void Call(object form, string method, params object[] args)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        /// <summary>The text of a column in the grid's rows.</summary>
+        static List<string> Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+        }
+
+        /// <summary>Sets the window's date ranges from 30 days back to tomorrow.</summary>
+        static void Range(Control frm, params string[] names)
+        {
+            foreach (string name in names)
+            {
+                Common.DateInterval dtp = Find<Common.DateInterval>(frm, name);
+                dtp._BeginDate = DateTime.Today.AddDays(-30);
+                dtp._EndDate = DateTime.Today.AddDays(1);
+            }
+        }
+
+        /// <summary>Runs open, which shows a dialog of type T, and closes that dialog; true when it was shown.</summary>
+        static bool Dialog<T>(Action open) where T : Form
+        {
+            bool shown = false;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f == null) return;
+                shown = true;
+                f.Close();
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+
+        /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
+        static void Open(Form frm, Action check)
+        {
+            Exception failure = null;
+            ThreadExceptionEventHandler h = (s, e) => failure = failure ?? e.Exception;
+            Application.ThreadException += h;
+            try
+            {
+                frm.Show();
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                if (failure != null) throw new Exception("the window failed", failure);
+                check();
+            }
+            finally
+            {
+                Application.ThreadException -= h;
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Requisition_query_lists_the_requisition_and_its_lines_and_the_completion_window_its_quantities()
+        {
+            FrmQ_请货查询 frm = new FrmQ_请货查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期请货单", "dtp_日期请货明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                Assert.Contains(d.Please.ToString(), Column(piao, "票号_请货单"));
+                DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(all, "品名").Where(n => n.EndsWith(tag)));
+
+                Find<TextBox>(frm, "txt_输入码_明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag }, Column(all, "品名"));
+
+                // The window's button reads the requisition through o_Piao_To_Please.Mapping, whose column names are hidden.
+                Assert.Throws<ArgumentException>(() => biz_Piao_To_Please.Query_oByID(d.Please.ToString()));
+                FrmQ_请货完成情况查询 done = new FrmQ_请货完成情况查询 { _oPiaoPlease = new o_Piao_To_Please { 请货票ID = d.Please } };
+                Open(done, () =>
+                {
+                    DataGridView lines = Find<DataGridView>(done, "dgv_明细");
+                    Assert.Equal(new[] { "5", "10" }, Column(lines, "数量").Select(q => decimal.Parse(q).ToString("0")));
+                    Assert.Equal(new[] { "5", "8" }, Column(lines, "调库数量").Select(q => decimal.Parse(q).ToString("0")));
+                });
+            });
+        }
+
+        [Fact]
+        public void Transfer_review_and_delivery_queries_list_the_transfer_sent_against_the_requisition()
+        {
+            FrmQ_调拨出库复核查询 review = new FrmQ_调拨出库复核查询();
+            Open(review, () =>
+            {
+                Range(review, "dtp_日期1");
+                Call(review, "RefreshData");
+                DataGridView grid = Find<DataGridView>(review, "dgv_Main");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(grid, "品名").Where(n => n.EndsWith(tag)));
+            });
+            FrmQ_配送及时情况查询 delivery = new FrmQ_配送及时情况查询();
+            Open(delivery, () =>
+            {
+                Range(delivery, "dtp_日期1");
+                Call(delivery, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(delivery, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("DB" + tag);
+                Assert.Equal("管理员", piao.Rows[row].Cells["请调人"].Value);
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(delivery, "chk_显示票明细").Checked = true;
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(delivery, "dgv_明细"), "品名_账"));
+            });
+        }
+
+        [Fact]
+        public void Buyer_report_and_purchase_invoice_query_list_the_audited_purchase()
+        {
+            FrmQ_采购员报表 buyers = new FrmQ_采购员报表();
+            Open(buyers, () =>
+            {
+                Range(buyers, "dtp_日期1");
+                Call(buyers, "RefreshData");
+                DataGridView grid = Find<DataGridView>(buyers, "dgv_采购");
+                int row = Column(grid, "姓名").IndexOf("张采购" + tag);
+                Assert.Equal(260m, Convert.ToDecimal(grid.Rows[row].Cells["采购金额"].Value));
+            });
+            FrmQ_采购开票查询 invoices = new FrmQ_采购开票查询();
+            Open(invoices, () =>
+            {
+                Range(invoices, "dtp_日期1", "dtp_日期_采购明细");
+                Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "已开票";
+                Call(invoices, "RefreshData_Piao");
+                Call(invoices, "RefreshData_AllMingXi");
+                Assert.Contains("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
+                Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
+                Call(invoices, "RefreshData_Piao");
+                Assert.DoesNotContain("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+            });
+        }
+
+        [Fact]
+        public void Purchase_order_and_received_order_queries_list_the_order_and_its_lines()
+        {
+            FrmQ_采购订单 orders = new FrmQ_采购订单();
+            Open(orders, () =>
+            {
+                Range(orders, "dtp_日期", "dtp_日期_采购明细");
+                Call(orders, "RefreshData_Piao");
+                Call(orders, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(orders, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("DD" + tag);
+                Assert.True(Convert.ToInt32(piao.Rows[row].Cells["订单票ID"].Value) > 0);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(orders, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Assert.True(Dialog<FrmQ_关联查询采购票>(() => Call(orders, "btn_查看关联采购票_Click", null, EventArgs.Empty)));
+            });
+            FrmQ_购进记录查询 received = new FrmQ_购进记录查询();
+            Open(received, () =>
+            {
+                Range(received, "dtp_日期", "dtp_日期_采购明细");
+                Call(received, "RefreshData_Piao");
+                Call(received, "RefreshData_AllMingXi");
+                Assert.Contains("DD" + tag, Column(Find<DataGridView>(received, "dgv_票"), "票号"));
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Purchase_return_review_query_lists_the_returned_goods()
+        {
+            FrmQ_采购退货复核查询 frm = new FrmQ_采购退货复核查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Column(grid, "票号").IndexOf("TH" + tag);
+                Assert.Equal("维生素C片" + tag, grid.Rows[row].Cells["品名"].Value);
+                Assert.Equal(-5m, Convert.ToDecimal(grid.Rows[row].Cells["数量"].Value));
+            });
+        }
+
+        [Fact]
+        public void Purchase_chart_shows_todays_purchases_by_day_and_by_month()
+        {
+            FrmQ_采购曲线图 frm = new FrmQ_采购曲线图();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                foreach (string type in new[] { "按日统计", "按月统计" })
+                {
+                    Find<ComboBox>(frm, "cb_统计类型").SelectedItem = type;
+                    Call(frm, "btn_查询_Click", null, EventArgs.Empty);
+                    Assert.True(Convert.ToDecimal(grid.Rows[grid.Rows.Count - 1].Cells["金额值"].Value) >= 235m);
+                }
+            });
+        }
+
+        [Fact]
+        public void Direct_purchase_query_lists_the_direct_purchase_and_its_lines()
+        {
+            FrmQ_直调采购查询 frm = new FrmQ_直调采购查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1", "dtp_日期_采购明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("ZD" + tag);
+                Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名_明细").Where(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "品名"));
+            });
+        }
+
+        [Fact]
+        public void Near_expiry_query_lists_the_lot_expiring_within_the_months_chosen()
+        {
+            Frm_近效期商品查询 frm = new Frm_近效期商品查询();
+            Open(frm, () =>
+            {
+                Find<DevComponents.Editors.IntegerInput>(frm, "int_几个月之内").Value = 2;
+                Call(frm, "refreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                var mine = grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["品名"].Value).EndsWith(tag)).ToList();
+                Assert.Contains(mine, r => Convert.ToString(r.Cells["品名"].Value) == "板蓝根颗粒" + tag);
+                // The lot of B expiring in 400 days is left out (B's split pieces keep A's expiry).
+                Assert.All(mine, r => Assert.True(Convert.ToDateTime(r.Cells["有效期_明细"].Value) < DateTime.Today.AddMonths(2)));
+            });
+        }
+
+        [Fact]
+        public void Category_statistics_list_the_sales_by_functional_category_and_by_goods()
+        {
+            FrmQ_药品分类查询统计 frm = new FrmQ_药品分类查询统计();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期", "dtp_商品分类", "dtp_商品分类利润比");
+                Call(frm, "refreshDgv_商品功能分类查询");
+                Call(frm, "refreshDgv_商品分类查询");
+                Call(frm, "refresDgv_商品分类利润占比查询");
+                DataGridView functions = Find<DataGridView>(frm, "dgv_商品功能分类查询");
+                int row = Column(functions, "功能分类").IndexOf("清热解毒" + tag);
+                Assert.Equal(48m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value)); // 30 + 36 sold, 18 returned
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_商品分类查询"), "品名").Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Price_change_query_lists_the_change_and_filters_by_name()
+        {
+            FrmQ_调价记录 frm = new FrmQ_调价记录();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期");
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + tag;
+                Call(frm, "refreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_售价调整");
+                Assert.Equal(new[] { "16" }, Column(grid, "调后价格"));
+                Assert.Equal("零售价格", grid.Rows[0].Cells["调整对象"].Value);
+            });
+        }
+
+        [Fact]
+        public void Invoicing_clerk_report_sums_the_sales_of_the_period()
+        {
+            FrmQ_销售开票员报表 frm = new FrmQ_销售开票员报表();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_销售");
+                Assert.True(grid.Rows.Count > 0);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(grid, "销售总额") >= 85m); // 37 + 66 sold, 18 returned
+            });
+        }
+
+        [Fact]
+        public void Sales_invoice_query_lists_the_sales_their_lines_and_all_lines()
+        {
+            FrmQ_销售开票查询 frm = new FrmQ_销售开票查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单", "dtp_日期_销售明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("LS" + tag);
+                Assert.Equal(37m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
+                Assert.Contains("PF" + tag, Column(piao, "票号_销售单"));
+                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
+        public void Sales_query_lists_the_sales_and_the_lines_of_the_one_chosen()
+        {
+            FrmQ_销售查询 frm = new FrmQ_销售查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
+                Assert.Equal(66m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
+        public void Special_drug_sales_query_lists_the_lines_of_its_menu_entry()
+        {
+            FrmQ_销售特殊药品处方查询 frm = new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" };
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+            });
+        }
+
+        [Fact]
+        public void Business_date_query_lists_the_sales_and_stock_of_goods_whose_business_date_is_in_the_range()
+        {
+            FrmQ_经营日期 frm = new FrmQ_经营日期();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_经营日期");
+                Call(frm, "btn_查询_Click", null, EventArgs.Empty);
+                Assert.Contains("维生素C片" + tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                Assert.Contains("维生素C片" + tag, Column(Find<DataGridView>(frm, "dgv_库存明细"), "品名_库存明细"));
+            });
+        }
+
+        [Fact]
+        public void Sales_flow_query_lists_the_tickets_to_each_customer()
+        {
+            FrmQ_销售流向查询 frm = new FrmQ_销售流向查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
+                Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
+                Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+            });
+        }
+
+        [Fact]
+        public void Sales_return_receipt_query_lists_the_return_and_its_lines()
+        {
+            FrmQ_销售退货收货记录查询 frm = new FrmQ_销售退货收货记录查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号_销售单").IndexOf("XT" + tag);
+                Assert.Equal("顺丰", piao.Rows[row].Cells["运输单位"].Value);
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+            });
+        }
+
+        [Fact]
+        public void Shop_sales_analysis_lists_each_shops_sales()
+        {
+            FrmQ_门店顾客销售分析 frm = new FrmQ_门店顾客销售分析();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期2");
+                Call(frm, "refresh_经营统计表");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
+                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["门店ID"].Value));
+                Assert.True(Convert.ToInt32(((DataTable)grid.DataSource).Rows[0]["客单数量"]) >= 3);
+            });
+        }
+
+        [Fact]
+        public void Intelligent_analysis_lists_the_goods_in_stock_with_their_days_of_sale()
+        {
+            FrmQ_智能分析 frm = new FrmQ_智能分析();
+            Open(frm, () =>
+            {
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + tag;
+                Call(frm, "RefreshDgv");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(grid, "品名"));
+                Assert.Equal(7m, Convert.ToDecimal(grid.Rows[0].Cells["库存数量"].Value)); // 10 in, 1 split, 2 sold to the wholesaler
+            });
+        }
+
+        [Fact]
+        public void Takings_report_gets_the_days_front_desk_sales()
+        {
+            Query.报表.FrmQ_收银统计 frm = new Query.报表.FrmQ_收银统计();
+            Open(frm, () =>
+            {
+                Common.Frm_PrintBase report = frm.Controls.Find("panel_报表容器", true)[0].Controls.OfType<Common.Frm_PrintBase>().Single();
+                DataTable rows = (DataTable)typeof(Common.Frm_PrintBase).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                    .Single(f => f.Name == "_ReportDetailGridData").GetValue(report);
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])).Where(n => n.EndsWith(tag)));
+            });
+        }
+
+        [Fact]
+        public void Daily_report_lists_the_days_business_by_warehouse_in_total_and_by_takings_though_its_report_page_stops()
+        {
+            FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "日报表" };
+            try
+            {
+                // The report page, shown first, reads the shop through db_Shop.SelectByID, whose SQL is hidden.
+                Assert.Throws<NullReferenceException>(() => frm.Show());
+                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计");
+                Call(frm, "Refresh_分库详细统计分页");
+                Call(frm, "Refresh_汇总统计分页");
+                Call(frm, "Refresh_前台收款统计分页");
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Reminder_centre_lists_the_stock_in_detail_and_the_open_maintenance_plans()
+        {
+            FrmQ_提醒中心 frm = new FrmQ_提醒中心();
+            Open(frm, () =>
+            {
+                Find<RadioButton>(frm, "radio_明细查询").Checked = true;
+                // The quantity filter's operators are hidden strings: with no quantity typed it is left out.
+                Find<Control>(frm, "txt_数量").Text = "";
+                Call(frm, "RefreshData_锁定商品");
+                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "商品名称"));
+                Call(frm, "refresh_未完成的养护计划");
+                DataTable plans = (DataTable)Find<DataGridView>(frm, "dgv_未完成的养护计划").DataSource;
+                Assert.Contains("YH" + tag, plans.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+            });
+        }
+
+        [Fact]
+        public void Direct_sales_query_lists_the_direct_sale_and_its_lines()
+        {
+            FrmQ_直调销售查询 frm = new FrmQ_直调销售查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1", "dtp_日期_采购明细");
+                Call(frm, "RefreshData_Piao");
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("ZX" + tag);
+                Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
+                DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
+                Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+            });
+        }
+
+        [Fact]
+        public void Regulator_upload_window_lists_the_purchases_and_sales_to_upload()
+        {
+            Frm_邢台市药监平台接口 frm = new Frm_邢台市药监平台接口();
+            try
+            {
+                Open(frm, () =>
+                {
+                    Range(frm, "dtp_日期_采购", "dtp_日期_销售单");
+                    Call(frm, "RefreshData_Piao_采购");
+                    Call(frm, "RefreshData_Piao_销售");
+                    DataGridView purchases = Find<DataGridView>(frm, "dgv_采购票");
+                    int row = Column(purchases, "票号_采购单").IndexOf("CG" + tag);
+                    purchases.CurrentCell = purchases.Rows[row].Cells["票号_采购单"];
+                    Call(frm, "RefreshData_MingXi_采购");
+                    Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_采购明细"), "品名_采购单明细"));
+                    Assert.Contains("LS" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_销售票").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+                });
+            }
+            finally
+            {
+                // The window turns the hidden-marks setting on for the whole program.
+                global_Set.is隐藏标记过的商品 = false;
+            }
+        }
+
+        [Fact]
+        public void Split_query_lists_the_split_with_the_goods_before_and_after()
+        {
+            FrmQ_药品拆零查询 frm = new FrmQ_药品拆零查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期1");
+                Call(frm, "RefreshData_ChaiFenPiao");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Column(grid, "品名_拆前").IndexOf("板蓝根颗粒" + tag);
+                Assert.Equal("维生素C片" + tag, grid.Rows[row].Cells["品名_拆后"].Value);
+                Assert.Equal(24m, Convert.ToDecimal(grid.Rows[row].Cells["数量_拆后"].Value));
+            });
+        }
+
+        [Fact]
+        public void Purchase_plan_query_lists_todays_plan_and_its_lines()
+        {
+            FrmQ_请货计划查询 frm = new FrmQ_请货计划查询();
+            Open(frm, () =>
+            {
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                int row = Column(piao, "票号").IndexOf("JH" + tag);
+                Assert.True(row >= 0);
+                Assert.Equal(19m, Convert.ToDecimal(piao.Rows[row].Cells["数量"].Value));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
+                Assert.Equal(2, Find<DataGridView>(frm, "dgv_明细").Rows.Count);
+            });
+        }
+    }
+}
