@@ -3267,7 +3267,8 @@ SELECT z.*, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.客户人员
     p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.标记 AS 票标记, p.销售总额, p.已收款额, p.欠款金额, p.优惠金额, p.利润 AS 票利润,
     g.品名, g.通用名, g.规格, g.单位, g.包装, g.产地, g.生产厂家, g.输入码, g.条码, g.批准文号, g.剂型, g.药品分类, g.功能分类, g.是否处方,
     g.特殊药品类型, g.内用或外用, g.自编码字段 AS 商品自编码, g.是否含麻黄碱 AS 含麻黄碱, g.分类编号, g.零售价, g.经营日期,
-    1 AS 是否计入销售统计, d.名称 AS 门店
+    1 AS 是否计入销售统计, d.名称 AS 门店, ISNULL(g.是否拆零药品, 0) AS 是否拆零标记_明细, 0 AS 是否拆零售货单标记_明细, 0 AS 带出_明细,
+    0 AS 作废标记, 0 AS 厂家查看权_明细, 0 AS 是否退货_明细
 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
