@@ -507,11 +507,14 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Sales_queries_list_the_audited_sale_its_moves_prices_and_the_salesmans_commission()
+        public void Sales_queries_list_the_audited_sale_its_moves_prices_split_packs_and_the_salesmans_commission()
         {
             int sup = NewSupplier();
             int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("维生素C片", 3.5m);
             StockIn(sup, (a, 40m, 5m, DateTime.Today.AddDays(300)), (b, 60m, 2m, DateTime.Today.AddDays(300)));
+            o_Goods split = biz_Goods.Query_oByID(b.ToString());
+            split.是否拆零药品 = 1;
+            Assert.True(biz_Goods.Modify(split, "是否拆零药品"), db.sErrMsg);
             o_TiCheng_Setting rate = new o_TiCheng_Setting();
             rate.商品ID = a;
             rate.门店ID = 1;
@@ -561,6 +564,15 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(commission, "dgv_Main");
                 Assert.True(Convert.ToDecimal(Column(grid, "单品提成金额")[Array.IndexOf(Column(grid, "业务员"), "管理员")]) >= 2m);
             });
+            FrmQ_拆零药品销售查询 splitSales = new FrmQ_拆零药品销售查询();
+            Open(splitSales, () =>
+            {
+                Dates(splitSales);
+                Call(splitSales, "RefreshData_AllMingXi");
+                string[] names = Column(Find<DataGridView>(splitSales, "dgv_详细明细"), "品名");
+                Assert.Contains("维生素C片" + _tag, names);
+                Assert.DoesNotContain("阿莫西林胶囊" + _tag, names);
+            });
             // Its source lines, as the report's detail button opens them for the salesman
             FrmQ_业务员提成来源明细 source = new FrmQ_业务员提成来源明细();
             source._str_提成类别 = "单品提成";
@@ -605,6 +617,7 @@ namespace Pharmacy.Tests
             p.门店ID = 1;
             p.顾客ID = mid;
             p.票号 = "XS" + _tag;
+            p.批发or零售 = "零售";
             p.日期 = DateTime.Now;
             p.销售总额 = 37m;
             int pid = 0;

@@ -214,10 +214,10 @@ namespace Parameters
         /// </summary>
         public DataSet query_会员查询报表(string cond)
         {
-            // cond starts with and and names the member's tickets views (票或积分ID the sales ticket)
+            // cond starts with and and names the member's (retail) tickets views (票或积分ID the sales ticket)
             string strSql = "select * from (select c.销售票ID as 票或积分ID,c.顾客ID,c.门店ID,c.日期,N'销售单' as 消费类型,s.名称 as 门店,c.本次积分 as 积分变动,"
                 + "c.成本金额,c.销售总额 as 销售金额,(select sum(z.数量) from Zhang_Out z where z.销售票ID=c.销售票ID) as 数量,c.操作员,c.备注"
-                + " from 销售票 c left join 门店 s on c.门店ID=s.门店ID) views where 1=1 " + cond + " order by 日期";
+                + " from 销售票 c left join 门店 s on c.门店ID=s.门店ID where isnull(c.批发or零售,'')<>N'批发') views where 1=1 " + cond + " order by 日期";
             return dbParam.GetDataSet(strSql);
         }
     }
