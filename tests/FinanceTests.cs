@@ -151,8 +151,9 @@ namespace Pharmacy.Tests
             Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today };
             Assert.Equal("", Pay(frm, "500", new Script()));
             Assert.Equal(700m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
+            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 来源, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
             Assert.Equal("付款", ds.Tables[0].Rows[0]["收款或付款"]);
+            Assert.Equal("后台收付款_直接", ds.Tables[0].Rows[0]["来源"]);
             Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));
         }
 
@@ -164,6 +165,43 @@ namespace Pharmacy.Tests
             Assert.Equal("", Pay(frm, "400", new Script()));
             Assert.Equal(500m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
             Assert.Equal("收款", base_db.dbFunction.GetDataSet("select 收款或付款 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>
+        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed; 对所有票付款 with none
+        /// ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_customers_tickets_are_received_against_and_settled()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("仁和大药房", 500m);
+            int[] ids = new int[2];
+            decimal[] amounts = { 300m, 200m };
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 欠款金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
+
+            Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            int[] listed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                Click(frm, "btn_付款");
+            }).Answer(DialogResult.OK).Step(() =>
+            {
+                foreach (DataGridViewRow r in dgv.Rows) r.Cells["选中"].Value = 1;
+                Click(frm, "btn_付款");
+            }).Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single(), "btn_Ok"))
+                .Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(ids, listed);
+            Assert.Equal(new[] { "请先选择需要付款的票", "确定保存吗？", "操作成功！" }, script.Messages);
+            Assert.All(ids, id => Assert.Equal(0m, biz_Piao_Out.Query_oByID(id.ToString()).欠款金额));
+            Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
         }
 
         /// <summary>
@@ -209,17 +247,21 @@ namespace Pharmacy.Tests
         public void A_voided_payment_gives_the_payable_back_once()
         {
             o_Supplier s = NewSupplier("康泰药业", 800m);
-            o_YingSF_rec rec = new o_YingSF_rec { 单位ID = s.供应商ID, 门店ID = 1, 日期 = DateTime.Today, 收款或付款 = Type_Pay.付款.ToString(), 来源 = Type_YingSF.零售账户.ToString(), 金额 = 300m, 优惠额 = 20m };
+            o_YingSF_rec rec = new o_YingSF_rec { 单位ID = s.供应商ID, 门店ID = 1, 日期 = DateTime.Today, 收款或付款 = Type_Pay.付款.ToString(), 来源 = Type_YingSF.后台收付款_直接.ToString(), 金额 = 300m, 优惠额 = 20m };
             Assert.Equal("", Biz_Transact.Save_YingSF_财务(rec, null));
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
 
             Assert.Equal("", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from YingSF_rec_Invalid where 付款记录ID = @ID", new SqlParameter("@ID", rec.付款记录ID)).Tables[0].Rows[0][0]));
+            Assert.Equal("付款确认单", base_db.dbFunction.GetDataSet("select 记录类型 from YingSF_rec_Invalid where 付款记录ID = @ID", new SqlParameter("@ID", rec.付款记录ID)).Tables[0].Rows.Cast<DataRow>().Single()[0]);
             Assert.Equal("该记录已作废", Biz_Transact.Kill_YingSF_Record(rec));
             Assert.Equal(800m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
+        /// <summary>
+        /// 开票 for a wholesale customer (Frm_开票_对批发顾客, as 开票管理_批发顾客 opens it): his tickets of the period
+        /// listed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part.
+        /// </summary>
         [Fact]
         public void Invoicing_a_customers_tickets_records_the_invoice_and_what_is_left_to_invoice()
         {
@@ -229,16 +271,25 @@ namespace Pharmacy.Tests
             for (int i = 0; i < 2; i++)
                 Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 未开票金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
 
-            Finance.FrmD_开票_对批发顾客 frm = new Finance.FrmD_开票_对批发顾客 { _oCustomer_P = c, _strPiaoIDs = ids[0] + "," + ids[1] };
+            Finance.Frm_开票_对批发顾客 list = new Finance.Frm_开票_对批发顾客 { _oCustomer_P = c, _beginDate = DateTime.Today.AddDays(-1), _endDate = DateTime.Today };
+            Func<Finance.FrmD_开票_对批发顾客> frm = () => Application.OpenForms.OfType<Finance.FrmD_开票_对批发顾客>().Single();
+            int[] listed = null;
             Script script = new Script();
-            script.Step(() => Click(frm, "btn_Ok")).Answer(DialogResult.OK).Step(() =>
+            script.Step(() =>
             {
-                Find<TextBox>(frm, "txt_发票号").Text = "FP" + _tag;
-                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                DataGridView rows = Find<DataGridView>(list, "dgv_Main");
+                listed = rows.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["销售票ID"].Value).ToArray();
+                foreach (DataGridViewRow r in rows.Rows) r.Cells["选中"].Value = 1;
+                Click(list, "btn_付款");
+            }).Step(() => Click(frm(), "btn_Ok")).Answer(DialogResult.OK).Step(() =>
+            {
+                Find<TextBox>(frm(), "txt_发票号").Text = "FP" + _tag;
+                DataGridView dgv = Find<DataGridView>(frm(), "dgv_Main");
                 dgv.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["票ID"].Value == ids[1]).Cells["本次开票金额"].Value = "100";
-                Click(frm, "btn_Ok");
-            });
-            Assert.Equal(DialogResult.OK, script.Run(frm));
+                Click(frm(), "btn_Ok");
+            }).Step(() => list.Close());
+            script.Run(list);
+            Assert.Equal(ids, listed);
             Assert.Equal("发票号不能为空！", script.Messages[0]);
 
             o_Piao_Out p0 = biz_Piao_Out.Query_oByID(ids[0].ToString()), p1 = biz_Piao_Out.Query_oByID(ids[1].ToString());
@@ -246,6 +297,191 @@ namespace Pharmacy.Tests
             o_FaPiaoRecord f = biz_FaPiaoRecord.Query_oByCond("单据号 = 'FP" + _tag + "'");
             Assert.Equal("销项发票", f.发票类型);
             Assert.Equal(400m, f.票面金额);
+        }
+
+        /// <summary>
+        /// 费用管理: two items entered through 编辑常用费用 (新增), an expense recorded against each through 新票 (the
+        /// first OK with no amount refused); the list shows both with their item, an item's node only its own.
+        /// </summary>
+        [Fact]
+        public void Expenses_are_recorded_against_items_entered_in_the_item_editor_and_listed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            Finance.Frm_ExpenseRecord frm = new Finance.Frm_ExpenseRecord();
+            string[] items = { "房租" + _tag, "水电" + _tag };
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_费用记录");
+            Func<string[]> listed = () => dgv.Rows.Cast<DataGridViewRow>().Where(r => items.Contains((string)r.Cells["费用分类"].Value))
+                .Select(r => r.Cells["费用分类"].Value + " " + Convert.ToDecimal(r.Cells["金额"].Value).ToString("0")).ToArray();
+            string[] all = null, one = null;
+            Script script = new Script();
+            script.Step(() => Click(frm, "btn_编辑项目"));
+            foreach (string item in items)
+                script.Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Edit费用项目>().Single(), "btn_新增")).Step(() =>
+                {
+                    Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                    Find<TextBox>(input, "txt_Name").Text = item;
+                    Find<TextBox>(input, "txt_Order").Text = "1";
+                    Click(input, "btn_Ok");
+                });
+            script.Step(() => Application.OpenForms.OfType<Finance.FrmD_Edit费用项目>().Single().Close());
+            Action<string, string> expense = (item, amount) =>
+            {
+                Finance.FrmD_费用记录 d = Application.OpenForms.OfType<Finance.FrmD_费用记录>().Single();
+                d.cb_费用分类.Text = item;
+                Find<TextBox>(d, "txt_金额").Text = amount;
+                Click(d, "btn_Ok");
+            };
+            script.Step(() => Click(frm, "btn_新票")).Step(() => expense(items[0], "")).Answer(DialogResult.OK)
+                .Step(() => expense(items[0], "3000")).Step(() => Click(frm, "btn_新票")).Step(() => expense(items[1], "420"))
+                .Step(() =>
+                {
+                    all = listed();
+                    TreeView tree = Find<TreeView>(frm, "tree_费用项目");
+                    tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == items[1]);
+                    one = listed();
+                    frm.Close();
+                });
+            script.Run(frm);
+            Assert.Equal("金额不能为空", script.Messages[0]);
+            Assert.Equal(new[] { items[0] + " 3000", items[1] + " 420" }, all);
+            Assert.Equal(new[] { items[1] + " 420" }, one);
+        }
+
+        /// <summary>The accounts 资产 holds are the payment methods 用户收款 and 应付款确认 filter their records by.</summary>
+        [Fact]
+        public void Receipt_and_payment_windows_offer_the_accounts_as_payment_methods()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            string name = "建设银行" + _tag;
+            Assert.True(biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = name }));
+            foreach (Form frm in new Form[] { new Finance.Frm_CustomerPay(), new Finance.Frm_SupplierPay_应付款确认() })
+            {
+                string[] listed = null;
+                new Script().Step(() =>
+                {
+                    ComboBox cb = Find<ComboBox>(frm, "cb_付款方式");
+                    listed = cb.Items.Cast<object>().Select(cb.GetItemText).ToArray();
+                    frm.Close();
+                }).Run(frm);
+                Assert.Contains("现金", listed);
+                Assert.Contains(name, listed);
+            }
+        }
+
+        /// <summary>
+        /// 医保回款 shows the accounts in its bank tree; the first operator holds 财务费用管理, so 作废 goes on to its own
+        /// check and refuses with no record chosen.
+        /// </summary>
+        [Fact]
+        public void Insurance_remittances_show_the_accounts_and_refuse_a_void_with_no_record_chosen()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.sNowOperatorID = "1";
+            Finance.Frm_医保回款 frm = new Finance.Frm_医保回款();
+            string[] banks = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                banks = Find<TreeView>(frm, "tree_刷卡银行").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text.Split(' ')[0]).ToArray();
+                Click(frm, "btn_作废");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Contains("银行汇款", banks);
+            Assert.Equal("没有选中任何行。", script.Messages[0]);
+        }
+
+        /// <summary>销售退补价查询 lists the price-adjustment tickets of the period with their amounts.</summary>
+        [Fact]
+        public void Sales_price_adjustment_query_lists_the_tickets_of_the_period()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Customer_P c = NewCustomer("同济堂", 0m);
+            foreach (decimal m in new[] { 120m, 80m })
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 顾客ID = c.顾客ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+            Finance.FrmQ_销售退补价查询 frm = new Finance.FrmQ_销售退补价查询();
+            string[] listed = null;
+            new Script().Step(() =>
+            {
+                Find<Common.DateInterval>(frm, "dtp_日期1")._EndDate = global_Set.Database_Date.AddDays(1);
+                frm.GetType().GetMethod("RefreshData_Piao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["顾客ID"].Value == c.顾客ID)
+                    .Select(r => Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { "120", "80" }, listed);
+        }
+
+        /// <summary>业务员账期管理 offers the staff as salesmen and asks for the late-fee rate before querying.</summary>
+        [Fact]
+        public void Salesman_credit_periods_offer_the_staff_and_ask_for_the_late_fee_rate()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            string[] names = { "张伟" + _tag, "李娜" + _tag };
+            foreach (string n in names) Assert.True(biz_Employee.Add(new o_Employee { 门店ID = 1, 姓名 = n, 销售管理权 = 1 }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_业务员账期管理 frm = new Finance.Frm_业务员账期管理();
+            string[] listed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                ComboBox cb = Find<ComboBox>(frm, "cb_业务员");
+                listed = cb.Items.Cast<object>().Select(cb.GetItemText).Where(t => t.EndsWith(_tag)).ToArray();
+                cb.Text = names[1];
+                Find<TextBox>(frm, "txt_滞纳金比例").Text = "";
+                Click(frm, "btn_查询");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(names, listed);
+            Assert.Equal("需要指定【滞纳金比例】", script.Messages[0]);
+        }
+
+        /// <summary>
+        /// 预收管理 from the main menu (财务) fills the working area and lists the customers; 预收款 for one with no amount
+        /// is refused, then the amount given (none: cancelled). The messages shown.
+        /// </summary>
+        List<string> Advance(Type_Shop shop, string menu, string amount)
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = shop;
+            global_Set.sNowOperatorID = "1";
+            MainExe.MainSpace.MainForm main = new MainExe.MainSpace.MainForm("");
+            main.allIni();
+            Form frm = null;
+            Func<Form> dialog = () => Application.OpenForms.OfType<Finance.FrmD_Pay_预收预付>().Single();
+            Script script = new Script();
+            script.Step(() =>
+            {
+                ToolStripMenuItem 财务 = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Single(m => m.Text == "财务");
+                财务.DropDownItems.Cast<ToolStripItem>().Single(m => m.Text == menu).PerformClick();
+            }).Step(() =>
+            {
+                frm = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "Frm_" + menu);
+                Assert.Equal(Screen.FromControl(main).WorkingArea, frm.Bounds);
+                Find<ComboBox>(frm, "cb_全部或不为零").SelectedIndex = 0;
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["顾客名称"];
+                Click(frm, "btn_预收款");
+            }).Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = ""; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
+            if (amount == null) script.Step(() => Click(dialog(), "btn_Cancel"));
+            else script.Step(() => { Find<TextBox>(dialog(), "txt_实际收付金额").Text = amount; Click(dialog(), "btn_Ok"); }).Answer(DialogResult.OK);
+            script.Step(() => { frm.Close(); main.Close(); });
+            script.Run(main);
+            return script.Messages;
+        }
+
+        /// <summary>The members' advances: the window and the dialog's refusal (a member read by ID has hidden column names).</summary>
+        [Fact]
+        public void Advance_receipts_of_members_open_from_the_menu_and_refuse_no_amount()
+        {
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "王芳" + _tag }), base_db.dbFunction.sErrMsg);
+            Assert.Equal(new[] { "请输入实际别的金额。" }, Advance(Type_Shop.零售, "预收管理_零售", null));
+        }
+
+        [Fact]
+        public void Advance_receipts_of_a_wholesale_customer_raise_his_advance()
+        {
+            o_Customer_P c = NewCustomer("百草堂", 0m);
+            Assert.Equal(new[] { "请输入实际别的金额。", "您即将对指定对象进行【预收】\r\n" }, Advance(Type_Shop.批发, "预收管理_批发", "200"));
+            Assert.Equal(200m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).预收款);
         }
 
         [Fact]
