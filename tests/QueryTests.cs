@@ -647,5 +647,28 @@ namespace Pharmacy.Tests
                 Assert.Contains("BJ" + _tag, Column(Find<DataGridView>(insurance, "dgv_挂起销售票"), "票号"));
             });
         }
+
+        [Fact]
+        public void Member_and_attendance_queries_list_the_members_and_sign_ins_made()
+        {
+            o_Customer_L m = new o_Customer_L();
+            m.顾客名称 = "李四" + _tag;
+            Assert.True(biz_Customer_L.Add(m), db.sErrMsg);
+            FrmQ_会员客户查询 members = new FrmQ_会员客户查询();
+            Open(members, () => Assert.Contains("李四" + _tag, Column(Find<DataGridView>(members, "dgv_Main"), "顾客名称")));
+
+            o_KaoQin k = new o_KaoQin();
+            k.操作员ID = 1;
+            k.考勤日期 = DateTime.Today;
+            k.考勤时间 = DateTime.Now;
+            Assert.True(biz_KaoQin.Add(k), db.sErrMsg);
+            FrmQ_指纹考勤查询 attendance = new FrmQ_指纹考勤查询();
+            Open(attendance, () =>
+            {
+                Dates(attendance);
+                Call(attendance, "refresh_考勤查询");
+                Assert.Contains("管理员", Column(Find<DataGridView>(attendance, "dgv_Main"), "姓名"));
+            });
+        }
     }
 }
