@@ -1025,10 +1025,12 @@ CREATE TABLE Piao_Out_velvevik (
     [分类汇总_中草药] decimal(18,4) NULL,
     [医保应用号] nvarchar(200) NULL,
     [挂起状态] nvarchar(200) NULL,
-    [销售票_方案类型] nvarchar(200) NULL,
-    [销售日期] datetime NULL,
-    [身份证号] nvarchar(200) NULL,
-    [流水号] nvarchar(200) NULL,
+    -- 北京医保销售查询's sale list reads these names: the settled sales (交易成功) are its 销售自费, the settlement
+    -- date its 销售日期, the insurance number its 身份证号 (matched with the customer's 医保应用号), the serial its 流水号
+    [销售票_方案类型] AS (CASE WHEN [北京医保交易成功] = 1 THEN N'销售自费' END),
+    [销售日期] AS ([北京医保交易日期]),
+    [身份证号] AS ([医保应用号]),
+    [流水号] AS ([北京医保交易流水号]),
     [票号] nvarchar(200) NULL,
     [waste] int NULL DEFAULT 0
 )
@@ -3127,6 +3129,94 @@ GO
 CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称 FROM [Parameters].[Goods]
 GO
 CREATE VIEW 客户供应商信息 AS SELECT 顾客ID AS 客户ID, 顾客名称 AS 名称, 客户档案编号 AS 自编码 FROM Customer
+GO
+-- 北京医保销售查询 (FrmQ_北京医保销售查询) and its prescriptions (FrmD_北京医保外配处方): the external prescriptions
+-- (Parameters.o_Recipe_velvevik; db_Recipe_velvevik writes [Recipe_velvevik], the dialog reads them by the class's
+-- name) and their drug lines (o_Recipe_Detail_velvevik; db_Recipe_Detail_velvevik writes [T_Recipe_Detail_velvevik]).
+CREATE TABLE Recipe_velvevik (
+    外配处方流水号 nvarchar(200) NOT NULL PRIMARY KEY,
+    医保应用号 nvarchar(200) NULL,
+    处方医院 nvarchar(200) NULL,
+    医疗类别 nvarchar(200) NULL,
+    定点医院状态 nvarchar(200) NULL,
+    诊断序号 nvarchar(200) NULL,
+    处方日期时间 nvarchar(200) NULL,
+    处方类别 nvarchar(200) NULL,
+    诊断名称 nvarchar(200) NULL,
+    诊断编码 nvarchar(200) NULL,
+    病历信息 nvarchar(1000) NULL,
+    就诊科别代码 nvarchar(200) NULL,
+    就诊科别名称 nvarchar(200) NULL,
+    医院本院就诊科别名称 nvarchar(200) NULL,
+    医师姓名 nvarchar(200) NULL,
+    医师编码 nvarchar(200) NULL,
+    医师职称 nvarchar(200) NULL,
+    挂号交易流水号 nvarchar(200) NULL,
+    单据类型 nvarchar(200) NULL
+)
+GO
+CREATE VIEW db_Recipe_velvevik AS SELECT * FROM Recipe_velvevik
+GO
+CREATE TABLE T_Recipe_Detail_velvevik (
+    外配处方明细流水号 nvarchar(200) NOT NULL PRIMARY KEY,
+    外配处方流水号 nvarchar(200) NULL,
+    医保项目代码 nvarchar(200) NULL,
+    药店系统项目名称 nvarchar(200) NULL,
+    项目类别 nvarchar(200) NULL,
+    剂型 nvarchar(200) NULL,
+    规格 nvarchar(200) NULL,
+    单位 nvarchar(200) NULL,
+    单价 decimal(18,4) NULL,
+    数量 decimal(18,4) NULL,
+    用法 nvarchar(200) NULL,
+    单次用量 nvarchar(200) NULL,
+    包装单位 nvarchar(200) NULL,
+    最小包装 nvarchar(200) NULL,
+    换算率 nvarchar(200) NULL,
+    天数 nvarchar(200) NULL,
+    费用总金额 decimal(18,4) NULL,
+    药品批准文号 nvarchar(200) NULL
+)
+GO
+-- The sale list's lines and prescription lookup (db_Zhang_Out_VelveVik.Select_销售帐明细, Select_外配处方流水号) read
+-- a_ChuFang_wai: the insurance lines of a settled sale (Zhang_Out_VelveVik; 记录ID the sale's Piao_Out_velvevik row)
+-- with their prescription (Recipe_velvevik) and the sale's settlement; what nothing records stays NULL. c_商品信息 is
+-- the goods; b_厂商对应产品信息 (makers' product codes) and b_TongYong (upload marks) are kept by nothing here.
+CREATE VIEW a_ChuFang_wai AS
+SELECT z.记录ID, z.明细记录ID, z.明细记录ID AS 明细ID, z.外配处方流水号, z.外配处方流水号 AS 处方笺号, r.处方类别,
+    r.医师编码 AS 门诊医师ID, r.医师姓名 AS 门诊医师签名, r.处方日期时间 AS 医师签名时间, p.医保应用号 AS 身份证号,
+    p.北京医保交易日期 AS 医保时间, p.费用总金额 AS 费用总计, p.北京医保收费单据号 AS 发票号,
+    CAST(NULL AS nvarchar(50)) AS 病人ID, CAST(NULL AS nvarchar(50)) AS 病人姓名, CAST(NULL AS nvarchar(50)) AS 操作员ID,
+    CAST(NULL AS nvarchar(50)) AS 操作员姓名, CAST(NULL AS nvarchar(50)) AS 发药人ID, CAST(NULL AS datetime) AS 发药时间,
+    CAST(NULL AS nvarchar(50)) AS 发药药师ID, CAST(NULL AS nvarchar(50)) AS 发药药师签名, CAST(NULL AS nvarchar(50)) AS 合计大写,
+    CAST(NULL AS datetime) AS 划价时间, CAST(NULL AS nvarchar(50)) AS 划价药师ID, CAST(NULL AS nvarchar(50)) AS 划价药师姓名,
+    CAST(NULL AS nvarchar(50)) AS 会员病历号, CAST(NULL AS nvarchar(50)) AS 会员卡姓名, CAST(NULL AS nvarchar(50)) AS 区域ID,
+    CAST(NULL AS nvarchar(50)) AS 提货方式, CAST(NULL AS datetime) AS 制单时间, CAST(NULL AS nvarchar(50)) AS 制单ID,
+    CAST(NULL AS nvarchar(50)) AS 制单姓名, CAST(NULL AS nvarchar(50)) AS 发票状态
+FROM Zhang_Out_VelveVik z
+LEFT JOIN Piao_Out_velvevik p ON p.记录ID = z.记录ID
+LEFT JOIN Recipe_velvevik r ON r.外配处方流水号 = z.外配处方流水号
+GO
+CREATE VIEW c_商品信息 AS SELECT 商品ID AS 编码, 品名 AS 商品名, CAST(NULL AS int) AS 厂商id FROM [Parameters].[Goods]
+GO
+CREATE TABLE b_厂商对应产品信息 (产品代码 nvarchar(200) NULL, 所对应厂商id int NULL, 商品名 nvarchar(200) NULL)
+GO
+CREATE TABLE b_TongYong (标识 nvarchar(200) NULL, 需要上传医院 int NULL)
+GO
+-- 会员结构分析 (FrmQ_会员结构分析): the members (Customer_L) by level (会员等级), how many opened their card (开户日期)
+-- in the period and their retail tickets (销售票) in the period. The rule's other parts ('[名-值]', as the window
+-- passes them) select nothing further.
+CREATE FUNCTION dbo.Get_会员结构_多条去掉不足显示一个药品名 (@起始日期 datetime, @终止日期 datetime, @统计项目 nvarchar(200),
+    @日期段 nvarchar(200), @产品段 nvarchar(200), @门店段 nvarchar(200), @会员段 nvarchar(200), @会员卡段 nvarchar(200),
+    @订单段 nvarchar(200), @单价段 nvarchar(200))
+RETURNS TABLE AS RETURN (
+    SELECT c.会员等级 AS 统计项目名称, COUNT(*) AS 会员个数,
+        SUM(CASE WHEN c.开户日期 >= @起始日期 AND c.开户日期 < DATEADD(day, 1, @终止日期) THEN 1 ELSE 0 END) AS 新会员个数,
+        SUM(ISNULL(t.消费次数, 0)) AS 消费次数, SUM(ISNULL(t.消费金额, 0)) AS 消费金额
+    FROM Customer_L c
+    LEFT JOIN (SELECT 顾客ID, COUNT(*) AS 消费次数, SUM(销售总额) AS 消费金额 FROM 销售票
+               WHERE 批发or零售 = N'零售' AND 日期 >= @起始日期 AND 日期 < DATEADD(day, 1, @终止日期) GROUP BY 顾客ID) t ON t.顾客ID = c.顾客ID
+    GROUP BY c.会员等级)
 GO
 -- ===== end of query windows, rows 1-35 =====
 

@@ -37,6 +37,7 @@ protected override void Dispose(bool disposing) {
             // btn_Ok
             // 
             btn_Ok.DialogResult = System.Windows.Forms.DialogResult.None;
+            btn_Ok.Click += btn_Ok_Click;
             // 
             // panel_Bottom
             // 
@@ -94,7 +95,6 @@ protected override void Dispose(bool disposing) {
             txt_设置比例.DecimalPlaces = 0;
             txt_设置比例.FocusHighlightEnabled = true;
             txt_设置比例.ImeMode = System.Windows.Forms.ImeMode.Off;
-            txt_设置比例.InputType = Frame.TextNumBox.enumInputType.DecimalNum;
             txt_设置比例.Location = new System.Drawing.Point(85, 118);
             txt_设置比例.MaxLength = 20;
             txt_设置比例.Name = "txt_设置比例";
@@ -149,6 +149,11 @@ protected override void Dispose(bool disposing) {
             // The caller sets _str_比例规则 before showing the dialog; it starts as "" so an unset
             // rule shows an empty box.
             txt_设置比例.Text = _str_比例规则;
+        }
+
+        private void btn_Ok_Click(object sender, System.EventArgs e) {
+            _str_比例规则 = txt_设置比例.Text;
+            DialogResult = DialogResult.OK;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -377,7 +377,7 @@ namespace Query
             // 
             // 品名
             // 
-            this.品名.DataPropertyName = "品名";
+            this.品名.DataPropertyName = "商品名称";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.品名.DefaultCellStyle = dataGridViewCellStyle5;
             this.品名.HeaderText = "品名";
@@ -422,7 +422,7 @@ namespace Query
             // 
             // 顾客名称
             // 
-            this.顾客名称.DataPropertyName = "顾客名称";
+            this.顾客名称.DataPropertyName = "名称";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             this.顾客名称.DefaultCellStyle = dataGridViewCellStyle8;
             this.顾客名称.Name = "顾客名称";

@@ -289,8 +289,8 @@ namespace Query
             dgv_销售帐.DataSource = null;
             txt_销售帐_合计.Text = "";
             // A ticket's line items are reloaded each time the selected ticket changes.
-            string _销售票ID = dgv_销售票.CurrentRow.Cells["销售票ID"].Value.ToString();
-            DataSet _dsZhang = new db_Zhang_Out_VelveVik().Select_销售帐明细(" And 销售票ID=" + _销售票ID)
+            string _销售票ID = dgv_销售票.CurrentRow.Cells["记录ID"].Value.ToString();
+            DataSet _dsZhang = new db_Zhang_Out_VelveVik().Select_销售帐明细(" a_ChuFang_wai.记录ID=" + _销售票ID)
 ;
             if (_dsZhang != null && _dsZhang.Tables.Count > 0)
             {
@@ -305,7 +305,7 @@ namespace Query
         {
             if (dgv_销售票.CurrentRow == null)
                 return;
-            string _销售票ID = dgv_销售票.CurrentRow.Cells["销售票ID"].Value.ToString();
+            string _销售票ID = dgv_销售票.CurrentRow.Cells["记录ID"].Value.ToString();
             DataSet _dsZhangPublic = new db_Zhang_Out_VelveVik().Select_外配处方流水号(_销售票ID);
             // A null result is the only case treated as having no prescriptions. An empty table
             // still opens the dialog with an empty list.

@@ -182,7 +182,6 @@ namespace Query
             this.btn_设置比例.Size = new System.Drawing.Size(107, 24);
             this.btn_设置比例.TabIndex = 31;
             this.btn_设置比例.Text = "设置比例";
-            this.btn_设置比例.Visible = false;
             this.btn_设置比例.Click += new System.EventHandler(this.btn_设置比例_Click);
             // 
             // splitContainer1

@@ -31,6 +31,8 @@ namespace Query
 
         bool _Is_需要刷新数据 = false;
 
+        string _str_比例规则 = "";   //设置比例 gives it
+
         public FrmQ_会员结构分析()
         {
             // Sets the font before InitializeComponent runs. The designer then overwrites it with
@@ -85,7 +87,7 @@ namespace Query
             string Param_i_动态产品规则 = "";
             DataSet ds = null;
 
-            Param_i_动态产品规则 = "Select 统计项目名称,[销售总人力费用],[销售费用] From dbo.Get_会员结构_多条 去掉不足显示一个药品名 ('{起始日期}','{终止日期}','{统计项目}','{1-日期段}','{2-产品段}','{3-门店段门店段}','{4-会员段}','{5-会员卡段}','{6-订单段}','{7-单价段}')  ;";
+            Param_i_动态产品规则 = _str_比例规则;
             // Both this query and getQueryStr still contain '{...}' placeholders for the dates and
             // 统计项目. Passing this text as the rule string gives one ';'-separated part after the
             // trailing ';' is split, so the rule check fails and getQueryStr returns "" for 会员 and
@@ -176,7 +178,7 @@ namespace Query
 
             if (cb_统计类型.Text.Contains("会员"))
             {
-                strSql = "Select 统计项目名称,[会员个数],[新会员个数] From dbo.Get_会员结构_多条去掉不足显示一个药品名 ('{起始日期}','{终止日期}','{统计项目}','{1-日期段}','{2-产品段}','{3-门店段门店段}','{4-会员段}','{5-会员卡段}','{6-订单段}','{7-单价段}')  ;";
+                strSql = "Select 统计项目名称,[会员个数],[新会员个数] From dbo.Get_会员结构_多条去掉不足显示一个药品名 ('{起始日期}','{终止日期}','{统计项目}','{1-日期段}','{2-产品段}','{3-门店段}','{4-会员段}','{5-会员卡段}','{6-订单段}','{7-单价段}')  ;";
                 string[] str_动态规则区分 = str_动态规则.Split(';');//配对了STR_动态规则区分才能开始循环
                 if (str_动态规则区分.Length != 7) { return ""; }
                 string str_统计项目 = str_动态规则.Split(';')[0];
@@ -211,7 +213,7 @@ namespace Query
                 // and the whole part wrapped in brackets. For example, "门店-A" gives {门店段显示名}=门店,
                 // {门店段值}=A, and the segment placeholder becomes [门店-A].
                 strSql = strSql.Replace("{统计对象}", str_统计对象).Replace("{统计先后}", str_统计先后).Replace("{统计项目}", "[" + str_统计项目 + "]");
-                strSql = strSql.Replace("{日期段显示名}", str_日期段显示名).Replace("{日期段值}", str_日期段值).Replace("{1-日期段}", "[" + str_日期段 + "]");
+                strSql = strSql.Replace("{起始日期}", str_日期段显示名).Replace("{终止日期}", str_日期段值).Replace("{1-日期段}", "[" + str_日期段 + "]");
                 strSql = strSql.Replace("{产品段显示名}", str_产品段显示名).Replace("{产品段值}", str_产品段值).Replace("{2-产品段}", "[" + str_产品段 + "]");
                 // The placeholder searched here is {3-门店段}. The template in this branch spells it
                 // {3-门店段门店段}, so that slot stays unreplaced.
@@ -257,7 +259,7 @@ namespace Query
                 string str_订单段值 = str_订单段.Split('-')[1];
 
                 strSql = strSql.Replace("{统计对象}", str_统计对象).Replace("{统计先后}", str_统计先后).Replace("{统计项目}", "[" + str_统计项目 + "]");
-                strSql = strSql.Replace("{日期段显示名}", str_日期段显示名).Replace("{日期段值}", str_日期段值).Replace("{1-日期段}", "[" + str_日期段 + "]");
+                strSql = strSql.Replace("{起始日期}", str_日期段显示名).Replace("{终止日期}", str_日期段值).Replace("{1-日期段}", "[" + str_日期段 + "]");
                 strSql = strSql.Replace("{产品段显示名}", str_产品段显示名).Replace("{产品段值}", str_产品段值).Replace("{2-产品段}", "[" + str_产品段 + "]");
                 strSql = strSql.Replace("{门店段显示名}", str_门店段显示名).Replace("{门店段值}", str_门店段值).Replace("{3-门店段}", "[" + str_门店段 + "]");
                 strSql = strSql.Replace("{会员段显示名}", str_会员段显示名).Replace("{会员段值}", str_会员段值).Replace("{4-会员段}", "[" + str_会员段 + "]");
@@ -346,7 +348,8 @@ namespace Query
         private void btn_设置比例_Click(object sender, EventArgs e)
         {
             FrmD_设置会员结构分析比例 f = new FrmD_设置会员结构分析比例();
-            f.ShowDialog();
+            f._str_比例规则 = _str_比例规则;
+            if (f.ShowDialog() == DialogResult.OK) _str_比例规则 = f._str_比例规则;
         }
 
         /// <summary>

@@ -268,7 +268,7 @@ int int_记录ID
         /// <param name="str_记录ID"></param>
         public DataSet Select_外配处方流水号(string str_记录ID)
         {
-            string sql = "Select Top 1 a_ChuFang_wai.明细记录ID from a_ChuFang_wai where a_ChuFang_wai.记录ID=" + str_记录ID;
+            string sql = "Select Top 1 a_ChuFang_wai.外配处方流水号 from a_ChuFang_wai where a_ChuFang_wai.记录ID=" + str_记录ID;
             return base_db.dbFunction.GetDataSet(sql);
         }
 

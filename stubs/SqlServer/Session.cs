@@ -346,7 +346,7 @@ namespace SqlServerStandIn
 
         bool Cond(List<Node> cond)
         {
-            try { return Convert.ToInt64(Eval(TSql.Xlate(Wrap(cond)), "SELECT CASE WHEN ", " THEN 1 ELSE 0 END") ?? 0L) == 1; }
+            try { return Convert.ToInt64(Eval(X(Wrap(cond)), "SELECT CASE WHEN ", " THEN 1 ELSE 0 END") ?? 0L) == 1; }
             catch (SqliteException e) { throw Map(e.Message, cond); }
         }
 
@@ -358,7 +358,7 @@ namespace SqlServerStandIn
             return r.Rows.Count > 0 ? r.Rows[0][0] : null;
         }
 
-        object EvalExpr(List<Node> expr) => Eval(TSql.Xlate(Wrap(expr)));
+        object EvalExpr(List<Node> expr) => Eval(X(Wrap(expr)));
 
         /// <summary>Runs one SQLite statement with the scope's variables bound.</summary>
         public Result Query(string sql)
@@ -440,7 +440,7 @@ namespace SqlServerStandIn
         /// <summary>Runs a translated statement: rows go to the client, changes are counted.</summary>
         void Plain(List<Node> n, ushort curCmd)
         {
-            var r = Query(TSql.Render(TSql.Xlate(n), this));
+            var r = Query(TSql.Render(X(n), this));
             if (r.Cols.Count > 0) SendRows(r);
             else Done(curCmd, r.Changes);
         }
@@ -696,7 +696,7 @@ namespace SqlServerStandIn
             var q = new List<Node> { n[0] };
             q.AddRange(TSql.JoinCommas(exprs));
             q.AddRange(n.Skip(e));
-            var r = Query(TSql.Render(TSql.Xlate(q), this));
+            var r = Query(TSql.Render(X(q), this));
             if (r.Rows.Count > 0)
                 for (int i = 0; i < names.Count; i++) Assign(names[i], r.Rows[r.Rows.Count - 1][i]);
             rowCount = r.Rows.Count;
@@ -715,7 +715,7 @@ namespace SqlServerStandIn
             int i = into + 1;
             string target = ObjectName(n, ref i);
             var q = n.Take(into).Concat(n.Skip(i)).ToList();
-            var r = Query(TSql.Render(TSql.Xlate(q), this));
+            var r = Query(TSql.Render(X(q), this));
             bool temp = target.StartsWith("#");
             var defs = r.Cols.Select(c => TSql.Quote(c.Name) + " " + TypeText(c));
             tableColumns.Remove(target);
@@ -880,6 +880,60 @@ namespace SqlServerStandIn
             RunText(sql, sc);
         }
 
+        /// <summary>Translates nodes into SQLite after putting the schema's inline functions in place.</summary>
+        List<Node> X(List<Node> n) => TSql.Xlate(Inline(n, 0));
+
+        Dictionary<string, (List<(string name, string type)> pars, string body, bool table)> functions;
+
+        void EnsureFunctionTable() => Query("CREATE TABLE IF NOT EXISTS __functions (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT, tvf INTEGER)");
+
+        /// <summary>A call of an inline function (CREATE FUNCTION: a table-valued one's RETURN select, a scalar one's
+        /// RETURN expression) becomes its body in parentheses, each parameter replaced by its argument converted to
+        /// the parameter's type; a table-valued call without an alias gets the function's name as alias.</summary>
+        List<Node> Inline(List<Node> l, int depth)
+        {
+            if (functions == null)
+            {
+                EnsureFunctionTable();
+                functions = new Dictionary<string, (List<(string, string)>, string, bool)>(StringComparer.OrdinalIgnoreCase);
+                foreach (var row in Query("SELECT name, params, body, tvf FROM __functions").Rows)
+                {
+                    var pars = TSql.SplitCommas(TSql.Parse((string)row[1] ?? "")).Where(p => p.Count > 1 && p[0].Tok?.K == TK.Var)
+                        .Select(p => (p[0].Tok.T, TSql.Render(p.Skip(1).Where(x => !x.Is("AS")).ToList(), null))).ToList();
+                    functions[(string)row[0]] = (pars, (string)row[2], Convert.ToInt64(row[3]) == 1);
+                }
+            }
+            if (functions.Count == 0 || depth > 16) return l;
+            for (int i = 0; i < l.Count; i++)
+            {
+                var n = l[i];
+                if (n.Kids != null) { n.Kids = Inline(n.Kids, depth); continue; }
+                if (!n.IsName || i + 1 >= l.Count || !l[i + 1].Paren || !functions.TryGetValue(n.Tok.T, out var f)) continue;
+                var args = l[i + 1].Kids.Count == 0 ? new List<List<Node>>() : TSql.SplitCommas(Inline(l[i + 1].Kids, depth));
+                if (args.Count != f.pars.Count)
+                    throw new SqlError(args.Count > f.pars.Count ? 8144 : 313, (args.Count > f.pars.Count ? "Procedure or function " + n.Tok.T + " has too many arguments specified."
+                        : "An insufficient number of arguments were supplied for the procedure or function " + n.Tok.T + "."), 16);
+                var body = Inline(TSql.Parse(f.body), depth + 1);
+                var values = new Dictionary<string, Node>(StringComparer.OrdinalIgnoreCase);
+                for (int k = 0; k < args.Count; k++)
+                {
+                    var cast = new List<Node>(args[k]) { Node.Leaf(TK.Word, "AS") };
+                    cast.AddRange(TSql.Parse(f.pars[k].type));
+                    values[f.pars[k].name] = Node.Group(new List<Node> { Node.Leaf(TK.Word, "CAST"), Node.Group(cast) });
+                }
+                List<Node> Put(List<Node> b) => b.Select(x => x.Tok?.K == TK.Var && values.TryGetValue(x.Tok.T, out var v) ? v.Clone()
+                    : x.Kids != null ? new Node { Tok = x.Tok, Paren = x.Paren, Kids = Put(x.Kids) } : x).ToList();
+                int s = i;
+                while (s >= 1 && l[s - 1].IsOp(".")) { s--; if (s >= 1 && !l[s - 1].IsOp(".") && l[s - 1].Tok != null) s--; }
+                var call = new List<Node> { Node.Group(Put(body)) };
+                if (f.table && !(i + 2 < l.Count && (l[i + 2].Is("AS") || l[i + 2].IsName))) call.Add(Node.Leaf(TK.Ident, n.Tok.T));
+                l.RemoveRange(s, i + 2 - s);
+                l.InsertRange(s, call);
+                i = s + call.Count - 1;
+            }
+            return l;
+        }
+
         void EnsureProcTable() => Query("CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)");
 
         object CallProc(string proc, List<(string name, object value, bool output, string outVar)> args, string retVar)
@@ -970,7 +1024,33 @@ namespace SqlServerStandIn
                         string name = ObjectName(n, ref i);
                         int at = n.FindIndex(i, x => x.Is("AS"));
                         if (n[0].Is("ALTER")) Query("DROP VIEW IF EXISTS " + TSql.Quote(name));
-                        Query("CREATE VIEW " + TSql.Quote(name) + " AS " + TSql.Render(TSql.Xlate(n.Skip(at + 1).ToList()), this));
+                        Query("CREATE VIEW " + TSql.Quote(name) + " AS " + TSql.Render(X(n.Skip(at + 1).ToList()), this));
+                        return;
+                    }
+                case "FUNCTION":
+                    {
+                        // RETURNS TABLE AS RETURN select, or RETURNS type AS BEGIN RETURN expression END: kept as the
+                        // select or the expression, which Inline puts in place of each call
+                        i++;
+                        string name = ObjectName(n, ref i);
+                        var pars = i < n.Count && n[i].Paren ? n[i].Kids : new List<Node>();
+                        int at = n.FindIndex(i, x => x.Is("AS"));
+                        int ret = at < 0 ? -1 : n.FindIndex(at, x => x.Is("RETURN"));
+                        if (ret < 0) throw new SqlError(102, "CREATE FUNCTION " + name + ": only inline functions (AS [BEGIN] RETURN ...) are supported by the stand-in.", 15);
+                        bool table = Word(n, n.FindIndex(i, x => x.Is("RETURNS")) + 1) == "TABLE";
+                        var body = n.Skip(ret + 1).ToList();
+                        if (!table && body.Count > 0 && body[body.Count - 1].Is("END")) body.RemoveAt(body.Count - 1);
+                        if (body.Count == 1 && body[0].Paren) body = body[0].Kids;
+                        EnsureFunctionTable();
+                        var saved = scope;
+                        scope = new Scope();
+                        scope.Vars["@n"] = name;
+                        scope.Vars["@p"] = TSql.Render(pars, null).Replace("\"", "");
+                        scope.Vars["@b"] = TSql.Render(body, null);
+                        scope.Vars["@t"] = table ? 1L : 0L;
+                        try { Query("INSERT OR REPLACE INTO __functions VALUES (@n, @p, @b, @t)"); }
+                        finally { scope = saved; }
+                        functions = null;
                         return;
                     }
                 case "PROC": case "PROCEDURE":
