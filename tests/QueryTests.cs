@@ -51,6 +51,10 @@ namespace Pharmacy.Tests
             db.ExecuteSQL("delete from 协议 where 协议条款 like @tag", Tag());
             db.ExecuteSQL("delete from Customer where 顾客名称 like @tag", Tag());
             db.ExecuteSQL("delete from Customer_L where 顾客名称 like @tag", Tag());
+            db.ExecuteSQL("delete from Zhang_Out_VelveVik where 外配处方流水号 like @tag", Tag());
+            db.ExecuteSQL("delete from Piao_Out_velvevik where 医保应用号 like @tag", Tag());
+            db.ExecuteSQL("delete from Recipe_velvevik where 外配处方流水号 like @tag", Tag());
+            db.ExecuteSQL("delete from T_Recipe_Detail_velvevik where 外配处方流水号 like @tag", Tag());
             db.ExecuteSQL("delete from Piao_In where 票号 like @tag", Tag());
             db.ExecuteSQL("delete from 票入库单 where 票号 like @tag", Tag());
             db.ExecuteSQL("delete from [Parameters].[Goods] where 品名 like @tag", Tag());
@@ -554,9 +558,11 @@ namespace Pharmacy.Tests
             Open(prices, () =>
             {
                 Dates(prices);
+                Find<ComboBox>(prices, "cb_批发or零售").SelectedItem = Find<ComboBox>(prices, "cb_批发or零售").Items[1];
                 Call(prices, "RefreshData");
                 DataGridView grid = Find<DataGridView>(prices, "dgv_Main");
                 Assert.Equal(3.5m, Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+                Assert.Equal("维生素C片" + _tag, Find<DataGridView>(prices, "dgv_Main").Rows[Array.IndexOf(Column(grid, "商品ID"), b.ToString())].Cells["品名"].Value);
             });
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>
@@ -668,6 +674,104 @@ namespace Pharmacy.Tests
                 Dates(attendance);
                 Call(attendance, "refresh_考勤查询");
                 Assert.Contains("管理员", Column(Find<DataGridView>(attendance, "dgv_Main"), "姓名"));
+            });
+        }
+            /// <summary>Runs an event handler of the window as its button or grid does.</summary>
+        static void Handler(object form, string method)
+        {
+            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Does what the dialog of type T that the next step opens needs, while it is open, then closes it.</summary>
+        static System.Windows.Forms.Timer WhenOpen<T>(Action<T> act) where T : Form
+        {
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (d == null) return;
+                t.Stop();
+                act(d);
+                if (d.Visible) d.Close();
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void Member_structure_counts_the_members_of_each_level_for_the_rule_set_under_its_ratio_button()
+        {
+            foreach (string name in new[] { "王五", "赵六" })
+            {
+                o_Customer_L m = new o_Customer_L();
+                m.顾客名称 = name + _tag;
+                m.会员等级 = 907;
+                m.开户日期 = DateTime.Now;
+                Assert.True(biz_Customer_L.Add(m), db.sErrMsg);
+            }
+            FrmQ_会员结构分析 frm = new FrmQ_会员结构分析();
+            Open(frm, () =>
+            {
+                Find<ComboBox>(frm, "cb_统计类型").SelectedItem = "会员";
+                string today = DateTime.Today.ToString("yyyyMMdd");
+                using (WhenOpen<FrmD_设置会员结构分析比例>(d =>
+                {
+                    Find<TextBox>(d, "txt_设置比例").Text = "会员-1;" + today + "-" + today + ";产品-0;门店-0;会员-0;会员卡-0;订单-0";
+                    Find<Button>(d, "btn_Ok").PerformClick();
+                }))
+                    Handler(frm, "btn_设置比例_Click");
+                Find<Button>(frm, "btn_查询").PerformClick();
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["统计项目名称"].Value) == "907");
+                Assert.Equal(new[] { 2, 2 }, new[] { Convert.ToInt32(row.Cells["会员个数"].Value), Convert.ToInt32(row.Cells["新会员个数"].Value) });
+                grproLib.GRChart chart = Find<grproLib.GridppReport>(frm, "gReport").ControlByName("Chart1").AsChart;
+                Assert.Equal(2, chart.get_Value(1, row.Index));
+            });
+        }
+
+        [Fact]
+        public void Insurance_sales_list_the_settled_sale_its_lines_and_its_prescription()
+        {
+            o_Piao_Out_velvevik sale = new o_Piao_Out_velvevik();
+            sale.医保应用号 = "YB" + _tag;
+            sale.北京医保交易流水号 = "LS" + _tag;
+            sale.北京医保交易成功 = 1;
+            sale.北京医保交易日期 = DateTime.Now;
+            sale.费用总金额 = 36m;
+            int id = 0;
+            Assert.True(biz_Piao_Out_velvevik.Add(sale, ref id), db.sErrMsg);
+            o_Zhang_Out_VelveVik line = new o_Zhang_Out_VelveVik();
+            line.记录ID = id;
+            line.数量 = 2m;
+            line.外配处方流水号 = "WP" + _tag;
+            Assert.True(new db_Zhang_Out_VelveVik().Insert(line), db.sErrMsg);
+            o_Recipe_velvevik recipe = new o_Recipe_velvevik();
+            recipe.外配处方流水号 = "WP" + _tag;
+            recipe.医师姓名 = "刘医生";
+            Assert.True(new db_Recipe_velvevik().Insert(recipe), db.sErrMsg);
+            o_Recipe_Detail_velvevik drug = new o_Recipe_Detail_velvevik();
+            drug.外配处方明细流水号 = "WPM" + _tag;
+            drug.外配处方流水号 = "WP" + _tag;
+            drug.药店系统项目名称 = "阿莫西林胶囊";
+            Assert.True(new db_Recipe_Detail_velvevik().Insert(drug), db.sErrMsg);
+
+            FrmQ_北京医保销售查询 frm = new FrmQ_北京医保销售查询();
+            Open(frm, () =>
+            {
+                Dates(frm);
+                Call(frm, "Query_销售票_MagicQuery查询事件");
+                DataGridView tickets = Find<DataGridView>(frm, "dgv_销售票");
+                tickets.CurrentCell = tickets.Rows[Array.IndexOf(Column(tickets, "记录ID"), id.ToString())].Cells["票号"];
+                Assert.Equal(new[] { id.ToString() }, Column(Find<DataGridView>(frm, "dgv_销售帐"), "记录ID"));
+                string[] shown = null, drugs = null;
+                using (WhenOpen<FrmD_北京医保外配处方>(d =>
+                {
+                    shown = Column(Find<DataGridView>(d, "dgv_处方票"), "医师姓名");
+                    drugs = Column(Find<DataGridView>(d, "dgv_处方帐"), "药店系统项目名称");
+                }))
+                    Handler(frm, "btn_销售票_查看处方_Click");
+                Assert.Equal(new[] { "刘医生" }, shown);
+                Assert.Equal(new[] { "阿莫西林胶囊" }, drugs);
             });
         }
     }

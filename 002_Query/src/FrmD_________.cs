@@ -690,7 +690,7 @@ namespace Query
 
             // The list becomes a SQL IN clause of quoted literals, e.g. ["A1","B'2"] gives
             // 'A1','B''2'; the trailing comma is trimmed so the clause stays valid.
-            DataSet ds = new Parameters.db_Recipe_velvevik().Select_处方查询("Select * from db_Recipe_velvevik where 外配处方流水号 In (" + 外配处方流水号s + ")");
+            DataSet ds = new Parameters.db_Recipe_velvevik().Select_处方查询("from db_Recipe_velvevik where 外配处方流水号 In (" + 外配处方流水号s + ")");
             if (ds != null)
             {
                 dgv_处方票.DataSource = ds.Tables[0];
