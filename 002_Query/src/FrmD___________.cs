@@ -96,7 +96,7 @@ protected override void Dispose(bool disposing) {
             txt_设置比例.FocusHighlightEnabled = true;
             txt_设置比例.ImeMode = System.Windows.Forms.ImeMode.Off;
             txt_设置比例.Location = new System.Drawing.Point(85, 118);
-            txt_设置比例.MaxLength = 20;
+            txt_设置比例.MaxLength = 200;
             txt_设置比例.Name = "txt_设置比例";
             txt_设置比例.Size = new System.Drawing.Size(453, 23);
             txt_设置比例.TabIndex = 108;
