@@ -1024,7 +1024,15 @@ CREATE TABLE Piao_Out_velvevik (
     [分类汇总_中成药] decimal(18,4) NULL,
     [分类汇总_中草药] decimal(18,4) NULL,
     [医保应用号] nvarchar(200) NULL,
-    [挂起状态] nvarchar(200) NULL
+    [挂起状态] nvarchar(200) NULL,
+    -- 北京医保销售查询's sale list reads these names: the settled sales (交易成功) are its 销售自费, the settlement
+    -- date its 销售日期, the insurance number its 身份证号 (matched with the customer's 医保应用号), the serial its 流水号
+    [销售票_方案类型] AS (CASE WHEN [北京医保交易成功] = 1 THEN N'销售自费' END),
+    [销售日期] AS ([北京医保交易日期]),
+    [身份证号] AS ([医保应用号]),
+    [流水号] AS ([北京医保交易流水号]),
+    [票号] nvarchar(200) NULL,
+    [waste] int NULL DEFAULT 0
 )
 GO
 
@@ -2919,6 +2927,301 @@ GO
 -- ===== end of sales =====
 
 -- ===== Query windows, rows 1-35 (issue 20) =====
+-- The draft lines of a transfer slip (Parameters.o_Zhang_To_Edit; db_Zhang_To_Edit writes [调库帐]); the transfer
+-- audits (biz_Piao_To_Edit) move them into Zhang_To, which the transfer queries list.
+CREATE TABLE 调库帐 (
+    调库帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    调库票ID int NULL,
+    商品ID int NULL,
+    从仓库ID int NULL,
+    从货位 nvarchar(200) NULL,
+    到仓库ID int NULL,
+    到货位 nvarchar(200) NULL,
+    临时仓库ID int NULL,
+    数量 decimal(18,4) NULL,
+    件数 decimal(18,4) NULL,
+    进价 decimal(18,4) NULL,
+    金额 decimal(18,4) NULL,
+    批号 nvarchar(200) NULL,
+    有效期 datetime NULL,
+    序号 int NULL,
+    库存ID int NULL,
+    临时库存ID int NULL,
+    生产日期 datetime NULL,
+    验收日期 datetime NULL,
+    验收人 nvarchar(200) NULL,
+    验收包装 nvarchar(200) NULL,
+    验收标签 nvarchar(200) NULL,
+    验收说明书 nvarchar(1000) NULL,
+    验收性状 nvarchar(200) NULL,
+    验收合格证 nvarchar(200) NULL,
+    验收其他 nvarchar(200) NULL,
+    验收结论 nvarchar(1000) NULL,
+    到货温度 decimal(18,4) NULL,
+    验收合格数量 decimal(18,4) NULL,
+    验收人2 nvarchar(200) NULL,
+    灭菌批号 nvarchar(200) NULL,
+    验收不合格数量 decimal(18,4) NULL,
+    验收不合格原因 nvarchar(1000) NULL,
+    拒收数量 decimal(18,4) NULL,
+    拒收原因 nvarchar(1000) NULL,
+    配送价 decimal(18,4) NULL,
+    配送金额 decimal(18,4) NULL,
+    利润 decimal(18,4) NULL,
+    到库库存ID int NULL,
+    供应商ID int NULL
+)
+GO
+-- Supplier rebate agreements (Parameters.o_Agreement; db_Agreement writes [协议]): 甲方 is the supplier's
+-- 供应商ID; 状态 is 0 新建, 1 生效, 2 作废, as 协议返利查询 (FrmQ_协议返利查询) filters it. Its list names the
+-- parties from 客户档案, the supplier file.
+CREATE TABLE 协议 (
+    协议ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    约定日期 datetime NULL,
+    乙方 nvarchar(200) NULL,
+    甲方 nvarchar(200) NULL,
+    开始日期 datetime NULL,
+    结束日期 datetime NULL,
+    进货额 decimal(18,4) NULL,
+    已返利 nvarchar(50) NULL,
+    协议条款 nvarchar(1000) NULL,
+    返利日期 datetime NULL,
+    付款方式 nvarchar(50) NULL,
+    返利方式 nvarchar(50) NULL,
+    备注 nvarchar(1000) NULL,
+    实际进货额 decimal(18,4) NULL,
+    状态 int NULL DEFAULT 0
+)
+GO
+CREATE VIEW 客户档案 AS SELECT 供应商ID, 名称 AS 单位名称 FROM Supplier
+GO
+-- 变动库存查询 (FrmQ_变动库存查询, db_NowLib.Select_变动库存查询): the goods that moved in a period. @cond is the
+-- window's whole where clause over 陆_Bill, the goods' moves (sales lines sold, transfer lines out and in, 实际日期
+-- the ticket's date), and the goods' own names; the four shop arguments are the shop chosen ('' for all).
+CREATE PROCEDURE SP_Query_Goods_Move_date @cond nvarchar(4000), @期初 nvarchar(50) = '', @结余 nvarchar(50) = '', @零售 nvarchar(50) = '', @入库 nvarchar(50) = ''
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品 AS 冷藏品, g.自编码字段, g.自定义分类 AS 分类,
+        SUM(陆_Bill.销售量) AS 销售量, SUM(陆_Bill.调出数量) AS 调出数量, SUM(陆_Bill.调入数量) AS 调入数量,
+        (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID' + CASE WHEN @零售 = '' THEN '' ELSE ' AND n.门店ID IN (' + @零售 + ')' END + ') AS 库存量
+    FROM (SELECT p.门店ID, z.商品ID, p.日期 AS 实际日期, z.数量 AS 销售量, 0 AS 调出数量, 0 AS 调入数量 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
+          UNION ALL SELECT p.从门店ID, z.商品ID, p.日期, 0, z.数量, 0 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+          UNION ALL SELECT p.到门店ID, z.商品ID, p.日期, 0, 0, z.数量 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID) 陆_Bill
+    JOIN [Parameters].[Goods] g ON 陆_Bill.商品ID = g.商品ID ' + @cond
+        + CASE WHEN @零售 = '' THEN '' ELSE ' AND 陆_Bill.门店ID IN (' + @零售 + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品, g.自编码字段, g.自定义分类
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
+GO
+-- 总公司发展.dbo.经营库存_汇总表, the head office's stock summary per goods and shop, which 商品库存分布表
+-- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since.
+CREATE VIEW 总公司发展.dbo.经营库存_汇总表 AS
+SELECT 商品ID, 门店ID, 数量 AS 事前库存数, 0 AS 采购入库数, 0 AS 报溢数, 0 AS 批发销售数, 0 AS 报损数, 0 AS 直调出库数,
+    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数
+FROM NowLib
+GO
+-- Its chart (db_NowLib.get_商品库存分布表): the goods' stock in each shop, 名称 the shop and 销售金额 the quantity.
+CREATE PROCEDURE SP_GetStoreLibData @商品ID int
+AS
+BEGIN
+    SELECT s.名称, ISNULL(SUM(n.数量), 0) AS 销售金额 FROM 门店 s LEFT JOIN NowLib n ON n.门店ID = s.门店ID AND n.商品ID = @商品ID
+    GROUP BY s.门店ID, s.名称 ORDER BY s.门店ID
+END
+GO
+-- 存销比查询 (FrmQ_存销比查询, db_NowLib.get_存销比查询): each goods' sales in a period against its stock. @cond is the
+-- window's where clause over XSDJMX, the sales lines (DJTYPE LSD retail, XSD wholesale; ChangliangDate the ticket's
+-- date), and the goods' names; @门店ID the shop chosen (NULL for all).
+CREATE PROCEDURE SP_Query_doctorsmartquery @cond nvarchar(4000), @门店ID nvarchar(50) = NULL
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类 AS 营销分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, SUM(XSDJMX.数量) AS 销售数量, k.库存数量, k.库存数量 AS 库存,
+        CASE WHEN SUM(XSDJMX.数量) = 0 THEN NULL ELSE k.库存数量 / SUM(XSDJMX.数量) END AS 存销比
+    FROM (SELECT z.商品ID, z.数量, p.门店ID, p.日期 AS ChangliangDate, CASE WHEN p.批发or零售 = ''批发'' THEN ''XSD'' ELSE ''LSD'' END AS DJTYPE
+          FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID) XSDJMX
+    JOIN [Parameters].[Goods] g ON XSDJMX.商品ID = g.商品ID
+    LEFT JOIN (SELECT 商品ID, SUM(数量) AS 库存数量 FROM NowLib' + CASE WHEN @门店ID IS NULL THEN '' ELSE ' WHERE 门店ID IN (' + @门店ID + ')' END + ' GROUP BY 商品ID) k ON k.商品ID = g.商品ID
+    ' + @cond + CASE WHEN @门店ID IS NULL THEN '' ELSE ' AND XSDJMX.门店ID IN (' + @门店ID + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, k.库存数量
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
+GO
+-- 库存不足预警 (FrmQ_库存不足预警, db_NowLib.Select库存预警查询): each goods' stock against its low limit (预警下限), with
+-- its daily sales over the 30 days @开始日期 to @结束日期 and the days the stock lasts. @cond is the window's where clause
+-- over the goods (a输入码 their input code), @数量条件 a where clause over the result (预警数量: how far below the limit).
+CREATE PROCEDURE SP_Look_Middle_Special_Warning @cond nvarchar(4000), @数量条件 nvarchar(4000), @开始日期 datetime, @结束日期 datetime
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT * FROM (SELECT a.*, CASE WHEN a.库存数量 < a.预警下限 THEN a.预警下限 - a.库存数量 ELSE 0 END AS 预警数量,
+            CASE WHEN a.日均销售 = 0 THEN NULL ELSE a.库存数量 / a.日均销售 END AS 可销天数
+        FROM (SELECT g.*, g.输入码 AS a输入码, g.自定义分类 AS 分类,
+                (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID) AS 库存数量,
+                (SELECT ISNULL(SUM(z.数量), 0) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID
+                    AND p.日期 >= ''' + CONVERT(varchar(10), @开始日期, 120) + ''' AND p.日期 < ''' + CONVERT(varchar(10), DATEADD(day, 1, @结束日期), 120) + ''') / 30.0 AS 日均销售
+            FROM [Parameters].[Goods] g) a ' + @cond + ') b ' + @数量条件 + ' ORDER BY 品名'
+    EXEC(@sql)
+END
+GO
+-- Commission per goods and shop (Parameters.o_TiCheng_Setting; db_TiCheng_Setting writes [提成设置], Common's
+-- goods commission dialog sets it): 百分比提成 a percentage of the sale, 单品提成 an amount per unit sold.
+CREATE TABLE 提成设置 (
+    商品ID int NULL,
+    门店ID int NULL,
+    分组ID int NULL,
+    百分比提成 decimal(18,4) NULL,
+    单品提成 decimal(18,4) NULL,
+    提成业务员 nvarchar(200) NULL,
+    备注 nvarchar(500) NULL,
+    序号 int NULL
+)
+GO
+-- The salesmen's commission on each sales line, as 业务员按单品提成报表 (FrmQ_业务员按单品提成报表) and its source
+-- lines (FrmQ_业务员提成来源明细) read it: 营业员/业务员 the ticket's salesman, 业务日期 its date, 配送类型 0 (a
+-- sale, not a delivery); the goods' commission (提成设置) and their discount category (折扣分类ID, a contracts row
+-- with its 提成比例 of the sale and 利润百分比提成 of the profit).
+CREATE VIEW v_业务员提成 AS
+SELECT z.销售帐ID, z.销售票ID, z.商品ID, p.门店ID, d.名称 AS 门店, p.票号, p.日期, p.日期 AS 业务日期, p.业务员, p.业务员 AS 营业员,
+    0 AS 配送类型, g.品名, g.产地, g.生产厂家, g.规格, g.单位, g.剂型, z.数量, z.实际售价, z.实收金额 AS 金额, z.成本金额, z.利润,
+    ISNULL(t.百分比提成, 0) AS 百分比提成, ISNULL(t.单品提成, 0) AS 单品提成,
+    ISNULL(z.实收金额, 0) * ISNULL(t.百分比提成, 0) / 100 AS 百分比提成金额, ISNULL(z.数量, 0) * ISNULL(t.单品提成, 0) AS 单品提成金额,
+    g.折扣分类ID, ISNULL(g.折扣分类ID, 0) AS 营销分类ID, c.名称 AS 营销分类, ISNULL(c.提成比例, 0) AS 提成比例,
+    ISNULL(z.实收金额, 0) * ISNULL(c.提成比例, 0) AS 提成金额, ISNULL(c.利润百分比提成, 0) AS 利润百分比提成比例,
+    ISNULL(z.利润, 0) * ISNULL(c.利润百分比提成, 0) AS 利润百分比提成金额
+FROM Zhang_Out z
+JOIN 销售票 p ON z.销售票ID = p.销售票ID
+LEFT JOIN 门店 d ON d.门店ID = p.门店ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+LEFT JOIN 提成设置 t ON t.商品ID = z.商品ID AND t.门店ID = p.门店ID
+LEFT JOIN contracts c ON c.MainID = g.折扣分类ID
+GO
+-- Their statements (db_Piao_Out): [cond] is the window's " where ..." clause, [cond_万能] its query control's
+-- condition; per salesman (and per shop: db_Piao_Out takes 周期提成.门店ID out for the all-shops tab), per salesman
+-- and discount category, and the source lines of a single-goods (单品提成) or category (业务员利润提成) figure.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员提成查询_明细',
+N'SELECT 周期提成.门店ID,MAX(周期提成.门店) AS 门店, 周期提成.业务员, SUM(周期提成.百分比提成金额) AS 百分比提成金额,
+    SUM(周期提成.单品提成金额) AS 单品提成金额, SUM(周期提成.百分比提成金额 + 周期提成.单品提成金额) AS 总金额
+FROM v_业务员提成 周期提成 [cond] and [cond_万能]
+GROUP BY 周期提成.业务员,周期提成.门店ID ORDER BY 周期提成.业务员')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员折扣分类情况',
+N'SELECT 门店ID, MAX(门店) AS 门店, 业务员, 折扣分类ID, 营销分类, SUM(金额) AS 销售额, SUM(成本金额) AS 成本额, SUM(利润) AS 利润,
+    CASE WHEN SUM(金额) = 0 THEN 0 ELSE SUM(利润) / SUM(金额) END AS 售价利润率,
+    CASE WHEN SUM(成本金额) = 0 THEN 0 ELSE SUM(利润) / SUM(成本金额) END AS 成本利润率,
+    提成比例, SUM(提成金额) AS 提成金额, 利润百分比提成比例, SUM(利润百分比提成金额) AS 利润百分比提成金额
+FROM v_业务员提成 [cond] and [cond_万能]
+GROUP BY 门店ID, 业务员, 折扣分类ID, 营销分类, 提成比例, 利润百分比提成比例 ORDER BY 业务员, 营销分类')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_收货价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_差价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
+-- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by.
+CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称 FROM [Parameters].[Goods]
+GO
+CREATE VIEW 客户供应商信息 AS SELECT 顾客ID AS 客户ID, 顾客名称 AS 名称, 客户档案编号 AS 自编码 FROM Customer
+GO
+-- 北京医保销售查询 (FrmQ_北京医保销售查询) and its prescriptions (FrmD_北京医保外配处方): the external prescriptions
+-- (Parameters.o_Recipe_velvevik; db_Recipe_velvevik writes [Recipe_velvevik], the dialog reads them by the class's
+-- name) and their drug lines (o_Recipe_Detail_velvevik; db_Recipe_Detail_velvevik writes [T_Recipe_Detail_velvevik]).
+CREATE TABLE Recipe_velvevik (
+    外配处方流水号 nvarchar(200) NOT NULL PRIMARY KEY,
+    医保应用号 nvarchar(200) NULL,
+    处方医院 nvarchar(200) NULL,
+    医疗类别 nvarchar(200) NULL,
+    定点医院状态 nvarchar(200) NULL,
+    诊断序号 nvarchar(200) NULL,
+    处方日期时间 nvarchar(200) NULL,
+    处方类别 nvarchar(200) NULL,
+    诊断名称 nvarchar(200) NULL,
+    诊断编码 nvarchar(200) NULL,
+    病历信息 nvarchar(1000) NULL,
+    就诊科别代码 nvarchar(200) NULL,
+    就诊科别名称 nvarchar(200) NULL,
+    医院本院就诊科别名称 nvarchar(200) NULL,
+    医师姓名 nvarchar(200) NULL,
+    医师编码 nvarchar(200) NULL,
+    医师职称 nvarchar(200) NULL,
+    挂号交易流水号 nvarchar(200) NULL,
+    单据类型 nvarchar(200) NULL
+)
+GO
+CREATE VIEW db_Recipe_velvevik AS SELECT * FROM Recipe_velvevik
+GO
+CREATE TABLE T_Recipe_Detail_velvevik (
+    外配处方明细流水号 nvarchar(200) NOT NULL PRIMARY KEY,
+    外配处方流水号 nvarchar(200) NULL,
+    医保项目代码 nvarchar(200) NULL,
+    药店系统项目名称 nvarchar(200) NULL,
+    项目类别 nvarchar(200) NULL,
+    剂型 nvarchar(200) NULL,
+    规格 nvarchar(200) NULL,
+    单位 nvarchar(200) NULL,
+    单价 decimal(18,4) NULL,
+    数量 decimal(18,4) NULL,
+    用法 nvarchar(200) NULL,
+    单次用量 nvarchar(200) NULL,
+    包装单位 nvarchar(200) NULL,
+    最小包装 nvarchar(200) NULL,
+    换算率 nvarchar(200) NULL,
+    天数 nvarchar(200) NULL,
+    费用总金额 decimal(18,4) NULL,
+    药品批准文号 nvarchar(200) NULL
+)
+GO
+-- The sale list's lines and prescription lookup (db_Zhang_Out_VelveVik.Select_销售帐明细, Select_外配处方流水号) read
+-- a_ChuFang_wai: the insurance lines of a settled sale (Zhang_Out_VelveVik; 记录ID the sale's Piao_Out_velvevik row)
+-- with their prescription (Recipe_velvevik) and the sale's settlement; what nothing records stays NULL. c_商品信息 is
+-- the goods; b_厂商对应产品信息 (makers' product codes) and b_TongYong (upload marks) are kept by nothing here.
+CREATE VIEW a_ChuFang_wai AS
+SELECT z.记录ID, z.明细记录ID, z.明细记录ID AS 明细ID, z.外配处方流水号, z.外配处方流水号 AS 处方笺号, r.处方类别,
+    r.医师编码 AS 门诊医师ID, r.医师姓名 AS 门诊医师签名, r.处方日期时间 AS 医师签名时间, p.医保应用号 AS 身份证号,
+    p.北京医保交易日期 AS 医保时间, p.费用总金额 AS 费用总计, p.北京医保收费单据号 AS 发票号,
+    CAST(NULL AS nvarchar(50)) AS 病人ID, CAST(NULL AS nvarchar(50)) AS 病人姓名, CAST(NULL AS nvarchar(50)) AS 操作员ID,
+    CAST(NULL AS nvarchar(50)) AS 操作员姓名, CAST(NULL AS nvarchar(50)) AS 发药人ID, CAST(NULL AS datetime) AS 发药时间,
+    CAST(NULL AS nvarchar(50)) AS 发药药师ID, CAST(NULL AS nvarchar(50)) AS 发药药师签名, CAST(NULL AS nvarchar(50)) AS 合计大写,
+    CAST(NULL AS datetime) AS 划价时间, CAST(NULL AS nvarchar(50)) AS 划价药师ID, CAST(NULL AS nvarchar(50)) AS 划价药师姓名,
+    CAST(NULL AS nvarchar(50)) AS 会员病历号, CAST(NULL AS nvarchar(50)) AS 会员卡姓名, CAST(NULL AS nvarchar(50)) AS 区域ID,
+    CAST(NULL AS nvarchar(50)) AS 提货方式, CAST(NULL AS datetime) AS 制单时间, CAST(NULL AS nvarchar(50)) AS 制单ID,
+    CAST(NULL AS nvarchar(50)) AS 制单姓名, CAST(NULL AS nvarchar(50)) AS 发票状态
+FROM Zhang_Out_VelveVik z
+LEFT JOIN Piao_Out_velvevik p ON p.记录ID = z.记录ID
+LEFT JOIN Recipe_velvevik r ON r.外配处方流水号 = z.外配处方流水号
+GO
+CREATE VIEW c_商品信息 AS SELECT 商品ID AS 编码, 品名 AS 商品名, CAST(NULL AS int) AS 厂商id FROM [Parameters].[Goods]
+GO
+CREATE TABLE b_厂商对应产品信息 (产品代码 nvarchar(200) NULL, 所对应厂商id int NULL, 商品名 nvarchar(200) NULL)
+GO
+CREATE TABLE b_TongYong (标识 nvarchar(200) NULL, 需要上传医院 int NULL)
+GO
+-- 会员结构分析 (FrmQ_会员结构分析): the members (Customer_L) by level (会员等级), how many opened their card (开户日期)
+-- in the period and their retail tickets (销售票) in the period. The rule's other parts ('[名-值]', as the window
+-- passes them) select nothing further.
+CREATE FUNCTION dbo.Get_会员结构_多条去掉不足显示一个药品名 (@起始日期 datetime, @终止日期 datetime, @统计项目 nvarchar(200),
+    @日期段 nvarchar(200), @产品段 nvarchar(200), @门店段 nvarchar(200), @会员段 nvarchar(200), @会员卡段 nvarchar(200),
+    @订单段 nvarchar(200), @单价段 nvarchar(200))
+RETURNS TABLE AS RETURN (
+    SELECT c.会员等级 AS 统计项目名称, COUNT(*) AS 会员个数,
+        SUM(CASE WHEN c.开户日期 >= @起始日期 AND c.开户日期 < DATEADD(day, 1, @终止日期) THEN 1 ELSE 0 END) AS 新会员个数,
+        SUM(ISNULL(t.消费次数, 0)) AS 消费次数, SUM(ISNULL(t.消费金额, 0)) AS 消费金额
+    FROM Customer_L c
+    LEFT JOIN (SELECT 顾客ID, COUNT(*) AS 消费次数, SUM(销售总额) AS 消费金额 FROM 销售票
+               WHERE 批发or零售 = N'零售' AND 日期 >= @起始日期 AND 日期 < DATEADD(day, 1, @终止日期) GROUP BY 顾客ID) t ON t.顾客ID = c.顾客ID
+    GROUP BY c.会员等级)
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====
@@ -3087,7 +3390,8 @@ SELECT z.*, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.客户人员
     p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.标记 AS 票标记, p.销售总额, p.已收款额, p.欠款金额, p.优惠金额, p.利润 AS 票利润,
     g.品名, g.通用名, g.规格, g.单位, g.包装, g.产地, g.生产厂家, g.输入码, g.条码, g.批准文号, g.剂型, g.药品分类, g.功能分类, g.是否处方,
     g.特殊药品类型, g.内用或外用, g.自编码字段 AS 商品自编码, g.是否含麻黄碱 AS 含麻黄碱, g.分类编号, g.零售价, g.经营日期,
-    1 AS 是否计入销售统计, d.名称 AS 门店
+    1 AS 是否计入销售统计, d.名称 AS 门店, ISNULL(g.是否拆零药品, 0) AS 是否拆零标记_明细, 0 AS 是否拆零售货单标记_明细, 0 AS 带出_明细,
+    0 AS 作废标记, 0 AS 厂家查看权_明细, 0 AS 是否退货_明细
 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
