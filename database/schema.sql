@@ -1276,6 +1276,10 @@ CREATE TABLE Supplier (
     [质量机构人数] int NULL,
     [器械许可证有效期] datetime NULL,
     [食品许可证有效期] datetime NULL,
+    -- the names 预警中心 reads a supplier's licences by (FrmQ_预警中心: 供应商证照近效期)
+    [公司名称] AS ([名称]), [拼音助记码] AS ([输入码]), [GSP年检有效期止] AS ([认证证书有效期]), [法人委托书有效期止] AS ([委托书有效期]),
+    [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]), [生产许可证有效期止] AS ([许可证有效期]),
+    [委托书截止日期] AS ([委托书有效期]), [三证一照截止日期] datetime NULL,
     [首营企业ID] int NULL,
     [所属门店IDs] nvarchar(1000) NULL,
     [是否审核] nvarchar(200) NULL,
@@ -1944,6 +1948,10 @@ CREATE TABLE Customer (
     [认证证书有效期] datetime NULL,
     [器械许可证有效期] datetime NULL,
     [食品许可证有效期] datetime NULL,
+    -- the names 预警中心 reads a wholesale customer's licences by (FrmQ_预警中心: 批发客户证照近效期; 购进地址 its address)
+    [购进地址] AS ([详细地址]), [生产经营单位名称] AS ([顾客名称]), [拼音助记码] AS ([拼音码]), [GSP年检有效期止] AS ([认证证书有效期]),
+    [法人委托书有效期止] AS ([委托书有效期]), [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]),
+    [生产许可证有效期止] AS ([许可证有效期]), [委托书截止日期] AS ([委托书有效期]), [药品经营许可证经营范围截止日期] AS ([许可证有效期]),
     [付款预警天数] int NULL,
     [暂停来往] nvarchar(200) NULL,
     [是否使用] int NULL,
@@ -2789,13 +2797,14 @@ GO
 
 -- Stock as the warning centre (FrmQ_预警中心) and the near-expiry query (Frm_近效期商品查询) read it through
 -- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
--- by (失效或有效 and 失效期 from the expiry date, 药房 the warehouse, amounts from quantity and prices).
+-- by (失效期 the expiry date, 失效或有效 有效 for every lot in stock (nothing marks a lot void), 药房 the warehouse, amounts
+-- from quantity and prices).
 ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
     a.商品ID AS 药品ID, a.数量 AS 零售数量, a.有效期 AS 失效期,
     a.数量 AS 库存数量, a.数量 AS 真实数量, a.锁定 AS 锁定数量, a.仓库ID AS WinID, b.自编码字段 AS 商品编码, b.输入码 AS 拼音码, b.经营日期,
-    CASE WHEN a.有效期 IS NULL OR a.有效期 >= CONVERT(varchar(10), GETDATE(), 120) THEN N'有效' ELSE N'失效' END AS 失效或有效,
+    N'有效' AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商
 FROM NowLib a
@@ -3313,6 +3322,104 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息_不显示标记',
 N'SELECT t.* FROM (SELECT v.*, ISNULL((SELECT MAX(z.仓库ID) FROM Zhang_Out z WHERE z.销售票ID = v.销售票ID), 0) AS 库房ID FROM v_销售票 v) t
 WHERE 1=1 [cond_共同] [lib_cond] ORDER BY t.日期, t.销售票ID')
+GO
+
+-- 预警中心 (FrmQ_预警中心). 在库时间长商品: the stock lots (View_现有_GSP) with the days each has been in stock (到期天数) and
+-- its goods' whole stock (求和, the order the window asks for).
+CREATE VIEW View_现有_GSP AS
+SELECT a.库存ID, a.门店ID, a.仓库ID, a.商品ID AS 药品ID, a.入库日期, DATEDIFF(day, a.入库日期, GETDATE()) AS 到期天数,
+    b.自编码字段 AS 编码, b.输入码, b.品名 AS 药品名称, b.通用名, b.产地, b.生产厂家 AS 厂家, b.规格 AS 药品规格, b.单位 AS 零售单位,
+    b.包装 AS 零售转换系数, b.药品分类 AS 大类名称, b.剂型, b.条码, b.批准文号 AS GSPRZWH, b.商品备注, a.批号, a.有效期, a.货位 AS 货位号,
+    a.数量 AS 零售数量, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 金额, b.零售价, a.数量 * b.零售价 AS 零售金额,
+    a.采购税点 AS 采购税率, a.采购带票 AS 采购税费抵扣, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
+    (SELECT SUM(n.数量) FROM NowLib n WHERE n.商品ID = a.商品ID) AS 求和
+FROM NowLib a
+LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
+LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
+LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
+LEFT JOIN 门店 e ON a.门店ID = e.门店ID
+GO
+-- 流转超期商品 (db_GoodsFlow.SelectGoods_滞销情况): each goods' turnover period (Parameters.o_GoodsFlow, which FrmD_流转周期
+-- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots; the sales as t_Sale (the tickets) and t_SaleGoods
+-- (their lines); the goods' prices (view_BaseGoods: 拆零价 a split piece's price); the slow-seller classes
+-- (t_MedicineDistinguish, t_Distinguish), which nothing in the program fills.
+CREATE TABLE GoodsFlow (
+    商品流转ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    商品ID int NULL,
+    流转周期 int NULL
+)
+GO
+CREATE VIEW t_GoodsFlow AS
+SELECT f.商品流转ID, f.商品ID, f.流转周期, n.库存ID, n.门店ID, n.仓库ID, DATEDIFF(day, n.入库日期, GETDATE()) AS 滞销天数,
+    n.入库日期 AS 商品生成时间, s.名称 AS 供应商, d.名称 AS 门店, g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
+    g.规格, g.单位, g.包装, g.条码, g.批准文号, g.剂型, g.商品备注 AS 备注, n.批号, n.有效期, n.数量, n.显示进价, n.实际进价 AS 进价,
+    n.数量 * n.显示进价 AS 进价金额, g.零售价, n.数量 * g.零售价 AS 零售金额, n.采购税点, n.采购带票, w.仓库名称 AS 仓库, n.货位 AS 仓库货位
+FROM GoodsFlow f
+LEFT JOIN NowLib n ON n.商品ID = f.商品ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = f.商品ID
+LEFT JOIN Supplier s ON s.供应商ID = n.供应商ID
+LEFT JOIN 门店 d ON d.门店ID = n.门店ID
+LEFT JOIN 销售_仓库 w ON w.仓库ID = n.仓库ID
+GO
+CREATE VIEW t_Sale AS
+SELECT 销售票ID AS 销售ID, ISNULL(时间, 日期) AS 销售时间, 门店ID FROM 销售票
+GO
+CREATE VIEW t_SaleGoods AS
+SELECT 销售帐ID, 销售票ID AS 销售ID, 商品ID, 数量 FROM Zhang_Out
+GO
+CREATE VIEW view_BaseGoods AS
+SELECT 商品ID, 品名, 零售价 AS 最低零售价, CASE WHEN ISNULL(拆零比率, 0) = 0 THEN 零售价 ELSE 零售价 / 拆零比率 END AS 拆零价
+FROM [Parameters].[Goods]
+GO
+CREATE TABLE t_MedicineDistinguish (
+    商品ID int NOT NULL PRIMARY KEY,
+    还原药 int NULL
+)
+GO
+CREATE TABLE t_Distinguish (
+    ID int NOT NULL PRIMARY KEY,
+    顺序号 int NULL
+)
+GO
+-- 商品批件有效期近期 (db_Goods.Select_批件有效期近期): the goods with their approval's end (V_Goods: 批件有效期止), the head
+-- office's stock per goods less what is locked (总公司发展's 经营库存_汇总表_待处理) and the makers as suppliers
+-- (Supply.SupplierInfo: GYSMC the name).
+CREATE VIEW V_Goods AS
+SELECT g.*, g.批件有效期 AS 批件有效期止, g.批件有效期 AS 有效期止 FROM [Parameters].[Goods] g
+GO
+CREATE VIEW 总公司发展.dbo.经营库存_汇总表_待处理 AS
+SELECT 商品ID, SUM(数量) AS 库存, SUM(数量) AS 库存数, SUM(ISNULL(锁定, 0)) AS 待处理数 FROM NowLib GROUP BY 商品ID
+GO
+CREATE SCHEMA Supply
+GO
+CREATE VIEW Supply.SupplierInfo AS
+SELECT s.*, s.名称 AS GYSMC FROM Supplier s
+GO
+-- 批发客户应收款到期: the wholesale customers (业务顾客, with Customer's licence names and 财务截止日 their payment
+-- warning days) and their wholesale tickets (View_批发主票: 主ID the customer, 主CODE the ticket number).
+CREATE VIEW 业务顾客 AS
+SELECT c.*, c.付款预警天数 AS 财务截止日, CAST(NULL AS datetime) AS 三证一照截止日期 FROM Customer c
+GO
+CREATE VIEW View_批发主票 AS
+SELECT 销售票ID, 顾客ID AS 主ID, 票号 AS 主CODE, 日期 AS 主日期, 销售总额 AS 总额, 出库方式 AS 操作类型, 备注 AS 主备注, 门店ID
+FROM 销售票 WHERE 批发or零售 = N'批发'
+GO
+
+-- The wholesale tickets' receivables (V_批发核销结果: 欠款5 what is still owed, 拼音助记码 the customer's pinyin code) and
+-- every sales ticket as the receivables check reads it (V_回款销售核查表, 单据类型 零售票: overdue past the customer's
+-- payment warning days).
+CREATE VIEW V_批发核销结果 AS
+SELECT p.销售票ID AS 主表ID, p.票号 AS 主表CODE, p.票号, p.日期 AS 主表日期, p.销售总额 AS 总金额, p.已收款额 AS 应收回款,
+    p.欠款金额 AS 欠款5, p.顾客ID AS 主表, c.拼音码 AS 拼音助记码
+FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
+WHERE p.批发or零售 = N'批发'
+GO
+CREATE VIEW V_回款销售核查表 AS
+SELECT p.销售票ID AS 票ID, p.顾客ID AS 客户ID, N'零售票' AS 单据类型, p.日期 AS 日期1,
+    CASE WHEN DATEDIFF(day, p.日期, GETDATE()) > ISNULL(c.付款预警天数, 0) THEN 1 ELSE 0 END AS 是否超期,
+    DATEDIFF(day, p.日期, GETDATE()) - ISNULL(c.付款预警天数, 0) AS 超期天数, p.品种数, p.销售总额, p.已收款额, p.欠款金额,
+    p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注
+FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
 GO
 
 -- ===== end of query windows, rows 36-70 =====

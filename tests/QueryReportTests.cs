@@ -173,9 +173,11 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
-        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        internal void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines) => StockIn("CG" + Tag, "张采购" + Tag, supplier, lines);
+
+        internal void StockIn(string number, string buyer, int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
         {
-            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = number, 采购员 = buyer, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
             int pid = 0;
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
             p.入库票ID = pid;
@@ -736,6 +738,57 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
                 Assert.Equal(2, Find<DataGridView>(frm, "dgv_明细").Rows.Count);
+            });
+        }
+        [Fact]
+        public void Warning_centre_lists_long_stocked_and_unsold_goods_licences_and_approvals_near_their_end_and_receivables()
+        {
+            // Goods C, in stock for 120 days, with a 30-day turnover period and never sold; A, sold today, has the same period.
+            int c = 0, supplier = 0, customer = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "陈皮丸", 零售价 = 9m }, ref c));
+            d.StockIn("OLD" + tag, "李采购" + tag, d.Supplier2, (c, 4m, 5m, DateTime.Today.AddYears(1)));
+            // Goods D, a lot of which expired five days ago.
+            int expired = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "过期药", 输入码 = "GQY" + tag, 零售价 = 2m }, ref expired));
+            d.StockIn("GQ" + tag, "李采购" + tag, d.Supplier2, (expired, 3m, 1m, DateTime.Today.AddDays(-5)));
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + c);
+            lot.入库日期 = DateTime.Today.AddDays(-120);
+            Assert.True(biz_NowLib.Modify(lot, "入库日期"));
+            foreach (int g in new[] { c, d.GoodsA })
+                Assert.True(biz_GoodsFlow.Add(new o_GoodsFlow { 商品ID = g, 流转周期 = 30 }));
+            // A supplier and a wholesale customer whose business licences end in 10 days, the customer stopped by
+            // finance with a wholesale ticket; goods whose approval ends in 10 days.
+            Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = "到期医药" + tag, 营业执照有效期 = DateTime.Today.AddDays(10) }, ref supplier));
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "到期药店" + tag, 拼音码 = "DQYD" + tag, 详细地址 = "建设路10号", 营业执照有效期 = DateTime.Today.AddDays(10), 财务停用 = 1 }, ref customer));
+            int ticket = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "QK" + tag, 日期 = DateTime.Now, 批发or零售 = "批发", 出库方式 = "销售", 顾客ID = customer, 销售总额 = 50m, 欠款金额 = 50m }, ref ticket));
+            int approval = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "批件药", 通用名 = tag + "批件药", 批件有效期 = DateTime.Today.AddDays(10) }, ref approval));
+
+            FrmQ_预警中心 frm = new FrmQ_预警中心();
+            Open(frm, () =>
+            {
+                Call(frm, "refreshData_已失效");
+                Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_在库时间长商品");
+                DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
+                Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_流转超期");
+                DataTable unsold = (DataTable)Find<DataGridView>(frm, "dgv_流转超期商品").DataSource;
+                Assert.Equal(new[] { tag + "陈皮丸" }, unsold.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_供应商证照有效期");
+                DataTable suppliers = (DataTable)Find<DataGridView>(frm, "dgv_供应商证照近效期").DataSource;
+                Assert.Equal(new[] { "到期医药" + tag }, suppliers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["名称"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_批发客户应收款到期");
+                DataGridView due = Find<DataGridView>(frm, "dgv_批发顾客应收款到期");
+                int row = Column(due, "顾客名称_批发客户应收款到期").IndexOf("到期药店" + tag);
+                due.CurrentCell = due.Rows[row].Cells["顾客名称_批发客户应收款到期"];
+                Assert.Equal(new[] { "QK" + tag }, Column(Find<DataGridView>(frm, "dgv_销售票_批发客户应收款到期"), "票号"));
+                Call(frm, "refresh_商品批件有效期近期");
+                Assert.Equal(new[] { tag + "批件药" }, Column(Find<DataGridView>(frm, "dgv_商品批件有效期近期"), "品名").Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_批发客户证照近效期");
+                DataTable customers = (DataTable)Find<DataGridView>(frm, "dgv_批发客户证照近效期").DataSource;
+                Assert.Equal(new[] { "到期药店" + tag }, customers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["顾客名称"])).Where(n => n.Contains(tag)));
             });
         }
     }

@@ -26,7 +26,7 @@ namespace Query
             dgv_在库时间长商品.DataSource = null;
             txt_在库时间长商品.Text = "";
 
-            string checkSql = "select * from View_现有_GSP where 到期天数 >" + System.DateTime.Now.AddDays(-Frame.global_Set.Goods_库存时间).ToString("yyyy-MM-dd") + "'";
+            string checkSql = "select * from View_现有_GSP where 到期天数 >" + Frame.global_Set.Goods_库存时间;
 
             //筛选货品条件
             if (txt_输入码_库存时间长商品.Text.Trim() != "")
@@ -43,7 +43,7 @@ namespace Query
                 }
             }
 
-            checkSql = checkSql + " " + Query_在库时间长商品.getWhere();
+            checkSql = checkSql + " and " + Query_在库时间长商品.getWhere();
 
             DataSet Ds = new db_NowLib().GetNowLibByCond(checkSql, "(求和)");
             if (Ds != null && Ds.Tables[0].Rows.Count > 0)
@@ -191,7 +191,7 @@ namespace Query
                                 + "') or (委托书截止日期 <= '" + strDate
                                 + "')) ";
 
-            checkSql = checkSql + " " + Query_供应商证照近效期.getWhere();
+            checkSql = checkSql + " and " + Query_供应商证照近效期.getWhere();
 
             DataSet ds = new db_Supplier().SelectTop1000ByCond(checkSql, "");
             if (ds != null && ds.Tables[0].Rows.Count > 0)
@@ -223,7 +223,7 @@ namespace Query
             dgv_批发客户证照近效期.DataSource = null;
             txt_批发客户证照近效期.Text = "";
 
-            string checkSql = " 购进地址 like '%0%' ";
+            string checkSql = " and 购进地址 like '%0%' ";
 
             //筛选条件
             if (txt_顾客名称_批发客户证照近效期.Text.Trim() != "")
@@ -242,7 +242,7 @@ namespace Query
                                 + "') or (药品经营许可证经营范围截止日期 <= '" + strDate
                                 + "')) ";
 
-            checkSql = checkSql + " " + Query_批发客户证照近效期.getWhere();
+            checkSql = checkSql + " and " + Query_批发客户证照近效期.getWhere();
 
             db_Customer_P db = new db_Customer_P();
 
@@ -284,7 +284,7 @@ namespace Query
                 checkSql = checkSql + " and ( 生产经营单位名称 like '%" + txt_输入码_批发客户应收款到期.Text.Trim().Replace("'", "''") + "%' or 拼音助记码 like '" + txt_输入码_批发客户应收款到期.Text.Trim().Replace("'", "''") + "%')";
             }
 
-            checkSql = checkSql + " " + Query_批发客户证照近效期.getWhere();
+            checkSql = checkSql + " and " + Query_批发客户证照近效期.getWhere();
 
             db_Customer_P db = new db_Customer_P();
             DataSet ds = db.Query_财务停用顾客_批发(checkSql);
@@ -304,9 +304,10 @@ namespace Query
         {
             dgv_销售票_批发客户应收款到期.DataSource = null;
 
-            if (dgv_批发顾客应收款到期.Rows.Count < 1 || dgv_批发顾客应收款到期.CurrentRow.Cells["拼音助记码"].Value == null) return;
+            // The customer's 拼音助记码 is in the bound row (the grid shows no column of it)
+            if (dgv_批发顾客应收款到期.Rows.Count < 1 || ((DataRowView)dgv_批发顾客应收款到期.CurrentRow.DataBoundItem)["拼音助记码"] == null) return;
 
-            string strCond = " and (拼音助记码 = '" + dgv_批发顾客应收款到期.CurrentRow.Cells["拼音助记码"].Value.ToString().Replace("'", "''");
+            string strCond = " and (拼音助记码 = '" + ((DataRowView)dgv_批发顾客应收款到期.CurrentRow.DataBoundItem)["拼音助记码"].ToString().Replace("'", "''") + "')";
 
             db_Customer_P db = new db_Customer_P();
             DataSet ds = db.Query_超期应收款票_批发(strCond);
@@ -337,7 +338,7 @@ namespace Query
             string strDate = System.DateTime.Now.AddDays(Frame.global_Set.i提前几天提醒证照过期).ToString("yyyy-MM-dd");
             string strCond = @" from V_Goods where 批件有效期止 <= '" + strDate + "'";
             if (txt_商品批件有效期近期_品名.Text.Trim() != "") strCond = strCond + "and (通用名 like '%" + txt_商品批件有效期近期_品名.Text.Trim().Replace("'", "''") + "%')";
-            if (btn_商品批件有效期近期_查询.getWhere() != "") strCond = strCond + " " + btn_商品批件有效期近期_查询.getWhere();
+            if (btn_商品批件有效期近期_查询.getWhere() != "") strCond = strCond + " and " + btn_商品批件有效期近期_查询.getWhere();
 
             db_Goods db = new db_Goods();
             DataSet ds = db.Select_批件有效期近期(strCond);

@@ -314,6 +314,8 @@ namespace Parameters
         /// <returns></returns>
         public System.Data.DataSet GetNowLibByCond(string cond, string str_排序)
         {
+            // 预警中心's 在库时间长商品 gives a whole statement (over View_现有_GSP): it runs as given, in that order
+            if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbFunction.GetDataSet(cond + " ORDER BY " + str_排序);
             return GetNowLibByCond(cond, "", true,str_排序);
         }
         /// <summary>

@@ -504,8 +504,10 @@ LEFT JOIN Employee B ON A.默认业务员=B.员工ID
 WHERE 1=1
 /* WHERE_HERE */
 ORDER BY A.顾客名称;"; 
-        str33 = str33.Replace("/* WHERE_HERE */", cond);
-        str33 = str33.Replace("10000", topCount);
+        // 批发顾客管理 gives " where 顾客类型=8 and 顾客.顾客名称 like …" (顾客 the customers, A here) and no count for 显示全部
+        str33 = str33.Replace("/* WHERE_HERE */", System.Text.RegularExpressions.Regex.Replace(cond, @"^\s*where\b", " and ").Replace("顾客.", "A."));
+        int n;
+        str33 = str33.Replace("TOP 10000", int.TryParse(topCount, out n) ? "TOP " + n : "");
 	return dbFunction.GetDataSet(str33);
         }
         public DataSet Query_未开票的销售票(string str_票时间, string cond, string having) 
@@ -584,11 +586,13 @@ ORDER BY CW.单位ID DESC;";
         public DataSet Query_财务停用顾客_批发(string cond) 
         {
         String str33 = @"-- 查询财务停用批发顾客
-SELECT A.主ID,A.主CODE,B.顾客名称,A.主日期,ROUND(A.总额,2) AS 总额,A.操作类型,A.主备注
+SELECT A.主ID,A.主CODE,B.顾客名称,A.主日期,ROUND(A.总额,2) AS 总额,A.操作类型,A.主备注,B.拼音码 AS 拼音助记码
 FROM View_批发主票 A LEFT JOIN Customer B ON A.主ID=B.顾客ID 
 WHERE ISNULL(B.财务停用,0)=1
 /* WHERE_HERE */
 ORDER BY A.主日期 DESC;"; 
+        // 预警中心 (批发客户应收款到期) gives a whole statement over its customers (业务顾客): their tickets are listed
+        if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) cond = " AND B.顾客名称 IN (SELECT 生产经营单位名称 FROM (" + cond + ") t)";
         str33 = str33.Replace("/* WHERE_HERE */", cond);
 	return dbFunction.GetDataSet(str33);
         }

@@ -518,14 +518,14 @@ left join GenerParameter.BasicDictionary  AS l3  WITH(NOLOCK) on l3.BasicDiction
         }
 
         public DataSet Select_批件有效期近期(string cond) {
+            // 预警中心 gives the goods view it reads with its condition (" from V_Goods where ..."): the goods come from it
             string sql = @"
 
 SELECT 
-       s.商品ID,isnull(s.库存,0)-isnull(s.待处理数,0) as 库存 
-  FROM    [Parameters].[Goods]  as g left join  总公司发展.DBO.经营库存_汇总表_待处理 as s on g.商品ID = s.商品ID
+       v.*,isnull(s.库存,0)-isnull(s.待处理数,0) as 库存 
+  FROM    [Parameters].[Goods]  as g join (SELECT * " + cond + @") as v on v.商品ID = g.商品ID left join  总公司发展.DBO.经营库存_汇总表_待处理 as s on g.商品ID = s.商品ID
   left join [Supply].[SupplierInfo] as supply on g.生产厂家 = supply.GYSMC 
-
- " + cond;
+";
             
             return dbFunction.GetDataSet(sql);
 

@@ -170,19 +170,19 @@ ROUND(isnull(s2.销售数量,0) * 1.0 / s2.统计时间,0) AS 转化时间,
 isnull(s2.销售金额,0) as 累计库龄金额,
 isnull(s2.销售利润,0) as 累计库龄利润,
 
-round(covert(decimal(18, 0),isnull(s2.销售数量,0)) /  (select covert(decimal(18, 0),sum(e.销售数量)) from( select g2.商品ID,sum(sg.数量) AS  销售数量
+round(convert(decimal(18, 0),isnull(s2.销售数量,0)) /  (select convert(decimal(18, 0),sum(e.销售数量)) from( select g2.商品ID,sum(sg.数量) AS  销售数量
 	from t_SaleGoods as sg 
 	left join dbo.view_BaseGoods g2 on g2.商品ID=sg.商品ID
 	left join t_Sale as s on sg.销售ID=s.销售ID
 	where s.销售时间> DATEADD(DAY,-gf.流转周期, GETDATE()) AND s.销售时间<=getdate() 
 	group by g2.商品ID) as e)*100, 2) as 数量比例,
-round(covert(decimal(18, 0), isnull(s2.销售金额, 0)) / (select covert(decimal(18, 0), sum(e.销售金额)) from( select g2.商品ID, CAST(sum(sg.数量)*g2.最低零售价 AS NUMERIC( 10, 2 ))  AS  销售金额
+round(convert(decimal(18, 0), isnull(s2.销售金额, 0)) / (select convert(decimal(18, 0), sum(e.销售金额)) from( select g2.商品ID, CAST(sum(sg.数量)*g2.最低零售价 AS NUMERIC( 10, 2 ))  AS  销售金额
 	from t_SaleGoods as sg 
 	left join dbo.view_BaseGoods g2 on g2.商品ID=sg.商品ID
 	left join t_Sale as s on sg.销售ID=s.销售ID
 	where s.销售时间> DATEADD(DAY,-gf.流转周期, GETDATE()) AND s.销售时间<=getdate() 
 	group by g2.商品ID, g2.最低零售价) as e)*100, 2) as 金额比例,
-round(covert(decimal(18, 0), isnull(s2.销售利润, 0)) / (select covert(decimal(18, 0), sum(e.销售利润)) from( select g2.商品ID, CAST(sum(sg.数量)*(cast(g2.最低零售价 as real)-g2.拆零价)  AS NUMERIC( 10, 2 ))  AS  销售利润
+round(convert(decimal(18, 0), isnull(s2.销售利润, 0)) / (select convert(decimal(18, 0), sum(e.销售利润)) from( select g2.商品ID, CAST(sum(sg.数量)*(cast(g2.最低零售价 as real)-g2.拆零价)  AS NUMERIC( 10, 2 ))  AS  销售利润
 	from t_SaleGoods as sg 
 	left join dbo.view_BaseGoods g2 on g2.商品ID=sg.商品ID
 	left join t_Sale as s on sg.销售ID=s.销售ID
@@ -207,6 +207,7 @@ left join
 	from t_SaleGoods as sg 
 	left join dbo.view_BaseGoods g2 on g2.商品ID=sg.商品ID
 	left join t_Sale as s on sg.销售ID=s.销售ID
+	left join t_GoodsFlow as gf on gf.商品ID=g2.商品ID
 	where s.销售时间> DATEADD(DAY,-gf.流转周期, GETDATE()) AND s.销售时间<=getdate() 
 	group by g2.商品ID,
                          g2.最低零售价,
