@@ -468,6 +468,8 @@ CREATE TABLE Customer_L (
     [是否使用] int NULL,
     [下次购药日期] datetime NULL,
     [会员生日] datetime NULL,
+    -- the names 提醒中心's member birthdays read (FrmQ_提醒中心: birthday the birthday as yyyy-MM-dd, English the card)
+    [Name] AS ([顾客名称]), [pinyin] AS ([拼音码]), [English] AS ([条码]), [birthday] AS (CONVERT(varchar(10), [会员生日], 120)),
     [性别] nvarchar(200) NULL,
     [邮箱] nvarchar(200) NULL,
     [用户密码] nvarchar(200) NULL,
@@ -2160,6 +2162,8 @@ GO
 CREATE TABLE Piao_Out_Edit (
     [销售票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [门店ID] int NULL,
+    -- 提醒中心's unpaid sales (未收款销售单): 店号 the shop, 单据状态 0 nothing received yet, 1 part of it (a draft is not final)
+    [店号] AS ([门店ID]), [单据状态] AS (CASE WHEN ISNULL([已收款额], 0) = 0 THEN 0 ELSE 1 END),
     [部门ID] int NULL,
     [批发or零售] nvarchar(200) NULL,
     [顾客ID] int NULL,
@@ -2328,7 +2332,10 @@ CREATE TABLE G_HuiZhi (
     [回执状态] nvarchar(200) NULL,
     [回执备注] nvarchar(1000) NULL,
     [回执操作员] nvarchar(200) NULL,
-    [回执ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [回执ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- the names 提醒中心's receipt confirmation reads (回执确认: settlestatus the receipt's state, begintime the invoice's
+    -- date, endtime the receipt's)
+    [settlestatus] AS ([回执状态]), [begintime] AS ([开票日期]), [endtime] AS ([回执日期])
 )
 GO
 
@@ -3420,6 +3427,41 @@ SELECT p.销售票ID AS 票ID, p.顾客ID AS 客户ID, N'零售票' AS 单据类
     DATEDIFF(day, p.日期, GETDATE()) - ISNULL(c.付款预警天数, 0) AS 超期天数, p.品种数, p.销售总额, p.已收款额, p.欠款金额,
     p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注
 FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
+GO
+
+-- 提醒中心 (FrmQ_提醒中心). 回执确认: the receipts' counterparties (G_DanWei, the wholesale customers).
+CREATE VIEW G_DanWei AS
+SELECT 顾客ID AS 单位ID, 客户档案编号 AS 单位编号, 顾客名称 AS 单位名称 FROM Customer
+GO
+-- 出库复核提醒 (db_Piao_Out.SelectPiaoInfoByCond_批发): the sales tickets waiting for their outbound review; the caller's
+-- condition names date, Flag (批发 or 零售, as the edition), status (1 before the review, 2 after), intpiao (票号) and
+-- officeid; the statement ends with WHERE, the caller's condition and the order.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票明细_批发',
+N'SELECT t.* FROM (SELECT p.*, p.日期 AS date, p.批发or零售 AS Flag, CASE WHEN ISNULL(p.是否复核, 0) <> 0 THEN 2 ELSE 1 END AS status,
+    p.票号 AS intpiao, 0 AS officeid, p.顾客名称 AS 供应商名称, p.销售总额 AS 零售金额, d.名称 AS 门店
+FROM 销售票 p LEFT JOIN 门店 d ON p.门店ID = d.门店ID) t WHERE ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_批发票_排序', N' ORDER BY t.日期, t.销售票ID')
+GO
+-- 未收款销售单提醒 (db_Piao_Out_Edit.SelectPiaoInfoByCond_零售/_批发): the draft sales' lines (Piao_Out_Detail, 库存商品ID the
+-- lot) of the stock lots to remind of (YS_药库's View_Basic$Comm_Set_库存_需要提醒的商品, retail and wholesale: every lot).
+CREATE VIEW Piao_Out_Detail AS
+SELECT z.*, z.库存ID AS 库存商品ID, g.品名 FROM Zhang_Out_Edit z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW YS_药库.dbo.[View_Basic$Comm_Set_库存_需要提醒的商品] AS
+SELECT 库存ID AS 库存子表ID, 商品ID, 门店ID FROM NowLib
+GO
+CREATE VIEW YS_药库.dbo.[View_Basic$Comm_Set_库存_需要提醒的商品_批发] AS
+SELECT 库存ID AS 库存子表ID, 商品ID, 门店ID FROM NowLib
+GO
+-- 验收提醒 (db_Piao_In_Edit.SelectPiao_验收提醒, SelectPiaoInfoByCond): the purchase lines (R_Piao_In: 商品编码 the goods' code,
+-- 有效期至 the expiry) and the goods by code (Storage: 标记 marked goods).
+CREATE VIEW R_Piao_In AS
+SELECT z.*, g.自编码字段 AS 商品编码, g.自编码字段 AS 健一堂编码, g.品名 AS 商品名称, z.批发价 * z.数量 AS 批发总额, z.有效期 AS 有效期至
+FROM Zhang_In z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW Storage AS
+SELECT 商品ID, 自编码字段 AS 商品编码, 品名, CAST(NULL AS int) AS 标记 FROM [Parameters].[Goods]
 GO
 
 -- ===== end of query windows, rows 36-70 =====

@@ -791,5 +791,46 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "到期药店" + tag }, customers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["顾客名称"])).Where(n => n.Contains(tag)));
             });
         }
+        [Fact]
+        public void Reminder_centre_lists_receipts_to_confirm_sales_to_review_unpaid_drafts_and_birthdays_ahead()
+        {
+            // A receipt for the wholesale sale, issued and not back yet; a member whose birthday is in three days; a draft sale.
+            Assert.True(new db_G_HuiZhi().Insert(new o_G_HuiZhi { 关联票类型 = "销售票", 关联票ID = d.WholesaleSale, 单位ID = d.Wholesaler, 开票日期 = DateTime.Today, 回执状态 = "0", 回执编号 = "HZ" + tag }));
+            int member = 0, draft = 0;
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "寿星" + tag, 条码 = "SX" + tag, 会员生日 = DateTime.Today.AddDays(3).AddYears(-30), 是否使用 = 1 }, ref member));
+            Assert.True(biz_Piao_Out_Edit.Add(new o_Piao_Out_Edit { 门店ID = 1, 批发or零售 = "零售", 出库方式 = "销售", 票号 = "WS" + tag, 销售总额 = 7m }, ref draft));
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + d.GoodsB);
+            Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = draft, 商品ID = d.GoodsB, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 数量 = 2m, 实际售价 = 3.5m, 实收金额 = 7m }));
+
+            FrmQ_提醒中心 frm = new FrmQ_提醒中心();
+            Type_Shop shop = global_Set.ShopType;
+            Open(frm, () =>
+            {
+                try
+                {
+                    Call(frm, "RefreshData_回执确认");
+                    Assert.Contains("HZ" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_回执确认").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["回执编号"])));
+
+                    global_Set.ShopType = Type_Shop.Wholesaler;
+                    Range(frm, "dtp_日期");
+                    Call(frm, "refresh_出库复核提醒");
+                    Assert.Contains("PF" + tag, Column(Find<DataGridView>(frm, "dgv_出库复核提醒"), "票号_出库复核提醒"));
+
+                    global_Set.ShopType = Type_Shop.零售版;
+                    Call(frm, "refresh_未收款销售单提醒");
+                    Assert.Contains("维生素C片" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_未收款销售单提醒").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])));
+                }
+                finally { global_Set.ShopType = shop; }
+
+                Find<Control>(frm, "txt_近期生日会员_会员名称").Text = "寿星" + tag;
+                Call(frm, "btn_查询_MagicQuery查询事件");
+                DataTable born = (DataTable)Find<DataGridView>(frm, "dgv_近期生日会员").DataSource;
+                if (DateTime.Today.AddDays(3).Year == DateTime.Today.Year) // a birthday early next year is not counted in late December
+                    Assert.Equal(new[] { "SX" + tag }, born.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["条码"])));
+                Find<Control>(frm, "txt_近期生日会员_会员名称").Text = "李会员" + tag; // the fixture's member has no birthday
+                Call(frm, "btn_查询_MagicQuery查询事件");
+                Assert.Null(Find<DataGridView>(frm, "dgv_近期生日会员").DataSource);
+            });
+        }
     }
 }

@@ -391,7 +391,7 @@ namespace Query
            // The birthday's last five characters are taken as month-day and placed in the current
            // year, then compared with today. Only birthdays 1 to the configured number of days
            // ahead match, so a birthday falling today is left out.
-           s = s + @" and cast(CONVERT(VARCHAR(10), CONVERT(DATETIME,CONVERT(VARCHAR(4),DATEPART("+"yyyy"+@",getdate()))+right(birthday,5))-getdate(),120) as INT) BETWEEN 1 AND "+ global_Set.Customer_会员近期生日天数;
+           s = s + @" and cast(CONVERT(DATETIME,CONVERT(VARCHAR(4),DATEPART("+"yyyy"+@",getdate()))+'-'+right(birthday,5))-getdate() as INT) BETWEEN 1 AND "+ global_Set.Customer_会员近期生日天数;
            DataSet ds = null;
            // If the query fails, the message is shown and ds stays null, so the grid and count
            // below are cleared.

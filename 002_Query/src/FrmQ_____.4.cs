@@ -49,7 +49,7 @@ namespace Query
 
         void refresh_未收款销售单提醒()
         {
-            string str_cond = "(单据状态 = 0 or 单据状态 = 1)";
+            string str_cond = " and (单据状态 = 0 or 单据状态 = 1)";
             if(global_Set.is_连锁版)
                 str_cond +=" and 店号 =" + global_Set.iShopID.ToString();
 

@@ -11,7 +11,7 @@ namespace Parameters
     {
         public DataSet Select_回执确认(string cond)
         {
-            string sql = "SELECT T1.*,T2.单位编号,T2.单位名称 FROM [dbo].[G_HuiZhi] T1 LEFT JOIN [dbo].[G_DanWei] T2 On T1.单位ID=T2.单位ID where 1=1 @O_` ";
+            string sql = "SELECT T1.*,T2.单位编号,T2.单位名称 FROM [dbo].[G_HuiZhi] T1 LEFT JOIN [dbo].[G_DanWei] T2 On T1.单位ID=T2.单位ID where 1=1 and @O_` ";
 
             sql = sql.Replace("@O_`", cond);
 

@@ -456,7 +456,7 @@ namespace SqlServerStandIn
             return i;
         }
 
-        /// <summary>Binary + and - become tplus/tminus calls (T-SQL '+' also joins strings and adds days).</summary>
+        /// <summary>Binary + and - become tplus/tminus calls (T-SQL '+' also joins strings and adds days, '-' subtracts days or datetimes).</summary>
         static List<Node> PlusMinus(List<Node> l)
         {
             for (int i = 1; i < l.Count; i++)
@@ -480,9 +480,8 @@ namespace SqlServerStandIn
                 bool plus = l[i].IsOp("+");
                 var args = l.GetRange(s, i - s);
                 args.Add(Node.Leaf(TK.Op, ","));
-                if (!plus) { args.Add(Node.Leaf(TK.Op, "-")); args.Add(Node.Group(l.GetRange(i + 1, e - i - 1))); }
-                else args.AddRange(l.GetRange(i + 1, e - i - 1));
-                var call = Call("tplus", args);
+                args.AddRange(l.GetRange(i + 1, e - i - 1));
+                var call = Call(plus ? "tplus" : "tminus", args);
                 l.RemoveRange(s, e - s);
                 l.Insert(s, call);
                 i = s;

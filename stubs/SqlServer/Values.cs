@@ -94,6 +94,8 @@ namespace SqlServerStandIn
         static object Integral(object v)
         {
             if (v is long) return v;
+            // a datetime as a number is its days from 1900-01-01, rounded
+            if (v is string d && StoredDate.IsMatch(d)) return (long)Math.Round((Date(d) - Tds.Epoch).TotalDays, MidpointRounding.AwayFromZero);
             if (v is string s && long.TryParse(s.Trim(), NumberStyles.Integer, Inv, out var l)) return l;
             if (v is string e && e.Trim() == "") return 0L;
             double n = Number(v);
@@ -270,6 +272,14 @@ namespace SqlServerStandIn
             return Convert.ToDouble(a) + Convert.ToDouble(b);
         }
 
+        /// <summary>a - b: a datetime less a datetime is the datetime that far from 1900-01-01, as in T-SQL; else a + (-b).</summary>
+        public static object Minus(object a, object b)
+        {
+            if (a == null || b == null) return null;
+            if (a is string da && StoredDate.IsMatch(da) && b is string db && StoredDate.IsMatch(db)) return FormatDate(Tds.Epoch + (Date(da) - Date(db)));
+            return Plus(a, b switch { long l => -l, double f => -f, _ => TryNumber(b, out var n) ? (n == Math.Floor(n) && !(b is string t && t.Contains('.')) ? (object)(long)-n : -n) : 0L });
+        }
+
         /// <summary>Registers the T-SQL functions the rewritten SQL calls.</summary>
         public static void Register(SqliteConnection c, Session s)
         {
@@ -278,6 +288,7 @@ namespace SqlServerStandIn
             c.CreateFunction("getutcdate", () => FormatDate(DateTime.UtcNow), false);
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
             c.CreateFunction("tplus", (object a, object b) => Plus(a, b), true);
+            c.CreateFunction("tminus", (object a, object b) => Minus(a, b), true);
             c.CreateFunction("tcast", (object v, string t) => ConvertTo(v, t, null), true);
             c.CreateFunction("tconvert", (object v, string t) => ConvertTo(v, t, null), true);
             c.CreateFunction("tconvert", (object v, string t, object st) => ConvertTo(v, t, st == null ? null : (long?)Convert.ToInt64(Number(st))), true);
