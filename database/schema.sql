@@ -3464,6 +3464,71 @@ CREATE VIEW Storage AS
 SELECT 商品ID, 自编码字段 AS 商品编码, 品名, CAST(NULL AS int) AS 标记 FROM [Parameters].[Goods]
 GO
 
+-- Promotions (Parameters: o_Marketing_Item the promotion with its period, o_Marketing_Promote its special-price goods,
+-- o_Marketing_BuyGive its buy-and-gift goods, o_Marketing_Shop its shops) and the shops by number (Shops, 原门店ID).
+CREATE TABLE Marketing_Item (
+    促销项ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销主题ID int NULL, 促销项名称 nvarchar(200) NULL, 输入码 nvarchar(50) NULL, 买赠或特价单 nvarchar(50) NULL,
+    开始时段 datetime NULL, 结束时段 datetime NULL, 会员等级 int NULL, 是否启用 nvarchar(10) NULL, 最低票金额 decimal(18,4) NULL,
+    票金额是否含特价 int NULL, 票金额是否含折扣 int NULL, 是否积分 nvarchar(10) NULL, 备注 nvarchar(500) NULL,
+    单日买赠次数限制 int NULL, 买赠次数限制天数 int NULL, 优惠金额 decimal(18,4) NULL, 微信卡券ID nvarchar(100) NULL,
+    启用微信卡券 int NULL, 票面金额含买赠商品 int NULL
+)
+GO
+CREATE TABLE Marketing_Promote (
+    特价单品ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销项ID int NULL, 商品ID int NULL, 正常零售价 decimal(18,4) NULL, 批号 nvarchar(50) NULL, 进价 decimal(18,4) NULL,
+    特价 decimal(18,4) NULL, 备注 nvarchar(500) NULL, 单日购买数量限制 int NULL, 购买数量限制天数 int NULL
+)
+GO
+CREATE TABLE Marketing_BuyGive (
+    买赠记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销项ID int NULL, 买品或赠品 nvarchar(20) NULL, 商品ID int NULL, 数量 decimal(18,4) NULL, 正常售价 decimal(18,4) NULL,
+    促销售价 decimal(18,4) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE Marketing_Shop (
+    促销项ID int NOT NULL,
+    门店ID int NOT NULL,
+    PRIMARY KEY (促销项ID, 门店ID)
+)
+GO
+CREATE VIEW Shops AS
+SELECT 门店ID, 门店ID AS 原门店ID, 名称 FROM 门店
+GO
+-- 促销活动查询 (Frm_促销活动查询): the special-price goods of each promotion in each of its shops (促销项: 所属门店 the shop,
+-- 有效期起始日期/有效期截至日期 the promotion's period, 企业编码 the goods' own code), the buy-and-gift goods the same way
+-- (买赠记录) and the drug catalogue the buy-and-gift query reads them with (DrugInfo, available unless the goods are
+-- suspended; BaseDict_DrugPacking the packing).
+CREATE VIEW 促销项 AS
+SELECT p.*, p.特价单品ID AS 单品ID, i.促销项名称, i.开始时段, i.结束时段, i.开始时段 AS 有效期起始日期, i.结束时段 AS 有效期截至日期,
+    i.会员等级 AS 等级, i.是否启用, i.是否积分, g.品名, g.通用名, g.生产厂家, g.产地, g.规格, g.单位, g.包装, g.自编码字段 AS 企业编码,
+    N'特价' AS 买品或赠品, s.门店ID AS 所属门店, d.名称 AS 门店名称, d.名称 AS 门店
+FROM Marketing_Promote p
+LEFT JOIN Marketing_Item i ON i.促销项ID = p.促销项ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = p.商品ID
+LEFT JOIN Marketing_Shop s ON s.促销项ID = p.促销项ID
+LEFT JOIN 门店 d ON d.门店ID = s.门店ID
+GO
+CREATE VIEW 买赠记录 AS
+SELECT b.*, i.促销项名称, i.单日买赠次数限制, i.最低票金额, i.开始时段, i.结束时段, i.会员等级 AS 等级, i.是否启用, i.是否积分,
+    g.品名, g.生产厂家, g.产地, g.单位, g.自编码字段 AS 企业编码, s.门店ID AS 所属门店, d.名称 AS 门店
+FROM Marketing_BuyGive b
+LEFT JOIN Marketing_Item i ON i.促销项ID = b.促销项ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = b.商品ID
+LEFT JOIN Marketing_Shop s ON s.促销项ID = b.促销项ID
+LEFT JOIN 门店 d ON d.门店ID = s.门店ID
+GO
+CREATE VIEW DrugInfo AS
+SELECT 商品ID AS 药品ID, 通用名 AS 名称, 品名 AS 简称, 规格, 剂型, 生产厂家 AS 厂家, 批准文号, 注册商标,
+    CASE WHEN 暂停使用 = N'是' THEN N'停用' ELSE N'启用' END AS 药品档案_可用性,
+    CASE WHEN 暂停使用 = N'是' THEN N'停用' ELSE N'启用' END AS 药品单位表_可用性
+FROM [Parameters].[Goods]
+GO
+CREATE VIEW BaseDict_DrugPacking AS
+SELECT 商品ID AS 药品ID, CONVERT(nvarchar(20), 包装) + ISNULL(单位, N'') AS 包装说明 FROM [Parameters].[Goods]
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

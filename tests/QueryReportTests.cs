@@ -832,5 +832,31 @@ namespace Pharmacy.Tests
                 Assert.Null(Find<DataGridView>(frm, "dgv_近期生日会员").DataSource);
             });
         }
+        [Fact]
+        public void Promotion_query_lists_the_special_price_and_the_buy_and_gift_goods_of_the_shop()
+        {
+            // A promotion running this month in shop 1: A at a special price; buy two of A, get one B.
+            int item = 0;
+            Assert.True(new db_Marketing_Item().Insert(new o_Marketing_Item { 促销项名称 = "店庆" + tag, 开始时段 = DateTime.Today.AddDays(-1), 结束时段 = DateTime.Today.AddDays(30), 是否启用 = "是" }, ref item));
+            Assert.True(new db_Marketing_Shop().Insert(new o_Marketing_Shop { 促销项ID = item, 门店ID = 1 }));
+            Assert.True(new db_Marketing_Promote().Insert(new o_Marketing_Promote { 促销项ID = item, 商品ID = d.GoodsA, 正常零售价 = 15m, 特价 = 12m }));
+            Assert.True(new db_Marketing_BuyGive().Insert(new o_Marketing_BuyGive { 促销项ID = item, 商品ID = d.GoodsA, 买品或赠品 = "买品", 数量 = 2m, 正常售价 = 15m, 促销售价 = 15m }));
+            Assert.True(new db_Marketing_BuyGive().Insert(new o_Marketing_BuyGive { 促销项ID = item, 商品ID = d.GoodsB, 买品或赠品 = "赠品", 数量 = 1m, 正常售价 = 3.5m, 促销售价 = 0m }));
+
+            Frm_促销活动查询 frm = new Frm_促销活动查询();
+            Open(frm, () =>
+            {
+                Call(frm, "Refresh_特价");
+                DataGridView special = Find<DataGridView>(frm, "dgv_特价_查询");
+                int row = Column(special, "促销项名称_特价").IndexOf("店庆" + tag);
+                Assert.Equal("板蓝根颗粒" + tag, special.Rows[row].Cells["特价_品名"].Value);
+                Assert.Equal(12m, Convert.ToDecimal(special.Rows[row].Cells["特价_特价"].Value));
+                Call(frm, "Get_data_买赠");
+                DataGridView buyGive = Find<DataGridView>(frm, "dgv_买赠_查询");
+                var mine = buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).ToList();
+                Assert.Equal(new[] { "维生素C片" + tag + "赠品", "板蓝根颗粒" + tag + "买品" }, mine.Select(r => r.Cells["品名_买赠"].Value + "" + r.Cells["买品或赠品_查询"].Value));
+                Assert.Equal("1", mine[1].Cells["门店_买赠"].Value);
+            });
+        }
     }
 }

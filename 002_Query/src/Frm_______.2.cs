@@ -65,14 +65,13 @@ namespace Query
         private void Get_data_买赠()
         {
 
-            string sql_where = " where 1=1 ";
+            string sql_where = " and 1=1 ";
             if (cb_门店_买赠.Text != "")
                 sql_where += " and 买赠记录.所属门店=" + DataType.int_from_obj(cb_门店_买赠.SelectedValue);
 
             dgv_买赠_查询.Columns["门店_买赠"].Visible = false;
+            sql_where += " and " + magicQuery1_买赠.getWhere();
             sql_where += " order by  门店, 促销项ID, 买品或赠品 desc,  企业编码";
-
-            sql_where += " " + magicQuery1_买赠.getWhere();
             db_Marketing_BuyGive fm = new db_Marketing_BuyGive();
             DataSet ds = fm.Select_促销活动查询(sql_where);
             dgv_买赠_查询.Columns["门店_买赠"].Visible = true;
@@ -160,9 +159,9 @@ namespace Query
         {
             string sql_where = " where 1=1 ";
             if (cb_门店_特价.Text != "")
-                sql_where += " and 买赠记录.所属门店=" + DataType.int_from_obj(cb_门店_特价.SelectedValue);
+                sql_where += " and 促销项.所属门店=" + DataType.int_from_obj(cb_门店_特价.SelectedValue);
+            sql_where += " and " + Query_特价查询.getWhere();
             sql_where += " order by  门店, 促销项ID, 买品或赠品 desc,  企业编码";
-            sql_where += " " + Query_特价查询.getWhere();
             DataSet ds = new db_Marketing_Promote().Select_特价品(sql_where);
             dgv_特价_查询.DataSource = ds != null ? ds.Tables[0] : null;
 

@@ -89,7 +89,7 @@ namespace Parameters
         public DataSet Select_特价品(string cond)
         {
             string strSql;
-            strSql = "select  case when  getdate() between 有效期起始日期 and 促销项.有效期截至日期 then '1' else '0' end as 有效性,促销项.*  from 促销项  where " + cond + " order by 有效性 DESC,促销项.有效期截至日期 ASC ";
+            strSql = "select  case when  getdate() between 有效期起始日期 and 促销项.有效期截至日期 then '1' else '0' end as 有效性,促销项.*  from 促销项 " + cond; // 促销活动查询's condition brings its where and its order
             return dbFunction.GetDataSet(strSql);
         }
 
