@@ -3132,7 +3132,8 @@ N'SELECT t_piao.* FROM v_销售票 t_piao WHERE [cond_共同] ORDER BY t_piao.�
 GO
 -- The sales lines (查询帐单: 销售开票查询's, 销售特殊药品处方查询's and 经营日期's lines): each line (t_marketing) with its
 -- ticket's cash mark (piao) and its goods' name (goods); [cond_共同] is the window's condition on the lines and [cond_其他]
--- its query box's.
+-- its query box's. 销售流向查询's condition names the line (i: 付出数量, 单据日期), its price (b: 售价) and customer
+-- (g: 往来单位ID); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date (采购: CLIENT, T).
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
         0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
@@ -3140,6 +3141,11 @@ N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有�
     LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
 JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
+JOIN (SELECT 销售帐ID AS i帐ID, 数量 AS 付出数量, 日期 AS 单据日期 FROM v_销售帐) i ON i.i帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售帐ID AS b帐ID, 实际售价 AS 售价 FROM Zhang_Out) b ON b.b帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售票ID AS g票ID, 顾客ID AS 往来单位ID FROM 销售票) g ON g.g票ID = t_marketing.销售票ID
+JOIN (SELECT 销售帐ID AS 采购帐ID, 日期 AS T FROM v_销售帐) 采购FXX ON 采购FXX.采购帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售票ID AS 采购票ID, 顾客ID AS CLIENT, 日期 AS T FROM 销售票) 采购 ON 采购.采购票ID = t_marketing.销售票ID
 WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.销售帐ID')
 GO
 

@@ -343,7 +343,10 @@ namespace Pharmacy.Tests
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "已开票";
                 Call(invoices, "RefreshData_Piao");
                 Call(invoices, "RefreshData_AllMingXi");
-                Assert.Contains("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+                DataGridView piao = Find<DataGridView>(invoices, "dgv_票");
+                piao.CurrentCell = piao.Rows[Column(piao, "票号").IndexOf("CG" + tag)].Cells["票号"];
+                Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
@@ -525,6 +528,13 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                // All lines of the range, and those of one goods by name.
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                Find<Control>(frm, "txt_输入码_销售明细").Text = "维生素C片" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
             });
         }
 
@@ -565,6 +575,13 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+                // The lines of the range (sold quantities only, so not the return), and those of one goods by input code.
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Count(n => n.EndsWith(tag)));
+                Find<Control>(frm, "txt_输入码_销售明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
             });
         }
 

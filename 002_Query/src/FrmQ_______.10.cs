@@ -161,7 +161,7 @@ namespace Query
             {
                 // Single quotes are doubled so they stay inside the literal. The code matches
                 // anywhere in the input code, so "ab" matches "xaby".
-                rs += " and d.输入码 like '%"+txt_输入码_销售明细.Text.Trim().Replace("'", "''")+"%' ";
+                rs += " and t_marketing.输入码 like '%"+txt_输入码_销售明细.Text.Trim().Replace("'", "''")+"%' ";
             }
             #endregion
             // Only the caption changes here; the empty strings leave the condition text as it was.

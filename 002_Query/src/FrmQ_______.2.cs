@@ -203,8 +203,8 @@ namespace Query
                 return;
             }
 
-            // This reads the 票号 cell by name.
-            string dh = ((DataGridView)this.dgv_票).CurrentRow.Cells["票号"].Value.ToString();
+            // The lines are read by the ticket's 入库票ID, which the bound row holds (the grid shows its 票号).
+            string dh = ((DataRowView)((DataGridView)this.dgv_票).CurrentRow.DataBoundItem)["入库票ID"].ToString();
 
             DataSet dt = new db_Zhang_In().SelectZhangInfoByPiaoID(dh);
 

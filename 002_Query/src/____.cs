@@ -22,7 +22,7 @@ namespace Query {
             // Both date bounds use the same yyyy-MM-dd HH:mm:ss text form. The begin date is
             // inclusive and the end date exclusive, so a line stamped exactly at the end time is
             // left out.
-            string strwhere = " and 采购FXX.T >= '" + dtp_日期_销售明细._BeginDate.ToString("yyyy-MM-dd HH:mm:ss") + "' and < '" + dtp_日期_销售明细._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            string strwhere = " and 采购FXX.T >= '" + dtp_日期_销售明细._BeginDate.ToString("yyyy-MM-dd HH:mm:ss") + "' and 采购FXX.T < '" + dtp_日期_销售明细._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
             if (chk_顾客_采购明细.Checked && txt_顾客_销售明细.Text.Trim() != "") {
                 // The customer filter is applied only for the type picked last. A customer object
                 // of the other type may still be held from an earlier pick, and it is ignored.

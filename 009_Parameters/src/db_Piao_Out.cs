@@ -290,6 +290,8 @@ namespace Parameters
             string sql = "";
 
             sql = Frame.BillFunction.getSql("销售出库票管理", "查询帐单");
+            // The statement has its WHERE: 销售流向查询's condition comes where-led, 销售查询's and-led
+            cond = System.Text.RegularExpressions.Regex.Replace(cond, @"^\s*(where|and)\b", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
             if (str_顾客类型 == "零售顾客")
             {
