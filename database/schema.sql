@@ -3535,6 +3535,21 @@ CREATE VIEW BaseDict_DrugPacking AS
 SELECT 商品ID AS 药品ID, CONVERT(nvarchar(20), 包装) + ISNULL(单位, N'') AS 包装说明 FROM [Parameters].[Goods]
 GO
 
+-- 调价记录's price labels (FrmQ_调价记录.Get_价签数据): the goods as labels show them (V_商品基本资料: 包装n the units per
+-- selling unit, 1, as every goods is sold by its 单位; 促销价 none) and each shop's special prices (t_商品特殊定价), which
+-- nothing in the program fills.
+CREATE VIEW V_商品基本资料 AS
+SELECT g.*, 1 AS 包装n, CAST(NULL AS decimal(18,4)) AS 促销价 FROM [Parameters].[Goods] g
+GO
+CREATE TABLE t_商品特殊定价 (
+    商品ID int NOT NULL,
+    门店ID int NOT NULL,
+    特殊价 decimal(18,4) NULL,
+    备注 nvarchar(500) NULL,
+    PRIMARY KEY (商品ID, 门店ID)
+)
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -477,6 +477,24 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(frm, "dgv_售价调整");
                 Assert.Equal(new[] { "16" }, Column(grid, "调后价格"));
                 Assert.Equal("零售价格", grid.Rows[0].Cells["调整对象"].Value);
+                // The selected goods' price label goes to the report.
+                int labels = -1;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (sender, e) =>
+                {
+                    Common.Frm_PrintBase print = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault();
+                    if (print == null) return;
+                    grproLib.GridppReport report = (grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print);
+                    labels = report.DetailGrid.Recordset.RecordCount;
+                    print.Close();
+                };
+                timer.Start();
+                Call(frm, "btn_打印所选商品_Click", null, EventArgs.Empty);
+                timer.Dispose();
+                Assert.Equal(1, labels);
+                // ... and, added to the list, to the label dialog.
+                Call(frm, "btn_添加到列表_Click", null, EventArgs.Empty);
+                Assert.True(Dialog<Common.FrmD_价签打印>(() => Call(frm, "btn_打印列表_Click", null, EventArgs.Empty)));
             });
         }
 

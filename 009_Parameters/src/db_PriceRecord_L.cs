@@ -11,9 +11,11 @@ namespace Parameters
     {
         public DataSet Select_调整记录(string cond)
         {
+            // 调价记录's label buttons read each change's 商品ID
             string sql = @"	select  商品P.药品本位码 本位码 ,
 Jxc_PriceRecord.序号 ,
 调价记录ID ,
+Jxc_PriceRecord.商品ID ,
 商品P.通用名,
 case 调整方式 when '1' then '通用名' when '2' then '厂商' else '单个商品' end as 调整方式,
 case 调整对象 when '1' then '全部价格' when '2' then '零售价格' else '会员价格' end as 调整对象,
