@@ -3550,6 +3550,27 @@ CREATE TABLE t_商品特殊定价 (
 )
 GO
 
+-- The direct purchase and sale printouts (Common.ToPrint.print_直调采购单/_直调销售单, from 直调采购查询 and 直调销售查询): the
+-- ticket with its parties' names, and its lines with their goods.
+CREATE VIEW View_直调采购 AS
+SELECT p.*, d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称 AS 批发企业
+FROM ZhiDiao_PiaoIn p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+GO
+CREATE VIEW View_直调采购明细 AS
+SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+FROM ZhiDiao_ZhangIn z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW View_直调销售 AS
+SELECT p.*, d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称 AS 批发企业
+FROM ZhiDiao_PiaoOut p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+GO
+CREATE VIEW View_直调销售明细 AS
+SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+FROM g_直调售帐 z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -248,6 +248,24 @@ namespace Pharmacy.Tests
             return shown;
         }
 
+        /// <summary>Runs print, which shows a report window (Common.Frm_PrintBase), and closes it; gives that report's records.</summary>
+        static int Printed(Action print)
+        {
+            int records = -1;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Common.Frm_PrintBase f = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault();
+                if (f == null) return;
+                records = ((grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DetailGrid.Recordset.RecordCount;
+                f.Close();
+            };
+            timer.Start();
+            try { print(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return records;
+        }
+
         /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
         static void Open(Form frm, Action check)
         {
@@ -429,6 +447,7 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
                 Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "品名"));
+                Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -477,21 +496,8 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(frm, "dgv_售价调整");
                 Assert.Equal(new[] { "16" }, Column(grid, "调后价格"));
                 Assert.Equal("零售价格", grid.Rows[0].Cells["调整对象"].Value);
-                // The selected goods' price label goes to the report.
-                int labels = -1;
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (sender, e) =>
-                {
-                    Common.Frm_PrintBase print = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault();
-                    if (print == null) return;
-                    grproLib.GridppReport report = (grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(print);
-                    labels = report.DetailGrid.Recordset.RecordCount;
-                    print.Close();
-                };
-                timer.Start();
-                Call(frm, "btn_打印所选商品_Click", null, EventArgs.Empty);
-                timer.Dispose();
-                Assert.Equal(1, labels);
+                // The selected goods' price label goes to the report ...
+                Assert.Equal(1, Printed(() => Call(frm, "btn_打印所选商品_Click", null, EventArgs.Empty)));
                 // ... and, added to the list, to the label dialog.
                 Call(frm, "btn_添加到列表_Click", null, EventArgs.Empty);
                 Assert.True(Dialog<Common.FrmD_价签打印>(() => Call(frm, "btn_打印列表_Click", null, EventArgs.Empty)));
@@ -716,6 +722,8 @@ namespace Pharmacy.Tests
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
         }
 
