@@ -248,14 +248,14 @@ namespace Pharmacy.Tests
             return shown;
         }
 
-        /// <summary>Runs print, which shows a report window (Common.Frm_PrintBase), and closes it; gives that report's records.</summary>
+        /// <summary>Runs print, which shows a report window (Common.Frm_PrintBase) as a dialog, and closes it; gives that report's records.</summary>
         static int Printed(Action print)
         {
             int records = -1;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                Common.Frm_PrintBase f = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault();
+                Common.Frm_PrintBase f = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault(p => p.Modal);
                 if (f == null) return;
                 records = ((grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DetailGrid.Recordset.RecordCount;
                 f.Close();
@@ -845,6 +845,12 @@ namespace Pharmacy.Tests
             o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + d.GoodsB);
             Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = draft, 商品ID = d.GoodsB, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 数量 = 2m, 实际售价 = 3.5m, 实收金额 = 7m }));
 
+            // ... and a requisition nothing was sent against yet.
+            int open = 0, goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "请货药" }, ref goods));
+            Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(new o_Piao_To_Please { 从门店ID = 1, 到门店ID = 1, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "请货", 操作员 = "管理员", 品种数 = 1, 审核状态 = "已审核", 备注 = tag },
+                new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = goods, 数量 = 3m } }, ref open));
+
             FrmQ_提醒中心 frm = new FrmQ_提醒中心();
             Type_Shop shop = global_Set.ShopType;
             Open(frm, () =>
@@ -864,6 +870,12 @@ namespace Pharmacy.Tests
                     Assert.Contains("维生素C片" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_未收款销售单提醒").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])));
                 }
                 finally { global_Set.ShopType = shop; }
+
+                // The open requisition, and its lines in the slip's detail window.
+                Call(frm, "refresh_请货单");
+                DataGridView please = Find<DataGridView>(frm, "dgv_请货票");
+                please.CurrentCell = please.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["请货票ID_请货单"].Value) == open.ToString()).Cells["票号_请货单"];
+                Assert.True(Dialog<Stock.FrmD_PiaoDetail>(() => Call(frm, "btn_请货票明细_Click", null, EventArgs.Empty)));
 
                 Find<Control>(frm, "txt_近期生日会员_会员名称").Text = "寿星" + tag;
                 Call(frm, "btn_查询_MagicQuery查询事件");

@@ -40,10 +40,10 @@ namespace Query
             // Nothing opens when no data is bound, no row is selected, or the selected row has no
             // slip id.
             if (dgv_请货票.DataSource == null || dgv_请货票.CurrentRow == null
-                || dgv_请货票.CurrentRow.Cells["piaoID"].Value == null)
+                || dgv_请货票.CurrentRow.Cells["请货票ID_请货单"].Value == null)
                 return;
             Stock.FrmD_PiaoDetail frm = new Stock.FrmD_PiaoDetail();
-            frm._str_PiaoID = dgv_请货票.CurrentRow.Cells["piaoID"].Value.ToString();
+            frm._str_PiaoID = dgv_请货票.CurrentRow.Cells["请货票ID_请货单"].Value.ToString();
             frm.ShowDialog();
         }
 
