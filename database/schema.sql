@@ -124,7 +124,12 @@ CREATE TABLE 权限 (
     是否模式窗口 int NULL,
     是否MDI窗口 int NULL,
     功能说明 nvarchar(500) NULL,
-    是否在右侧边栏 int NULL
+    是否在右侧边栏 int NULL,
+    -- the names the pickers' right checks give a business right (db_Right.SelectOperatorRightByCond)
+    描述 nvarchar(100) NULL,
+    权限分类 nvarchar(50) NULL,
+    权限内容 nvarchar(100) NULL,
+    Name nvarchar(100) NULL
 )
 GO
 
@@ -244,7 +249,16 @@ CREATE TABLE finance_ZiChan (
     金额 decimal(18,4) NOT NULL DEFAULT 0,
     图片编号 nvarchar(100) NULL,
     备注 nvarchar(500) NULL,
-    是否停用 int NOT NULL DEFAULT 0
+    是否停用 int NOT NULL DEFAULT 0,
+    no_P int NOT NULL DEFAULT 0,        -- 1: left out of the 批发 lists
+    no_L int NOT NULL DEFAULT 0,        -- 1: left out of the 零售 lists
+    包括下级资产 int NOT NULL DEFAULT 0, -- 1: an account grouping others (医保回款's tree shows the others)
+    -- The names the windows' lists give the same columns, each account being a payment method (财务科目 2):
+    -- 用户收款 (字典类型, 字典名称, ID), 应付款确认 (财产类别, 单位, 编号), 应付管理_配送分店 (Type, 上级父ID, 资产ID)
+    -- and 银行回款登记 (资产分类).
+    字典类型 AS N'付款方式', 字典名称 AS 名称, ID AS 资产分类ID,
+    财产类别 AS N'付款方式', 单位 AS 名称, 编号 AS 资产分类ID,
+    Type AS N'财务科目', 上级父ID AS 2, 资产ID AS 资产分类ID, 资产分类 AS 名称
 )
 GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'现金', N'现金', 0, 0)
@@ -254,7 +268,7 @@ GO
 INSERT INTO finance_ZiChan (资产类别, 名称, 金额, 是否停用) VALUES (N'预付款', N'预付款', 0, 0)
 GO
 
--- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, className the
+-- Small dictionaries (Parameters.o_Small_Items, db_Small_Items): one row per item, 类别 (and className) the
 -- dictionary; the expense items (FrmD_Edit费用项目, Frm_ExpenseRecord's tree) are the rows not limited to
 -- a department (只看科室 '').
 CREATE TABLE contracts (
@@ -267,7 +281,9 @@ CREATE TABLE contracts (
     提成比例 decimal(18,4) NULL,
     利润百分比提成 decimal(18,4) NULL,
     消费多少元积1分 decimal(18,4) NULL,
-    只看科室 nvarchar(100) NOT NULL DEFAULT ''
+    只看科室 nvarchar(100) NOT NULL DEFAULT '',
+    -- an expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
+    费用分类ID AS MainID
 )
 GO
 
@@ -599,7 +615,9 @@ CREATE TABLE ExpenseRecord (
     [操作员] nvarchar(200) NULL,
     [已作废] int NULL,
     [费用说明] nvarchar(1000) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    -- the names 费用管理's list and 编辑常用费用's delete check give the same columns
+    [作废标志] AS [已作废], [费用分类] AS [费用分类ID], [FeeID] AS [费用分类ID]
 )
 GO
 
@@ -645,7 +663,9 @@ CREATE TABLE FinanceRecord (
     [已作废] int NULL,
     [经办人] nvarchar(200) NULL,
     [操作员] nvarchar(200) NULL,
-    [备注] nvarchar(1000) NULL
+    [备注] nvarchar(1000) NULL,
+    [消费or回款] nvarchar(20) NULL,  -- 医保回款 lists 消费 and 回款 records by 回款日
+    [回款日] datetime NULL
 )
 GO
 
@@ -1006,7 +1026,13 @@ CREATE TABLE Piao_Out_velvevik (
     [分类汇总_中成药] decimal(18,4) NULL,
     [分类汇总_中草药] decimal(18,4) NULL,
     [医保应用号] nvarchar(200) NULL,
-    [挂起状态] nvarchar(200) NULL
+    [挂起状态] nvarchar(200) NULL,
+    [销售票_方案类型] nvarchar(200) NULL,
+    [销售日期] datetime NULL,
+    [身份证号] nvarchar(200) NULL,
+    [流水号] nvarchar(200) NULL,
+    [票号] nvarchar(200) NULL,
+    [waste] int NULL DEFAULT 0
 )
 GO
 
@@ -1933,6 +1959,7 @@ CREATE TABLE Customer (
     [审批签日期] datetime NULL,
     [填报人] nvarchar(200) NULL,
     [是否审核] nvarchar(200) NULL,
+    [ID] AS ([顾客ID]), [已审核] AS ([是否审核]), [审核状态] AS ([是否审核]),  -- as 批发顾客管理 lists them
     [应收额] decimal(18,4) NULL,
     [应付额] decimal(18,4) NULL,
     [预收款] decimal(18,4) NULL,
@@ -1966,7 +1993,13 @@ CREATE TABLE Customer (
     [回撤原因] nvarchar(1000) NULL,
     [电子监管网企业ID] nvarchar(200) NULL,
     [启用电子监管] int NULL,
-    [默认业务员] nvarchar(200) NULL
+    [默认业务员] nvarchar(200) NULL,
+    [顾客类型] int NULL,
+    [助记码] nvarchar(200) NULL,
+    [停用电子监管] int NULL,
+    -- the names 预收管理_批发 (Frm_预收管理_批发) searches 顾客名称 and 拼音码 by
+    [顾客名称助记符] AS ([顾客名称]),
+    [拼音助记符] AS ([拼音码])
 )
 GO
 
@@ -2317,7 +2350,9 @@ CREATE TABLE 销售退补价票 (
     [结余退补金额] decimal(18,4) NULL,
     [申请人] nvarchar(200) NULL,
     [审核人] nvarchar(200) NULL,
-    [票备注] nvarchar(1000) NULL
+    [票备注] nvarchar(1000) NULL,
+    -- the names 销售退补价查询's ticket list (FrmQ_销售退补价查询) shows the amounts by
+    [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额])
 )
 GO
 
@@ -2689,9 +2724,9 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2310, N'按钮', 2, 10, N'应付管理_配送分店', 2300, N'Finance.dll', N'Finance.Frm_应付管理_配送分店', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2311, N'按钮', 2, 11, N'预收管理_批发', 2300, N'Finance.dll', N'Finance.Frm_预收管理_批发', NULL, 1)
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 0)
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2312, N'按钮', 2, 12, N'预收管理_零售', 2300, N'Finance.dll', N'Finance.Frm_预收管理_零售', NULL, 1)
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2313, N'按钮', 2, 13, N'开票管理_批发顾客', 2300, N'Finance.dll', N'Finance.Frm_开票管理_批发顾客', NULL, 1)
 GO
@@ -2902,6 +2937,213 @@ GO
 -- ===== end of sales =====
 
 -- ===== Query windows, rows 1-35 (issue 20) =====
+-- The draft lines of a transfer slip (Parameters.o_Zhang_To_Edit; db_Zhang_To_Edit writes [调库帐]); the transfer
+-- audits (biz_Piao_To_Edit) move them into Zhang_To, which the transfer queries list.
+CREATE TABLE 调库帐 (
+    调库帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    调库票ID int NULL,
+    商品ID int NULL,
+    从仓库ID int NULL,
+    从货位 nvarchar(200) NULL,
+    到仓库ID int NULL,
+    到货位 nvarchar(200) NULL,
+    临时仓库ID int NULL,
+    数量 decimal(18,4) NULL,
+    件数 decimal(18,4) NULL,
+    进价 decimal(18,4) NULL,
+    金额 decimal(18,4) NULL,
+    批号 nvarchar(200) NULL,
+    有效期 datetime NULL,
+    序号 int NULL,
+    库存ID int NULL,
+    临时库存ID int NULL,
+    生产日期 datetime NULL,
+    验收日期 datetime NULL,
+    验收人 nvarchar(200) NULL,
+    验收包装 nvarchar(200) NULL,
+    验收标签 nvarchar(200) NULL,
+    验收说明书 nvarchar(1000) NULL,
+    验收性状 nvarchar(200) NULL,
+    验收合格证 nvarchar(200) NULL,
+    验收其他 nvarchar(200) NULL,
+    验收结论 nvarchar(1000) NULL,
+    到货温度 decimal(18,4) NULL,
+    验收合格数量 decimal(18,4) NULL,
+    验收人2 nvarchar(200) NULL,
+    灭菌批号 nvarchar(200) NULL,
+    验收不合格数量 decimal(18,4) NULL,
+    验收不合格原因 nvarchar(1000) NULL,
+    拒收数量 decimal(18,4) NULL,
+    拒收原因 nvarchar(1000) NULL,
+    配送价 decimal(18,4) NULL,
+    配送金额 decimal(18,4) NULL,
+    利润 decimal(18,4) NULL,
+    到库库存ID int NULL,
+    供应商ID int NULL
+)
+GO
+-- Supplier rebate agreements (Parameters.o_Agreement; db_Agreement writes [协议]): 甲方 is the supplier's
+-- 供应商ID; 状态 is 0 新建, 1 生效, 2 作废, as 协议返利查询 (FrmQ_协议返利查询) filters it. Its list names the
+-- parties from 客户档案, the supplier file.
+CREATE TABLE 协议 (
+    协议ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    约定日期 datetime NULL,
+    乙方 nvarchar(200) NULL,
+    甲方 nvarchar(200) NULL,
+    开始日期 datetime NULL,
+    结束日期 datetime NULL,
+    进货额 decimal(18,4) NULL,
+    已返利 nvarchar(50) NULL,
+    协议条款 nvarchar(1000) NULL,
+    返利日期 datetime NULL,
+    付款方式 nvarchar(50) NULL,
+    返利方式 nvarchar(50) NULL,
+    备注 nvarchar(1000) NULL,
+    实际进货额 decimal(18,4) NULL,
+    状态 int NULL DEFAULT 0
+)
+GO
+CREATE VIEW 客户档案 AS SELECT 供应商ID, 名称 AS 单位名称 FROM Supplier
+GO
+-- 变动库存查询 (FrmQ_变动库存查询, db_NowLib.Select_变动库存查询): the goods that moved in a period. @cond is the
+-- window's whole where clause over 陆_Bill, the goods' moves (sales lines sold, transfer lines out and in, 实际日期
+-- the ticket's date), and the goods' own names; the four shop arguments are the shop chosen ('' for all).
+CREATE PROCEDURE SP_Query_Goods_Move_date @cond nvarchar(4000), @期初 nvarchar(50) = '', @结余 nvarchar(50) = '', @零售 nvarchar(50) = '', @入库 nvarchar(50) = ''
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品 AS 冷藏品, g.自编码字段, g.自定义分类 AS 分类,
+        SUM(陆_Bill.销售量) AS 销售量, SUM(陆_Bill.调出数量) AS 调出数量, SUM(陆_Bill.调入数量) AS 调入数量,
+        (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID' + CASE WHEN @零售 = '' THEN '' ELSE ' AND n.门店ID IN (' + @零售 + ')' END + ') AS 库存量
+    FROM (SELECT p.门店ID, z.商品ID, p.日期 AS 实际日期, z.数量 AS 销售量, 0 AS 调出数量, 0 AS 调入数量 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
+          UNION ALL SELECT p.从门店ID, z.商品ID, p.日期, 0, z.数量, 0 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+          UNION ALL SELECT p.到门店ID, z.商品ID, p.日期, 0, 0, z.数量 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID) 陆_Bill
+    JOIN [Parameters].[Goods] g ON 陆_Bill.商品ID = g.商品ID ' + @cond
+        + CASE WHEN @零售 = '' THEN '' ELSE ' AND 陆_Bill.门店ID IN (' + @零售 + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.批准文号, g.药品分类, g.生产厂家, g.产地, g.剂型, g.规格, g.单位, g.条码, g.是否处方,
+        g.商品备注, g.特殊药品类型, g.是否冷藏品, g.自编码字段, g.自定义分类
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
+GO
+-- 总公司发展.dbo.经营库存_汇总表, the head office's stock summary per goods and shop, which 商品库存分布表
+-- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since.
+CREATE VIEW 总公司发展.dbo.经营库存_汇总表 AS
+SELECT 商品ID, 门店ID, 数量 AS 事前库存数, 0 AS 采购入库数, 0 AS 报溢数, 0 AS 批发销售数, 0 AS 报损数, 0 AS 直调出库数,
+    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数
+FROM NowLib
+GO
+-- Its chart (db_NowLib.get_商品库存分布表): the goods' stock in each shop, 名称 the shop and 销售金额 the quantity.
+CREATE PROCEDURE SP_GetStoreLibData @商品ID int
+AS
+BEGIN
+    SELECT s.名称, ISNULL(SUM(n.数量), 0) AS 销售金额 FROM 门店 s LEFT JOIN NowLib n ON n.门店ID = s.门店ID AND n.商品ID = @商品ID
+    GROUP BY s.门店ID, s.名称 ORDER BY s.门店ID
+END
+GO
+-- 存销比查询 (FrmQ_存销比查询, db_NowLib.get_存销比查询): each goods' sales in a period against its stock. @cond is the
+-- window's where clause over XSDJMX, the sales lines (DJTYPE LSD retail, XSD wholesale; ChangliangDate the ticket's
+-- date), and the goods' names; @门店ID the shop chosen (NULL for all).
+CREATE PROCEDURE SP_Query_doctorsmartquery @cond nvarchar(4000), @门店ID nvarchar(50) = NULL
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类 AS 营销分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, SUM(XSDJMX.数量) AS 销售数量, k.库存数量, k.库存数量 AS 库存,
+        CASE WHEN SUM(XSDJMX.数量) = 0 THEN NULL ELSE k.库存数量 / SUM(XSDJMX.数量) END AS 存销比
+    FROM (SELECT z.商品ID, z.数量, p.门店ID, p.日期 AS ChangliangDate, CASE WHEN p.批发or零售 = ''批发'' THEN ''XSD'' ELSE ''LSD'' END AS DJTYPE
+          FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID) XSDJMX
+    JOIN [Parameters].[Goods] g ON XSDJMX.商品ID = g.商品ID
+    LEFT JOIN (SELECT 商品ID, SUM(数量) AS 库存数量 FROM NowLib' + CASE WHEN @门店ID IS NULL THEN '' ELSE ' WHERE 门店ID IN (' + @门店ID + ')' END + ' GROUP BY 商品ID) k ON k.商品ID = g.商品ID
+    ' + @cond + CASE WHEN @门店ID IS NULL THEN '' ELSE ' AND XSDJMX.门店ID IN (' + @门店ID + ')' END + '
+    GROUP BY g.商品ID, g.品名, g.通用名, g.通用名编码, g.英文名, g.产地, g.产地代码, g.规格, g.单位, g.包装, g.输入码, g.有效期限,
+        g.GMP认证, g.批准文号, g.条码, g.剂型, g.注册商标, g.药品分类, g.功能分类, g.内用或外用, g.性状, g.储存条件, g.商品备注,
+        g.特殊药品类型, g.是否含麻黄碱, g.是否冷藏品, g.是否重点养护, g.启用药监码, g.自定义分类, g.商品说明, g.批件有效期,
+        g.自编码字段, g.生产厂家, k.库存数量
+    ORDER BY g.品名'
+    EXEC(@sql)
+END
+GO
+-- 库存不足预警 (FrmQ_库存不足预警, db_NowLib.Select库存预警查询): each goods' stock against its low limit (预警下限), with
+-- its daily sales over the 30 days @开始日期 to @结束日期 and the days the stock lasts. @cond is the window's where clause
+-- over the goods (a输入码 their input code), @数量条件 a where clause over the result (预警数量: how far below the limit).
+CREATE PROCEDURE SP_Look_Middle_Special_Warning @cond nvarchar(4000), @数量条件 nvarchar(4000), @开始日期 datetime, @结束日期 datetime
+AS
+BEGIN
+    DECLARE @sql nvarchar(4000)
+    SET @sql = 'SELECT * FROM (SELECT a.*, CASE WHEN a.库存数量 < a.预警下限 THEN a.预警下限 - a.库存数量 ELSE 0 END AS 预警数量,
+            CASE WHEN a.日均销售 = 0 THEN NULL ELSE a.库存数量 / a.日均销售 END AS 可销天数
+        FROM (SELECT g.*, g.输入码 AS a输入码, g.自定义分类 AS 分类,
+                (SELECT ISNULL(SUM(n.数量), 0) FROM NowLib n WHERE n.商品ID = g.商品ID) AS 库存数量,
+                (SELECT ISNULL(SUM(z.数量), 0) FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID WHERE z.商品ID = g.商品ID
+                    AND p.日期 >= ''' + CONVERT(varchar(10), @开始日期, 120) + ''' AND p.日期 < ''' + CONVERT(varchar(10), DATEADD(day, 1, @结束日期), 120) + ''') / 30.0 AS 日均销售
+            FROM [Parameters].[Goods] g) a ' + @cond + ') b ' + @数量条件 + ' ORDER BY 品名'
+    EXEC(@sql)
+END
+GO
+-- Commission per goods and shop (Parameters.o_TiCheng_Setting; db_TiCheng_Setting writes [提成设置], Common's
+-- goods commission dialog sets it): 百分比提成 a percentage of the sale, 单品提成 an amount per unit sold.
+CREATE TABLE 提成设置 (
+    商品ID int NULL,
+    门店ID int NULL,
+    分组ID int NULL,
+    百分比提成 decimal(18,4) NULL,
+    单品提成 decimal(18,4) NULL,
+    提成业务员 nvarchar(200) NULL,
+    备注 nvarchar(500) NULL,
+    序号 int NULL
+)
+GO
+-- The salesmen's commission on each sales line, as 业务员按单品提成报表 (FrmQ_业务员按单品提成报表) and its source
+-- lines (FrmQ_业务员提成来源明细) read it: 营业员/业务员 the ticket's salesman, 业务日期 its date, 配送类型 0 (a
+-- sale, not a delivery); the goods' commission (提成设置) and their discount category (折扣分类ID, a contracts row
+-- with its 提成比例 of the sale and 利润百分比提成 of the profit).
+CREATE VIEW v_业务员提成 AS
+SELECT z.销售帐ID, z.销售票ID, z.商品ID, p.门店ID, d.名称 AS 门店, p.票号, p.日期, p.日期 AS 业务日期, p.业务员, p.业务员 AS 营业员,
+    0 AS 配送类型, g.品名, g.产地, g.生产厂家, g.规格, g.单位, g.剂型, z.数量, z.实际售价, z.实收金额 AS 金额, z.成本金额, z.利润,
+    ISNULL(t.百分比提成, 0) AS 百分比提成, ISNULL(t.单品提成, 0) AS 单品提成,
+    ISNULL(z.实收金额, 0) * ISNULL(t.百分比提成, 0) / 100 AS 百分比提成金额, ISNULL(z.数量, 0) * ISNULL(t.单品提成, 0) AS 单品提成金额,
+    g.折扣分类ID, ISNULL(g.折扣分类ID, 0) AS 营销分类ID, c.名称 AS 营销分类, ISNULL(c.提成比例, 0) AS 提成比例,
+    ISNULL(z.实收金额, 0) * ISNULL(c.提成比例, 0) AS 提成金额, ISNULL(c.利润百分比提成, 0) AS 利润百分比提成比例,
+    ISNULL(z.利润, 0) * ISNULL(c.利润百分比提成, 0) AS 利润百分比提成金额
+FROM Zhang_Out z
+JOIN 销售票 p ON z.销售票ID = p.销售票ID
+LEFT JOIN 门店 d ON d.门店ID = p.门店ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+LEFT JOIN 提成设置 t ON t.商品ID = z.商品ID AND t.门店ID = p.门店ID
+LEFT JOIN contracts c ON c.MainID = g.折扣分类ID
+GO
+-- Their statements (db_Piao_Out): [cond] is the window's " where ..." clause, [cond_万能] its query control's
+-- condition; per salesman (and per shop: db_Piao_Out takes 周期提成.门店ID out for the all-shops tab), per salesman
+-- and discount category, and the source lines of a single-goods (单品提成) or category (业务员利润提成) figure.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员提成查询_明细',
+N'SELECT 周期提成.门店ID,MAX(周期提成.门店) AS 门店, 周期提成.业务员, SUM(周期提成.百分比提成金额) AS 百分比提成金额,
+    SUM(周期提成.单品提成金额) AS 单品提成金额, SUM(周期提成.百分比提成金额 + 周期提成.单品提成金额) AS 总金额
+FROM v_业务员提成 周期提成 [cond] and [cond_万能]
+GROUP BY 周期提成.业务员,周期提成.门店ID ORDER BY 周期提成.业务员')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'业务员折扣分类情况',
+N'SELECT 门店ID, MAX(门店) AS 门店, 业务员, 折扣分类ID, 营销分类, SUM(金额) AS 销售额, SUM(成本金额) AS 成本额, SUM(利润) AS 利润,
+    CASE WHEN SUM(金额) = 0 THEN 0 ELSE SUM(利润) / SUM(金额) END AS 售价利润率,
+    CASE WHEN SUM(成本金额) = 0 THEN 0 ELSE SUM(利润) / SUM(成本金额) END AS 成本利润率,
+    提成比例, SUM(提成金额) AS 提成金额, 利润百分比提成比例, SUM(利润百分比提成金额) AS 利润百分比提成金额
+FROM v_业务员提成 [cond] and [cond_万能]
+GROUP BY 门店ID, 业务员, 折扣分类ID, 营销分类, 提成比例, 利润百分比提成比例 ORDER BY 业务员, 营销分类')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_收货价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_差价提成_提成明细',
+N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
+GO
+-- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by.
+CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称 FROM [Parameters].[Goods]
+GO
+CREATE VIEW 客户供应商信息 AS SELECT 顾客ID AS 客户ID, 顾客名称 AS 名称, 客户档案编号 AS 自编码 FROM Customer
+GO
 -- ===== end of query windows, rows 1-35 =====
 
 -- ===== Frame, MainExe and the programs (issues 21, 22) =====
@@ -3070,7 +3312,8 @@ SELECT z.*, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.客户人员
     p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.标记 AS 票标记, p.销售总额, p.已收款额, p.欠款金额, p.优惠金额, p.利润 AS 票利润,
     g.品名, g.通用名, g.规格, g.单位, g.包装, g.产地, g.生产厂家, g.输入码, g.条码, g.批准文号, g.剂型, g.药品分类, g.功能分类, g.是否处方,
     g.特殊药品类型, g.内用或外用, g.自编码字段 AS 商品自编码, g.是否含麻黄碱 AS 含麻黄碱, g.分类编号, g.零售价, g.经营日期,
-    1 AS 是否计入销售统计, d.名称 AS 门店
+    1 AS 是否计入销售统计, d.名称 AS 门店, ISNULL(g.是否拆零药品, 0) AS 是否拆零标记_明细, 0 AS 是否拆零售货单标记_明细, 0 AS 带出_明细,
+    0 AS 作废标记, 0 AS 厂家查看权_明细, 0 AS 是否退货_明细
 FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
@@ -3574,7 +3817,114 @@ GO
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====
+-- The Finance windows' own rights (biz_Right.os_NowOperatorRights.HaveRight(权限类别, 业务权限名称)), held by the first
+-- operator: 医保回款 voids a record with 财务费用管理.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2401, N'Finance', N'财务费用管理', 0, N'可以作废财务记录')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2401, N'1')
+GO
+-- 费用管理 lists an expense category's records by the item's name (Frm_ExpenseRecord): the expense items are the
+-- small dictionary 费用分类 that 编辑常用费用 writes.
+CREATE VIEW 费用项目 AS SELECT MainID AS ID, 名称 FROM contracts WHERE 类别 = N'费用分类'
+GO
+-- Staff (Parameters.o_Employee, db_Employee; entered through Common's FrmD_InputEmployee): the salesmen of 业务员账期管理,
+-- the 经办人 lists (MyComboBox's Employee lists read cy_employee: MainID, the shop as shopID, 离职否 for those who left).
+CREATE TABLE 员工 (
+    员工ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL,
+    姓名 nvarchar(50) NULL,
+    输入码 nvarchar(50) NULL,
+    性别 nvarchar(10) NULL,
+    职务 nvarchar(50) NULL,
+    身份证号 nvarchar(50) NULL,
+    联系电话 nvarchar(50) NULL,
+    住址 nvarchar(200) NULL,
+    出生日期 nvarchar(50) NULL,
+    采购管理权 int NULL,
+    销售管理权 int NULL,
+    库存管理权 int NULL,
+    提成比例 decimal(18,4) NULL,
+    备注 nvarchar(500) NULL,
+    离职否 int NOT NULL DEFAULT 0
+)
+GO
+CREATE VIEW cy_employee AS SELECT *, 员工ID AS MainID, 门店ID AS shopID FROM 员工
+GO
+-- The members as 预收管理_零售 (Frm_预收管理_零售) lists them: 名称, 应收款, 总积分, 默认顾客, 顾客类型 (the level), 类 0 (a
+-- member), 生效 (none is marked, so its search by code or name filters).
+CREATE VIEW 顾客单位 AS
+SELECT *, 顾客名称 AS 名称, 应收额 AS 应收款, 积分 AS 总积分, 是否默认顾客 AS 默认顾客, 会员等级 AS 顾客类型, 0 AS 类,
+    CAST(NULL AS nvarchar(1)) AS 生效
+FROM Customer_L
+GO
+-- A customer's tickets to receive on (db_YingSF_rec.SelectYingShouByCond, 客户缴款): the sales tickets (销售票) as
+-- 往来帐 entries (a: 往来单位ID the customer, 已付完 once nothing is owed) and as tickets (p), and what was received
+-- against each (r: a receipt's or payment's lines, YingSF_rec_detail, with PiaoType 0 for a receipt, 属于单位 the
+-- shop type the receipt was made in, 批发零售 2 for 批发, and 销售类型 1, a sale).
+CREATE VIEW view_应收付票_PiaoOut_往来帐 AS
+SELECT 销售票ID AS view_待收付票_ID, 销售票ID AS pk_ID, 销售票ID AS PiaoOutID, 顾客ID AS 往来单位ID, 日期 AS 往来日期,
+    销售总额 AS 合计应收, CASE WHEN ISNULL(欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完
+FROM 销售票
+GO
+CREATE VIEW tb_MaiJinRec_PiaoOut AS
+SELECT *, 1 AS 审核通过, 票号 AS 票面号码, 票号 AS 票据号, 销售总额 AS 金额, 优惠金额 AS 优惠额, 日期 AS 票据日期 FROM 销售票
+GO
+CREATE VIEW tb_YingSF_rec AS
+SELECT f.付款记录ID, f.单位ID, f.门店ID, f.日期, f.收款或付款, f.来源, f.已作废, d.关联票ID AS PiaoOutID, d.修改金额 AS 金额,
+    d.修改优惠额 AS 优惠额, CASE WHEN f.收款或付款 = N'收款' THEN 0 ELSE 1 END AS PiaoType, 0 AS display,
+    CASE f.批发零售 WHEN 2 THEN N'批发' ELSE N'零售' END AS 属于单位, 1 AS 销售类型
+FROM tb_YingSF f JOIN YingSF_rec_detail d ON d.付款记录ID = f.付款记录ID
+GO
+-- The tickets a receipt against tickets settles (客户收款, FrmD_Pay_Customer: the condition is " and a.销售票ID in (…)"),
+-- with what is owed on each.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_批发', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''批发'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票信息_零售', N'select a.销售票ID, a.日期, a.票号, a.品种数, a.业务员, a.收款员, a.销售总额 as 票履历_期初退补价_期初退补价, a.欠款金额 as 票履历_期初退补价_金额 from 销售票 a where a.批发or零售 = N''零售'' ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_零售_排序', N' order by a.日期, a.销售票ID')
+GO
 -- ===== end of finance windows =====
 
 -- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====
+
+-- The pickers' business rights, held by the first operator: adding a supplier (FrmD_ChooseSupplier: 描述), a
+-- member or a wholesale customer (FrmD_ChooseCustomer: 权限分类/权限内容), editing goods (FrmD_Select_药品: Name),
+-- and choosing a member by name rather than by card only (FrmD_ChooseCustomer: HaveRight 干扰防范/手工选择会员).
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 描述) VALUES (1031, N'操作', N'添加往来单位', 0, N'可以在选择供应商时添加供应商', N'添加往来单位')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 权限分类, 权限内容) VALUES (1032, N'操作', N'添加门店顾客', 0, N'可以在选择会员时添加会员', N'综合查询', N'添加门店顾客')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, 权限分类, 权限内容) VALUES (1033, N'操作', N'往来客户-添加', 0, N'可以在选择批发顾客时添加顾客', N'往来客户', N'往来客户-添加')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明, Name) VALUES (1034, N'操作', N'商品修改', 0, N'可以在选择商品时修改商品', N'商品修改')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (1035, N'干扰防范', N'手工选择会员', 0, N'可以按名称选择会员, 否则只能刷卡')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 1031 AND 1035
+GO
+
+-- Members as the member picker (FrmD_ChooseCustomer) lists and finds them: by card (卡号, the member's 条码), name,
+-- pinyin or mnemonic code; its grid reads 会员卡号, 允许欠款, 顾客类型 (the member's level) and the shop's 门店名称.
+CREATE VIEW view_顾客_L AS
+SELECT c.*, c.条码 AS 卡号, c.条码 AS 会员卡号, c.拼音码 AS 助记码, CAST(NULL AS nvarchar(200)) AS 联系人,
+    c.已停用 AS 禁用标记, c.顾客地址 AS 详细地址, c.是否允许欠款 AS 允许欠款, c.会员等级 AS 顾客类型, s.名称 AS 门店名称
+FROM Customer_L c LEFT JOIN 门店 s ON s.门店ID = c.开户门店ID
+GO
+
+-- The employees (员工) as the wholesale customer list (db_Customer_P.SelectCustomerByCond) joins them.
+CREATE VIEW Employee AS SELECT 员工ID, 姓名 FROM 员工
+GO
+-- Fingerprint attendance (Parameters.o_KaoQin, db_KaoQin): one row per sign-in at 考勤登记 (RightManage.FrmD_考勤登记),
+-- which the system menu opens; operators' fingerprints are 操作员.指纹特征 (操作员 → 指纹采集).
+CREATE TABLE 考勤 (
+    考勤记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    操作员ID int NOT NULL,
+    考勤日期 datetime NULL,
+    考勤时间 datetime NULL
+)
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 功能说明) VALUES (1014, N'按钮', 2, 4, N'考勤登记', 1010, N'RightManage.dll', N'RightManage.FrmD_考勤登记', N'按指纹签到、签退')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, N'1')
+GO
 -- ===== end of Common and RightManage =====

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Frame;
 using Frame.Database;
+using MainExe.MainSpace;
 using Parameters;
 using RightManage;
 using Xunit;
@@ -30,6 +31,7 @@ namespace Pharmacy.Tests
             base_db.dbFunction.ExecuteSQL("delete from 操作员角色 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 角色权限 where 角色ID in (select 角色ID from 角色 where 角色名称 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 角色 where 角色名称 like 'RM测试%'");
+            base_db.dbFunction.ExecuteSQL("delete from 考勤 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 like 'RM测试%'");
             base_db.dbFunction.CloseConnect();
         }
@@ -115,6 +117,115 @@ namespace Pharmacy.Tests
             Assert.Null(biz_Right.QueryByOperator("业务权限", id, Type_Shop.零售));
             Assert.True(biz_Role.Delete(role.角色ID.ToString()));
             Assert.Null(biz_Right.QueryAllByOperator(id, Type_Shop.零售));
+        }
+    
+        /// <summary>The login window's check for the operator and the typed password (the window shown, as Main shows it).</summary>
+        static string Login(o_Operator o, string password)
+        {
+            using (FrmD_登录 frm = new FrmD_登录())
+            {
+                frm.Show();
+                frm.cb_操作员.SelectedItem = frm.cb_操作员.Items.Cast<object>().Single(i => i.ToString().EndsWith(" " + o.姓名));
+                frm.txt_密码.Text = password;
+                return frm.check_登录();
+            }
+        }
+
+        [Fact]
+        public void A_new_operator_logs_in_without_a_password_until_he_sets_one_and_a_wrong_password_is_refused()
+        {
+            Assert.Null(EnterOperator("RM测试丁"));
+            o_Operator o = biz_Operator.Query_oByCond("姓名 = 'RM测试丁'");
+            Assert.Equal("", Login(o, ""));
+            Assert.Equal("密码有误", Login(o, "123"));
+            // 修改密码 (MainForm.do_修改密码) saves the new password so
+            Assert.True(biz_Operator.ChangePassword(o.操作员ID.ToString(), "ding"));
+            Assert.Equal("密码有误", Login(o, ""));
+            Assert.Equal("", Login(o, "ding"));
+
+            // His role gives him the operator window: his menu holds it and no other
+            Assert.True(biz_Role.Add(new o_Role { 角色名称 = "RM测试人事", 权限值 = "1" }));
+            o_Role role = biz_Role.QueryByCond("角色名称 = 'RM测试人事'").objs[0];
+            Assert.True(biz_RoleRight.SaveIt(new o_RoleRight { 角色ID = role.角色ID, 权限ID = 1010, 权限值 = "1" }, true));
+            Assert.True(biz_RoleRight.SaveIt(new o_RoleRight { 角色ID = role.角色ID, 权限ID = 1011, 权限值 = "1" }, true));
+            Assert.True(biz_OperatorRole.SaveIt(new o_OperatorRole { 操作员ID = o.操作员ID, 角色ID = role.角色ID, 权限值 = "1" }, true));
+            global_Set.sNowOperatorID = o.操作员ID.ToString();
+            using (MainForm frmMain = new MainForm(""))
+            {
+                frmMain.allIni();
+                ToolStripMenuItem[] menus = frmMain.MainMenuStrip.Items.Cast<ToolStripMenuItem>().ToArray();
+                Assert.Equal(new[] { "系统管理", "系统" }, menus.Select(m => m.Text));
+                Assert.Equal(new[] { "操作员" }, menus[0].DropDownItems.Cast<ToolStripItem>().Select(m => m.Text));
+            }
+            global_Set.sNowOperatorID = "1";
+        }
+
+        [Fact]
+        public void The_rights_window_lists_the_roles_by_name_and_a_deleted_operator_leaves_no_rights_or_roles()
+        {
+            Assert.True(biz_Role.Add(new o_Role { 角色名称 = "RM测试店员", 权限值 = "1" }));
+            o_Role role = biz_Role.QueryByCond("角色名称 = 'RM测试店员'").objs[0];
+            using (Frm_OperatorRight frm = new Frm_OperatorRight())
+            {
+                frm.Show();
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_操作员角色");
+                Assert.Contains("RM测试店员", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["角色名称"].Value));
+            }
+
+            Assert.Null(EnterOperator("RM测试戊"));
+            int id = biz_Operator.Query_oByCond("姓名 = 'RM测试戊'").操作员ID;
+            Assert.Equal("", biz_Operator_RightChange.do_保存权限(id, "1021,", ""));
+            Assert.True(biz_OperatorRole.SaveIt(new o_OperatorRole { 操作员ID = id, 角色ID = role.角色ID, 权限值 = "1" }, true));
+            // FrmQ_Operator's 删除 deletes through biz_Operator.Delete
+            Assert.True(biz_Operator.Delete(id.ToString()));
+            Assert.Equal(0, Convert.ToInt32(base_db.dbFunction.GetDataSet("select (select count(*) from 操作员权限 where 操作员ID = @id) + (select count(*) from 操作员角色 where 操作员ID = @id)",
+                new SqlParameter("@id", id)).Tables[0].Rows[0][0]));
+        }
+    
+        /// <summary>Shows the fingerprint window, lays a finger with this template on its reader and answers its message box
+        /// with answer; returns the box's text (null for none).</summary>
+        static string Finger(Form frm, string template, DialogResult answer)
+        {
+            string message = null;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault();
+                var field = box == null ? null : box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                if (field == null) return;
+                message = (string)field.GetValue(box);
+                box.DialogResult = answer;
+            };
+            t.Start();
+            try
+            {
+                if (!frm.Visible) frm.Show();
+                Application.DoEvents();
+                ((AxZKFPEngXControl.AxZKFPEngX)frm.GetType().GetField("axZKFPEngX1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frm)).FeedTemplate(template);
+                Application.DoEvents();
+            }
+            finally { t.Stop(); t.Dispose(); }
+            return message;
+        }
+
+        [Fact]
+        public void A_fingerprint_enrolled_for_an_operator_signs_him_in_and_an_unknown_finger_is_not_signed_in()
+        {
+            Assert.Null(EnterOperator("RM测试己"));
+            o_Operator o = biz_Operator.Query_oByCond("姓名 = 'RM测试己'");
+            // 操作员 → 指纹采集 (shown when prescriptions are signed by fingerprint)
+            using (Common.FrmD_指纹采集 frm = new Common.FrmD_指纹采集 { _oOperator = o })
+                Assert.Equal("指纹采集成功，是否要将此指纹资料保存？", Finger(frm, "FP-" + o.操作员ID, DialogResult.Yes));
+            Assert.Equal("FP-" + o.操作员ID, biz_Operator.Query_oByID(o.操作员ID.ToString()).指纹特征);
+
+            using (FrmD_考勤登记 frm = new FrmD_考勤登记())
+            {
+                Assert.Null(Finger(frm, "FP-unknown", DialogResult.OK));
+                Assert.Contains("未在数据库中找到匹配指纹.", Find<RichTextBox>(frm, "richTextBox1").Text);
+                Assert.Equal("RM测试己 " + o.性别 + ",指纹考勤成功.", Finger(frm, "FP-" + o.操作员ID, DialogResult.OK));
+            }
+            o_KaoQin k = biz_KaoQin.Query_oByCond("操作员ID = " + o.操作员ID);
+            Assert.Equal(DateTime.Today, k.考勤日期);
         }
     }
 }

@@ -545,6 +545,8 @@ namespace SqlServerStandIn
                 case "RESTORE": Restore(n); return;
                 case "KILL": case "DBCC": case "CHECKPOINT": case "WAITFOR": case "GRANT": return;
                 default:
+                    // A batch may open with a procedure's name alone: it runs as EXEC name ...
+                    if (n[0].IsName) { n.Insert(0, Node.Leaf(TK.Word, "EXEC")); Execute(n); return; }
                     throw new SqlError(102, "Incorrect syntax near '" + n[0] + "'.", 15);
             }
         }
@@ -750,7 +752,7 @@ namespace SqlServerStandIn
             ColKind.Float => "float",
             ColKind.Real => "real",
             ColKind.Decimal => "REAL_decimal(" + c.Precision + "," + c.Scale + ")",
-            ColKind.DateTime => "TEXT_datetime",
+            ColKind.DateTime => "TEXT_datetime COLLATE TDATE",
             ColKind.Guid => "TEXT_uniqueidentifier COLLATE NOCASE",
             ColKind.VarBinary => "varbinary(2147483647)",
             _ => c.Max ? "nvarchar(2147483647) COLLATE NOCASE" : "nvarchar(4000) COLLATE NOCASE",
@@ -1088,7 +1090,7 @@ namespace SqlServerStandIn
                 case "decimal": case "numeric": case "money": case "smallmoney":
                     return "REAL_" + type + args;
                 case "datetime": case "smalldatetime": case "date": case "datetime2": case "time":
-                    return "TEXT_" + type;
+                    return "TEXT_" + type + " COLLATE TDATE";
                 case "uniqueidentifier":
                     return "TEXT_uniqueidentifier COLLATE NOCASE";
                 default:
