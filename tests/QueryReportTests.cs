@@ -428,6 +428,15 @@ namespace Pharmacy.Tests
                     Call(frm, "btn_查询_Click", null, EventArgs.Empty);
                     Assert.True(Convert.ToDecimal(grid.Rows[grid.Rows.Count - 1].Cells["金额值"].Value) >= 235m);
                 }
+                // Printing, once confirmed, generates the chart report again.
+                grproLib.GridppReport report = Find<grproLib.GridppReport>(frm, "gReport");
+                report.ControlByName("mychart").AsChart.GroupCount = 0;
+                System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 100 };
+                yes.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) box.DialogResult = DialogResult.OK; };
+                yes.Start();
+                try { Call(frm, "btn_打印_Click", null, EventArgs.Empty); }
+                finally { yes.Dispose(); }
+                Assert.Equal(grid.Rows.Count, report.ControlByName("mychart").AsChart.GroupCount);
             });
         }
 
@@ -559,6 +568,7 @@ namespace Pharmacy.Tests
                 Find<Control>(frm, "txt_输入码_销售明细").Text = "维生素C片" + tag;
                 Call(frm, "RefreshData_AllMingXi");
                 Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                Assert.True(Dialog<FrmD_核算利润设置>(() => Call(frm, "btn_核算利润_明细_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -912,6 +922,41 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "维生素C片" + tag + "赠品", "板蓝根颗粒" + tag + "买品" }, mine.Select(r => r.Cells["品名_买赠"].Value + "" + r.Cells["买品或赠品_查询"].Value));
                 Assert.Equal("1", mine[1].Cells["门店_买赠"].Value);
             });
+        }
+        [Fact]
+        public void Grid_tool_buttons_of_the_report_windows_export_their_grids_to_a_file()
+        {
+            // Every window of rows 36-70 with a grid tool button, as the menu opens it (日报表 stops at its report page first).
+            Form[] windows = { new FrmQ_提醒中心(), new FrmQ_智能分析(), new FrmQ_直调采购查询(), new FrmQ_直调销售查询(),
+                new FrmQ_经营日期(), new FrmQ_药品分类查询统计(), new FrmQ_药品拆零查询(), new FrmQ_请货查询(), new FrmQ_请货计划查询(), new FrmQ_调价记录(),
+                new FrmQ_调拨出库复核查询(), new FrmQ_购进记录查询(), new FrmQ_配送及时情况查询(), new FrmQ_采购员报表(), new FrmQ_采购曲线图(),
+                new FrmQ_采购查询(), new FrmQ_采购订单(), new FrmQ_采购退货复核查询(), new FrmQ_销售开票员报表(), new FrmQ_销售开票查询(),
+                new FrmQ_销售排行榜 { FunctionName = "销售排行榜" }, new FrmQ_销售查询(), new FrmQ_销售流向查询(), new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" },
+                new FrmQ_销售退货收货记录查询(), new FrmQ_门店顾客销售分析(), new FrmQ_预警中心(), new Frm_促销活动查询(), new Frm_近效期商品查询(), new Frm_邢台市药监平台接口() };
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "export" + tag);
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                foreach (Form frm in windows)
+                    Open(frm, () =>
+                    {
+                        var buttons = frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Where(f => f.FieldType == typeof(Frame.MyControls.dgvToolButton)).Select(f => (Frame.MyControls.dgvToolButton)f.GetValue(frm))
+                            .Where(b => b != null && b.dgv_Using != null).ToList();
+                        Assert.True(buttons.Count > 0, frm.GetType().Name);
+                        foreach (var b in buttons)
+                        {
+                            string file = System.IO.Path.Combine(folder, frm.GetType().Name + b.Name + ".xls");
+                            Assert.True(b.ToExcel(file), frm.GetType().Name + "." + b.Name);
+                            Assert.True(System.IO.File.Exists(file), file);
+                        }
+                    });
+            }
+            finally
+            {
+                global_Set.is隐藏标记过的商品 = false; // 邢台市药监平台接口 turns it on
+                System.IO.Directory.Delete(folder, true);
+            }
         }
     }
 }
