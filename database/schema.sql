@@ -3814,6 +3814,22 @@ SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家,
 FROM g_直调售帐 z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 GO
 
+-- 日报表's non-conforming goods (db_Goods.Select_不合格品): the members (会员.会员资料: 会员卡号 the card, 门店ID the shop that
+-- opened it) and the retail sales lines to them (批发.电子处方销售表: 销售门店 the buyer's card, 报检时限 the sold lot's expiry).
+CREATE SCHEMA 会员
+GO
+CREATE VIEW 会员.会员资料 AS
+SELECT 顾客ID, 顾客名称 AS 姓名, 条码 AS 会员卡号, 开户门店ID AS 门店ID FROM Customer_L
+GO
+CREATE SCHEMA 批发
+GO
+CREATE VIEW 批发.电子处方销售表 AS
+SELECT v.销售帐ID, v.票号 AS 销售单号, v.日期 AS 销售日期, v.时间 AS timestamp_大于, c.条码 AS 销售门店, v.商品ID, v.数量, v.实收金额,
+    v.有效期 AS 报检时限
+FROM v_销售帐 v JOIN Customer_L c ON v.顾客ID = c.顾客ID
+WHERE v.批发or零售 = N'零售'
+GO
+
 -- ===== end of query windows, rows 36-70 =====
 
 -- ===== Finance windows (issue 24) =====

@@ -680,6 +680,12 @@ namespace Pharmacy.Tests
         [Fact]
         public void Daily_report_lists_the_days_business_by_warehouse_in_total_and_by_takings_though_its_report_page_stops()
         {
+            // A member of this shop buys goods whose lot expires after the range.
+            int member = 0, sale = 0, line = 0, goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "会员药", 零售价 = 15m }, ref goods));
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "本店会员" + tag, 条码 = "BD" + tag, 开户门店ID = 1, 是否使用 = 1 }, ref member));
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "BH" + tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 批发or零售 = "零售", 出库方式 = "销售", 顾客ID = member, 销售总额 = 15m }, ref sale));
+            Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = sale, 商品ID = goods, 数量 = 1m, 实际售价 = 15m, 实收金额 = 15m, 仓库ID = 1, 有效期 = DateTime.Today.AddDays(40) }, ref line));
             FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "日报表" };
             try
             {
@@ -693,6 +699,9 @@ namespace Pharmacy.Tests
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+                Range(frm, "dtp_不合格品查询");
+                Call(frm, "Refresh_不合格商品");
+                Assert.Contains("BH" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_不合格品").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["销售单号"])));
             }
             finally
             {

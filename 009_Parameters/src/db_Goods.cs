@@ -1254,6 +1254,7 @@ FROM [Parameters].[Goods] WITH(NOLOCK) " + cond;
             string condtion2 = "and (销售日期 >= '" + dt_开始时间.ToString("yyyy-MM-dd HH:mm:ss") + "' and 销售日期 <= '" + dt_结束时间.ToString("yyyy-MM-dd HH:mm:ss") + "')";
             string condtion3 = "and (报检时限 <'" + dt_开始时间.ToString("yyyy-MM-dd HH:mm:ss") + "' or 报检时限 >'" + dt_结束时间.ToString("yyyy-MM-dd HH:mm:ss") + "')";
             sql = sql.Replace("强制查询条件1", condtion1);
+            sql = sql.Replace("强制查询条件2", Frame.global_Set.iShopID.ToString()); // the members of this shop
             sql = sql.Replace("强制日期条件1", condtion2);
             sql = sql.Replace("强制日期条件2", condtion3);
             return dbFunction.GetDataSet(sql);
