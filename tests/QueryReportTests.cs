@@ -633,6 +633,18 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                // The return's temperature record is written to the program's Temp folder to be opened (this machine has
+                // nothing to open a .txt with, so it then shows that message).
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.True(biz_WenShiDu_File.Add(new o_WenShiDu_File { 类型 = "销售帐", 对应帐明细ID = Convert.ToInt32(lines.Rows[0].Cells["销售帐ID"].Value), 已审核 = 1,
+                    文件格式 = "WSD" + tag + ".txt", 文件内容 = System.Text.Encoding.UTF8.GetBytes("2-8℃") }));
+                System.IO.Directory.CreateDirectory(global_Set.AppStartPath + "Temp");
+                System.Windows.Forms.Timer ok = new System.Windows.Forms.Timer { Interval = 100 };
+                ok.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) box.Close(); };
+                ok.Start();
+                try { Call(frm, "btn_查看温湿度文件_Click", null, EventArgs.Empty); }
+                finally { ok.Dispose(); }
+                Assert.Equal("2-8℃", System.IO.File.ReadAllText(global_Set.AppStartPath + @"Temp\WSD" + tag + ".txt"));
             });
         }
 
