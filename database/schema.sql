@@ -484,6 +484,8 @@ CREATE TABLE Customer_L (
     [是否使用] int NULL,
     [下次购药日期] datetime NULL,
     [会员生日] datetime NULL,
+    -- the names 提醒中心's member birthdays read (FrmQ_提醒中心: birthday the birthday as yyyy-MM-dd, English the card)
+    [Name] AS ([顾客名称]), [pinyin] AS ([拼音码]), [English] AS ([条码]), [birthday] AS (CONVERT(varchar(10), [会员生日], 120)),
     [性别] nvarchar(200) NULL,
     [邮箱] nvarchar(200) NULL,
     [用户密码] nvarchar(200) NULL,
@@ -1305,6 +1307,10 @@ CREATE TABLE Supplier (
     [质量机构人数] int NULL,
     [器械许可证有效期] datetime NULL,
     [食品许可证有效期] datetime NULL,
+    -- the names 预警中心 reads a supplier's licences by (FrmQ_预警中心: 供应商证照近效期)
+    [公司名称] AS ([名称]), [拼音助记码] AS ([输入码]), [GSP年检有效期止] AS ([认证证书有效期]), [法人委托书有效期止] AS ([委托书有效期]),
+    [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]), [生产许可证有效期止] AS ([许可证有效期]),
+    [委托书截止日期] AS ([委托书有效期]), [三证一照截止日期] datetime NULL,
     [首营企业ID] int NULL,
     [所属门店IDs] nvarchar(1000) NULL,
     [是否审核] nvarchar(200) NULL,
@@ -1974,6 +1980,10 @@ CREATE TABLE Customer (
     [认证证书有效期] datetime NULL,
     [器械许可证有效期] datetime NULL,
     [食品许可证有效期] datetime NULL,
+    -- the names 预警中心 reads a wholesale customer's licences by (FrmQ_预警中心: 批发客户证照近效期; 购进地址 its address)
+    [购进地址] AS ([详细地址]), [生产经营单位名称] AS ([顾客名称]), [拼音助记码] AS ([拼音码]), [GSP年检有效期止] AS ([认证证书有效期]),
+    [法人委托书有效期止] AS ([委托书有效期]), [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]),
+    [生产许可证有效期止] AS ([许可证有效期]), [委托书截止日期] AS ([委托书有效期]), [药品经营许可证经营范围截止日期] AS ([许可证有效期]),
     [付款预警天数] int NULL,
     [暂停来往] nvarchar(200) NULL,
     [是否使用] int NULL,
@@ -2191,6 +2201,8 @@ GO
 CREATE TABLE Piao_Out_Edit (
     [销售票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [门店ID] int NULL,
+    -- 提醒中心's unpaid sales (未收款销售单): 店号 the shop, 单据状态 0 nothing received yet, 1 part of it (a draft is not final)
+    [店号] AS ([门店ID]), [单据状态] AS (CASE WHEN ISNULL([已收款额], 0) = 0 THEN 0 ELSE 1 END),
     [部门ID] int NULL,
     [批发or零售] nvarchar(200) NULL,
     [顾客ID] int NULL,
@@ -2361,7 +2373,10 @@ CREATE TABLE G_HuiZhi (
     [回执状态] nvarchar(200) NULL,
     [回执备注] nvarchar(1000) NULL,
     [回执操作员] nvarchar(200) NULL,
-    [回执ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [回执ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    -- the names 提醒中心's receipt confirmation reads (回执确认: settlestatus the receipt's state, begintime the invoice's
+    -- date, endtime the receipt's)
+    [settlestatus] AS ([回执状态]), [begintime] AS ([开票日期]), [endtime] AS ([回执日期])
 )
 GO
 
@@ -2830,13 +2845,14 @@ GO
 
 -- Stock as the warning centre (FrmQ_预警中心) and the near-expiry query (Frm_近效期商品查询) read it through
 -- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
--- by (失效或有效 and 失效期 from the expiry date, 药房 the warehouse, amounts from quantity and prices).
+-- by (失效期 the expiry date, 失效或有效 有效 for every lot in stock (nothing marks a lot void), 药房 the warehouse, amounts
+-- from quantity and prices).
 ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
     a.商品ID AS 药品ID, a.数量 AS 零售数量, a.有效期 AS 失效期,
     a.数量 AS 库存数量, a.数量 AS 真实数量, a.锁定 AS 锁定数量, a.仓库ID AS WinID, b.自编码字段 AS 商品编码, b.输入码 AS 拼音码, b.经营日期,
-    CASE WHEN a.有效期 IS NULL OR a.有效期 >= CONVERT(varchar(10), GETDATE(), 120) THEN N'有效' ELSE N'失效' END AS 失效或有效,
+    N'有效' AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商
 FROM NowLib a
@@ -3453,7 +3469,8 @@ N'SELECT t_piao.* FROM v_销售票 t_piao WHERE [cond_共同] ORDER BY t_piao.�
 GO
 -- The sales lines (查询帐单: 销售开票查询's, 销售特殊药品处方查询's and 经营日期's lines): each line (t_marketing) with its
 -- ticket's cash mark (piao) and its goods' name (goods); [cond_共同] is the window's condition on the lines and [cond_其他]
--- its query box's.
+-- its query box's. 销售流向查询's condition names the line (i: 付出数量, 单据日期), its price (b: 售价) and customer
+-- (g: 往来单位ID); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date (采购: CLIENT, T).
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
         0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
@@ -3461,6 +3478,11 @@ N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有�
     LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
 JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
+JOIN (SELECT 销售帐ID AS i帐ID, 数量 AS 付出数量, 日期 AS 单据日期 FROM v_销售帐) i ON i.i帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售帐ID AS b帐ID, 实际售价 AS 售价 FROM Zhang_Out) b ON b.b帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售票ID AS g票ID, 顾客ID AS 往来单位ID FROM 销售票) g ON g.g票ID = t_marketing.销售票ID
+JOIN (SELECT 销售帐ID AS 采购帐ID, 日期 AS T FROM v_销售帐) 采购FXX ON 采购FXX.采购帐ID = t_marketing.销售帐ID
+JOIN (SELECT 销售票ID AS 采购票ID, 顾客ID AS CLIENT, 日期 AS T FROM 销售票) 采购 ON 采购.采购票ID = t_marketing.销售票ID
 WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.销售帐ID')
 GO
 
@@ -3650,6 +3672,256 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_票信息_不显示标记',
 N'SELECT t.* FROM (SELECT v.*, ISNULL((SELECT MAX(z.仓库ID) FROM Zhang_Out z WHERE z.销售票ID = v.销售票ID), 0) AS 库房ID FROM v_销售票 v) t
 WHERE 1=1 [cond_共同] [lib_cond] ORDER BY t.日期, t.销售票ID')
+GO
+
+-- 预警中心 (FrmQ_预警中心). 在库时间长商品: the stock lots (View_现有_GSP) with the days each has been in stock (到期天数) and
+-- its goods' whole stock (求和, the order the window asks for).
+CREATE VIEW View_现有_GSP AS
+SELECT a.库存ID, a.门店ID, a.仓库ID, a.商品ID AS 药品ID, a.入库日期, DATEDIFF(day, a.入库日期, GETDATE()) AS 到期天数,
+    b.自编码字段 AS 编码, b.输入码, b.品名 AS 药品名称, b.通用名, b.产地, b.生产厂家 AS 厂家, b.规格 AS 药品规格, b.单位 AS 零售单位,
+    b.包装 AS 零售转换系数, b.药品分类 AS 大类名称, b.剂型, b.条码, b.批准文号 AS GSPRZWH, b.商品备注, a.批号, a.有效期, a.货位 AS 货位号,
+    a.数量 AS 零售数量, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 金额, b.零售价, a.数量 * b.零售价 AS 零售金额,
+    a.采购税点 AS 采购税率, a.采购带票 AS 采购税费抵扣, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
+    (SELECT SUM(n.数量) FROM NowLib n WHERE n.商品ID = a.商品ID) AS 求和
+FROM NowLib a
+LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
+LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
+LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
+LEFT JOIN 门店 e ON a.门店ID = e.门店ID
+GO
+-- 流转超期商品 (db_GoodsFlow.SelectGoods_滞销情况): each goods' turnover period (Parameters.o_GoodsFlow, which FrmD_流转周期
+-- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots; the sales as t_Sale (the tickets) and t_SaleGoods
+-- (their lines); the goods' prices (view_BaseGoods: 拆零价 a split piece's price); the slow-seller classes
+-- (t_MedicineDistinguish, t_Distinguish), which nothing in the program fills.
+CREATE TABLE GoodsFlow (
+    商品流转ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    商品ID int NULL,
+    流转周期 int NULL
+)
+GO
+CREATE VIEW t_GoodsFlow AS
+SELECT f.商品流转ID, f.商品ID, f.流转周期, n.库存ID, n.门店ID, n.仓库ID, DATEDIFF(day, n.入库日期, GETDATE()) AS 滞销天数,
+    n.入库日期 AS 商品生成时间, s.名称 AS 供应商, d.名称 AS 门店, g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
+    g.规格, g.单位, g.包装, g.条码, g.批准文号, g.剂型, g.商品备注 AS 备注, n.批号, n.有效期, n.数量, n.显示进价, n.实际进价 AS 进价,
+    n.数量 * n.显示进价 AS 进价金额, g.零售价, n.数量 * g.零售价 AS 零售金额, n.采购税点, n.采购带票, w.仓库名称 AS 仓库, n.货位 AS 仓库货位
+FROM GoodsFlow f
+LEFT JOIN NowLib n ON n.商品ID = f.商品ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = f.商品ID
+LEFT JOIN Supplier s ON s.供应商ID = n.供应商ID
+LEFT JOIN 门店 d ON d.门店ID = n.门店ID
+LEFT JOIN 销售_仓库 w ON w.仓库ID = n.仓库ID
+GO
+CREATE VIEW t_Sale AS
+SELECT 销售票ID AS 销售ID, ISNULL(时间, 日期) AS 销售时间, 门店ID FROM 销售票
+GO
+CREATE VIEW t_SaleGoods AS
+SELECT 销售帐ID, 销售票ID AS 销售ID, 商品ID, 数量 FROM Zhang_Out
+GO
+CREATE VIEW view_BaseGoods AS
+SELECT 商品ID, 品名, 零售价 AS 最低零售价, CASE WHEN ISNULL(拆零比率, 0) = 0 THEN 零售价 ELSE 零售价 / 拆零比率 END AS 拆零价
+FROM [Parameters].[Goods]
+GO
+CREATE TABLE t_MedicineDistinguish (
+    商品ID int NOT NULL PRIMARY KEY,
+    还原药 int NULL
+)
+GO
+CREATE TABLE t_Distinguish (
+    ID int NOT NULL PRIMARY KEY,
+    顺序号 int NULL
+)
+GO
+-- 商品批件有效期近期 (db_Goods.Select_批件有效期近期): the goods with their approval's end (V_Goods: 批件有效期止), the head
+-- office's stock per goods less what is locked (总公司发展's 经营库存_汇总表_待处理) and the makers as suppliers
+-- (Supply.SupplierInfo: GYSMC the name).
+CREATE VIEW V_Goods AS
+SELECT g.*, g.批件有效期 AS 批件有效期止, g.批件有效期 AS 有效期止 FROM [Parameters].[Goods] g
+GO
+CREATE VIEW 总公司发展.dbo.经营库存_汇总表_待处理 AS
+SELECT 商品ID, SUM(数量) AS 库存, SUM(数量) AS 库存数, SUM(ISNULL(锁定, 0)) AS 待处理数 FROM NowLib GROUP BY 商品ID
+GO
+CREATE SCHEMA Supply
+GO
+CREATE VIEW Supply.SupplierInfo AS
+SELECT s.*, s.名称 AS GYSMC FROM Supplier s
+GO
+-- 批发客户应收款到期: the wholesale customers (业务顾客, with Customer's licence names and 财务截止日 their payment
+-- warning days) and their wholesale tickets (View_批发主票: 主ID the customer, 主CODE the ticket number).
+CREATE VIEW 业务顾客 AS
+SELECT c.*, c.付款预警天数 AS 财务截止日, CAST(NULL AS datetime) AS 三证一照截止日期 FROM Customer c
+GO
+CREATE VIEW View_批发主票 AS
+SELECT 销售票ID, 顾客ID AS 主ID, 票号 AS 主CODE, 日期 AS 主日期, 销售总额 AS 总额, 出库方式 AS 操作类型, 备注 AS 主备注, 门店ID
+FROM 销售票 WHERE 批发or零售 = N'批发'
+GO
+
+-- The wholesale tickets' receivables (V_批发核销结果: 欠款5 what is still owed, 拼音助记码 the customer's pinyin code) and
+-- every sales ticket as the receivables check reads it (V_回款销售核查表, 单据类型 零售票: overdue past the customer's
+-- payment warning days).
+CREATE VIEW V_批发核销结果 AS
+SELECT p.销售票ID AS 主表ID, p.票号 AS 主表CODE, p.票号, p.日期 AS 主表日期, p.销售总额 AS 总金额, p.已收款额 AS 应收回款,
+    p.欠款金额 AS 欠款5, p.顾客ID AS 主表, c.拼音码 AS 拼音助记码
+FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
+WHERE p.批发or零售 = N'批发'
+GO
+CREATE VIEW V_回款销售核查表 AS
+SELECT p.销售票ID AS 票ID, p.顾客ID AS 客户ID, N'零售票' AS 单据类型, p.日期 AS 日期1,
+    CASE WHEN DATEDIFF(day, p.日期, GETDATE()) > ISNULL(c.付款预警天数, 0) THEN 1 ELSE 0 END AS 是否超期,
+    DATEDIFF(day, p.日期, GETDATE()) - ISNULL(c.付款预警天数, 0) AS 超期天数, p.品种数, p.销售总额, p.已收款额, p.欠款金额,
+    p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注
+FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
+GO
+
+-- 提醒中心 (FrmQ_提醒中心). 回执确认: the receipts' counterparties (G_DanWei, the wholesale customers).
+CREATE VIEW G_DanWei AS
+SELECT 顾客ID AS 单位ID, 客户档案编号 AS 单位编号, 顾客名称 AS 单位名称 FROM Customer
+GO
+-- 出库复核提醒 (db_Piao_Out.SelectPiaoInfoByCond_批发): the sales tickets waiting for their outbound review; the caller's
+-- condition names date, Flag (批发 or 零售, as the edition), status (1 before the review, 2 after), intpiao (票号) and
+-- officeid; the statement ends with WHERE, the caller's condition and the order.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红选择票明细_批发',
+N'SELECT t.* FROM (SELECT p.*, p.日期 AS date, p.批发or零售 AS Flag, CASE WHEN ISNULL(p.是否复核, 0) <> 0 THEN 2 ELSE 1 END AS status,
+    p.票号 AS intpiao, 0 AS officeid, p.顾客名称 AS 供应商名称, p.销售总额 AS 零售金额, d.名称 AS 门店
+FROM 销售票 p LEFT JOIN 门店 d ON p.门店ID = d.门店ID) t WHERE ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'销售冲红_批发票_排序', N' ORDER BY t.日期, t.销售票ID')
+GO
+-- 未收款销售单提醒 (db_Piao_Out_Edit.SelectPiaoInfoByCond_零售/_批发): the draft sales' lines (Piao_Out_Detail, 库存商品ID the
+-- lot) of the stock lots to remind of (YS_药库's View_Basic$Comm_Set_库存_需要提醒的商品, retail and wholesale: every lot).
+CREATE VIEW Piao_Out_Detail AS
+SELECT z.*, z.库存ID AS 库存商品ID, g.品名 FROM Zhang_Out_Edit z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW YS_药库.dbo.[View_Basic$Comm_Set_库存_需要提醒的商品] AS
+SELECT 库存ID AS 库存子表ID, 商品ID, 门店ID FROM NowLib
+GO
+CREATE VIEW YS_药库.dbo.[View_Basic$Comm_Set_库存_需要提醒的商品_批发] AS
+SELECT 库存ID AS 库存子表ID, 商品ID, 门店ID FROM NowLib
+GO
+-- 验收提醒 (db_Piao_In_Edit.SelectPiao_验收提醒, SelectPiaoInfoByCond): the purchase lines (R_Piao_In: 商品编码 the goods' code,
+-- 有效期至 the expiry) and the goods by code (Storage: 标记 marked goods).
+CREATE VIEW R_Piao_In AS
+SELECT z.*, g.自编码字段 AS 商品编码, g.自编码字段 AS 健一堂编码, g.品名 AS 商品名称, z.批发价 * z.数量 AS 批发总额, z.有效期 AS 有效期至
+FROM Zhang_In z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW Storage AS
+SELECT 商品ID, 自编码字段 AS 商品编码, 品名, CAST(NULL AS int) AS 标记 FROM [Parameters].[Goods]
+GO
+
+-- Promotions (Parameters: o_Marketing_Item the promotion with its period, o_Marketing_Promote its special-price goods,
+-- o_Marketing_BuyGive its buy-and-gift goods, o_Marketing_Shop its shops) and the shops by number (Shops, 原门店ID).
+CREATE TABLE Marketing_Item (
+    促销项ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销主题ID int NULL, 促销项名称 nvarchar(200) NULL, 输入码 nvarchar(50) NULL, 买赠或特价单 nvarchar(50) NULL,
+    开始时段 datetime NULL, 结束时段 datetime NULL, 会员等级 int NULL, 是否启用 nvarchar(10) NULL, 最低票金额 decimal(18,4) NULL,
+    票金额是否含特价 int NULL, 票金额是否含折扣 int NULL, 是否积分 nvarchar(10) NULL, 备注 nvarchar(500) NULL,
+    单日买赠次数限制 int NULL, 买赠次数限制天数 int NULL, 优惠金额 decimal(18,4) NULL, 微信卡券ID nvarchar(100) NULL,
+    启用微信卡券 int NULL, 票面金额含买赠商品 int NULL
+)
+GO
+CREATE TABLE Marketing_Promote (
+    特价单品ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销项ID int NULL, 商品ID int NULL, 正常零售价 decimal(18,4) NULL, 批号 nvarchar(50) NULL, 进价 decimal(18,4) NULL,
+    特价 decimal(18,4) NULL, 备注 nvarchar(500) NULL, 单日购买数量限制 int NULL, 购买数量限制天数 int NULL
+)
+GO
+CREATE TABLE Marketing_BuyGive (
+    买赠记录ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    促销项ID int NULL, 买品或赠品 nvarchar(20) NULL, 商品ID int NULL, 数量 decimal(18,4) NULL, 正常售价 decimal(18,4) NULL,
+    促销售价 decimal(18,4) NULL, 备注 nvarchar(500) NULL
+)
+GO
+CREATE TABLE Marketing_Shop (
+    促销项ID int NOT NULL,
+    门店ID int NOT NULL,
+    PRIMARY KEY (促销项ID, 门店ID)
+)
+GO
+CREATE VIEW Shops AS
+SELECT 门店ID, 门店ID AS 原门店ID, 名称 FROM 门店
+GO
+-- 促销活动查询 (Frm_促销活动查询): the special-price goods of each promotion in each of its shops (促销项: 所属门店 the shop,
+-- 有效期起始日期/有效期截至日期 the promotion's period, 企业编码 the goods' own code), the buy-and-gift goods the same way
+-- (买赠记录) and the drug catalogue the buy-and-gift query reads them with (DrugInfo, available unless the goods are
+-- suspended; BaseDict_DrugPacking the packing).
+CREATE VIEW 促销项 AS
+SELECT p.*, p.特价单品ID AS 单品ID, i.促销项名称, i.开始时段, i.结束时段, i.开始时段 AS 有效期起始日期, i.结束时段 AS 有效期截至日期,
+    i.会员等级 AS 等级, i.是否启用, i.是否积分, g.品名, g.通用名, g.生产厂家, g.产地, g.规格, g.单位, g.包装, g.自编码字段 AS 企业编码,
+    N'特价' AS 买品或赠品, s.门店ID AS 所属门店, d.名称 AS 门店名称, d.名称 AS 门店
+FROM Marketing_Promote p
+LEFT JOIN Marketing_Item i ON i.促销项ID = p.促销项ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = p.商品ID
+LEFT JOIN Marketing_Shop s ON s.促销项ID = p.促销项ID
+LEFT JOIN 门店 d ON d.门店ID = s.门店ID
+GO
+CREATE VIEW 买赠记录 AS
+SELECT b.*, i.促销项名称, i.单日买赠次数限制, i.最低票金额, i.开始时段, i.结束时段, i.会员等级 AS 等级, i.是否启用, i.是否积分,
+    g.品名, g.生产厂家, g.产地, g.单位, g.自编码字段 AS 企业编码, s.门店ID AS 所属门店, d.名称 AS 门店
+FROM Marketing_BuyGive b
+LEFT JOIN Marketing_Item i ON i.促销项ID = b.促销项ID
+LEFT JOIN [Parameters].[Goods] g ON g.商品ID = b.商品ID
+LEFT JOIN Marketing_Shop s ON s.促销项ID = b.促销项ID
+LEFT JOIN 门店 d ON d.门店ID = s.门店ID
+GO
+CREATE VIEW DrugInfo AS
+SELECT 商品ID AS 药品ID, 通用名 AS 名称, 品名 AS 简称, 规格, 剂型, 生产厂家 AS 厂家, 批准文号, 注册商标,
+    CASE WHEN 暂停使用 = N'是' THEN N'停用' ELSE N'启用' END AS 药品档案_可用性,
+    CASE WHEN 暂停使用 = N'是' THEN N'停用' ELSE N'启用' END AS 药品单位表_可用性
+FROM [Parameters].[Goods]
+GO
+CREATE VIEW BaseDict_DrugPacking AS
+SELECT 商品ID AS 药品ID, CONVERT(nvarchar(20), 包装) + ISNULL(单位, N'') AS 包装说明 FROM [Parameters].[Goods]
+GO
+
+-- 调价记录's price labels (FrmQ_调价记录.Get_价签数据): the goods as labels show them (V_商品基本资料: 包装n the units per
+-- selling unit, 1, as every goods is sold by its 单位; 促销价 none) and each shop's special prices (t_商品特殊定价), which
+-- nothing in the program fills.
+CREATE VIEW V_商品基本资料 AS
+SELECT g.*, 1 AS 包装n, CAST(NULL AS decimal(18,4)) AS 促销价 FROM [Parameters].[Goods] g
+GO
+CREATE TABLE t_商品特殊定价 (
+    商品ID int NOT NULL,
+    门店ID int NOT NULL,
+    特殊价 decimal(18,4) NULL,
+    备注 nvarchar(500) NULL,
+    PRIMARY KEY (商品ID, 门店ID)
+)
+GO
+
+-- The direct purchase and sale printouts (Common.ToPrint.print_直调采购单/_直调销售单, from 直调采购查询 and 直调销售查询): the
+-- ticket with its parties' names, and its lines with their goods.
+CREATE VIEW View_直调采购 AS
+SELECT p.*, d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称 AS 批发企业
+FROM ZhiDiao_PiaoIn p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+GO
+CREATE VIEW View_直调采购明细 AS
+SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+FROM ZhiDiao_ZhangIn z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+CREATE VIEW View_直调销售 AS
+SELECT p.*, d.名称 AS 门店, s.名称 AS 供应商, c.顾客名称 AS 批发企业
+FROM ZhiDiao_PiaoOut p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
+LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
+GO
+CREATE VIEW View_直调销售明细 AS
+SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+FROM g_直调售帐 z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
+GO
+
+-- 日报表's non-conforming goods (db_Goods.Select_不合格品): the members (会员.会员资料: 会员卡号 the card, 门店ID the shop that
+-- opened it) and the retail sales lines to them (批发.电子处方销售表: 销售门店 the buyer's card, 报检时限 the sold lot's expiry).
+CREATE SCHEMA 会员
+GO
+CREATE VIEW 会员.会员资料 AS
+SELECT 顾客ID, 顾客名称 AS 姓名, 条码 AS 会员卡号, 开户门店ID AS 门店ID FROM Customer_L
+GO
+CREATE SCHEMA 批发
+GO
+CREATE VIEW 批发.电子处方销售表 AS
+SELECT v.销售帐ID, v.票号 AS 销售单号, v.日期 AS 销售日期, v.时间 AS timestamp_大于, c.条码 AS 销售门店, v.商品ID, v.数量, v.实收金额,
+    v.有效期 AS 报检时限
+FROM v_销售帐 v JOIN Customer_L c ON v.顾客ID = c.顾客ID
+WHERE v.批发or零售 = N'零售'
 GO
 
 -- ===== end of query windows, rows 36-70 =====

@@ -173,9 +173,11 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>A stock-in slip for the goods, each line with its expiry date, audited into stock.</summary>
-        void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
+        internal void StockIn(int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines) => StockIn("CG" + Tag, "张采购" + Tag, supplier, lines);
+
+        internal void StockIn(string number, string buyer, int supplier, params (int goods, decimal qty, decimal price, DateTime expiry)[] lines)
         {
-            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + Tag, 采购员 = "张采购" + Tag, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = supplier, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = number, 采购员 = buyer, 是否带票 = 1, 品种数 = lines.Length, 入库总额 = lines.Sum(l => l.qty * l.price) };
             int pid = 0;
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), db.sErrMsg);
             p.入库票ID = pid;
@@ -244,6 +246,24 @@ namespace Pharmacy.Tests
             try { open(); }
             finally { timer.Stop(); timer.Dispose(); }
             return shown;
+        }
+
+        /// <summary>Runs print, which shows a report window (Common.Frm_PrintBase) as a dialog, and closes it; gives that report's records.</summary>
+        static int Printed(Action print)
+        {
+            int records = -1;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Common.Frm_PrintBase f = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault(p => p.Modal);
+                if (f == null) return;
+                records = ((grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DetailGrid.Recordset.RecordCount;
+                f.Close();
+            };
+            timer.Start();
+            try { print(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return records;
         }
 
         /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
@@ -341,7 +361,10 @@ namespace Pharmacy.Tests
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "已开票";
                 Call(invoices, "RefreshData_Piao");
                 Call(invoices, "RefreshData_AllMingXi");
-                Assert.Contains("CG" + tag, Column(Find<DataGridView>(invoices, "dgv_票"), "票号"));
+                DataGridView piao = Find<DataGridView>(invoices, "dgv_票");
+                piao.CurrentCell = piao.Rows[Column(piao, "票号").IndexOf("CG" + tag)].Cells["票号"];
+                Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
@@ -405,6 +428,15 @@ namespace Pharmacy.Tests
                     Call(frm, "btn_查询_Click", null, EventArgs.Empty);
                     Assert.True(Convert.ToDecimal(grid.Rows[grid.Rows.Count - 1].Cells["金额值"].Value) >= 235m);
                 }
+                // Printing, once confirmed, generates the chart report again.
+                grproLib.GridppReport report = Find<grproLib.GridppReport>(frm, "gReport");
+                report.ControlByName("mychart").AsChart.GroupCount = 0;
+                System.Windows.Forms.Timer yes = new System.Windows.Forms.Timer { Interval = 100 };
+                yes.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) box.DialogResult = DialogResult.OK; };
+                yes.Start();
+                try { Call(frm, "btn_打印_Click", null, EventArgs.Empty); }
+                finally { yes.Dispose(); }
+                Assert.Equal(grid.Rows.Count, report.ControlByName("mychart").AsChart.GroupCount);
             });
         }
 
@@ -424,6 +456,7 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
                 Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "品名"));
+                Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -472,6 +505,11 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(frm, "dgv_售价调整");
                 Assert.Equal(new[] { "16" }, Column(grid, "调后价格"));
                 Assert.Equal("零售价格", grid.Rows[0].Cells["调整对象"].Value);
+                // The selected goods' price label goes to the report ...
+                Assert.Equal(1, Printed(() => Call(frm, "btn_打印所选商品_Click", null, EventArgs.Empty)));
+                // ... and, added to the list, to the label dialog.
+                Call(frm, "btn_添加到列表_Click", null, EventArgs.Empty);
+                Assert.True(Dialog<Common.FrmD_价签打印>(() => Call(frm, "btn_打印列表_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -523,6 +561,14 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                // All lines of the range, and those of one goods by name.
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                Find<Control>(frm, "txt_输入码_销售明细").Text = "维生素C片" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                Assert.True(Dialog<FrmD_核算利润设置>(() => Call(frm, "btn_核算利润_明细_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -563,6 +609,13 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+                // The lines of the range (sold quantities only, so not the return), and those of one goods by input code.
+                Range(frm, "dtp_日期_销售明细");
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Count(n => n.EndsWith(tag)));
+                Find<Control>(frm, "txt_输入码_销售明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
             });
         }
 
@@ -580,6 +633,18 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                // The return's temperature record is written to the program's Temp folder to be opened (this machine has
+                // nothing to open a .txt with, so it then shows that message).
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.True(biz_WenShiDu_File.Add(new o_WenShiDu_File { 类型 = "销售帐", 对应帐明细ID = Convert.ToInt32(lines.Rows[0].Cells["销售帐ID"].Value), 已审核 = 1,
+                    文件格式 = "WSD" + tag + ".txt", 文件内容 = System.Text.Encoding.UTF8.GetBytes("2-8℃") }));
+                System.IO.Directory.CreateDirectory(global_Set.AppStartPath + "Temp");
+                System.Windows.Forms.Timer ok = new System.Windows.Forms.Timer { Interval = 100 };
+                ok.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal); if (box != null) box.Close(); };
+                ok.Start();
+                try { Call(frm, "btn_查看温湿度文件_Click", null, EventArgs.Empty); }
+                finally { ok.Dispose(); }
+                Assert.Equal("2-8℃", System.IO.File.ReadAllText(global_Set.AppStartPath + @"Temp\WSD" + tag + ".txt"));
             });
         }
 
@@ -627,6 +692,12 @@ namespace Pharmacy.Tests
         [Fact]
         public void Daily_report_lists_the_days_business_by_warehouse_in_total_and_by_takings_though_its_report_page_stops()
         {
+            // A member of this shop buys goods whose lot expires after the range.
+            int member = 0, sale = 0, line = 0, goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "会员药", 零售价 = 15m }, ref goods));
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "本店会员" + tag, 条码 = "BD" + tag, 开户门店ID = 1, 是否使用 = 1 }, ref member));
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "BH" + tag, 日期 = DateTime.Now, 时间 = DateTime.Now, 批发or零售 = "零售", 出库方式 = "销售", 顾客ID = member, 销售总额 = 15m }, ref sale));
+            Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = sale, 商品ID = goods, 数量 = 1m, 实际售价 = 15m, 实收金额 = 15m, 仓库ID = 1, 有效期 = DateTime.Today.AddDays(40) }, ref line));
             FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "日报表" };
             try
             {
@@ -640,6 +711,9 @@ namespace Pharmacy.Tests
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+                Range(frm, "dtp_不合格品查询");
+                Call(frm, "Refresh_不合格商品");
+                Assert.Contains("BH" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_不合格品").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["销售单号"])));
             }
             finally
             {
@@ -679,6 +753,8 @@ namespace Pharmacy.Tests
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+                piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
         }
 
@@ -737,6 +813,171 @@ namespace Pharmacy.Tests
                 Find<CheckBox>(frm, "chk_显示票明细").Checked = true;
                 Assert.Equal(2, Find<DataGridView>(frm, "dgv_明细").Rows.Count);
             });
+        }
+        [Fact]
+        public void Warning_centre_lists_long_stocked_and_unsold_goods_licences_and_approvals_near_their_end_and_receivables()
+        {
+            // Goods C, in stock for 120 days, with a 30-day turnover period and never sold; A, sold today, has the same period.
+            int c = 0, supplier = 0, customer = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "陈皮丸", 零售价 = 9m }, ref c));
+            d.StockIn("OLD" + tag, "李采购" + tag, d.Supplier2, (c, 4m, 5m, DateTime.Today.AddYears(1)));
+            // Goods D, a lot of which expired five days ago.
+            int expired = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "过期药", 输入码 = "GQY" + tag, 零售价 = 2m }, ref expired));
+            d.StockIn("GQ" + tag, "李采购" + tag, d.Supplier2, (expired, 3m, 1m, DateTime.Today.AddDays(-5)));
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + c);
+            lot.入库日期 = DateTime.Today.AddDays(-120);
+            Assert.True(biz_NowLib.Modify(lot, "入库日期"));
+            foreach (int g in new[] { c, d.GoodsA })
+                Assert.True(biz_GoodsFlow.Add(new o_GoodsFlow { 商品ID = g, 流转周期 = 30 }));
+            // A supplier and a wholesale customer whose business licences end in 10 days, the customer stopped by
+            // finance with a wholesale ticket; goods whose approval ends in 10 days.
+            Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = "到期医药" + tag, 营业执照有效期 = DateTime.Today.AddDays(10) }, ref supplier));
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "到期药店" + tag, 拼音码 = "DQYD" + tag, 详细地址 = "建设路10号", 营业执照有效期 = DateTime.Today.AddDays(10), 财务停用 = 1 }, ref customer));
+            int ticket = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "QK" + tag, 日期 = DateTime.Now, 批发or零售 = "批发", 出库方式 = "销售", 顾客ID = customer, 销售总额 = 50m, 欠款金额 = 50m }, ref ticket));
+            int approval = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "批件药", 通用名 = tag + "批件药", 批件有效期 = DateTime.Today.AddDays(10) }, ref approval));
+
+            FrmQ_预警中心 frm = new FrmQ_预警中心();
+            Open(frm, () =>
+            {
+                Call(frm, "refreshData_已失效");
+                Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_在库时间长商品");
+                DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
+                Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_流转超期");
+                DataTable unsold = (DataTable)Find<DataGridView>(frm, "dgv_流转超期商品").DataSource;
+                Assert.Equal(new[] { tag + "陈皮丸" }, unsold.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_供应商证照有效期");
+                DataTable suppliers = (DataTable)Find<DataGridView>(frm, "dgv_供应商证照近效期").DataSource;
+                Assert.Equal(new[] { "到期医药" + tag }, suppliers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["名称"])).Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_批发客户应收款到期");
+                DataGridView due = Find<DataGridView>(frm, "dgv_批发顾客应收款到期");
+                int row = Column(due, "顾客名称_批发客户应收款到期").IndexOf("到期药店" + tag);
+                due.CurrentCell = due.Rows[row].Cells["顾客名称_批发客户应收款到期"];
+                Assert.Equal(new[] { "QK" + tag }, Column(Find<DataGridView>(frm, "dgv_销售票_批发客户应收款到期"), "票号"));
+                Call(frm, "refresh_商品批件有效期近期");
+                Assert.Equal(new[] { tag + "批件药" }, Column(Find<DataGridView>(frm, "dgv_商品批件有效期近期"), "品名").Where(n => n.Contains(tag)));
+                Call(frm, "refreshData_批发客户证照近效期");
+                DataTable customers = (DataTable)Find<DataGridView>(frm, "dgv_批发客户证照近效期").DataSource;
+                Assert.Equal(new[] { "到期药店" + tag }, customers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["顾客名称"])).Where(n => n.Contains(tag)));
+            });
+        }
+        [Fact]
+        public void Reminder_centre_lists_receipts_to_confirm_sales_to_review_unpaid_drafts_and_birthdays_ahead()
+        {
+            // A receipt for the wholesale sale, issued and not back yet; a member whose birthday is in three days; a draft sale.
+            Assert.True(new db_G_HuiZhi().Insert(new o_G_HuiZhi { 关联票类型 = "销售票", 关联票ID = d.WholesaleSale, 单位ID = d.Wholesaler, 开票日期 = DateTime.Today, 回执状态 = "0", 回执编号 = "HZ" + tag }));
+            int member = 0, draft = 0;
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "寿星" + tag, 条码 = "SX" + tag, 会员生日 = DateTime.Today.AddDays(3).AddYears(-30), 是否使用 = 1 }, ref member));
+            Assert.True(biz_Piao_Out_Edit.Add(new o_Piao_Out_Edit { 门店ID = 1, 批发or零售 = "零售", 出库方式 = "销售", 票号 = "WS" + tag, 销售总额 = 7m }, ref draft));
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + d.GoodsB);
+            Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = draft, 商品ID = d.GoodsB, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 数量 = 2m, 实际售价 = 3.5m, 实收金额 = 7m }));
+
+            // ... and a requisition nothing was sent against yet.
+            int open = 0, goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "请货药" }, ref goods));
+            Assert.Equal("", biz_Piao_To_Please.Auditing_生成调拨请货票帐草稿(new o_Piao_To_Please { 从门店ID = 1, 到门店ID = 1, 日期 = DateTime.Today, 时间 = DateTime.Now, 调库方式 = "请货", 操作员 = "管理员", 品种数 = 1, 审核状态 = "已审核", 备注 = tag },
+                new List<o_Zhang_To_Please> { new o_Zhang_To_Please { 商品ID = goods, 数量 = 3m } }, ref open));
+
+            FrmQ_提醒中心 frm = new FrmQ_提醒中心();
+            Type_Shop shop = global_Set.ShopType;
+            Open(frm, () =>
+            {
+                try
+                {
+                    Call(frm, "RefreshData_回执确认");
+                    Assert.Contains("HZ" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_回执确认").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["回执编号"])));
+
+                    global_Set.ShopType = Type_Shop.Wholesaler;
+                    Range(frm, "dtp_日期");
+                    Call(frm, "refresh_出库复核提醒");
+                    Assert.Contains("PF" + tag, Column(Find<DataGridView>(frm, "dgv_出库复核提醒"), "票号_出库复核提醒"));
+
+                    global_Set.ShopType = Type_Shop.零售版;
+                    Call(frm, "refresh_未收款销售单提醒");
+                    Assert.Contains("维生素C片" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_未收款销售单提醒").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])));
+                }
+                finally { global_Set.ShopType = shop; }
+
+                // The open requisition, and its lines in the slip's detail window.
+                Call(frm, "refresh_请货单");
+                DataGridView please = Find<DataGridView>(frm, "dgv_请货票");
+                please.CurrentCell = please.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["请货票ID_请货单"].Value) == open.ToString()).Cells["票号_请货单"];
+                Assert.True(Dialog<Stock.FrmD_PiaoDetail>(() => Call(frm, "btn_请货票明细_Click", null, EventArgs.Empty)));
+
+                Find<Control>(frm, "txt_近期生日会员_会员名称").Text = "寿星" + tag;
+                Call(frm, "btn_查询_MagicQuery查询事件");
+                DataTable born = (DataTable)Find<DataGridView>(frm, "dgv_近期生日会员").DataSource;
+                if (DateTime.Today.AddDays(3).Year == DateTime.Today.Year) // a birthday early next year is not counted in late December
+                    Assert.Equal(new[] { "SX" + tag }, born.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["条码"])));
+                Find<Control>(frm, "txt_近期生日会员_会员名称").Text = "李会员" + tag; // the fixture's member has no birthday
+                Call(frm, "btn_查询_MagicQuery查询事件");
+                Assert.Null(Find<DataGridView>(frm, "dgv_近期生日会员").DataSource);
+            });
+        }
+        [Fact]
+        public void Promotion_query_lists_the_special_price_and_the_buy_and_gift_goods_of_the_shop()
+        {
+            // A promotion running this month in shop 1: A at a special price; buy two of A, get one B.
+            int item = 0;
+            Assert.True(new db_Marketing_Item().Insert(new o_Marketing_Item { 促销项名称 = "店庆" + tag, 开始时段 = DateTime.Today.AddDays(-1), 结束时段 = DateTime.Today.AddDays(30), 是否启用 = "是" }, ref item));
+            Assert.True(new db_Marketing_Shop().Insert(new o_Marketing_Shop { 促销项ID = item, 门店ID = 1 }));
+            Assert.True(new db_Marketing_Promote().Insert(new o_Marketing_Promote { 促销项ID = item, 商品ID = d.GoodsA, 正常零售价 = 15m, 特价 = 12m }));
+            Assert.True(new db_Marketing_BuyGive().Insert(new o_Marketing_BuyGive { 促销项ID = item, 商品ID = d.GoodsA, 买品或赠品 = "买品", 数量 = 2m, 正常售价 = 15m, 促销售价 = 15m }));
+            Assert.True(new db_Marketing_BuyGive().Insert(new o_Marketing_BuyGive { 促销项ID = item, 商品ID = d.GoodsB, 买品或赠品 = "赠品", 数量 = 1m, 正常售价 = 3.5m, 促销售价 = 0m }));
+
+            Frm_促销活动查询 frm = new Frm_促销活动查询();
+            Open(frm, () =>
+            {
+                Call(frm, "Refresh_特价");
+                DataGridView special = Find<DataGridView>(frm, "dgv_特价_查询");
+                int row = Column(special, "促销项名称_特价").IndexOf("店庆" + tag);
+                Assert.Equal("板蓝根颗粒" + tag, special.Rows[row].Cells["特价_品名"].Value);
+                Assert.Equal(12m, Convert.ToDecimal(special.Rows[row].Cells["特价_特价"].Value));
+                Call(frm, "Get_data_买赠");
+                DataGridView buyGive = Find<DataGridView>(frm, "dgv_买赠_查询");
+                var mine = buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).ToList();
+                Assert.Equal(new[] { "维生素C片" + tag + "赠品", "板蓝根颗粒" + tag + "买品" }, mine.Select(r => r.Cells["品名_买赠"].Value + "" + r.Cells["买品或赠品_查询"].Value));
+                Assert.Equal("1", mine[1].Cells["门店_买赠"].Value);
+            });
+        }
+        [Fact]
+        public void Grid_tool_buttons_of_the_report_windows_export_their_grids_to_a_file()
+        {
+            // Every window of rows 36-70 with a grid tool button, as the menu opens it (日报表 stops at its report page first).
+            Form[] windows = { new FrmQ_提醒中心(), new FrmQ_智能分析(), new FrmQ_直调采购查询(), new FrmQ_直调销售查询(),
+                new FrmQ_经营日期(), new FrmQ_药品分类查询统计(), new FrmQ_药品拆零查询(), new FrmQ_请货查询(), new FrmQ_请货计划查询(), new FrmQ_调价记录(),
+                new FrmQ_调拨出库复核查询(), new FrmQ_购进记录查询(), new FrmQ_配送及时情况查询(), new FrmQ_采购员报表(), new FrmQ_采购曲线图(),
+                new FrmQ_采购查询(), new FrmQ_采购订单(), new FrmQ_采购退货复核查询(), new FrmQ_销售开票员报表(), new FrmQ_销售开票查询(),
+                new FrmQ_销售排行榜 { FunctionName = "销售排行榜" }, new FrmQ_销售查询(), new FrmQ_销售流向查询(), new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" },
+                new FrmQ_销售退货收货记录查询(), new FrmQ_门店顾客销售分析(), new FrmQ_预警中心(), new Frm_促销活动查询(), new Frm_近效期商品查询(), new Frm_邢台市药监平台接口() };
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "export" + tag);
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                foreach (Form frm in windows)
+                    Open(frm, () =>
+                    {
+                        var buttons = frm.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                            .Where(f => f.FieldType == typeof(Frame.MyControls.dgvToolButton)).Select(f => (Frame.MyControls.dgvToolButton)f.GetValue(frm))
+                            .Where(b => b != null && b.dgv_Using != null).ToList();
+                        Assert.True(buttons.Count > 0, frm.GetType().Name);
+                        foreach (var b in buttons)
+                        {
+                            string file = System.IO.Path.Combine(folder, frm.GetType().Name + b.Name + ".xls");
+                            Assert.True(b.ToExcel(file), frm.GetType().Name + "." + b.Name);
+                            Assert.True(System.IO.File.Exists(file), file);
+                        }
+                    });
+            }
+            finally
+            {
+                global_Set.is隐藏标记过的商品 = false; // 邢台市药监平台接口 turns it on
+                System.IO.Directory.Delete(folder, true);
+            }
         }
     }
 }

@@ -518,14 +518,14 @@ left join GenerParameter.BasicDictionary  AS l3  WITH(NOLOCK) on l3.BasicDiction
         }
 
         public DataSet Select_批件有效期近期(string cond) {
+            // 预警中心 gives the goods view it reads with its condition (" from V_Goods where ..."): the goods come from it
             string sql = @"
 
 SELECT 
-       s.商品ID,isnull(s.库存,0)-isnull(s.待处理数,0) as 库存 
-  FROM    [Parameters].[Goods]  as g left join  总公司发展.DBO.经营库存_汇总表_待处理 as s on g.商品ID = s.商品ID
+       v.*,isnull(s.库存,0)-isnull(s.待处理数,0) as 库存 
+  FROM    [Parameters].[Goods]  as g join (SELECT * " + cond + @") as v on v.商品ID = g.商品ID left join  总公司发展.DBO.经营库存_汇总表_待处理 as s on g.商品ID = s.商品ID
   left join [Supply].[SupplierInfo] as supply on g.生产厂家 = supply.GYSMC 
-
- " + cond;
+";
             
             return dbFunction.GetDataSet(sql);
 
@@ -1254,6 +1254,7 @@ FROM [Parameters].[Goods] WITH(NOLOCK) " + cond;
             string condtion2 = "and (销售日期 >= '" + dt_开始时间.ToString("yyyy-MM-dd HH:mm:ss") + "' and 销售日期 <= '" + dt_结束时间.ToString("yyyy-MM-dd HH:mm:ss") + "')";
             string condtion3 = "and (报检时限 <'" + dt_开始时间.ToString("yyyy-MM-dd HH:mm:ss") + "' or 报检时限 >'" + dt_结束时间.ToString("yyyy-MM-dd HH:mm:ss") + "')";
             sql = sql.Replace("强制查询条件1", condtion1);
+            sql = sql.Replace("强制查询条件2", Frame.global_Set.iShopID.ToString()); // the members of this shop
             sql = sql.Replace("强制日期条件1", condtion2);
             sql = sql.Replace("强制日期条件2", condtion3);
             return dbFunction.GetDataSet(sql);
