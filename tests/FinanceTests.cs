@@ -576,7 +576,7 @@ namespace Pharmacy.Tests
             return rows;
         }
 
-        /// <summary>供应商付款's 往来 page shows a supplier's direct payment, with its account.</summary>
+        /// <summary>供应商付款's 往来 page shows a supplier's direct payment, with its account, also opened as 应收款确认.</summary>
         [Fact]
         public void A_suppliers_payment_shows_in_his_history()
         {
@@ -585,6 +585,8 @@ namespace Pharmacy.Tests
             Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today }, "300", new Script()));
             Finance.Frm_SupplierPay frm = new Finance.Frm_SupplierPay();
             Assert.Equal(new[] { s.名称 + " 付款 300" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+            Finance.Frm_SupplierPay confirm = new Finance.Frm_SupplierPay { FunctionName = "应收款确认" };
+            Assert.Equal(new[] { s.名称 + " 付款 300" }, History(confirm, "dgv_Main", s.名称, () => confirm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(confirm, null)));
         }
 
         /// <summary>

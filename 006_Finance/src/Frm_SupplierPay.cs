@@ -1297,7 +1297,7 @@ namespace Finance
             // Confirm mode never lists voided records, whatever the void checkbox says.
             if (this.FunctionName == "应收款确认")
             {
-                strWhere += " and 已作废='否'";
+                strWhere += " and (t.已作废='否' or t.已作废='')";
             }
             //-------------------------------------------------------------
             db_YingSF_rec oRec = new db_YingSF_rec();
