@@ -239,7 +239,6 @@ namespace SqlServerStandIn
             foreach (var n in list)
                 if (n.Kids != null) n.Kids = Xlate(n.Kids);
             list = StripNames(list);
-            list = CompactDates(list);
             list = Functions(list);
             list = TopToLimit(list);
             list = SelectAliases(list);
@@ -253,14 +252,21 @@ namespace SqlServerStandIn
 
         /// <summary>A date string compared with a value (after =, &lt;, &gt;, BETWEEN ... AND) in another form than
         /// yyyy-MM-dd (a culture's short date: 2024/5/6 or 05/06/2024) is read as SQL Server reads it (mdy) and written
-        /// in the stored form (yyyy-MM-dd HH:mm:ss.fff), so that it compares with stored dates as SQL Server compares them.</summary>
+        /// in the stored form (yyyy-MM-dd HH:mm:ss.fff), so that it compares with stored dates as SQL Server compares them;
+        /// so is a 'yyyyMMdd' literal compared with &lt;, &gt;, &lt;= or &gt;=.</summary>
         static void ShortDates(List<Node> l)
         {
             for (int i = 1; i < l.Count; i++)
             {
                 var t = l[i].Tok;
-                if (t == null || t.K != TK.Str || !OtherDate.IsMatch(t.T.Trim())) continue;
+                if (t == null || t.K != TK.Str) continue;
                 var p = l[i - 1];
+                if ((p.IsOp("<") || p.IsOp(">") || p.IsOp("<=") || p.IsOp(">=")) && t.T.Length == 8 && t.T.All(char.IsDigit))
+                {
+                    if (Values.TryDate(t.T, out DateTime c)) l[i] = Node.Leaf(TK.Str, Values.FormatDate(c));
+                    continue;
+                }
+                if (!OtherDate.IsMatch(t.T.Trim())) continue;
                 bool compared = (p.Tok?.K == TK.Op && "= < > <= >= <> != !< !>".Split(' ').Contains(p.Tok.T)) || p.Is("BETWEEN")
                     || (p.Is("AND") && i >= 3 && l[i - 3].Is("BETWEEN"));
                 if (!compared) continue;
@@ -300,18 +306,6 @@ namespace SqlServerStandIn
                 r.Add(n);
             }
             return r;
-        }
-
-        /// <summary>A 'yyyyMMdd' literal compared with &lt;, &gt;, &lt;= or &gt;= is a date, as SQL Server reads it against a datetime.</summary>
-        static List<Node> CompactDates(List<Node> l)
-        {
-            for (int i = 1; i < l.Count; i++)
-            {
-                var t = l[i].Tok;
-                if (t == null || t.K != TK.Str || !(l[i - 1].IsOp("<") || l[i - 1].IsOp(">") || l[i - 1].IsOp("<=") || l[i - 1].IsOp(">="))) continue;
-                if (t.T.Length == 8 && t.T.All(char.IsDigit) && Values.TryDate(t.T, out DateTime d)) l[i] = Node.Leaf(TK.Str, Values.FormatDate(d));
-            }
-            return l;
         }
 
         static bool IsHintGroup(Node n) =>
