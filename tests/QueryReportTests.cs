@@ -10,6 +10,7 @@ using Frame.Database;
 using Parameters;
 using Query;
 using Xunit;
+using static Pharmacy.Tests.WindowSteps;
 
 namespace Pharmacy.Tests
 {
@@ -203,16 +204,6 @@ namespace Pharmacy.Tests
             TestDatabase.Connect();
         }
 
-        static T Find<T>(Control parent, string name) where T : class
-        {
-            return (T)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(parent);
-        }
-
-        static void Call(object form, string method, params object[] args)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
         /// <summary>The text of a column in the grid's rows.</summary>
         static List<string> Column(DataGridView grid, string column)
         {
@@ -264,27 +255,6 @@ namespace Pharmacy.Tests
             try { print(); }
             finally { timer.Stop(); timer.Dispose(); }
             return records;
-        }
-
-        /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
-        static void Open(Form frm, Action check)
-        {
-            Exception failure = null;
-            ThreadExceptionEventHandler h = (s, e) => failure = failure ?? e.Exception;
-            Application.ThreadException += h;
-            try
-            {
-                frm.Show();
-                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
-                if (failure != null) throw new Exception("the window failed", failure);
-                check();
-            }
-            finally
-            {
-                Application.ThreadException -= h;
-                frm.Close();
-                frm.Dispose();
-            }
         }
 
         [Fact]

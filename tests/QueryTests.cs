@@ -10,6 +10,7 @@ using Frame.Database;
 using Parameters;
 using Query;
 using Xunit;
+using static Pharmacy.Tests.WindowSteps;
 
 namespace Pharmacy.Tests
 {
@@ -63,53 +64,11 @@ namespace Pharmacy.Tests
             db.CloseConnect();
         }
 
-        /// <summary>A control of the window by its field name (some Designer parts give hidden names).</summary>
-        static T Find<T>(Control parent, string name) where T : class
-        {
-            return (T)parent.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(parent);
-        }
-
-        static void Call(object form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-        }
-
         /// <summary>The texts of the message boxes the windows showed (each closed at once).</summary>
         readonly System.Collections.Generic.List<string> _messages = new System.Collections.Generic.List<string>();
 
-        /// <summary>Shows the window, lets its Load and Shown run, and hands it to check before closing it.</summary>
-        void Open(Form frm, Action check)
-        {
-            Exception failure = null;
-            ThreadExceptionEventHandler h = (s, e) => failure = failure ?? e.Exception;
-            Application.ThreadException += h;
-            // Mono's message box is a form holding its text: close it as a user would, keeping the text
-            System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 100 };
-            boxes.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null) { _messages.Add(Convert.ToString(text.GetValue(f))); f.Close(); }
-                }
-            };
-            boxes.Start();
-            try
-            {
-                frm.Show();
-                // Load and Shown (where some windows query) run from the message loop: let it settle
-                for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                if (failure != null) throw new Exception("the window failed", failure);
-                check();
-            }
-            finally
-            {
-                boxes.Dispose();
-                Application.ThreadException -= h;
-                frm.Close();
-                frm.Dispose();
-            }
-        }
+        /// <summary>Shows the window and hands it to check, keeping the texts of the message boxes it shows.</summary>
+        void Open(Form frm, Action check) => WindowSteps.Open(frm, check, _messages);
 
         int NewGoods(string name, decimal price)
         {
