@@ -4178,3 +4178,58 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, N'1')
 GO
 -- ===== end of Common and RightManage =====
+
+-- ===== summary (issue 20) =====
+-- 商品进销存汇总 (db_Goods.Select_商品汇总) and 供应商商品进销存汇总 (db_Goods.Select_供应商商品汇总): purchase-plan
+-- statements over the sales statistics (统计数据), the requisitions still open (采购配送) and the shop's stock moves.
+CREATE DATABASE 统计数据
+GO
+CREATE DATABASE 采购配送
+GO
+-- The sales lines (Zhang_Out of 销售票): 年月日 the ticket's day (yyyy-mm-dd), 销量 the quantity (系数 1), 状态 the
+-- ticket's 审核状态; 类型 (营销分类), 助记符 and 自编码 as the window's filters name them.
+CREATE VIEW 统计数据.dbo.StatSale AS
+SELECT z.商品ID, p.门店ID, CONVERT(char(10), p.日期, 120) AS 年月日, z.数量 AS 销量, 1 AS 系数, p.审核状态 AS 状态,
+    z.营销分类ID AS 类型, g.输入码 AS 助记符, g.自编码字段 AS 自编码
+FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+GO
+-- The same lines with the month they fall in (QiShiRiQi to JieZhiRiQi).
+CREATE VIEW 统计数据.dbo.MedicineMonSale AS
+SELECT 商品ID, 门店ID, 年月日, DATEADD(day, 1 - DAY(年月日), CAST(年月日 AS datetime)) AS QiShiRiQi,
+    DATEADD(month, 1, DATEADD(day, 1 - DAY(年月日), CAST(年月日 AS datetime))) AS JieZhiRiQi, 销量, 系数
+FROM 统计数据.dbo.StatSale
+GO
+-- The goods still asked for in requisitions no transfer has answered yet (a transfer sets them 已审核).
+CREATE VIEW 采购配送.dbo.需求累计表 AS
+SELECT z.商品ID, SUM(z.数量) AS 未完成数 FROM Zhang_To_Please z JOIN Piao_To_Please p ON p.请货票ID = z.请货票ID
+WHERE ISNULL(p.审核状态, N'') <> N'已审核' GROUP BY z.商品ID
+GO
+-- The shop's stock moves by day: purchases audited into stock (Zhang_In of Piao_In) and sales (Zhang_Out of 销售票),
+-- as amounts; 经营企业ID is the shop.
+CREATE VIEW 店铺经营库存 AS
+SELECT z.商品ID, p.门店ID, p.门店ID AS 经营企业ID, CONVERT(char(10), p.日期, 120) AS 日期, 0 AS 本期库存金额,
+    z.数量 * z.实际进价 AS 本期进货金额, 0 AS 本期销售金额, 0 AS 本期报损金额, 0 AS 本期报溢金额, 0 AS 本期调整金额
+FROM Zhang_In z JOIN Piao_In p ON p.入库票ID = z.入库票ID
+UNION ALL
+SELECT z.商品ID, p.门店ID, p.门店ID, CONVERT(char(10), p.日期, 120), 0, 0, z.实收金额, 0, 0, 0
+FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID
+GO
+-- Supplier groups (none are entered) and the suppliers' goods as bought from them; the program keeps no supplier
+-- discount, so 折扣率 is 0, as the statement's other parts give it.
+CREATE TABLE Supply.SupplierGroup (
+    集团ID int NOT NULL,
+    供应商ID int NOT NULL
+)
+GO
+CREATE VIEW Supply.VGSGoods AS
+SELECT p.供应商ID, p.供应商ID AS 集团ID, z.商品ID, 0 AS 折扣率
+FROM Zhang_In z JOIN Piao_In p ON p.入库票ID = z.入库票ID
+GO
+-- The price shared to the shops: the goods' latest purchase price.
+CREATE FUNCTION dbo.fn_GetShareJiaGe (@商品ID int, @起始日期 datetime, @终止日期 datetime)
+RETURNS decimal(18,4) AS
+BEGIN
+    RETURN (SELECT 最新进价 FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
+-- ===== end of summary =====

@@ -915,6 +915,42 @@ namespace Pharmacy.Tests
             });
         }
         [Fact]
+        public void Goods_summary_lists_each_goods_sold_with_its_sales_this_month_and_in_the_period_and_its_stock_moves()
+        {
+            FrmQ_商品进销存汇总 frm = new FrmQ_商品进销存汇总();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期");
+                Call(frm, "Query_采购票_MagicQuery查询事件");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_汇总");
+                Assert.Contains(d.GoodsA.ToString(), Column(grid, "商品ID_统计"));
+                DataRow[] rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == d.GoodsA || Convert.ToInt32(r["商品ID"]) == d.GoodsB).ToArray();
+                // 月销售: this month's sales lines, 近1年销售: the period's (both: 2 retail, 2 wholesale, 1 returned for A),
+                // 库存数: the purchases' amount less the sales' amount.
+                Assert.Equal(new[] { "3/3/62", "12/12/100.5" }, rows.Select(r => $"{r["月销售"]:0.##}/{r["近1年销售"]:0.##}/{r["库存数"]:0.##}"));
+            });
+        }
+
+        [Fact]
+        public void Supplier_goods_summary_asks_for_a_supplier_then_lists_the_goods_sold_in_the_period_with_the_suppliers_discount()
+        {
+            List<string> messages = new List<string>();
+            FrmQ_供应商商品进销存汇总 frm = new FrmQ_供应商商品进销存汇总();
+            WindowSteps.Open(frm, () =>
+            {
+                Range(frm, "dtp_日期");
+                Call(frm, "Query_考勤查询_MagicQuery查询事件");
+                Assert.Equal(new[] { "请先选择供应商" }, messages);
+                typeof(FrmQ_供应商商品进销存汇总).GetField("_supplier", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, biz_Supplier.Query_oByID(d.Supplier1.ToString()));
+                Call(frm, "Query_考勤查询_MagicQuery查询事件");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_汇总");
+                Assert.Contains(d.GoodsB.ToString(), Column(grid, "商品ID_统计"));
+                DataRow[] rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == d.GoodsA || Convert.ToInt32(r["商品ID"]) == d.GoodsB).ToArray();
+                Assert.Equal(new[] { "0/3", "0/12" }, rows.Select(r => $"{r["折扣率"]:0.##}/{r["近1年销售"]:0.##}"));
+            }, messages);
+        }
+
+        [Fact]
         public void Grid_tool_buttons_of_the_report_windows_export_their_grids_to_a_file()
         {
             // Every window of rows 36-70 with a grid tool button, as the menu opens it (日报表 stops at its report page first).

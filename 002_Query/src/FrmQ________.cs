@@ -136,7 +136,8 @@ namespace Query
         /// </summary>
         void RefreshDgv_汇总()
         {
-            string strd = "区间:" + dtp_日期._BeginDate.ToString("datetime") + "~" + dtp_日期._EndDate.ToString("datetime")+ " 状态为:审核|完成 ";
+            // The period as a condition over the statement's sales day (年月日, yyyy-mm-dd)
+            string strd = " 年月日 between '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "' ";
 
             string cond = " 1=1 and 状态 not in ('录入','中间','删除','完成' )";
 
@@ -156,7 +157,7 @@ namespace Query
             }
 
             // Once a product has been chosen it stays in the filter until the form is closed.
-            if ((_oGoods != null)) cond += " and o.商品ID = " + _oGoods.商品ID;
+            if ((_oGoods != null)) cond += " and g.商品ID = " + _oGoods.商品ID;
 
             cond += " AND " + Query_采购票.getWhere();
 

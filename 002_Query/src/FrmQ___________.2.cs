@@ -134,9 +134,8 @@ namespace Query
             }
 
             StringBuilder sb_Where = new StringBuilder(Query_考勤查询.getWhere());
-            // The dates are formatted with the "D" long-date pattern of the current culture, so
-            // the database must accept that text form for the between filter.
-            string Date_Where =" and [年月日] between '" + dtp_日期._BeginDate.ToString("D") + "' and '" + dtp_日期._EndDate.ToString("D") + "' ";
+            // The dates as the statement's sales day (年月日, yyyy-mm-dd)
+            string Date_Where =" and [年月日] between '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "' ";
 
             // The current shop is the default. The shop button's condition replaces it only while
             // the button is visible.

@@ -542,9 +542,9 @@ select  折扣率,sum(月销售)月销售, sum(库存数)库存数,sum(待处理
 (
 --历史两年销售
 SELECT  
-	 case when exists(select top 1 1 from Supply.SupplierGroup where  供应商ID =2)   then 
+	 case when exists(select top 1 1 from Supply.SupplierGroup where  供应商ID =强制参数2)   then 
 	 (select top 1 折扣率 from Supply.VGSGoods where 集团ID=供应商ID and 商品ID = g.商品ID)
-	 else (select top 1 折扣率 from Supply.VGSGoods where  供应商ID=2 and 商品ID = g.商品ID) end as 折扣率
+	 else (select top 1 折扣率 from Supply.VGSGoods where  供应商ID=强制参数2 and 商品ID = g.商品ID) end as 折扣率
 ,ISNULL(SUM(CASE WHEN dateadd(MONTH,-1, getdate()) between QiShiRiQi and JieZhiRiQi THEN 销量*系数 ELSE 0 END ),0) AS 月销售
 ,sum(kc.库存数)库存数
 ,sum(kc.待处理数)待处理数
@@ -554,12 +554,12 @@ SELECT
 ,dbo.fn_GetShareJiaGe(g.商品ID,getdate(),getdate()) as 数据更新时间
 ,g.对接时空商品编号
 FROM [Parameters].[Goods] as g WITH(NOLOCK)
- 左join 总公司发展.dbo.经营库存_汇总表_待处理 as kc WITH(NOLOCK) on g.商品ID=kc.商品ID
+ left join 总公司发展.dbo.经营库存_汇总表_待处理 as kc WITH(NOLOCK) on g.商品ID=kc.商品ID
  left join 统计数据.dbo.MedicineMonSale as ds WITH(nolock) on ds.商品id=g.商品ID
   left join 采购配送.dbo.需求累计表 as un WITH(NOLOCK) on g.商品id=un.商品id
 
 
-强制查询条件1
+where 强制查询条件1
 --and g.商品id =
 group by  
 g.商品ID
@@ -578,7 +578,7 @@ g.商品id
 from [Parameters].[Goods]  AS g WITH(NOLOCK) 
 left join 统计数据.dbo.StatSale AS s WITH(NOLOCK) on g.商品ID=s.商品ID
 where 年月日>=  (SELECT convert(char(10),DATEADD(year,-1,getdate()-day(getdate())+1),120))
- 强制查询条件1
+ and 强制查询条件1
 group by g.商品ID,g.对接时空商品编号
 
 union 
@@ -596,7 +596,7 @@ from [Parameters].[Goods]   AS g WITH(NOLOCK) left join 统计数据.dbo.StatSal
 
 where 年月日>=  (SELECT convert(char(10),DATEADD(year,-2,getdate()-day(getdate())+1),120)) and 年月日<  (SELECT convert(char(10),DATEADD(year,-1,getdate()-day(getdate())),120))
   
- 强制查询条件1
+ and 强制查询条件1
 group by g.商品ID,g.对接时空商品编号
 
 union 
@@ -614,15 +614,15 @@ from [Parameters].[Goods]   AS g WITH(NOLOCK) left join 统计数据.dbo.StatSal
 
 where 年月日<  (SELECT convert(char(10),DATEADD(year,-2,getdate()-day(getdate())),120))
   
-强制查询条件1
+and 强制查询条件1
 group by g.商品ID,g.对接时空商品编号
-) t强制门店参数
+) t
 group by t.折扣率,t.商品ID,t.数据更新时间 ,对接时空商品编号
 
 ";
 
             sql = sql.Replace("强制参数2", int_供应商id.ToString());
-            sql = sql.Replace("强制查询条件1", cond2);
+            sql = sql.Replace("强制查询条件1", cond2 + cond); // cond: the caller's dates, " and [年月日] between ..."
             sql = sql.Replace("强制查询条件2", cond.Replace("总公司发展.DBO.", "总公司发展.dbo.") + (int_当前门店ID == 0 ? "" : " AND 经营库存_汇总表_待处理.门店ID=" + int_当前门店ID.ToString()));
             sql = sql.Replace("强制查询条件3", cond.Replace("总公司发展.DBO.", "总公司发展.dbo.") + (int_当前门店ID == 0 ? "" : " AND 经营库存_汇总表_待处理.门店ID=" + int_当前门店ID.ToString()));
             sql = sql.Replace("强制查询条件4", cond.Replace("总公司发展.DBO.", "总公司发展.dbo.店铺经营库存.") + (int_当前门店ID == 0 ? "" : " AND 经营库存_汇总表_待处理.门店ID=" + int_当前门店ID.ToString()));
@@ -688,14 +688,7 @@ group by
 
 ---再出入报溢
 
-union
-
 ---物价
-
-union 
-
-UNION
-
 
 ----银豹
 
@@ -704,7 +697,7 @@ SELECT top 12108900
 0 as 折扣率
 ,g.不生成采购计划
 ,0 as 月销售,SUM(物价.本期库存金额)+SUM(物价.本期进货金额)-SUM(物价.本期销售金额)+SUM(物价.本期报损金额)-SUM(物价.本期报溢金额)+SUM(物价.本期调整金额) as 库存数,0 as 待处理数,0 as 未完成数
-,0 as 串货,0 as 飘账,0 AS [近1年月均销售],0 AS [近2年月均销售],0 AS [近3年月均销售],物价.商品ID
+,0 AS [近1年月均销售],0 AS [近2年月均销售],0 AS [近3年月均销售],物价.商品ID
 FROM [Parameters].[Goods] as g WITH(NOLOCK) 
 
 left join  dbo.店铺经营库存 物价 WITH(NOLOCK) ON 物价.商品ID=g.商品ID
@@ -723,10 +716,12 @@ group by
 group by t.折扣率,t.不生成采购计划,t.商品ID
 ";
             sql = sql.Replace("强制查询条件1", string_商品条件);
+            sql = sql.Replace("强制查询Mon_Sale", "left join 统计数据.dbo.StatSale"); // the daily sales part 2 reads too
+            sql = sql.Replace("强制门店参数", Frame.global_Set.iShopID.ToString());
             string rp2 = string_日期条件.Replace("年月日", "datediff(month");
             if (int_门店ID != 0) rp2 = rp2 + " AND s.门店ID=" + int_门店ID;
-            sql = sql.Replace("强制查询条件2", rp2);
-            string rp3 = string_日期条件.Replace("年月日", "dateadd(year,-1,cast");
+            sql = sql.Replace("强制查询条件2", "111"); // read as three switches (月销售 and 近1年, 近2年, 近3年), not as a condition
+            string rp3 = string_日期条件; // the period's sales, over s.年月日
             if (int_门店ID != 0) rp3 = rp3 + " AND s.门店ID=" + int_门店ID;
             sql = sql.Replace("强制查询条件3", rp3);
             string rp4 = string_日期条件.Replace("年月日", "dateadd(year,-2,cast");

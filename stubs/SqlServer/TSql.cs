@@ -236,10 +236,12 @@ namespace SqlServerStandIn
         /// <summary>Rewrites one level of T-SQL expression nodes (and, recursively, its groups) into SQLite.</summary>
         public static List<Node> Xlate(List<Node> list)
         {
+            list = TopInCompound(list);
             foreach (var n in list)
                 if (n.Kids != null) n.Kids = Xlate(n.Kids);
             list = StripNames(list);
             list = Functions(list);
+            TextToNumber(list);
             list = TopToLimit(list);
             list = SelectAliases(list);
             list = PlusMinus(list);
@@ -361,6 +363,45 @@ namespace SqlServerStandIn
                 r.Add(n);
             }
             return r;
+        }
+
+        static readonly HashSet<string> TextFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "substring", "t_left", "t_right", "ltrim", "rtrim", "replace", "upper", "lower" };
+
+        /// <summary>A string function's result compared with a number (SUBSTRING(s,1,1) = 1) is compared as a number,
+        /// as SQL Server converts it (SQLite compares a text result with a number as unequal).</summary>
+        static void TextToNumber(List<Node> l)
+        {
+            for (int i = 0; i + 3 < l.Count; i++)
+            {
+                if (l[i].Tok == null || !TextFunctions.Contains(l[i].Tok.T) || !l[i + 1].Paren || l[i + 3].Tok?.K != TK.Num) continue;
+                if (!new[] { "=", "<>", "!=", "<", ">", "<=", ">=" }.Any(l[i + 2].IsOp)) continue;
+                var cast = Node.Group(new List<Node> { l[i], l[i + 1], Node.Leaf(TK.Word, "AS"), Node.Leaf(TK.Word, "NUMERIC") });
+                l.RemoveRange(i, 2);
+                l.InsertRange(i, new List<Node> { Node.Leaf(TK.Word, "CAST"), cast });
+            }
+        }
+
+        /// <summary>A member of a UNION (EXCEPT, INTERSECT) with TOP n becomes SELECT * FROM (member), so that its LIMIT
+        /// limits that member only, as TOP does (SQLite takes LIMIT only at the end of the whole compound).</summary>
+        static List<Node> TopInCompound(List<Node> l)
+        {
+            bool Compound(Node x) => x.Is("UNION") || x.Is("EXCEPT") || x.Is("INTERSECT");
+            if (!l.Any(Compound)) return l;
+            for (int i = 0; i < l.Count; i++)
+            {
+                if (!l[i].Is("SELECT")) continue;
+                int j = i + 1;
+                if (j < l.Count && (l[j].Is("DISTINCT") || l[j].Is("ALL"))) j++;
+                if (j >= l.Count || !l[j].Is("TOP")) continue;
+                int e = l.FindIndex(i + 1, Compound);
+                if (e < 0) e = l.Count;
+                var member = l.GetRange(i, e - i);
+                l.RemoveRange(i, e - i);
+                l.InsertRange(i, new List<Node> { Node.Leaf(TK.Word, "SELECT"), Node.Leaf(TK.Op, "*"), Node.Leaf(TK.Word, "FROM"), Node.Group(member) });
+                i += 3;
+            }
+            return l;
         }
 
         /// <summary>SELECT TOP n ... becomes ... LIMIT n at the end of the same level.</summary>
