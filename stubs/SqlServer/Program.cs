@@ -56,6 +56,14 @@ namespace SqlServerStandIn
                 }
                 s.Conn.Dispose();
             }
+            else
+            {
+                // a kept database: the schemas its script made are read back
+                var s = new Session(server);
+                s.Query("CREATE TABLE IF NOT EXISTS __schemas (name TEXT PRIMARY KEY COLLATE NOCASE)");
+                foreach (var row in s.Query("SELECT name FROM __schemas").Rows) TSql.Schemas.Add((string)row[0]);
+                s.Conn.Dispose();
+            }
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("SQL Server stand-in listening on 127.0.0.1:" + port + ", database " + server.DbPath);

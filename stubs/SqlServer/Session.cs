@@ -998,7 +998,11 @@ namespace SqlServerStandIn
             switch (what)
             {
                 case "TABLE": Query(CreateTable(n, null, false)); return;
-                case "SCHEMA": TSql.Schemas.Add(Name(n[i + 1])); return; // its tables are kept unqualified (as dbo's)
+                case "SCHEMA": // its tables are kept unqualified (as dbo's); its name is kept in the file for a later start (--db)
+                    TSql.Schemas.Add(Name(n[i + 1]));
+                    Query("CREATE TABLE IF NOT EXISTS __schemas (name TEXT PRIMARY KEY COLLATE NOCASE)");
+                    Query("INSERT OR IGNORE INTO __schemas VALUES (" + TSql.Literal(Name(n[i + 1])) + ")");
+                    return;
                 case "DATABASE": // listed in sysdatabases; its tables are kept unqualified in the one database file
                     using (var c = Conn.CreateCommand())
                     {
