@@ -3145,8 +3145,9 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_差价提成_提成明细',
 N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
 GO
--- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by.
-CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称 FROM [Parameters].[Goods]
+-- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by; its 品名 and
+-- 输入码 boxes filter the goods by 品名 and 非药编码 (the goods' input code).
+CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称, 品名, 输入码 AS 非药编码 FROM [Parameters].[Goods]
 GO
 CREATE VIEW 客户供应商信息 AS SELECT 顾客ID AS 客户ID, 顾客名称 AS 名称, 客户档案编号 AS 自编码 FROM Customer
 GO

@@ -522,6 +522,14 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(prices, "dgv_Main");
                 Assert.Equal(3.5m, Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
                 Assert.Equal("维生素C片" + _tag, Find<DataGridView>(prices, "dgv_Main").Rows[Array.IndexOf(Column(grid, "商品ID"), b.ToString())].Cells["品名"].Value);
+                // Its 输入码 and 品名 boxes filter the goods by their code and name
+                Find<TextBox>(prices, "txt_输入码").Text = "PY5" + _tag;
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
+                Find<TextBox>(prices, "txt_输入码").Text = "";
+                Find<TextBox>(prices, "txt_品名").Text = "阿莫西林胶囊" + _tag;
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { a.ToString() }, Column(grid, "商品ID"));
             });
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>

@@ -43,19 +43,19 @@ namespace Query
             {
                 // Wholesale and retail each keep their own chosen customer, and only the one
                 // matching the current mode filters the list.
-                if (cb_批发or零售.SelectedItem.ToString() == "批发" && _oCustomer_l != null) strCondition += " and s.顾客ID = '" + _oCustomer_l.顾客ID + "'";
-                if (cb_批发or零售.SelectedItem.ToString() == "零售" && _oCustomer_p != null) strCondition += " and s.顾客ID = '" + _oCustomer_p.顾客ID + "'";
+                if (cb_批发or零售.SelectedItem.ToString() == "批发" && _oCustomer_l != null) strCondition += " and ph.顾客ID = '" + _oCustomer_l.顾客ID + "'";
+                if (cb_批发or零售.SelectedItem.ToString() == "零售" && _oCustomer_p != null) strCondition += " and ph.顾客ID = '" + _oCustomer_p.顾客ID + "'";
             }
 
             if (txt_品名.Text.Trim() != "")
             {
                 // Doubled quotes keep an apostrophe inside the SQL literal, and the trailing %
                 // makes this a prefix match.
-                strCondition += " and A.品名 like '" + txt_品名.Text.Replace("'", "''") + "%' ";
+                strCondition += " and pi.品名 like '" + txt_品名.Text.Replace("'", "''") + "%' ";
             }
             if (txt_输入码.Text.Trim() != "")
             {
-                strCondition += " and A.非药编码 like '" + txt_输入码.Text.Replace("'", "''") + "%' ";
+                strCondition += " and pi.非药编码 like '" + txt_输入码.Text.Replace("'", "''") + "%' ";
             }
 
             return strCondition;
