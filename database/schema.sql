@@ -3691,7 +3691,8 @@ LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
 LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 -- 流转超期商品 (db_GoodsFlow.SelectGoods_滞销情况): each goods' turnover period (Parameters.o_GoodsFlow, which FrmD_流转周期
--- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots; the sales as t_Sale (the tickets) and t_SaleGoods
+-- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots (到期天数 and 供应商名称 as the tab's condition names them,
+-- the days in stock and the supplier, as View_现有_GSP does); the sales as t_Sale (the tickets) and t_SaleGoods
 -- (their lines); the goods' prices (view_BaseGoods: 拆零价 a split piece's price); the slow-seller classes
 -- (t_MedicineDistinguish, t_Distinguish), which nothing in the program fills.
 CREATE TABLE GoodsFlow (
@@ -3702,7 +3703,8 @@ CREATE TABLE GoodsFlow (
 GO
 CREATE VIEW t_GoodsFlow AS
 SELECT f.商品流转ID, f.商品ID, f.流转周期, n.库存ID, n.门店ID, n.仓库ID, DATEDIFF(day, n.入库日期, GETDATE()) AS 滞销天数,
-    n.入库日期 AS 商品生成时间, s.名称 AS 供应商, d.名称 AS 门店, g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
+    DATEDIFF(day, n.入库日期, GETDATE()) AS 到期天数, n.入库日期 AS 商品生成时间, s.名称 AS 供应商, s.名称 AS 供应商名称, d.名称 AS 门店,
+    g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
     g.规格, g.单位, g.包装, g.条码, g.批准文号, g.剂型, g.商品备注 AS 备注, n.批号, n.有效期, n.数量, n.显示进价, n.实际进价 AS 进价,
     n.数量 * n.显示进价 AS 进价金额, g.零售价, n.数量 * g.零售价 AS 零售金额, n.采购税点, n.采购带票, w.仓库名称 AS 仓库, n.货位 AS 仓库货位
 FROM GoodsFlow f

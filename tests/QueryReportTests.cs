@@ -787,7 +787,7 @@ namespace Pharmacy.Tests
         [Fact]
         public void Warning_centre_lists_long_stocked_and_unsold_goods_licences_and_approvals_near_their_end_and_receivables()
         {
-            // Goods C, in stock for 120 days, with a 30-day turnover period and never sold; A, sold today, has the same period.
+            // Goods C, in stock for 600 days, with a 30-day turnover period and never sold; A, sold today, has the same period.
             int c = 0, supplier = 0, customer = 0;
             Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "陈皮丸", 零售价 = 9m }, ref c));
             d.StockIn("OLD" + tag, "李采购" + tag, d.Supplier2, (c, 4m, 5m, DateTime.Today.AddYears(1)));
@@ -796,7 +796,7 @@ namespace Pharmacy.Tests
             Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "过期药", 输入码 = "GQY" + tag, 零售价 = 2m }, ref expired));
             d.StockIn("GQ" + tag, "李采购" + tag, d.Supplier2, (expired, 3m, 1m, DateTime.Today.AddDays(-5)));
             o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + c);
-            lot.入库日期 = DateTime.Today.AddDays(-120);
+            lot.入库日期 = DateTime.Today.AddDays(-600);
             Assert.True(biz_NowLib.Modify(lot, "入库日期"));
             foreach (int g in new[] { c, d.GoodsA })
                 Assert.True(biz_GoodsFlow.Add(new o_GoodsFlow { 商品ID = g, 流转周期 = 30 }));
@@ -820,6 +820,15 @@ namespace Pharmacy.Tests
                 Call(frm, "refreshData_流转超期");
                 DataTable unsold = (DataTable)Find<DataGridView>(frm, "dgv_流转超期商品").DataSource;
                 Assert.Equal(new[] { tag + "陈皮丸" }, unsold.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["品名"])).Where(n => n.Contains(tag)));
+                // Its supplier box keeps the goods bought from the supplier chosen
+                Find<CheckBox>(frm, "chk_供应商_流转超期商品").Checked = true;
+                foreach (string supplier in new[] { "国药控股", "华润医药" })
+                {
+                    Find<Control>(frm, "txt_供应商_流转超期商品").Text = supplier + tag;
+                    Call(frm, "refreshData_流转超期");
+                    DataTable bySupplier = (DataTable)Find<DataGridView>(frm, "dgv_流转超期商品").DataSource;
+                    Assert.Equal(supplier == "国药控股", bySupplier != null && bySupplier.Rows.Cast<DataRow>().Any(r => Convert.ToString(r["品名"]) == tag + "陈皮丸"));
+                }
                 Call(frm, "refreshData_供应商证照有效期");
                 DataTable suppliers = (DataTable)Find<DataGridView>(frm, "dgv_供应商证照近效期").DataSource;
                 Assert.Equal(new[] { "到期医药" + tag }, suppliers.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["名称"])).Where(n => n.Contains(tag)));

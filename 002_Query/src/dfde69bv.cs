@@ -107,7 +107,7 @@ namespace Query
             dgv_流转超期商品.DataSource = null;
             txt_流转超期商品.Text = "";
 
-            string checkSql = @"select * from View_现有_GSP where 到期天数 >525  ";
+            string checkSql = @" and 到期天数 >525  ";
 
             //连锁版--门店
             if (Frame.global_Set.is_连锁版) //是.按门店查询
@@ -129,7 +129,7 @@ namespace Query
                     checkSql = checkSql + " and 供应商名称 = '" + txt_供应商_流转超期商品.Text.Replace("'", "''") + "'";
             }
 
-            checkSql = checkSql + " " + Query_流转超期商品.getWhere();
+            checkSql = checkSql + " and " + Query_流转超期商品.getWhere();
 
             DataSet Ds = new db_GoodsFlow().SelectGoods_滞销情况(checkSql);
             if (Ds != null && Ds.Tables[0].Rows.Count > 0)

@@ -253,7 +253,7 @@ where  g.商品ID not in
 	group by g2.商品ID
 
 )
-
+{cond}
 
 
 ";
