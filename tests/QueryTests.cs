@@ -214,6 +214,14 @@ namespace Pharmacy.Tests
                 Find<Control>(frm, "txt_品名").Text = "维生素C片" + _tag;
                 Call(frm, "RefreshDgv");
                 Assert.Equal(new[] { "维生素C片" + _tag }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["品名"].Value)).ToArray());
+
+                // A date condition of its query box (日期 >= today) reaches the server as a date
+                Common.MagicCond date = new Common.MagicCond { columnMsg = new Common.columnMsg { db_name = "日期", other_name = "", data_Type = typeof(DateTime), format = "yyyy-MM-dd" } };
+                date.cb_符号.Text = ">=";
+                date.txt_条件值.Text = DateTime.Today.ToString("yyyy-MM-dd");
+                Find<Common.MagicQuery>(frm, "Query_销售明细").Panel_Conds.Controls.Add(date);
+                Call(frm, "RefreshDgv");
+                Assert.Equal(new[] { "维生素C片" + _tag }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["品名"].Value)).ToArray());
             });
         }
 

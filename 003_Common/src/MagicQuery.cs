@@ -840,7 +840,7 @@ namespace Common
                         }
                         strField = "";
                         if (myCol.data_Type == typeof(string)) strField = "'";//sql字符Char类型值常量
-                        if (myCol.data_Type == typeof(DateTime)) strField = "#";//Access DateTime
+                        if (myCol.data_Type == typeof(DateTime)) strField = "'";//sql日期常量
 
                         // ToolTipText can hold a name to query by, optionally prefixed with
                         // "HAVING". Without one, the DataPropertyName is used. This name is also
