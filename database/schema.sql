@@ -3034,10 +3034,12 @@ BEGIN
 END
 GO
 -- 总公司发展.dbo.经营库存_汇总表, the head office's stock summary per goods and shop, which 商品库存分布表
--- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since.
+-- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since; with the
+-- goods' 输入码, which its code box filters by.
 CREATE VIEW 总公司发展.dbo.经营库存_汇总表 AS
 SELECT 商品ID, 门店ID, 数量 AS 事前库存数, 0 AS 采购入库数, 0 AS 报溢数, 0 AS 批发销售数, 0 AS 报损数, 0 AS 直调出库数,
-    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数
+    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数,
+    (SELECT g.输入码 FROM [Parameters].[Goods] g WHERE g.商品ID = NowLib.商品ID) AS 输入码
 FROM NowLib
 GO
 -- Its chart (db_NowLib.get_商品库存分布表): the goods' stock in each shop, 名称 the shop and 销售金额 the quantity.
@@ -4181,3 +4183,21 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, N'1')
 GO
 -- ===== end of Common and RightManage =====
+
+-- ===== filters (issue 20) =====
+-- The goods and transfer lines that the transfer queries' code boxes look up: 外部调入查询 (FrmQ_外部调入查询) by the
+-- goods' input code, name and generic name (view_商品档案, mark_商品ID set when a lot of the goods is marked in MarkLib),
+-- 外部调出查询 (FrmQ_外部调出查询) by the goods' own code (商品目录) or the transfer's 流通码 (调账表: each transfer line as
+-- 调账ID, 标记 1 when its lot is marked).
+CREATE VIEW view_商品档案 AS
+SELECT g.商品ID, g.输入码, g.品名 AS 商品名, g.通用名,
+    (SELECT MAX(n.商品ID) FROM MarkLib m JOIN NowLib n ON n.库存ID = m.库存ID WHERE n.商品ID = g.商品ID) AS mark_商品ID
+FROM [Parameters].[Goods] g
+GO
+CREATE VIEW 商品目录 AS SELECT 商品ID, 自编码字段 AS 自编码 FROM [Parameters].[Goods]
+GO
+CREATE VIEW 调账表 AS
+SELECT z.调库帐ID AS 调账ID, p.流通码, CASE WHEN m.库存ID IS NULL THEN 0 ELSE 1 END AS 标记
+FROM Zhang_To z JOIN Piao_To p ON p.调库票ID = z.调库票ID LEFT JOIN MarkLib m ON m.库存ID = z.库存ID
+GO
+-- ===== end of filters =====

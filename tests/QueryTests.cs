@@ -385,6 +385,9 @@ namespace Pharmacy.Tests
             store.仓库名称 = "二号库" + _tag;
             int lib2 = 0;
             Assert.True(new db_Lib().Insert(store, ref lib2), db.sErrMsg);
+            o_Goods coded = biz_Goods.Query_oByID(b.ToString());
+            coded.自编码字段 = "ZB" + _tag;
+            Assert.True(biz_Goods.Modify(coded, "自编码字段"), db.sErrMsg);
             Transfer("内部调拨", 1, lib2, a, 3m);
             Transfer("门店调库", shop2, lib2, b, 4m);
             o_Piao_To_Please q = new o_Piao_To_Please();
@@ -419,6 +422,10 @@ namespace Pharmacy.Tests
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.DoesNotContain("DK内部调拨" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
+                // Its code box looks the goods up by input code, name or generic name
+                Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
+                Call(incoming, "RefreshData_AllMingXi");
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
             });
             Assert.Contains("门店信息有误！", _messages);
             FrmQ_外部调出查询 outgoing = new FrmQ_外部调出查询();
@@ -429,6 +436,10 @@ namespace Pharmacy.Tests
                 Call(outgoing, "RefreshData_AllMingXi");
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(outgoing, "dgv_票"), "调库票号"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(outgoing, "dgv_全部明细"), "品名"));
+                // Its code box looks the goods up by their own code
+                Find<TextBox>(outgoing, "txt_拼音码_明细").Text = "ZB" + _tag;
+                Call(outgoing, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + _tag }, Column(Find<DataGridView>(outgoing, "dgv_全部明细"), "品名"));
             });
             FrmQ_外部调出_请货商品汇总 requests = new FrmQ_外部调出_请货商品汇总();
             Open(requests, () =>
@@ -465,6 +476,9 @@ namespace Pharmacy.Tests
             {
                 DataGridView grid = Find<DataGridView>(spread, "dgv_Main");
                 Assert.Equal(60m, Convert.ToDecimal(Column(grid, "库存")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+                Find<TextBox>(spread, "txt_输入码").Text = "PY5" + _tag;
+                Call(spread, "Refresh_dgv");
+                Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
             });
             FrmQ_库存不足预警 warning = new FrmQ_库存不足预警();
             Open(warning, () =>
