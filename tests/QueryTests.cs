@@ -552,6 +552,11 @@ namespace Pharmacy.Tests
                 Find<TextBox>(prices, "txt_品名").Text = "阿莫西林胶囊" + _tag;
                 Call(prices, "RefreshData");
                 Assert.Equal(new[] { a.ToString() }, Column(grid, "商品ID"));
+                // A second sale of B to the customer updates B's price row alone (its key is goods, customer and kind)
+                Sale(cid, (b, 2m, 4m));
+                Find<TextBox>(prices, "txt_品名").Text = "";
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { 12m, 4m }, new[] { a, b }.Select(g => Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), g.ToString())])));
             });
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>

@@ -19,8 +19,8 @@ namespace Frame.Database
         private List<string> _Fields = new List<string>();
         private List<string> _Values = new List<string>();
         private List<object> _Objects = new List<object>();
-        private string _WhereName = "";
-        private object _WhereValue;
+        private List<string> _WhereNames = new List<string>();
+        private List<object> _WhereValues = new List<object>();
 
         public void SetTableName(string strTableName)
         {
@@ -42,12 +42,12 @@ namespace Frame.Database
         }
 
         /// <summary>
-        /// 更新语句的条件: 字段 = 值 (值的类型不支持时写作 null, 不更新任何行)
+        /// 更新语句的条件: 字段 = 值 (值的类型不支持时写作 null, 不更新任何行); 多次调用的条件(复合主键)以 and 相连
         /// </summary>
         public void SetUpdateWhere(string strFieldName, object oValue)
         {
-            _WhereName = SqlName(strFieldName);
-            _WhereValue = oValue;
+            _WhereNames.Add(SqlName(strFieldName));
+            _WhereValues.Add(oValue);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Frame.Database
         {
             List<SqlParameter> list = new List<SqlParameter>();
             List<string> values = _Objects.ConvertAll(o => SqlParam(list, o));
-            string sql = Update(values, _WhereName == "" ? null : SqlParam(list, _WhereValue));
+            string sql = Update(values, _WhereValues.ConvertAll(o => SqlParam(list, o)));
             list.AddRange(morePars);
             pars = list.ToArray();
             return sql;
@@ -82,7 +82,7 @@ namespace Frame.Database
 
         public string GetSql_Update()
         {
-            return Update(_Values, SqlValue(_WhereValue) ?? "null");
+            return Update(_Values, _WhereValues.ConvertAll(o => SqlValue(o) ?? "null"));
         }
 
         private string Insert(List<string> values)
@@ -91,15 +91,16 @@ namespace Frame.Database
         }
 
         /// <summary>
-        /// 更新语句; 设了条件(SetUpdateWhere)时加 where 条件字段 = whereValue
+        /// 更新语句; 设了条件(SetUpdateWhere)时加 where 各条件字段 = whereValues 中对应的值
         /// </summary>
-        private string Update(List<string> values, string whereValue)
+        private string Update(List<string> values, List<string> whereValues)
         {
             string[] sets = new string[_Fields.Count];
             for (int i = 0; i < _Fields.Count; i++)
                 sets[i] = _Fields[i] + "=" + values[i];
             string sql = "update " + _TableName + " set " + string.Join(",", sets);
-            if (_WhereName != "") sql += " where " + _WhereName + "=" + whereValue;
+            for (int i = 0; i < _WhereNames.Count; i++)
+                sql += (i == 0 ? " where " : " and ") + _WhereNames[i] + "=" + whereValues[i];
             return sql;
         }
 
