@@ -474,7 +474,7 @@ namespace Pharmacy.Tests
         {
             int sup = NewSupplier();
             int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("维生素C片", 3.5m);
-            StockIn(sup, (a, 40m, 5m, DateTime.Today.AddDays(300)), (b, 60m, 2m, DateTime.Today.AddDays(300)));
+            StockIn(sup, (a, 40m, 5m, DateTime.Today.AddDays(300)), (b, 60m, 2m, DateTime.Today.AddDays(300)), (b, 24m, 2.2m, DateTime.Today.AddDays(500)));
             o_Goods split = biz_Goods.Query_oByID(b.ToString());
             split.是否拆零药品 = 1;
             Assert.True(biz_Goods.Modify(split, "是否拆零药品"), db.sErrMsg);
@@ -504,6 +504,10 @@ namespace Pharmacy.Tests
                 Call(moved, "RefreshDgv");
                 DataGridView grid = Find<DataGridView>(moved, "dgv_变动库存查询");
                 Assert.Equal(10m, Convert.ToDecimal(Column(grid, "销售量")[Array.IndexOf(Column(grid, "品名"), "维生素C片" + _tag)]));
+                // Selecting the goods lists its two stock batches below, the first less the 10 sold (packs of 24)
+                grid.CurrentCell = grid.Rows[Array.IndexOf(Column(grid, "品名"), "维生素C片" + _tag)].Cells["品名"];
+                Assert.Equal(new[] { "华润医药" + _tag, "华润医药" + _tag }, Column(Find<DataGridView>(moved, "dgv_库存"), "供应商"));
+                Assert.StartsWith("总记录数：2  总数量：74.00  总金额：3.08", Find<Control>(moved, "txt_库存合计").Text);
             });
             FrmQ_存销比查询 ratio = new FrmQ_存销比查询();
             Open(ratio, () =>

@@ -99,11 +99,12 @@ namespace Query
             // leaves it empty.
             this.dgv_库存.DataSource = null;
             if (dgv_变动库存查询.CurrentRow == null) return;
-            string SQLCond = " sp_T_Commodity.iGID=" + Frame.DataType.int_from_obj(dgv_变动库存查询.CurrentRow.Cells["商品ID"].Value).ToString();
+            string SQLCond = " 商品ID=" + Frame.DataType.int_from_obj(dgv_变动库存查询.CurrentRow.Cells["商品ID"].Value).ToString();
             // The stock lookup uses the logged-in shop, not the shops chosen in the shop button.
-            SQLCond += " and sp_T_Storage.iShopID=" + Frame.global_Set.iShopID.ToString();
+            SQLCond += " and 门店ID=" + Frame.global_Set.iShopID.ToString();
 
-            DataSet ds = new Parameters.db_NowLib().Get_商品及库存(SQLCond, Frame.global_Set.iShopID, Parameters.Type_库存查询条件.查询某商品在所有仓库库存, Frame.global_Set.is_禁用库存商品显示数量);
+            // the goods' stock batches (vw_NowLib), as 经营日期's stock pane reads them
+            DataSet ds = new Parameters.db_NowLib().GetNowLibByCond(SQLCond);
             if (ds != null) this.dgv_库存.DataSource = ds.Tables[0];
             // This runs even when the result is null, so the totals then report zero rows.
             txt_库存合计.Text = "总记录数：" + this.dgv_库存.RowCount.ToString()
