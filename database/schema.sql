@@ -33,7 +33,7 @@ GO
 
 -- ===== end of Frame (007) =====
 
--- Shops (Parameters.o_Shop, db_Shop).
+-- Shops (Parameters.o_Shop, db_Shop); 门店名称 the name as 业务员账期管理's statement reads it.
 CREATE TABLE 门店 (
     门店ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     名称 nvarchar(100) NOT NULL,
@@ -66,7 +66,8 @@ CREATE TABLE 门店 (
     启用电子监管 int NULL,
     应收总额 money NULL,
     应付总额 money NULL,
-    对接时空客商编号 nvarchar(100) NULL
+    对接时空客商编号 nvarchar(100) NULL,
+    门店名称 AS (名称)
 )
 GO
 
@@ -3938,7 +3939,8 @@ GO
 CREATE VIEW 费用项目 AS SELECT MainID AS ID, 名称 FROM contracts WHERE 类别 = N'费用分类'
 GO
 -- Staff (Parameters.o_Employee, db_Employee; entered through Common's FrmD_InputEmployee): the salesmen of 业务员账期管理,
--- the 经办人 lists (MyComboBox's Employee lists read cy_employee: MainID, the shop as shopID, 离职否 for those who left).
+-- the 经办人 lists (MyComboBox's Employee lists read cy_employee: MainID, the shop as shopID, 离职否 for those who left);
+-- del is 业务员账期管理's 已停止.
 CREATE TABLE 员工 (
     员工ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     门店ID int NULL,
@@ -3955,7 +3957,8 @@ CREATE TABLE 员工 (
     库存管理权 int NULL,
     提成比例 decimal(18,4) NULL,
     备注 nvarchar(500) NULL,
-    离职否 int NOT NULL DEFAULT 0
+    离职否 int NOT NULL DEFAULT 0,
+    del int NULL
 )
 GO
 CREATE VIEW cy_employee AS SELECT *, 员工ID AS MainID, 门店ID AS shopID FROM 员工
@@ -4178,3 +4181,36 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, N'1')
 GO
 -- ===== end of Common and RightManage =====
+
+-- ===== aging (issue 24) =====
+-- 业务员账期管理 (db_Employee.Select_业务员账期情况): the wholesale tickets as its aging batch reads them. 销售账单 a
+-- ticket (销售员ID the staff member named as its 业务员; [cDate] and Name_Employee_Salesman, the ticket's date and
+-- salesman, as the window's condition names them), 销售账单明细 its lines (银行扣款: none the program writes; 实际应收 the
+-- line's amount, 已收金额 its share of what the ticket received), 单据主表 each ticket's status (XS a sale, XST a
+-- return, 已收款 once nothing is owed), 客户供应商 the wholesale customers, 销售退货单 and 销售退货明细 the returns
+-- (出库方式 销售退货) with the lines they send back (明细ID the sold line, 选单退货原销售帐ID).
+CREATE VIEW 销售账单 AS
+SELECT p.销售票ID AS 销售ID, p.门店ID, p.票号 AS 销售单号, p.日期 AS 单据日期, p.顾客ID AS 客户ID,
+    (SELECT MIN(e.员工ID) FROM 员工 e WHERE e.姓名 = p.业务员) AS 销售员ID, p.日期 AS cDate, p.业务员 AS Name_Employee_Salesman
+FROM 销售票 p WHERE p.批发or零售 = N'批发'
+GO
+CREATE VIEW 销售账单明细 AS
+SELECT z.销售帐ID AS 明细ID, z.销售票ID AS 销售ID, z.实际售价 AS 单位零售价, z.数量 AS 销售数量, CAST(NULL AS decimal(18,4)) AS 银行扣款,
+    z.实收金额 AS 实际应收, z.实收金额 * ISNULL(p.已收款额, 0) / NULLIF(p.销售总额, 0) AS 已收金额
+FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID
+GO
+CREATE VIEW 单据主表 AS
+SELECT 门店ID, CASE WHEN 出库方式 = N'销售退货' THEN N'XST' ELSE N'XS' END AS 单据类型, 票号 AS 单据号,
+    CASE WHEN ISNULL(欠款金额, 0) = 0 THEN N'已收款' ELSE N'同意' END AS 单据状态
+FROM 销售票 WHERE 批发or零售 = N'批发'
+GO
+CREATE VIEW 客户供应商 AS SELECT 顾客ID AS 客户供应商ID, 顾客名称 AS 名称 FROM Customer
+GO
+CREATE VIEW 销售退货单 AS SELECT 销售票ID AS 退货ID, 票号 AS 退货单号 FROM 销售票 WHERE 出库方式 = N'销售退货'
+GO
+CREATE VIEW 销售退货明细 AS
+SELECT z.选单退货原销售帐ID AS 明细ID, z.销售票ID AS 退货ID, -z.数量 AS 退货数量, -z.实收金额 AS 实际应退,
+    -z.实收金额 * ISNULL(p.已收款额, 0) / NULLIF(p.销售总额, 0) AS 已退金额
+FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID WHERE p.出库方式 = N'销售退货'
+GO
+-- ===== end of aging (issue 24) =====

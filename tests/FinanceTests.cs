@@ -426,15 +426,27 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { "120", "80" }, listed);
         }
 
-        /// <summary>业务员账期管理 offers the staff as salesmen and asks for the late-fee rate before querying.</summary>
+        /// <summary>
+        /// 业务员账期管理 offers the staff as salesmen, asks for the late-fee rate, then lists the chosen salesman's wholesale
+        /// tickets of the period by their age (its statement's per-salesman rows: 0-30 and 30-60 days), not another's.
+        /// </summary>
         [Fact]
-        public void Salesman_credit_periods_offer_the_staff_and_ask_for_the_late_fee_rate()
+        public void Salesman_credit_periods_list_a_salesmans_tickets_by_age_and_ask_for_the_late_fee_rate()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             string[] names = { "张伟" + _tag, "李娜" + _tag };
             foreach (string n in names) Assert.True(biz_Employee.Add(new o_Employee { 门店ID = 1, 姓名 = n, 销售管理权 = 1 }), base_db.dbFunction.sErrMsg);
+            o_Customer_P c = NewCustomer("百草堂", 0m);
+            foreach (var t in new[] { (names[0], 5, 100m), (names[1], 10, 300m), (names[1], 45, 200m) })
+            {
+                int id = 0, line = 0;
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 出库方式 = "销售", 票号 = "XS" + _tag + t.Item2, 日期 = global_Set.Database_Date.Date.AddDays(-t.Item2),
+                    业务员 = t.Item1, 销售总额 = t.Item3, 欠款金额 = t.Item3 }, ref id), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = id, 数量 = 10m, 实际售价 = t.Item3 / 10, 实收金额 = t.Item3 }, ref line), base_db.dbFunction.sErrMsg);
+            }
             Finance.Frm_业务员账期管理 frm = new Finance.Frm_业务员账期管理();
             string[] listed = null;
+            DataRow[] rows = null;
             Script script = new Script();
             script.Step(() =>
             {
@@ -443,10 +455,18 @@ namespace Pharmacy.Tests
                 cb.Text = names[1];
                 Find<TextBox>(frm, "txt_滞纳金比例").Text = "";
                 Click(frm, "btn_查询");
-            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            }).Answer(DialogResult.OK).Step(() =>
+            {
+                Find<TextBox>(frm, "txt_滞纳金比例").Text = "5";
+                Find<Common.DateInterval>(frm, "dtp_日期")._BeginDate = global_Set.Database_Date.AddDays(-60);
+                Click(frm, "btn_查询");
+                rows = ((DataTable)Find<DataGridView>(frm, "dgv_销售票").DataSource).Select("业务员姓名 like '%" + _tag + "'");
+                frm.Close();
+            });
             script.Run(frm);
             Assert.Equal(names, listed);
             Assert.Equal("需要指定【滞纳金比例】", script.Messages[0]);
+            Assert.Equal(new[] { names[1] + " 300 200" }, rows.Select(r => r["业务员姓名"] + " " + Convert.ToDecimal(r["销售正常天数"]).ToString("0") + " " + Convert.ToDecimal(r["销售30天"]).ToString("0")).ToArray());
         }
 
         /// <summary>
@@ -591,7 +611,8 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// 用户收款's 往来 page (批发 edition) shows a wholesale customer's direct receipt, his receipt against a ticket and
-        /// his advance (预收管理_批发's dialog writes its edition as 1), and no other unit's record.
+        /// his advance (预收管理_批发's dialog writes its edition as 1), and no other unit's record; its total counts the
+        /// receipt's discount.
         /// </summary>
         [Fact]
         public void A_wholesale_customers_receipts_and_advance_show_in_his_history()
@@ -603,12 +624,13 @@ namespace Pharmacy.Tests
             Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.收款, _oCustomer_P = c, _JinE_应收付 = c.应收额, _日期 = DateTime.Today }, "400", new Script()));
             int id = 0;
             Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag, 日期 = DateTime.Today, 销售总额 = 200m, 欠款金额 = 200m }, ref id), base_db.dbFunction.sErrMsg);
-            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 2, 日期 = DateTime.Today, 收款或付款 = "收款", 来源 = Type_YingSF.客户支付.ToString(), 金额 = 150m },
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 2, 日期 = DateTime.Today, 收款或付款 = "收款", 来源 = Type_YingSF.客户支付.ToString(), 金额 = 150m, 优惠额 = 10m },
                 new[] { new o_YingSF_rec_detail { 关联票ID = id, 修改金额 = 150m } }));
             Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "预收", 来源 = Type_YingSF.预收付款.ToString(), 金额 = 250m }, null));
             Finance.Frm_CustomerPay frm = new Finance.Frm_CustomerPay();
             string[] rows = History(frm, "dgv_顾客列表", c.顾客名称, () => frm.GetType().GetMethod("Refresh_顾客列表", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null));
             Assert.Equal(new[] { " 预收 250", " 收款 150", " 收款 400" }, rows.Select(r => r.Replace(c.顾客名称, "")).ToArray());
+            Assert.Contains("优惠额：10.00", Find<TextBox>(frm, "txt_往来记录").Text);
         }
 
         /// <summary>批发顾客管理 lists the wholesale customers entered through the program (顾客类型 8: no unit type set).</summary>

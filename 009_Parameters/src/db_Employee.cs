@@ -37,6 +37,7 @@ namespace Parameters
 {0} as 滞纳金比例,
 SUM(ISNULL(销售账单明细.单位零售价,0)*销售账单明细.销售数量) as 累计金额,
 SUM(ISNULL(销售账单明细.银行扣款,0)) as 累计银行扣款,
+SUM(ISNULL(销售账单明细.实际应收,0)) as 累计实际应收,SUM(ISNULL(销售账单明细.已收金额,0)) as 累计已收金额,
 SUM(ROUND((销售账单明细.单位零售价*销售账单明细.销售数量-ISNULL(销售账单明细.银行扣款,0))*{0},2)) as 累计滞纳金,
 DATEDIFF(day,销售账单.单据日期,GETDATE()) as 超期天数 INTO #xiaoshou 
 FROM 销售账单 
@@ -48,7 +49,7 @@ and 单据主表.单据状态 in ('同意','已收款')
 inner join 员工 on 销售账单.销售员ID=员工.员工ID 
 inner join 客户供应商 on 销售账单.客户ID=客户供应商.客户供应商ID 
 {1}
-group by 员工.员工ID,员工.姓名,销售账单.单据日期 \
+group by 员工.员工ID,员工.姓名,销售账单.单据日期
   
 
 SELECT 员工.员工ID,
@@ -56,6 +57,8 @@ SELECT 员工.员工ID,
 {0} AS 滞纳金比例,
 SUM(ISNULL(销售账单明细.单位零售价,0)*销售退货明细.退货数量) as 累计金额,
 SUM(ISNULL(销售账单明细.银行扣款,0)) as 累计银行扣款,
+SUM(ISNULL(销售退货明细.实际应退,0)) as 累计实际应收,SUM(ISNULL(销售退货明细.已退金额,0)) as 累计已收金额,
+SUM(ISNULL(销售退货明细.实际应退,0)) as 累计实际应退,SUM(ISNULL(销售退货明细.已退金额,0)) as 累计已退金额,
 SUM(ROUND((销售账单明细.单位零售价*销售退货明细.退货数量-ISNULL(销售账单明细.银行扣款,0))*{0},2)) AS 累计滞纳金,
 DATEDIFF(day,销售账单.单据日期,GETDATE()) AS 超期天数 INTO #xiaoshou_tuihuo 
 FROM 销售账单
@@ -69,7 +72,7 @@ AND 单据主表.单据状态 IN ('已收款')
 inner join 员工 ON 销售账单.销售员ID=员工.员工ID
 inner join 客户供应商 ON 销售账单.客户ID=客户供应商.客户供应商ID
 {1}
-GROUP BY 员工.员工ID,员工.姓名,销售账单.单据日期 \
+GROUP BY 员工.员工ID,员工.姓名,销售账单.单据日期
 
 SELECT 
 A.员工ID,
@@ -181,7 +184,7 @@ B.note4 ,
 B.note5 ,
 B.note6 ,
 B.note7 ,
-B.note8 \
+B.note8
  
 SELECT 员工.del AS 已停止,门店.门店名称,员工.姓名 AS 业务员姓名,
 #temp1.销售正常天数,
@@ -405,13 +408,13 @@ SELECT 门店名称,'合计',
 销售滞纳金比例,
 销售累计应收金额,
 销售累计银行扣款,
-销售累计实际应收,
+销售累计应收银行扣款,
 销售累计已收金额,
 销售累计滞纳金,
 销售退货滞纳金比例,
 销售退货累计应退金额,
 销售退货累计银行扣款,
-销售退货累计实际应退,
+销售退货累计应退银行扣款,
 销售退货累计已退金额,
 销售退货累计滞纳金 FROM #total2
 
@@ -423,7 +426,7 @@ statistical.sum FROM
 FROM #temp1
 {1}) AS statistical
 SELECT * FROM #temp
-GROUP BY 门店名称,业务员姓名,
+GROUP BY 已停止,门店名称,业务员姓名,
 销售正常天数,
 销售30天,
 销售60天,
@@ -462,7 +465,10 @@ DROP TABLE #temp1";
 
             str=str.Replace("{0}",滞纳金比例.ToString());
 
-			str = str.Replace("#1", cond);
+			// The caller's condition is bare and names the tickets' columns: it goes where the tickets are read; the
+			// later {1}s read the per-salesman tables, whose rows come from those tickets already.
+			int i = str.IndexOf("INTO #temp1");
+			str = str.Substring(0, i).Replace("{1}", " where " + cond) + str.Substring(i).Replace("{1}", "");
             str = str.Replace("#2", cond_超期天数条件);
 			return dbFunction.GetDataSet(str);
         }

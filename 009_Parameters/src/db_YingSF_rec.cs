@@ -754,7 +754,7 @@ namespace Parameters
                                             convert(numeric(18,2),[手续费或补贴]) as 手续费,
                                             convert(numeric(18,2),金额) as 实付额,资产分类ID,
 		                                    convert(numeric(18,2),金额+优惠额+[手续费或补贴]) as 合计
-	                                    from  tb_YingFu_lw_rec where 来往单位ID=[$COND$]
+	                                    from  tb_YingFu_lw_rec
 	                                    union all 
                                         select 
                                             销售或入库ID as ywID,来往记录ID,日期,门店ID,来往单位ID,
@@ -778,7 +778,7 @@ namespace Parameters
 
 
             if (strCond.Trim() != "") strSQL = strSQL.Replace("[$COND$]", " and " + strCond);
-            strSQL = strSQL.Replace("[$是否作废]", is_显示作废项 ? "" : " and 已作废=0 ");
+            strSQL = strSQL.Replace("[$是否作废]", is_显示作废项 ? "" : " and t.已作废='' ");   // p has none: t (the unit) names it as the grids read it ('' or 是)
             strSQL = strSQL.Replace("[$门店ID]", " = " + ((int)Frame.global_Set.ShopType).ToString());
             return dbFunction.GetDecimalValue(strSQL);
 

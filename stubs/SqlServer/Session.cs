@@ -496,6 +496,10 @@ namespace SqlServerStandIn
                         int set = n.FindIndex(x => x.Is("SET"));
                         for (int i = set + 1; i > 0 && i + 2 < n.Count && !n[i].Is("FROM") && !n[i].Is("WHERE"); i++)
                             if ((i == set + 1 || n[i - 1].IsOp(",")) && n[i + 1].IsOp(".") && (n[i].IsName)) n.RemoveRange(i, 2);
+                        // UPDATE t SET … FROM t, u …: T-SQL's t in FROM is the target itself, where SQLite would join a second copy
+                        int from = n.FindIndex(x => x.Is("FROM")), t = 1, f = from + 1;
+                        if (from > set && f < n.Count && ObjectName(n, ref f).Equals(ObjectName(n, ref t), StringComparison.OrdinalIgnoreCase) && f < n.Count && n[f].IsOp(","))
+                            n.RemoveRange(from + 1, f - from);
                         Output(n);
                         UpdateConversions(n, set);
                         Plain(n, 0xC5);

@@ -3,7 +3,7 @@
 // from ConnectMsg.xml, server settings), signs in operator 001 (管理员) with his rights, then runs the job named
 // on the command line: a script of steps on the opened windows (clicks, typed amounts, message-box answers),
 // each message box printed as "MessageBox: <text>", screenshots taken with ImageMagick's import.
-//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets | menu
+//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets | menu | aging
 // Settings: FINANCE_TRY_SHOPTYPE (a Type_Shop name, e.g. 批发), FINANCE_TRY_TRACE (print each step).
 using System;
 using System.Collections.Generic;
@@ -73,6 +73,7 @@ namespace FinanceTry
             else if (job == "expense") Job_Expense();
             else if (job == "tickets") Job_Tickets();
             else if (job == "menu") Job_Menu();
+            else if (job == "aging") Job_Aging();
             else { Console.WriteLine("unknown job " + job); return 1; }
             return failures;
         }
@@ -559,6 +560,57 @@ namespace FinanceTry
             Step(() => Answer(DialogResult.OK));
             Step(() => { Top("FrmD_FinanceRecord").Close(); });
             Step(() => { Top("Frm_医保回款").Close(); mainForm.Close(); });
+            Step(() => { });
+            Application.Run(mainForm);
+        }
+
+        /// <summary>
+        /// 业务员账期管理 from the main menu: two salesmen with wholesale tickets (with their lines) of 10 and 45 days and of
+        /// 5 days; 查询 with no late-fee rate (refused), then each salesman over 60 days at 5‰; the rows and total line read.
+        /// </summary>
+        static void Job_Aging()
+        {
+            global_Set.ShopType = Type_Shop.批发;
+            o_Customer_P c = Customer("仁和大药房", 0m);
+            string[] salesmen = { "张伟", "李娜" };
+            foreach (string n in salesmen)
+                if (!biz_Employee.Add(new o_Employee { 门店ID = 1, 姓名 = n, 销售管理权 = 1 })) throw new Exception("adding a salesman: " + base_db.dbFunction.sErrMsg);
+            foreach (var t in new[] { (salesmen[0], 10, 300m), (salesmen[0], 45, 200m), (salesmen[1], 5, 120m) })
+            {
+                int id = 0, line = 0;
+                if (!biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 顾客名称 = c.顾客名称, 门店ID = 1, 批发or零售 = "批发", 出库方式 = "销售", 票号 = "XS-" + t.Item1 + t.Item2, 日期 = global_Set.Database_Date.Date.AddDays(-t.Item2), 销售总额 = t.Item3, 欠款金额 = t.Item3, 业务员 = t.Item1 }, ref id)
+                    || !biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = id, 数量 = 10m, 实际售价 = t.Item3 / 10, 实收金额 = t.Item3 }, ref line))
+                    throw new Exception("adding a sales ticket: " + base_db.dbFunction.sErrMsg);
+                Say("entered ticket XS-" + t.Item1 + t.Item2 + " of " + t.Item2 + " days, " + t.Item3.ToString("0.00") + ", salesman " + t.Item1);
+            }
+            mainForm = new MainExe.MainSpace.MainForm("");
+            mainForm.allIni();
+            mainForm.allLoad();
+            Menu("业务员账期管理");
+            Step(() =>
+            {
+                Form f = Top("Frm_业务员账期管理");
+                ComboBox cb = Find<ComboBox>(f, "cb_业务员");
+                Say("salesmen offered: " + string.Join(", ", cb.Items.Cast<object>().Select(cb.GetItemText)));
+                cb.Text = salesmen[0];
+                Find<TextBox>(f, "txt_滞纳金比例").Text = "";
+                Click(f, "btn_查询");
+            });
+            Step(() => Answer(DialogResult.OK));
+            foreach (string n in salesmen)
+                Step(() =>
+                {
+                    Form f = Top("Frm_业务员账期管理");
+                    Find<ComboBox>(f, "cb_业务员").Text = n;
+                    Find<TextBox>(f, "txt_滞纳金比例").Text = "5";
+                    Find<Common.DateInterval>(f, "dtp_日期")._BeginDate = global_Set.Database_Date.AddDays(-60);
+                    Click(f, "btn_查询");
+                    DataTable dt = (DataTable)Find<DataGridView>(f, "dgv_销售票").DataSource;
+                    Say(n + ": " + Find<Control>(f, "lb_合计").Text);
+                    foreach (DataRow r in dt.Rows) Say("  " + string.Join(" | ", new[] { "门店名称", "业务员姓名", "销售正常天数", "销售30天", "销售累计应收金额", "销售累计滞纳金" }.Select(x => Convert.ToString(r[x]))));
+                    Shot("aging_" + n);
+                });
+            Step(() => { Top("Frm_业务员账期管理").Close(); mainForm.Close(); });
             Step(() => { });
             Application.Run(mainForm);
         }
