@@ -3036,10 +3036,12 @@ BEGIN
 END
 GO
 -- 总公司发展.dbo.经营库存_汇总表, the head office's stock summary per goods and shop, which 商品库存分布表
--- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since.
+-- (FrmQ_商品库存分布表, db_Goods.Select_商品库存分布表) reads: the stock in hand as 事前库存数, no moves since; with the
+-- goods' 输入码, which its code box filters by.
 CREATE VIEW 总公司发展.dbo.经营库存_汇总表 AS
 SELECT 商品ID, 门店ID, 数量 AS 事前库存数, 0 AS 采购入库数, 0 AS 报溢数, 0 AS 批发销售数, 0 AS 报损数, 0 AS 直调出库数,
-    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数
+    0 AS 分拆数, 0 AS 调整数, 0 AS 采购退货数, 0 AS 启用药监码销售数, 0 AS 挂起取处方数,
+    (SELECT g.输入码 FROM [Parameters].[Goods] g WHERE g.商品ID = NowLib.商品ID) AS 输入码
 FROM NowLib
 GO
 -- Its chart (db_NowLib.get_商品库存分布表): the goods' stock in each shop, 名称 the shop and 销售金额 the quantity.
@@ -3147,8 +3149,9 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_业务员提成_差价提成_提成明细',
 N'SELECT * FROM v_业务员提成 [cond] ORDER BY 日期, 销售帐ID')
 GO
--- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by.
-CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称 FROM [Parameters].[Goods]
+-- The goods and the customers that 历史价查询 (FrmQ_历史价查询, db_HistoryPrice) names the prices' rows by; its 品名 and
+-- 输入码 boxes filter the goods by 品名 and 非药编码 (the goods' input code).
+CREATE VIEW 商品信息 AS SELECT 商品ID, 品名 AS 商品名称, 品名, 输入码 AS 非药编码 FROM [Parameters].[Goods]
 GO
 CREATE VIEW 客户供应商信息 AS SELECT 顾客ID AS 客户ID, 顾客名称 AS 名称, 客户档案编号 AS 自编码 FROM Customer
 GO
@@ -3692,7 +3695,8 @@ LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
 LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 -- 流转超期商品 (db_GoodsFlow.SelectGoods_滞销情况): each goods' turnover period (Parameters.o_GoodsFlow, which FrmD_流转周期
--- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots; the sales as t_Sale (the tickets) and t_SaleGoods
+-- writes to GoodsFlow), read as t_GoodsFlow with the goods' stock lots (到期天数 and 供应商名称 as the tab's condition names them,
+-- the days in stock and the supplier, as View_现有_GSP does); the sales as t_Sale (the tickets) and t_SaleGoods
 -- (their lines); the goods' prices (view_BaseGoods: 拆零价 a split piece's price); the slow-seller classes
 -- (t_MedicineDistinguish, t_Distinguish), which nothing in the program fills.
 CREATE TABLE GoodsFlow (
@@ -3703,7 +3707,8 @@ CREATE TABLE GoodsFlow (
 GO
 CREATE VIEW t_GoodsFlow AS
 SELECT f.商品流转ID, f.商品ID, f.流转周期, n.库存ID, n.门店ID, n.仓库ID, DATEDIFF(day, n.入库日期, GETDATE()) AS 滞销天数,
-    n.入库日期 AS 商品生成时间, s.名称 AS 供应商, d.名称 AS 门店, g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
+    DATEDIFF(day, n.入库日期, GETDATE()) AS 到期天数, n.入库日期 AS 商品生成时间, s.名称 AS 供应商, s.名称 AS 供应商名称, d.名称 AS 门店,
+    g.自编码字段 AS 编码, g.输入码, g.品名, g.通用名, g.产地, g.生产厂家,
     g.规格, g.单位, g.包装, g.条码, g.批准文号, g.剂型, g.商品备注 AS 备注, n.批号, n.有效期, n.数量, n.显示进价, n.实际进价 AS 进价,
     n.数量 * n.显示进价 AS 进价金额, g.零售价, n.数量 * g.零售价 AS 零售金额, n.采购税点, n.采购带票, w.仓库名称 AS 仓库, n.货位 AS 仓库货位
 FROM GoodsFlow f
@@ -4215,3 +4220,21 @@ SELECT z.选单退货原销售帐ID AS 明细ID, z.销售票ID AS 退货ID, -z.�
 FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID WHERE p.出库方式 = N'销售退货'
 GO
 -- ===== end of aging (issue 24) =====
+
+-- ===== filters (issue 20) =====
+-- The goods and transfer lines that the transfer queries' code boxes look up: 外部调入查询 (FrmQ_外部调入查询) by the
+-- goods' input code, name and generic name (view_商品档案, mark_商品ID set when a lot of the goods is marked in MarkLib),
+-- 外部调出查询 (FrmQ_外部调出查询) by the goods' own code (商品目录) or the transfer's 流通码 (调账表: each transfer line as
+-- 调账ID, 标记 1 when its lot is marked).
+CREATE VIEW view_商品档案 AS
+SELECT g.商品ID, g.输入码, g.品名 AS 商品名, g.通用名,
+    (SELECT MAX(n.商品ID) FROM MarkLib m JOIN NowLib n ON n.库存ID = m.库存ID WHERE n.商品ID = g.商品ID) AS mark_商品ID
+FROM [Parameters].[Goods] g
+GO
+CREATE VIEW 商品目录 AS SELECT 商品ID, 自编码字段 AS 自编码 FROM [Parameters].[Goods]
+GO
+CREATE VIEW 调账表 AS
+SELECT z.调库帐ID AS 调账ID, p.流通码, CASE WHEN m.库存ID IS NULL THEN 0 ELSE 1 END AS 标记
+FROM Zhang_To z JOIN Piao_To p ON p.调库票ID = z.调库票ID LEFT JOIN MarkLib m ON m.库存ID = z.库存ID
+GO
+-- ===== end of filters =====

@@ -214,6 +214,14 @@ namespace Pharmacy.Tests
                 Find<Control>(frm, "txt_品名").Text = "维生素C片" + _tag;
                 Call(frm, "RefreshDgv");
                 Assert.Equal(new[] { "维生素C片" + _tag }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["品名"].Value)).ToArray());
+
+                // A date condition of its query box (日期 >= today) reaches the server as a date
+                Common.MagicCond date = new Common.MagicCond { columnMsg = new Common.columnMsg { db_name = "日期", other_name = "", data_Type = typeof(DateTime), format = "yyyy-MM-dd" } };
+                date.cb_符号.Text = ">=";
+                date.txt_条件值.Text = DateTime.Today.ToString("yyyy-MM-dd");
+                Find<Common.MagicQuery>(frm, "Query_销售明细").Panel_Conds.Controls.Add(date);
+                Call(frm, "RefreshDgv");
+                Assert.Equal(new[] { "维生素C片" + _tag }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["品名"].Value)).ToArray());
             });
         }
 
@@ -377,6 +385,9 @@ namespace Pharmacy.Tests
             store.仓库名称 = "二号库" + _tag;
             int lib2 = 0;
             Assert.True(new db_Lib().Insert(store, ref lib2), db.sErrMsg);
+            o_Goods coded = biz_Goods.Query_oByID(b.ToString());
+            coded.自编码字段 = "ZB" + _tag;
+            Assert.True(biz_Goods.Modify(coded, "自编码字段"), db.sErrMsg);
             Transfer("内部调拨", 1, lib2, a, 3m);
             Transfer("门店调库", shop2, lib2, b, 4m);
             o_Piao_To_Please q = new o_Piao_To_Please();
@@ -411,6 +422,10 @@ namespace Pharmacy.Tests
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.DoesNotContain("DK内部调拨" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
+                // Its code box looks the goods up by input code, name or generic name
+                Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
+                Call(incoming, "RefreshData_AllMingXi");
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
             });
             Assert.Contains("门店信息有误！", _messages);
             FrmQ_外部调出查询 outgoing = new FrmQ_外部调出查询();
@@ -421,6 +436,10 @@ namespace Pharmacy.Tests
                 Call(outgoing, "RefreshData_AllMingXi");
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(outgoing, "dgv_票"), "调库票号"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(outgoing, "dgv_全部明细"), "品名"));
+                // Its code box looks the goods up by their own code
+                Find<TextBox>(outgoing, "txt_拼音码_明细").Text = "ZB" + _tag;
+                Call(outgoing, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + _tag }, Column(Find<DataGridView>(outgoing, "dgv_全部明细"), "品名"));
             });
             FrmQ_外部调出_请货商品汇总 requests = new FrmQ_外部调出_请货商品汇总();
             Open(requests, () =>
@@ -457,6 +476,9 @@ namespace Pharmacy.Tests
             {
                 DataGridView grid = Find<DataGridView>(spread, "dgv_Main");
                 Assert.Equal(60m, Convert.ToDecimal(Column(grid, "库存")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+                Find<TextBox>(spread, "txt_输入码").Text = "PY5" + _tag;
+                Call(spread, "Refresh_dgv");
+                Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
             });
             FrmQ_库存不足预警 warning = new FrmQ_库存不足预警();
             Open(warning, () =>
@@ -526,6 +548,19 @@ namespace Pharmacy.Tests
                 DataGridView grid = Find<DataGridView>(prices, "dgv_Main");
                 Assert.Equal(3.5m, Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
                 Assert.Equal("维生素C片" + _tag, Find<DataGridView>(prices, "dgv_Main").Rows[Array.IndexOf(Column(grid, "商品ID"), b.ToString())].Cells["品名"].Value);
+                // Its 输入码 and 品名 boxes filter the goods by their code and name
+                Find<TextBox>(prices, "txt_输入码").Text = "PY5" + _tag;
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
+                Find<TextBox>(prices, "txt_输入码").Text = "";
+                Find<TextBox>(prices, "txt_品名").Text = "阿莫西林胶囊" + _tag;
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { a.ToString() }, Column(grid, "商品ID"));
+                // A second sale of B to the customer updates B's price row alone (its key is goods, customer and kind)
+                Sale(cid, (b, 2m, 4m));
+                Find<TextBox>(prices, "txt_品名").Text = "";
+                Call(prices, "RefreshData");
+                Assert.Equal(new[] { 12m, 4m }, new[] { a, b }.Select(g => Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), g.ToString())])));
             });
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>
