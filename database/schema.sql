@@ -4293,3 +4293,11 @@ BEGIN
 END
 GO
 -- ===== end of summary =====
+
+-- ===== sweep3 (issue 24) =====
+-- 供应商付款's 作废 asks the operator for the right 付款作废 (HaveRight("付款作废", "点击作废按钮")), held by the first operator.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2402, N'付款作废', N'点击作废按钮', 0, N'可以作废付款记录')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2402, N'1')
+GO
+-- ===== end of sweep3 =====

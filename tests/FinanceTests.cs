@@ -506,6 +506,7 @@ namespace Pharmacy.Tests
                 list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["顾客名称"];
                 Find<CheckBox>(frm, "chk_往来记录").Checked = true;
                 DataGridView dgv = Find<DataGridView>(frm, "dgv_往来");
+                Assert.True(dgv.Visible);
                 if (dgv.DataSource != null) rows = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["销售金额_借"].Value).ToString("0")).ToArray();
                 frm.Close();
                 main.Close();
@@ -633,23 +634,60 @@ namespace Pharmacy.Tests
             Assert.Contains("优惠额：10.00", Find<TextBox>(frm, "txt_往来记录").Text);
         }
 
-        /// <summary>批发顾客管理 lists the wholesale customers entered through the program (顾客类型 8: no unit type set).</summary>
+        /// <summary>
+        /// 批发顾客管理 lists the wholesale customers entered through the program (顾客类型 8: no unit type set); 修改 on the
+        /// table's row saves the customer's credit limit and alert days.
+        /// </summary>
         [Fact]
-        public void Wholesale_customers_entered_are_listed()
+        public void Wholesale_customers_entered_are_listed_and_their_credit_limit_saved()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             NewCustomer("百姓药店", 0m);
-            NewCustomer("同济堂", 120m);
+            o_Customer_P c = NewCustomer("同济堂", 120m);
             Finance.Frm_批发顾客管理 frm = new Finance.Frm_批发顾客管理();
             string[] listed = null;
-            new Script().Step(() =>
+            Script script = new Script();
+            script.Step(() =>
             {
                 Find<TextBox>(frm, "txt_顾客名称").Text = _tag;
+                Click(frm, "btn_表格");
                 Click(frm, "btn_查询");
-                listed = Find<DataGridView>(frm, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["顾客名称"].Value).ToArray();
+                DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["顾客名称"].Value).ToArray();
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["顾客名称"].Value == c.顾客名称).Cells["顾客名称"];
+                Click(frm, "btn_修改");
+            }).Step(() =>
+            {
+                Finance.FrmD_批发顾客修改 d = Application.OpenForms.OfType<Finance.FrmD_批发顾客修改>().Single();
+                Find<TextBox>(d, "txt_信用额度").Text = "5000";
+                Find<TextBox>(d, "txt_付款预警天数").Text = "30";
+                Click(d, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(new[] { "同济堂" + _tag, "百姓药店" + _tag }, listed.OrderBy(n => n.Length).ToArray());
+            Assert.Equal("修改保存成功！", script.Messages[0]);
+            o_Customer_P saved = biz_Customer_P.Query_oByID(c.顾客ID.ToString());
+            Assert.Equal(5000m, saved.信用额度);
+            Assert.Equal(30, saved.付款预警天数);
+        }
+
+        /// <summary>开票查询 (供应商) lists the suppliers' invoices (进项发票) of the period with their supplier, not the customers'.</summary>
+        [Fact]
+        public void Supplier_invoices_of_the_period_are_listed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 0m);
+            foreach (var f in new[] { ("进项发票", 300m), ("销项发票", 200m) })
+                Assert.True(biz_FaPiaoRecord.Add(new o_FaPiaoRecord { 开据日期 = global_Set.Database_Date.Date, 发票类型 = f.Item1, 单位ID = s.供应商ID, 单据号 = "FP" + _tag, 票面金额 = f.Item2 }), base_db.dbFunction.sErrMsg);
+            Finance.FrmQ_开票查询 frm = new Finance.FrmQ_开票查询 { FunctionName = "供应商" };
+            string[] found = null;
+            new Script().Step(() =>
+            {
+                found = Find<DataGridView>(frm, "dgv_供应商发票").Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["单据号_供应商"].Value) == "FP" + _tag)
+                    .Select(r => r.Cells["名称_供应商"].Value + " " + Convert.ToDecimal(r.Cells["票面金额_供应商"].Value).ToString("0")).ToArray();
                 frm.Close();
             }).Run(frm);
-            Assert.Equal(new[] { "同济堂" + _tag, "百姓药店" + _tag }, listed.OrderBy(n => n.Length).ToArray());
+            Assert.Equal(new[] { s.名称 + " 300" }, found);
         }
 
         /// <summary>

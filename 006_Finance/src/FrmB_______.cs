@@ -33,7 +33,7 @@ namespace Finance
             // unguarded, so text they reject throws here.
             _oCustomer.信用额度 = txt_信用额度.Text == "" ? 0 : decimal.Parse( txt_信用额度.Text );
             _oCustomer.付款预警天数 = txt_付款预警天数.Text == "" ? 0 : int.Parse(txt_付款预警天数.Text);         
-            if (!biz_Customer_P.Modify(_oCustomer,"Frm往来顾客管理_Modify"))
+            if (!biz_Customer_P.Modify(_oCustomer, "信用额度,付款预警天数"))
             {
                 MessageBox.Show("修改保存失败！");
                 return ;

@@ -73,7 +73,7 @@ namespace Finance
             {
                 if (dgv_Main.RowCount < 1 || dgv_Main.SelectedRows.Count < 1)
                     return;
-                _ID = dgv_Main.SelectedRows[0].Cells[_strObjectName + "ID"].Value.ToString();
+                _ID = dgv_Main.SelectedRows[0].Cells["ID"].Value.ToString();
                 _oCustomer = biz_Customer_P.Query_oByID(_ID);
             }
             if (tabControl1.SelectedTab == tabItem_图形)

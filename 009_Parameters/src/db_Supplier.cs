@@ -232,7 +232,9 @@ namespace Parameters
         /// </summary>
         public DataSet Query_供应商开票查询(string cond)
         {
-            string strSql = "select a.*,b.名称 as 供应商名称 from Piao_In a inner join Supplier b on a.供应商ID=b.供应商ID where " + cond + " order by a.日期,a.入库票ID";
+            // The suppliers' invoices (进项发票, FrmD_开票_对供应商), by the names the window's conditions read (日期, 票号)
+            string strSql = "select * from (select a.*, a.开据日期 as 日期, a.单据号 as 票号, b.名称, b.联系人, b.联系电话, b.地址 from FaPiaoRecord a"
+                + " inner join Supplier b on a.单位ID = b.供应商ID where a.发票类型 = N'进项发票') t where " + cond + " order by 日期, 记录ID";
             return dbParam.GetDataSet(strSql);
         }
     }

@@ -365,6 +365,9 @@ namespace DevComponents.DotNetBar
         {
             base.OnCreateControl();
             UpdateStripHeight();
+            // A control with tabs always shows one: the first visible, when none was selected (an index set past the tabs)
+            if (_strip.SelectedTab == null)
+                _strip.SelectStep(1);
             PerformLayout();
         }
 

@@ -3,7 +3,9 @@
 // from ConnectMsg.xml, server settings), signs in operator 001 (管理员) with his rights, then runs the job named
 // on the command line: a script of steps on the opened windows (clicks, typed amounts, message-box answers),
 // each message box printed as "MessageBox: <text>", screenshots taken with ImageMagick's import.
-//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets | menu | aging
+//   FinanceTry.exe <job> [screenshot folder]      jobs: open:<window class> | supplier | customer | expense | tickets | menu | aging | seed | main
+//   (seed enters the rows the 财务 windows work on, through the program's own classes; main runs the main window, to
+//   drive by hand)
 // Settings: FINANCE_TRY_SHOPTYPE (a Type_Shop name, e.g. 批发), FINANCE_TRY_TRACE (print each step).
 using System;
 using System.Collections.Generic;
@@ -74,6 +76,8 @@ namespace FinanceTry
             else if (job == "tickets") Job_Tickets();
             else if (job == "menu") Job_Menu();
             else if (job == "aging") Job_Aging();
+            else if (job == "seed") Job_Seed();
+            else if (job == "main") { mainForm = new MainExe.MainSpace.MainForm(""); mainForm.allIni(); mainForm.allLoad(); Application.Run(mainForm); }
             else { Console.WriteLine("unknown job " + job); return 1; }
             return failures;
         }
@@ -398,6 +402,75 @@ namespace FinanceTry
                 frm.Close();
             });
             Run(frm);
+        }
+        #endregion
+
+        #region 录入
+        /// <summary>
+        /// The rows the 财务 windows work on, through the program's own classes: two goods; two suppliers, each with two
+        /// purchase tickets audited on credit (biz_Piao_In_Edit.Auditing_采购入库); two wholesale customers, each with two
+        /// sales audited on credit by two salesmen (Biz_Transact_Stock.Auditing_销售_出库票); two members; a bank account;
+        /// a sales and a purchase price-adjustment ticket.
+        /// </summary>
+        static void Job_Seed()
+        {
+            Type_Shop shop = global_Set.ShopType;
+            global_Set.ShopType = Type_Shop.批发;
+            int[] goods = new int[2];
+            string[] names = { "阿莫西林胶囊", "板蓝根颗粒" };
+            for (int i = 0; i < 2; i++)
+                if (!biz_Goods.Add(new o_Goods { 品名 = names[i], 输入码 = i == 0 ? "AMXL" : "BLGKL", 规格 = "0.25g*24粒", 单位 = "盒", 包装 = 24, 零售价 = 20m + 10 * i, 生产厂家 = "哈药" }, ref goods[i]))
+                    throw new Exception("adding goods: " + base_db.dbFunction.sErrMsg);
+            foreach (string n in new[] { "张伟", "李娜" })
+                if (!biz_Employee.Add(new o_Employee { 门店ID = 1, 姓名 = n, 销售管理权 = 1 })) throw new Exception("adding a salesman: " + base_db.dbFunction.sErrMsg);
+            int no = 0;
+            foreach (string n in new[] { "华北医药", "康泰药业" })
+            {
+                o_Supplier s = Supplier(n, 0m);
+                foreach (decimal m in new[] { 300m, 200m })
+                {
+                    o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = s.供应商ID, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG-" + (++no), 采购员 = "赵采购", 是否带票 = 1, 品种数 = 1, 入库总额 = m, 欠款额 = m };
+                    int pid = 0, lid = 0;
+                    if (!biz_Piao_In_Edit.Add(p, ref pid)) throw new Exception("adding a purchase: " + base_db.dbFunction.sErrMsg);
+                    p.入库票ID = pid;
+                    if (!biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = goods[no % 2], 仓库ID = 1, 数量 = 100m, 实际进价 = m / 100, 显示进价 = m / 100, 批号 = "B" + no, 有效期 = DateTime.Today.AddYears(2) }, ref lid))
+                        throw new Exception("adding a purchase line: " + base_db.dbFunction.sErrMsg);
+                    base_db.dbFunction.BeginTransaction();
+                    try { int id; biz_Piao_In_Edit.Auditing_采购入库(p, out id); base_db.dbFunction.Commit(); }
+                    catch (Exception ex) { base_db.dbFunction.RollBack(ex); throw; }
+                    Say("audited purchase " + p.票号 + " from " + n + ": " + m.ToString("0.00") + " owed");
+                }
+            }
+            string[] salesmen = { "张伟", "李娜" };
+            no = 0;
+            foreach (string n in new[] { "仁和大药房", "百姓药店" })
+            {
+                o_Customer_P c = Customer(n, 0m);
+                foreach (decimal m in new[] { 150m, 90m })
+                {
+                    o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = c.顾客ID, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "XS-" + (++no), 品种数 = 1, 销售总额 = m, 欠款金额 = m, 是否带票 = "已开", 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = salesmen[no % 2] };
+                    int sid = 0;
+                    if (!biz_Piao_Out_Edit.Add(sale, ref sid)) throw new Exception("adding a sale: " + base_db.dbFunction.sErrMsg);
+                    sale.销售票ID = sid;
+                    o_NowLib stock = biz_NowLib.Query_oByCond(" where 商品ID=" + goods[no % 2]);
+                    if (!biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = sid, 商品ID = stock.商品ID, 库存ID = stock.库存ID, 仓库ID = stock.仓库ID, 批号 = stock.批号, 数量 = 10m, 实际售价 = m / 10, 实收金额 = m }))
+                        throw new Exception("adding a sales line: " + base_db.dbFunction.sErrMsg);
+                    int id;
+                    string err = Biz_Transact_Stock.Auditing_销售_出库票(sale, 0, out id, null, null);
+                    if (err != "") throw new Exception("auditing a sale: " + err);
+                    Say("audited wholesale sale " + sale.票号 + " to " + n + " by " + sale.业务员 + ": " + m.ToString("0.00") + " owed");
+                }
+                if (!biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 顾客ID = c.顾客ID, 批发或零售 = "批发", 原业务员 = "张伟", 退补价品种数 = 1, 总退补金额 = 15m, 结余退补金额 = 15m, 申请人 = "管理员", 审核人 = "管理员" }))
+                    throw new Exception("adding a sales price adjustment: " + base_db.dbFunction.sErrMsg);
+            }
+            o_Supplier first = biz_Supplier.Query_oByCond("名称='华北医药'");
+            if (!new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 供应商ID = first.供应商ID, 原采购员 = "赵采购", 退补价品种数 = 1, 总退补金额 = 12m, 结余退补金额 = 12m, 申请人 = "管理员", 审核人 = "管理员" }))
+                throw new Exception("adding a purchase price adjustment: " + base_db.dbFunction.sErrMsg);
+            foreach (string n in new[] { "王芳", "刘强" })
+                if (!biz_Customer_L.Add(new o_Customer_L { 顾客名称 = n, 条码 = "HY-" + n.GetHashCode().ToString("X"), 会员等级 = 1, 是否使用 = 1 })) throw new Exception("adding a member: " + base_db.dbFunction.sErrMsg);
+            if (!biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = "工商银行" })) throw new Exception("adding an account: " + base_db.dbFunction.sErrMsg);
+            Say("entered members 王芳, 刘强, salesmen 张伟, 李娜, account 工商银行, price adjustments");
+            global_Set.ShopType = shop;
         }
         #endregion
 
