@@ -585,6 +585,8 @@ namespace Pharmacy.Tests
             {
                 DataGridView grid = Find<DataGridView>(source, "dgv_提成明细");
                 Assert.Equal(2m, Convert.ToDecimal(Column(grid, "单品提成金额")[Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag)]));
+                // its export/print button, disabled by the designer, is enabled once the lines are bound
+                Assert.True(Find<Frame.MyControls.dgvToolButton>(source, "dgvToolButton2").Enabled);
             });
         }
 

@@ -20,8 +20,18 @@ namespace Frame.MyControls
         private ToolStripMenuItem mi_打印;
 
         #region 自定义属性
+        /// <summary>The windows' designers leave the button disabled until its grid is filled: binding the grid enables it.</summary>
         [Category("自定义属性"), Description("要导出或打印的表格")]
-        public DataGridView dgv_Using { get; set; }
+        public DataGridView dgv_Using
+        {
+            get { return _dgv; }
+            set
+            {
+                _dgv = value;
+                if (value != null) value.DataSourceChanged += delegate { if (value == _dgv) Enabled = value.DataSource != null; };
+            }
+        }
+        private DataGridView _dgv;
 
         [Category("自定义属性"), Description("不导出、不打印的列：列名或标题，以逗号或竖线分隔")]
         public string NoShowColumns { get; set; }
