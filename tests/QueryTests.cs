@@ -562,11 +562,21 @@ namespace Pharmacy.Tests
                 Call(prices, "RefreshData");
                 Assert.Equal(new[] { 12m, 4m }, new[] { a, b }.Select(g => Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), g.ToString())])));
             });
+            // A's discount category (a 折扣分类 dictionary item with its rates), as the goods window saves it
+            int category = 0;
+            Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = "折扣分类", 名称 = "处方药" + _tag, 提成比例 = 0.02m }, ref category), db.sErrMsg);
+            o_Goods ga = biz_Goods.Query_oByID(a.ToString());
+            ga.折扣分类ID = category;
+            Assert.True(biz_Goods.Modify(ga, "折扣分类ID"), db.sErrMsg);
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>
             {
                 DataGridView grid = Find<DataGridView>(commission, "dgv_Main");
                 Assert.True(Convert.ToDecimal(Column(grid, "单品提成金额")[Array.IndexOf(Column(grid, "业务员"), "管理员")]) >= 2m);
+                // the 折扣分类 tab: the salesman's sales of the category and their commission at its rate
+                DataGridView byCategory = Find<DataGridView>(commission, "dgv_折扣分类报表");
+                int row = Array.IndexOf(Column(byCategory, "营销分类"), "处方药" + _tag);
+                Assert.Equal(new[] { 48m, 0.96m }, new[] { "销售额", "提成金额" }.Select(c => Convert.ToDecimal(Column(byCategory, c)[row])));
             });
             FrmQ_拆零药品销售查询 splitSales = new FrmQ_拆零药品销售查询();
             Open(splitSales, () =>
