@@ -421,6 +421,9 @@ namespace Pharmacy.Tests
                 Call(incoming, "RefreshData_AllMingXi");
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.DoesNotContain("DK内部调拨" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
+                // 显示票明细 lists the chosen ticket's lines by name
+                Find<CheckBox>(incoming, "chk_显示票明细").Checked = true;
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_明细"), "商品名"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
                 // Its code box looks the goods up by input code, name or generic name
                 Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
@@ -476,6 +479,9 @@ namespace Pharmacy.Tests
             {
                 DataGridView grid = Find<DataGridView>(spread, "dgv_Main");
                 Assert.Equal(60m, Convert.ToDecimal(Column(grid, "库存")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+                // The chart below gives the chosen goods' stock in each shop, 总店 first
+                grid.CurrentCell = grid.Rows[Array.IndexOf(Column(grid, "商品ID"), b.ToString())].Cells["库存"];
+                Assert.Equal(60, Find<grproLib.GridppReport>(spread, "gReport").ControlByName("GRChart1").AsChart.get_Value(0, 0));
                 Find<TextBox>(spread, "txt_输入码").Text = "PY5" + _tag;
                 Call(spread, "Refresh_dgv");
                 Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
@@ -648,7 +654,12 @@ namespace Pharmacy.Tests
             Open(insurance, () =>
             {
                 Call(insurance, "RefreshData_挂起回退票");
-                Assert.Contains("BJ" + _tag, Column(Find<DataGridView>(insurance, "dgv_挂起销售票"), "票号"));
+                DataGridView holds = Find<DataGridView>(insurance, "dgv_挂起销售票");
+                Assert.Contains("BJ" + _tag, Column(holds, "票号"));
+                // 执行挂起/回退 finds the chosen row's held sale and asks before sending it again
+                holds.CurrentCell = holds.Rows[Array.IndexOf(Column(holds, "票号"), "BJ" + _tag)].Cells["票号_销售票挂起"];
+                Handler(insurance, "btn_执行挂起回退_Click");
+                Assert.Contains(_messages, m => m.StartsWith("警告：没有向北京医保中心做交易的票"));
             });
         }
 

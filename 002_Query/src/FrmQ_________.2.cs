@@ -21,7 +21,7 @@ namespace Query
         {
             if (dgv_挂起销售票.CurrentRow == null)
                 return;
-            int _票ID = DataType.int_from_obj(dgv_挂起销售票.CurrentRow.Cells["销售票ID"].Value);
+            int _票ID = DataType.int_from_obj(((DataRowView)dgv_挂起销售票.CurrentRow.DataBoundItem)["销售票ID_草稿"]);
             if (_票ID < 1)
             {
                 return;
