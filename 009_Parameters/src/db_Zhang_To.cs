@@ -214,7 +214,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_调库票ID)
         {
-            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地 from Zhang_To a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+            string strSql = "select a.*,b.品名,b.品名 as 商品名,b.通用名,b.规格,b.单位,b.产地,b.生产厂家 from Zhang_To a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
                 + " where a.调库票ID=@调库票ID order by a.序号,a.调库帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", str_调库票ID));
         }
