@@ -354,6 +354,7 @@ namespace Query
             this.dgv_Main.ShowCellToolTips = false;
             this.dgv_Main.Size = new System.Drawing.Size(909, 268);
             this.dgv_Main.TabIndex = 6;
+            this.dgv_Main.SelectionChanged += new System.EventHandler(this.dgv_Main_SelectionChanged);
             // 
             // 商品ID
             // 
