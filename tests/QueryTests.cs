@@ -567,6 +567,17 @@ namespace Pharmacy.Tests
                 Find<TextBox>(prices, "txt_品名").Text = "";
                 Call(prices, "RefreshData");
                 Assert.Equal(new[] { 12m, 4m }, new[] { a, b }.Select(g => Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), g.ToString())])));
+                // Its 顾客 button takes the wholesale customer chosen in the picker as a filter
+                using (WhenOpen<Common.FrmD_ChooseCustomer>(d =>
+                {
+                    Call(d, "RefreshData");
+                    DataGridView found = Find<DataGridView>(d, "dgv_Main");
+                    found.CurrentCell = found.Rows[Array.IndexOf(Column(found, "顾客名称"), "仁和大药房" + _tag)].Cells["顾客名称"];
+                    Find<Button>(d, "btn_Ok").PerformClick();
+                }))
+                    Handler(prices, "btn_顾客_Click");
+                Assert.Equal("仁和大药房" + _tag, Find<Control>(prices, "txt_顾客").Text);
+                Assert.Equal(2, grid.RowCount);
             });
             FrmQ_业务员按单品提成报表 commission = new FrmQ_业务员按单品提成报表();
             Open(commission, () =>

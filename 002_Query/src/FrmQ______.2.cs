@@ -43,8 +43,8 @@ namespace Query
             {
                 // Wholesale and retail each keep their own chosen customer, and only the one
                 // matching the current mode filters the list.
-                if (cb_批发or零售.SelectedItem.ToString() == "批发" && _oCustomer_l != null) strCondition += " and ph.顾客ID = '" + _oCustomer_l.顾客ID + "'";
-                if (cb_批发or零售.SelectedItem.ToString() == "零售" && _oCustomer_p != null) strCondition += " and ph.顾客ID = '" + _oCustomer_p.顾客ID + "'";
+                if (cb_批发or零售.SelectedItem.ToString() == "零售" && _oCustomer_l != null) strCondition += " and ph.顾客ID = '" + _oCustomer_l.顾客ID + "'";
+                if (cb_批发or零售.SelectedItem.ToString() == "批发" && _oCustomer_p != null) strCondition += " and ph.顾客ID = '" + _oCustomer_p.顾客ID + "'";
             }
 
             if (txt_品名.Text.Trim() != "")
@@ -93,14 +93,14 @@ namespace Query
             {
                 // A returned customer is applied only when its kind matches the mode that is
                 // current after the dialog closes.
-                if (_frm._oCustomer_L != null && cb_批发or零售.SelectedItem.ToString() == "批发")
+                if (_frm._oCustomer_L != null && cb_批发or零售.SelectedItem.ToString() == "零售")
                 {
                     _oCustomer_l = _frm._oCustomer_L;
                     txt_顾客.Text = _oCustomer_l.顾客名称;
                     RefreshData();
                 }
 
-                if (_frm._oCustomer_P != null && cb_批发or零售.SelectedItem.ToString() == "零售")
+                if (_frm._oCustomer_P != null && cb_批发or零售.SelectedItem.ToString() == "批发")
                 {
                     _oCustomer_p = _frm._oCustomer_P;
                     txt_顾客.Text = _oCustomer_p.顾客名称;
@@ -124,7 +124,7 @@ namespace Query
 
         private void cb_批发or零售_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cb_批发or零售.SelectedItem.ToString() == "零售")
+            if (cb_批发or零售.SelectedItem.ToString() == "批发")
             {
                 // Switching mode shows that mode's remembered customer but does not rerun the
                 // query.
