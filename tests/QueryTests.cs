@@ -421,6 +421,9 @@ namespace Pharmacy.Tests
                 Call(incoming, "RefreshData_AllMingXi");
                 Assert.Contains("DK门店调库" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
                 Assert.DoesNotContain("DK内部调拨" + _tag, Column(Find<DataGridView>(incoming, "dgv_票"), "票号"));
+                // 显示票明细 lists the chosen ticket's lines by name
+                Find<CheckBox>(incoming, "chk_显示票明细").Checked = true;
+                Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_明细"), "商品名"));
                 Assert.Contains("维生素C片" + _tag, Column(Find<DataGridView>(incoming, "dgv_全部明细"), "商品名"));
                 // Its code box looks the goods up by input code, name or generic name
                 Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
@@ -476,6 +479,9 @@ namespace Pharmacy.Tests
             {
                 DataGridView grid = Find<DataGridView>(spread, "dgv_Main");
                 Assert.Equal(60m, Convert.ToDecimal(Column(grid, "库存")[Array.IndexOf(Column(grid, "商品ID"), b.ToString())]));
+                // The chart below gives the chosen goods' stock in each shop, 总店 first
+                grid.CurrentCell = grid.Rows[Array.IndexOf(Column(grid, "商品ID"), b.ToString())].Cells["库存"];
+                Assert.Equal(60, Find<grproLib.GridppReport>(spread, "gReport").ControlByName("GRChart1").AsChart.get_Value(0, 0));
                 Find<TextBox>(spread, "txt_输入码").Text = "PY5" + _tag;
                 Call(spread, "Refresh_dgv");
                 Assert.Equal(new[] { b.ToString() }, Column(grid, "商品ID"));
@@ -561,6 +567,17 @@ namespace Pharmacy.Tests
                 Find<TextBox>(prices, "txt_品名").Text = "";
                 Call(prices, "RefreshData");
                 Assert.Equal(new[] { 12m, 4m }, new[] { a, b }.Select(g => Convert.ToDecimal(Column(grid, "购买价格")[Array.IndexOf(Column(grid, "商品ID"), g.ToString())])));
+                // Its 顾客 button takes the wholesale customer chosen in the picker as a filter
+                using (WhenOpen<Common.FrmD_ChooseCustomer>(d =>
+                {
+                    Call(d, "RefreshData");
+                    DataGridView found = Find<DataGridView>(d, "dgv_Main");
+                    found.CurrentCell = found.Rows[Array.IndexOf(Column(found, "顾客名称"), "仁和大药房" + _tag)].Cells["顾客名称"];
+                    Find<Button>(d, "btn_Ok").PerformClick();
+                }))
+                    Handler(prices, "btn_顾客_Click");
+                Assert.Equal("仁和大药房" + _tag, Find<Control>(prices, "txt_顾客").Text);
+                Assert.Equal(2, grid.RowCount);
             });
             // A's discount category (a 折扣分类 dictionary item with its rates), as the goods window saves it
             int category = 0;
@@ -660,7 +677,12 @@ namespace Pharmacy.Tests
             Open(insurance, () =>
             {
                 Call(insurance, "RefreshData_挂起回退票");
-                Assert.Contains("BJ" + _tag, Column(Find<DataGridView>(insurance, "dgv_挂起销售票"), "票号"));
+                DataGridView holds = Find<DataGridView>(insurance, "dgv_挂起销售票");
+                Assert.Contains("BJ" + _tag, Column(holds, "票号"));
+                // 执行挂起/回退 finds the chosen row's held sale and asks before sending it again
+                holds.CurrentCell = holds.Rows[Array.IndexOf(Column(holds, "票号"), "BJ" + _tag)].Cells["票号_销售票挂起"];
+                Handler(insurance, "btn_执行挂起回退_Click");
+                Assert.Contains(_messages, m => m.StartsWith("警告：没有向北京医保中心做交易的票"));
             });
         }
 
