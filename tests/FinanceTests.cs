@@ -125,7 +125,7 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// The pay dialog as the direct-pay buttons of the supplier and customer pay windows open it: OK with no
-        /// amount is refused; with an amount and the confirmation it returns the record, which Biz_Transact saves.
+        /// amount is refused; the account is chosen from the accounts set up; with an amount and the confirmation it returns the record, which Biz_Transact saves.
         /// </summary>
         string Pay(Finance.FrmD_Pay_应收应付 frm, string amount, Script script)
         {
@@ -137,6 +137,7 @@ namespace Pharmacy.Tests
             }).Answer(DialogResult.OK).Step(() =>
             {
                 Find<TextBox>(frm, "txt_实际收付金额").Text = amount;
+                Find<ComboBox>(frm, "cb_付款方式").Text = "银行汇款";
                 Click(frm, "btn_Ok");
             }).Answer(DialogResult.OK);
             Assert.Equal(DialogResult.OK, script.Run(frm));
@@ -151,7 +152,8 @@ namespace Pharmacy.Tests
             Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today };
             Assert.Equal("", Pay(frm, "500", new Script()));
             Assert.Equal(700m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
-            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 来源, 金额 from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
+            DataSet ds = base_db.dbFunction.GetDataSet("select 收款或付款, 来源, y.金额, z.名称 from tb_YingSF y join finance_ZiChan z on z.资产分类ID = y.资产分类ID where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID));
+            Assert.Equal("银行汇款", ds.Tables[0].Rows[0]["名称"]);
             Assert.Equal("付款", ds.Tables[0].Rows[0]["收款或付款"]);
             Assert.Equal("后台收付款_直接", ds.Tables[0].Rows[0]["来源"]);
             Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));

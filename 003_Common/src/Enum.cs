@@ -59,7 +59,7 @@ namespace Common
         模糊检索 = 21,
         AllText = 22,
         都不检查 = 23,
-        资产科目 = 24,
+        资产科目 = 24,//收付款的账户 (MyComboBox 列出)
         资产分类 = 25,
         资产 = 26,
         ZiChan = 26,
@@ -68,7 +68,7 @@ namespace Common
         业务员 = 29,
         商品名 = 30,
         String = 31,
-        BindingSource_表列划分 = 32,
+        BindingSource_表列划分 = 32,//同 资产科目 (供应商付款的付款方式)
         Max_None = 9999
     }
 
