@@ -4036,9 +4036,10 @@ GO
 -- saved in, as the statements compare it with the shop type (1 零售, 2 批发): the ticket dialogs write it so in 批发零售,
 -- the direct and advance dialogs (后台收付款_直接, 预收付款) write 1 for 批发 and 2 otherwise. 来往单位ID is the record's
 -- own key: the statements name a record's unit through tb_FirmName by it, suppliers, customers and members being
--- numbered apart.
+-- numbered apart. A supplier's audited purchase tickets (Piao_In) are his 往来 too (记录类型 采购, 来源 入库单, keyed
+-- by the ticket's ID negated, 记录ID the ticket's, which 供应商付款's 明细 opens as a purchase ticket).
 CREATE VIEW 往来记录 AS
-SELECT x.付款记录ID AS 来往记录ID, x.付款记录ID AS 来往单位ID, x.付款记录ID AS 记录ID, x.往来单位ID, x.往来类别, x.门店ID,
+SELECT x.付款记录ID AS 来往记录ID, x.付款记录ID AS 来往单位ID, ABS(x.付款记录ID) AS 记录ID, x.往来单位ID, x.往来类别, x.门店ID,
     CASE x.往来类别 WHEN N'供应商' THEN x.往来单位ID END AS 单位ID,
     CASE x.往来类别 WHEN N'顾客' THEN x.往来单位ID END AS 顾客ID,
     CASE WHEN x.往来类别 = N'供应商' THEN (SELECT s.名称 FROM Supplier s WHERE s.供应商ID = x.往来单位ID)
@@ -4054,16 +4055,21 @@ FROM (SELECT f.付款记录ID, f.单位ID AS 往来单位ID, f.门店ID AS 店ID
         CASE WHEN f.来源 IN (N'门店配送总部', N'采购配送运费') THEN N'配送'
             WHEN f.收款或付款 IN (N'付款', N'预付', N'直接付款') THEN N'供应商' ELSE N'顾客' END AS 往来类别,
         CASE WHEN f.来源 IN (N'后台收付款_直接', N'预收付款') THEN 3 - f.批发零售 ELSE f.批发零售 END AS 门店ID
-    FROM tb_YingSF f) x
+    FROM tb_YingSF f
+    UNION ALL
+    SELECT -入库票ID, 供应商ID, 门店ID, 日期, 入库总额, 0, NULL, NULL, NULL, 采购员, 备注, 0, 票号, N'入库单', NULL, N'采购', NULL,
+        N'供应商', NULL
+    FROM Piao_In WHERE 审核状态 = N'已审核') x
 LEFT JOIN finance_ZiChan z ON z.资产分类ID = x.资产分类ID
 GO
 -- tb_FirmName (t): each record's unit by its key, with the names the history windows' grids and conditions read
--- (the statements give them as t.*): 已作废 as those grids read it ('' or 是), amounts as 借 (purchases, sales: none
--- in a record) and 贷 (paid or received), 会计确认状态 1 for a payment to confirm (应付款确认).
+-- (the statements give them as t.*): 已作废 as those grids read it ('' or 是), amounts as 借 (a purchase ticket's; sales: none)
+-- and 贷 (paid or received), 会计确认状态 1 for a payment to confirm (应付款确认).
 CREATE VIEW tb_FirmName AS
 SELECT 来往单位ID AS ParentID, CAST(NULL AS nvarchar(10)) AS 单位简码, 名称 AS 单位名称, 记录ID, 单位ID, 顾客ID, 往来单位ID,
     名称, 名称 AS 单位, 名称 AS 字典名称, 日期 AS 采购日期, 日期 AS 往来日期, 付款方式, 票号, 来源, 记录类型,
-    CAST(0 AS decimal(18,4)) AS 采购金额_借, 金额 AS 付款金额_贷, CAST(0 AS decimal(18,4)) AS 销售金额, 金额 AS 付款金额,
+    CASE WHEN 记录类型 = N'采购' THEN 金额 ELSE 0 END AS 采购金额_借, CASE WHEN 记录类型 = N'采购' THEN 0 ELSE 金额 END AS 付款金额_贷,
+    CAST(0 AS decimal(18,4)) AS 销售金额, 金额 AS 付款金额,
     金额 AS 实际付款金额, CAST(NULL AS decimal(18,4)) AS 欠款额, CAST(NULL AS decimal(18,4)) AS 欠款, 操作员,
     CASE WHEN 往来类别 = N'供应商' THEN 1 ELSE 0 END AS 会计确认状态, 付款确认,
     CASE WHEN 已作废 = 1 THEN N'是' ELSE N'' END AS 已作废

@@ -170,7 +170,8 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed (number, amount owed);
+        /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed (number, amount owed)
+        /// and, on its 退补价 tab, his price-adjustment tickets still open;
         /// 对所有票付款 with none ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
         /// </summary>
         [Fact]
@@ -185,14 +186,18 @@ namespace Pharmacy.Tests
             for (int i = 0; i < 2; i++)
                 Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 欠款金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
 
+            foreach (decimal m in new[] { 15m, 0m })
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = DateTime.Today, 顾客ID = c.顾客ID, 批发或零售 = "批发", 总退补金额 = 15m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+
             Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
             DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
             int[] listed = null;
-            string[] shown = null;
+            string[] shown = null, adjustments = null;
             Script script = new Script();
             script.Step(() =>
             {
                 listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                adjustments = Find<DataGridView>(frm, "dgv_退补价").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["结余退补金额"].Value).ToString("0")).ToArray();
                 shown = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_付款");
             }).Answer(DialogResult.OK).Step(() =>
@@ -203,6 +208,7 @@ namespace Pharmacy.Tests
                 .Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
             script.Run(frm);
             Assert.Equal(ids, listed);
+            Assert.Equal(new[] { "15" }, adjustments);
             Assert.Equal(new[] { "XS" + _tag + "0 300", "XS" + _tag + "1 200" }, shown);
             Assert.Equal(new[] { "请先选择需要付款的票", "确定保存吗？", "操作成功！" }, script.Messages);
             Assert.All(ids, id => Assert.Equal(0m, biz_Piao_Out.Query_oByID(id.ToString()).欠款金额));
@@ -559,8 +565,9 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// 供应商付款's tickets (as its 付款 opens them) list the supplier's audited purchase tickets with what is owed;
-        /// 对所有票付款 with none ticked is refused (paying ticked ones reads them through db_Piao_In's hidden table name).
+        /// 供应商付款's tickets (as its 付款 opens them) list the supplier's audited purchase tickets with what is owed,
+        /// and its 退补价 tab his price-adjustment tickets still open; 对所有票付款 with none ticked is refused (paying
+        /// ticked ones reads them through db_Piao_In's hidden table name).
         /// </summary>
         [Fact]
         public void A_suppliers_audited_purchase_tickets_are_listed_to_pay()
@@ -569,16 +576,20 @@ namespace Pharmacy.Tests
             o_Supplier s = NewSupplier("华北医药", 500m);
             foreach (decimal m in new[] { 300m, 200m })
                 Assert.True(biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG" + _tag + m, 日期 = DateTime.Today, 入库总额 = m, 欠款额 = m, 审核状态 = PiaoState.已审核.ToString() }), base_db.dbFunction.sErrMsg);
+            foreach (decimal m in new[] { 12m, 8m, 0m })
+                Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = DateTime.Today, 供应商ID = s.供应商ID, 总退补金额 = 12m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
             Finance.Frm_SupplierPiaoPay frm = new Finance.Frm_SupplierPiaoPay { _oSupplier = s };
-            string[] listed = null;
+            string[] listed = null, adjustments = null;
             Script script = new Script();
             script.Step(() =>
             {
                 listed = Find<DataGridView>(frm, "dgv_PayFor").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
+                adjustments = Find<DataGridView>(frm, "dgv_退补价").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["结余退补金额"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_付款");
             }).Answer(DialogResult.OK).Step(() => frm.Close());
             script.Run(frm);
             Assert.Equal(new[] { "CG" + _tag + "300 300", "CG" + _tag + "200 200" }, listed);
+            Assert.Equal(new[] { "12", "8" }, adjustments);
             Assert.Equal("请选择需付款的票", script.Messages[0]);
         }
 
@@ -599,17 +610,23 @@ namespace Pharmacy.Tests
             return rows;
         }
 
-        /// <summary>供应商付款's 往来 page shows a supplier's direct payment, with its account, also opened as 应收款确认.</summary>
+        /// <summary>
+        /// 供应商付款's 往来 page shows a supplier's direct payment, with its account, and his audited purchase ticket as
+        /// 采购金额(借), also opened as 应收款确认.
+        /// </summary>
         [Fact]
         public void A_suppliers_payment_shows_in_his_history()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             o_Supplier s = NewSupplier("康泰药业", 800m);
             Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = s.应付额, _日期 = DateTime.Today }, "300", new Script()));
+            foreach (string state in new[] { PiaoState.已审核.ToString(), "" })
+                Assert.True(biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG" + _tag, 日期 = DateTime.Today, 入库总额 = 500m, 欠款额 = 500m, 审核状态 = state }), base_db.dbFunction.sErrMsg);
             Finance.Frm_SupplierPay frm = new Finance.Frm_SupplierPay();
-            Assert.Equal(new[] { s.名称 + " 付款 300" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+            Assert.Equal(new[] { s.名称 + " 付款 300", s.名称 + " 采购 0" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+            Assert.StartsWith("总共采购金额:500.00  总共付款金额:300.00  差额:200.00", Find<TextBox>(frm, "txt_往来").Text);
             Finance.Frm_SupplierPay confirm = new Finance.Frm_SupplierPay { FunctionName = "应收款确认" };
-            Assert.Equal(new[] { s.名称 + " 付款 300" }, History(confirm, "dgv_Main", s.名称, () => confirm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(confirm, null)));
+            Assert.Equal(new[] { s.名称 + " 付款 300", s.名称 + " 采购 0" }, History(confirm, "dgv_Main", s.名称, () => confirm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(confirm, null)));
         }
 
         /// <summary>

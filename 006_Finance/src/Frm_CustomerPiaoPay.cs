@@ -298,15 +298,16 @@ namespace Finance
             if (global_Set.ShopType == Type_Shop.零售) return;
 
             String strSQLWhere = "";
-            if (_oCustomer_P != null) strSQLWhere = "p.属于单位= '" + global_Set.ShopType + "' and r.销售类型 =  1";
+            if (_oCustomer_P != null) strSQLWhere = "批发或零售= '" + global_Set.ShopType + "' and 顾客ID = " + _oCustomer_P.顾客ID;
 
             if (panel_条件_退补价.Visible)
             {
-                strSQLWhere = string.Concat(strSQLWhere, " and r.日期 between '", dtp_日期_退补价._BeginDate.ToString("yyyy-MM-dd"), "' and '", dtp_日期_退补价._EndDate.ToString("yyyy-MM-dd"), "' ");
+                strSQLWhere = string.Concat(strSQLWhere, " and 日期 between '", dtp_日期_退补价._BeginDate.ToString("yyyy-MM-dd"), "' and '", dtp_日期_退补价._EndDate.ToString("yyyy-MM-dd"), "' ");
                 strSQLWhere = strSQLWhere + " and " + Query_退补价.getWhere();
             }
             bool isFilterComp = panel_条件_退补价.Visible ? chk_显示完全付款的票_退补价.Checked : false;
-            DataSet ds = new db_YingSF_rec().Select_应收_退补价申请(_oCustomer_P.顾客ID, isFilterComp, strSQLWhere);
+            // The tab lists the customer's 退补价 tickets (销售退补价票, the grid's names), not the sales lines to ask an adjustment for
+            DataSet ds = new db_BuJia_Piao_Out().SelectByCond(strSQLWhere + (isFilterComp ? "" : " and 结余退补金额 <> 0"));
             if (ds != null)
             {
                 dgv_退补价.DataSource = ds.Tables[0];

@@ -311,7 +311,8 @@ namespace Finance
                 strWhere_退补价 += " and " + Query_退补价.getWhere();
             }
             bool bo_IsPayAll = this.panel_条件_退补价.Visible ? chk_显示完全付款的票_退补价.Checked : false;
-            System.Data.DataSet ds = new db_YingSF_rec().SelectYingFu_对退补价申请ByCond(_oSupplier.供应商ID, bo_IsPayAll, strWhere_退补价);
+            // The tab lists the supplier's 退补价 tickets (BuJia_Piao_In, its condition's and grid's names), not the purchase lines to ask an adjustment for
+            System.Data.DataSet ds = new db_BuJia_Piao_In().SelectByCond("where " + strWhere_退补价 + (bo_IsPayAll ? "" : " and 结余退补金额 <> 0"));
             if (ds != null)
             {
                 this.dgv_退补价.DataSource = ds.Tables[0];
