@@ -413,6 +413,25 @@ namespace Pharmacy.Tests
             Assert.Equal("没有选中任何行。", script.Messages[0]);
         }
 
+        /// <summary>采购退补价查询 lists the purchase price-adjustment tickets of the period under their supplier.</summary>
+        [Fact]
+        public void Purchase_price_adjustment_query_lists_the_tickets_of_the_period()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 0m);
+            foreach (decimal m in new[] { 12m, 8m })
+                Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 供应商ID = s.供应商ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+            Finance.FrmQ_采购退补价查询 frm = new Finance.FrmQ_采购退补价查询();
+            string[] listed = null;
+            new Script().Step(() =>
+            {
+                listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["供应商ID_采购单"].Value == s.供应商ID)
+                    .Select(r => r.Cells["名称_采购单"].Value + " " + Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { s.名称 + " 12", s.名称 + " 8" }, listed);
+        }
+
         /// <summary>销售退补价查询 lists the price-adjustment tickets of the period with their amounts.</summary>
         [Fact]
         public void Sales_price_adjustment_query_lists_the_tickets_of_the_period()
@@ -567,7 +586,9 @@ namespace Pharmacy.Tests
         /// <summary>
         /// 供应商付款's tickets (as its 付款 opens them) list the supplier's audited purchase tickets with what is owed,
         /// and its 退补价 tab his price-adjustment tickets still open; 对所有票付款 with none ticked is refused (paying
-        /// ticked ones reads them through db_Piao_In's hidden table name).
+        /// ticked ones reads them through db_Piao_In's hidden table name); both 退补价 tickets ticked and paid
+        /// (对采购退补价单据付款 → 付款, the pay dialog lists them through Select_应付管理) lower his payable (the tickets'
+        /// own balances are read back through o_BuJia_Piao_In.Mapping's hidden names, so they stay).
         /// </summary>
         [Fact]
         public void A_suppliers_audited_purchase_tickets_are_listed_to_pay()
@@ -579,18 +600,30 @@ namespace Pharmacy.Tests
             foreach (decimal m in new[] { 12m, 8m, 0m })
                 Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = DateTime.Today, 供应商ID = s.供应商ID, 总退补金额 = 12m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
             Finance.Frm_SupplierPiaoPay frm = new Finance.Frm_SupplierPiaoPay { _oSupplier = s };
-            string[] listed = null, adjustments = null;
+            string[] listed = null, adjustments = null, toPay = null;
             Script script = new Script();
             script.Step(() =>
             {
                 listed = Find<DataGridView>(frm, "dgv_PayFor").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
                 adjustments = Find<DataGridView>(frm, "dgv_退补价").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["结余退补金额"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_付款");
-            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            }).Answer(DialogResult.OK).Step(() =>
+            {
+                foreach (DataGridViewRow r in Find<DataGridView>(frm, "dgv_退补价").Rows) r.Cells["选择_退补价"].Value = 1;
+                Click(frm, "btn_付款_退补价");
+            }).Step(() =>
+            {
+                Finance.FrmD_Pay_Supplier pay = Application.OpenForms.OfType<Finance.FrmD_Pay_Supplier>().Single();
+                toPay = Find<DataGridView>(pay, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["入库方式"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
+                Find<CheckBox>(pay, "chk_收付款后打印").Checked = false;
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
             script.Run(frm);
             Assert.Equal(new[] { "CG" + _tag + "300 300", "CG" + _tag + "200 200" }, listed);
             Assert.Equal(new[] { "12", "8" }, adjustments);
-            Assert.Equal("请选择需付款的票", script.Messages[0]);
+            Assert.Equal(new[] { "退补价 12", "退补价 8" }, toPay);
+            Assert.Equal(new[] { "请选择需付款的票", "确定开始付款?", "本次付款成功" }, script.Messages);
+            Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
         /// <summary>The 往来 rows of the window's chosen unit (its list filtered by the tag): 名称, 记录类型, amount paid or received.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Frame;
 using Frame.Database;
 using Parameters;
@@ -458,6 +459,22 @@ namespace Pharmacy.Tests
             {
                 global_Set.sNowOperatorID = oldID;
             }
+        }
+
+        /// <summary>
+        /// 日报表's 销售应退款 page (db_BuJia_Piao_In.Select_日报表, with the page's 营业日期 range and shop) gets the
+        /// purchase price-adjustment tickets of that day and shop only.
+        /// </summary>
+        [Fact]
+        public void Daily_report_gets_the_days_price_adjustment_tickets_of_the_shop()
+        {
+            TestDatabase.Connect();
+            int s = NewSupplier("华北医药");
+            DateTime day = new DateTime(2031, 3, 4);
+            foreach (var t in new[] { (day, 1, 12m), (day.AddDays(1), 1, 8m), (day, 2, 5m) })
+                Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = t.Item2, 日期 = t.Item1, 供应商ID = s, 总退补金额 = t.Item3, 结余退补金额 = t.Item3 }), base_db.dbFunction.sErrMsg);
+            DataTable dt = new db_BuJia_Piao_In().Select_日报表(" 营业日期>='2031-03-04' and 营业日期<='2031-03-04' ", "1").Tables[0];
+            Assert.Equal("华北医药" + _tag + " 12", Convert.ToString(dt.Rows.Cast<DataRow>().Single()["供应商"]) + " " + Convert.ToDecimal(dt.Rows[0]["总退补金额"]).ToString("0"));
         }
     }
 }
