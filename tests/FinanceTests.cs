@@ -413,7 +413,7 @@ namespace Pharmacy.Tests
             Assert.Equal("没有选中任何行。", script.Messages[0]);
         }
 
-        /// <summary>采购退补价查询 lists the purchase price-adjustment tickets of the period under their supplier.</summary>
+        /// <summary>采购退补价查询 lists the purchase price-adjustment tickets of the period under their supplier, the chosen supplier's alone with their total.</summary>
         [Fact]
         public void Purchase_price_adjustment_query_lists_the_tickets_of_the_period()
         {
@@ -423,13 +423,20 @@ namespace Pharmacy.Tests
                 Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 供应商ID = s.供应商ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
             Finance.FrmQ_采购退补价查询 frm = new Finance.FrmQ_采购退补价查询();
             string[] listed = null;
+            string total = null;
             new Script().Step(() =>
             {
                 listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["供应商ID_采购单"].Value == s.供应商ID)
                     .Select(r => r.Cells["名称_采购单"].Value + " " + Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                frm.GetType().GetField("_oSupplier_采购单", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, s);
+                Find<Control>(frm, "txt_供应商").Text = s.名称;
+                Find<CheckBox>(frm, "chk_供应商").Checked = true;
+                frm.GetType().GetMethod("RefreshData_Piao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                total = Find<Control>(frm, "txt_票合计").Text;
                 frm.Close();
             }).Run(frm);
             Assert.Equal(new[] { s.名称 + " 12", s.名称 + " 8" }, listed);
+            Assert.Equal("记录数:2  退补金额:20.0000 退补品种数:0种", total);
         }
 
         /// <summary>销售退补价查询 lists the price-adjustment tickets of the period with their amounts.</summary>

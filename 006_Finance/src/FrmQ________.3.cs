@@ -78,8 +78,8 @@ namespace Finance
                 dgv_票.DataSource = ds.Tables[0];
                 // Both totals are summed from the grid's rows, not from the DataSet, so they
                 // follow what the grid holds after binding.
-                txt_票合计.Text = "记录数:" + dgv_票.RowCount.ToString() + "  退补金额:" + Frame.CommFun.GetSumFrom_Dgv(dgv_票, "总退补金额").ToString();
-                txt_票合计.Text += " 退补品种数:" + Frame.CommFun.GetSumFrom_Dgv(dgv_票, "退补价品种数").ToString("F0") + "种";
+                txt_票合计.Text = "记录数:" + dgv_票.RowCount.ToString() + "  退补金额:" + Frame.CommFun.GetSumFrom_Dgv(dgv_票, "总退补金额_采购单").ToString();
+                txt_票合计.Text += " 退补品种数:" + Frame.CommFun.GetSumFrom_Dgv(dgv_票, "退补价品种数_采购单").ToString("F0") + "种";
             }
             else
             {

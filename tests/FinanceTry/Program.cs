@@ -463,9 +463,9 @@ namespace FinanceTry
                 if (!biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 顾客ID = c.顾客ID, 批发或零售 = "批发", 原业务员 = "张伟", 退补价品种数 = 1, 总退补金额 = 15m, 结余退补金额 = 15m, 申请人 = "管理员", 审核人 = "管理员" }))
                     throw new Exception("adding a sales price adjustment: " + base_db.dbFunction.sErrMsg);
             }
-            o_Supplier first = biz_Supplier.Query_oByCond("名称='华北医药'");
-            if (!new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 供应商ID = first.供应商ID, 原采购员 = "赵采购", 退补价品种数 = 1, 总退补金额 = 12m, 结余退补金额 = 12m, 申请人 = "管理员", 审核人 = "管理员" }))
-                throw new Exception("adding a purchase price adjustment: " + base_db.dbFunction.sErrMsg);
+            foreach (var t in new[] { ("华北医药", 12m), ("康泰药业", 8m) })
+                if (!new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 供应商ID = biz_Supplier.Query_oByCond("名称='" + t.Item1 + "'").供应商ID, 原采购员 = "赵采购", 退补价品种数 = 1, 总退补金额 = t.Item2, 结余退补金额 = t.Item2, 申请人 = "管理员", 审核人 = "管理员" }))
+                    throw new Exception("adding a purchase price adjustment: " + base_db.dbFunction.sErrMsg);
             foreach (string n in new[] { "王芳", "刘强" })
                 if (!biz_Customer_L.Add(new o_Customer_L { 顾客名称 = n, 条码 = "HY-" + n.GetHashCode().ToString("X"), 会员等级 = 1, 是否使用 = 1 })) throw new Exception("adding a member: " + base_db.dbFunction.sErrMsg);
             if (!biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = "工商银行" })) throw new Exception("adding an account: " + base_db.dbFunction.sErrMsg);
