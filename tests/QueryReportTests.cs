@@ -242,19 +242,39 @@ namespace Pharmacy.Tests
         /// <summary>Runs print, which shows a report window (Common.Frm_PrintBase) as a dialog, and closes it; gives that report's records.</summary>
         static int Printed(Action print)
         {
-            int records = -1;
+            grproLib.GridppReport report = Shown(print);
+            return report == null ? -1 : report.DetailGrid.Recordset.RecordCount;
+        }
+
+        /// <summary>Runs print, which shows a report window as a dialog, and closes it; gives that window's report (null when none was shown).</summary>
+        static grproLib.GridppReport Shown(Action print)
+        {
+            grproLib.GridppReport report = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Common.Frm_PrintBase f = Application.OpenForms.OfType<Common.Frm_PrintBase>().FirstOrDefault(p => p.Modal);
                 if (f == null) return;
-                records = ((grproLib.GridppReport)typeof(Common.Frm_PrintBase).GetField("_GridppReport", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).DetailGrid.Recordset.RecordCount;
+                report = f.GridppReport;
                 f.Close();
             };
             timer.Start();
             try { print(); }
             finally { timer.Stop(); timer.Dispose(); }
-            return records;
+            return report;
+        }
+
+        [Fact]
+        public void Prescription_purchase_record_prints_with_its_sales_ticket_number()
+        {
+            // The member's counter sale carried a prescription (an electronic one, so 销售查询 prints without a photo).
+            int id = 0;
+            Assert.True(biz_Rec_Recipe.Add(new o_Rec_Recipe { 审核销售票ID = d.RetailSale, 购药日期 = DateTime.Today, 购药人 = "李会员" + tag, 患者姓名 = "李会员" + tag,
+                处方医师 = "赵医师", 购药金额 = 37m, 关联电子处方ID = 1 }, ref id));
+            grproLib.GridppReport report = Shown(() => Common.ToPrint.print_处方药品购买记录(id));
+            Assert.Equal("LS" + tag, report.ParameterByName("销售单号").Value);
+            Assert.Equal("李会员" + tag, report.ParameterByName("患者姓名").Value);
+            Assert.Equal("赵医师", report.ParameterByName("处方医师").Value);
         }
 
         [Fact]
