@@ -267,11 +267,20 @@ namespace Pharmacy.Tests
         [Fact]
         public void Prescription_purchase_record_prints_with_its_sales_ticket_number()
         {
-            // The member's counter sale carried a prescription (an electronic one, so 销售查询 prints without a photo).
+            // The member's counter sale carried a prescription; 销售查询's 查看处方 prints it.
             int id = 0;
             Assert.True(biz_Rec_Recipe.Add(new o_Rec_Recipe { 审核销售票ID = d.RetailSale, 购药日期 = DateTime.Today, 购药人 = "李会员" + tag, 患者姓名 = "李会员" + tag,
-                处方医师 = "赵医师", 购药金额 = 37m, 关联电子处方ID = 1 }, ref id));
-            grproLib.GridppReport report = Shown(() => Common.ToPrint.print_处方药品购买记录(id));
+                处方医师 = "赵医师", 购药金额 = 37m }, ref id));
+            grproLib.GridppReport report = null;
+            FrmQ_销售查询 frm = new FrmQ_销售查询();
+            Open(frm, () =>
+            {
+                Range(frm, "dtp_日期_销售单");
+                Call(frm, "RefreshData_Piao");
+                DataGridView piao = Find<DataGridView>(frm, "dgv_票");
+                piao.CurrentCell = piao.Rows[Column(piao, "票号_销售单").IndexOf("LS" + tag)].Cells["票号_销售单"];
+                report = Shown(() => Call(frm, "btn_查看处方_Click", null, EventArgs.Empty));
+            });
             Assert.Equal("LS" + tag, report.ParameterByName("销售单号").Value);
             Assert.Equal("李会员" + tag, report.ParameterByName("患者姓名").Value);
             Assert.Equal("赵医师", report.ParameterByName("处方医师").Value);

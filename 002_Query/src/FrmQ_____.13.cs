@@ -411,11 +411,11 @@ namespace Query
 
         private void btn_查看处方_Click(object sender, EventArgs e)
         {
-            if (dgv_票.DataSource == null || dgv_票.CurrentRow == null || dgv_票.CurrentRow.Cells["销售账头ID"].Value == null) return;
-            int a销售账头id = DataType.int_from_obj(dgv_票.CurrentRow.Cells["销售账头ID"].Value);
+            if (dgv_票.DataSource == null || dgv_票.CurrentRow == null || dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value == null) return;
+            int a销售账头id = DataType.int_from_obj(dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value);
             // Looks up the prescription purchase record linked to this sale header. The ID is an
             // int, so only a number is placed into the condition text.
-            o_Rec_Recipe o = biz_Rec_Recipe.Query_oByCond(" FK账头ID = " + a销售账头id);
+            o_Rec_Recipe o = biz_Rec_Recipe.Query_oByCond(" 审核销售票ID = " + a销售账头id);
             if (o == null)
             {
                 MessageBox.Show("此处方药品没有购买记录！"); return;
