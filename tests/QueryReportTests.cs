@@ -550,6 +550,7 @@ namespace Pharmacy.Tests
         public void Sales_query_lists_the_sales_and_the_lines_of_the_one_chosen()
         {
             FrmQ_销售查询 frm = new FrmQ_销售查询();
+            List<string> messages = new List<string>();
             Open(frm, () =>
             {
                 Range(frm, "dtp_日期_销售单");
@@ -560,6 +561,9 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                // 标记 finds the chosen ticket and asks before marking it (the answer, closing, leaves it)
+                Call(frm, "btn_标记票_Click", null, EventArgs.Empty);
+                Assert.Equal("是否编辑此账头?", messages.Last());
                 // All lines of the range, and those of one goods by name.
                 Range(frm, "dtp_日期_销售明细");
                 Call(frm, "RefreshData_AllMingXi");
@@ -568,7 +572,7 @@ namespace Pharmacy.Tests
                 Call(frm, "RefreshData_AllMingXi");
                 Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
                 Assert.True(Dialog<FrmD_核算利润设置>(() => Call(frm, "btn_核算利润_明细_Click", null, EventArgs.Empty)));
-            });
+            }, messages);
         }
 
         [Fact]

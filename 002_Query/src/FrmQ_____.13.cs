@@ -191,8 +191,8 @@ namespace Query
 
             if (dgv_票.DataSource == null) return;
             if (dgv_票.CurrentRow == null) return;
-            if (dgv_票.CurrentRow.Cells["销售账头ID"].Value == null) return;
-            string A_销售账头ID = dgv_票.CurrentRow.Cells["销售账头ID"].Value.ToString();
+            if (dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value == null) return;
+            string A_销售账头ID = dgv_票.CurrentRow.Cells["销售票ID_销售单"].Value.ToString();
 
             Parameters.o_Piao_Out o = Parameters.biz_Piao_Out.Query_oByID(A_销售账头ID);
 
@@ -218,7 +218,7 @@ namespace Query
                     // The tickets are refreshed first, the same ticket is selected again, and only
                     // then are its details reloaded. The details follow the selected ticket.
                     RefreshData_Piao();
-                    Frame.CommFun.SelectEditRow(dgv_票, "销售账头ID", A_销售账头ID);
+                    Frame.CommFun.SelectEditRow(dgv_票, "销售票ID_销售单", A_销售账头ID);
                     RefreshData_MingXi();
                 }
                 
@@ -239,7 +239,7 @@ namespace Query
                 {
                     MessageBox.Show("编辑账头成功！");
                     RefreshData_Piao();
-                    Frame.CommFun.SelectEditRow(dgv_票, "销售账头ID", A_销售账头ID);
+                    Frame.CommFun.SelectEditRow(dgv_票, "销售票ID_销售单", A_销售账头ID);
                     RefreshData_MingXi();
                 }
             }
