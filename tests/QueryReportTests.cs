@@ -847,6 +847,7 @@ namespace Pharmacy.Tests
             {
                 Call(frm, "refreshData_已失效");
                 Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
+                Assert.DoesNotContain("  零售金额：-", Find<Control>(frm, "txt_已失效商品").Text); // summed from its own column
                 Call(frm, "refreshData_在库时间长商品");
                 DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
                 Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));

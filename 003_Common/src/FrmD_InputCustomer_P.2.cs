@@ -338,7 +338,7 @@ namespace Common
                     for (int i = 0; i < this.dgv_Main.Rows.Count; i++)
                     {
                         string str_分类IDs = Frame.DataType.string_from_obj(this.dgv_Main.Rows[i].Cells["药品分类IDs"].Value);
-                        this.dgv_Main.Rows[i].Cells["药品分类"].Value = return_分类名称s(str_分类IDs, ds1.Tables[0]);
+                        this.dgv_Main.Rows[i].Cells["药品分类s"].Value = return_分类名称s(str_分类IDs, ds1.Tables[0]);
                     }
                 }
             }
