@@ -718,9 +718,7 @@ group by t.折扣率,t.不生成采购计划,t.商品ID
             sql = sql.Replace("强制查询条件1", string_商品条件);
             sql = sql.Replace("强制查询Mon_Sale", "left join 统计数据.dbo.StatSale"); // the daily sales part 2 reads too
             sql = sql.Replace("强制门店参数", Frame.global_Set.iShopID.ToString());
-            string rp2 = string_日期条件.Replace("年月日", "datediff(month");
-            if (int_门店ID != 0) rp2 = rp2 + " AND s.门店ID=" + int_门店ID;
-            sql = sql.Replace("强制查询条件2", "111"); // the statement tests its 1st, 2nd and 3rd character for 1 (月销售 and 近1年, 近2年, 近3年) inside a quoted literal, where rp2's quoted dates would end the literal; no caller gives these flags: all three set (our choice)
+            sql = sql.Replace("强制查询条件2", "111"); // the statement tests its 1st, 2nd and 3rd character for 1 (月销售 and 近1年, 近2年, 近3年) inside a quoted literal, where the period's quoted dates would end the literal; no caller gives these flags: all three set (our choice)
             string rp3 = string_日期条件; // the period's sales, over s.年月日
             if (int_门店ID != 0) rp3 = rp3 + " AND s.门店ID=" + int_门店ID;
             sql = sql.Replace("强制查询条件3", rp3);
