@@ -60,7 +60,7 @@ namespace SqlServerStandIn
             {
                 // a kept database: the schemas its script made are read back
                 var s = new Session(server);
-                s.Query("CREATE TABLE IF NOT EXISTS __schemas (name TEXT PRIMARY KEY COLLATE NOCASE)");
+                s.Query(Session.SchemasTable);
                 foreach (var row in s.Query("SELECT name FROM __schemas").Rows) TSql.Schemas.Add((string)row[0]);
                 s.Conn.Dispose();
             }

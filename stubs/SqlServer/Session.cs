@@ -41,6 +41,9 @@ namespace SqlServerStandIn
 
     class Session
     {
+        /// <summary>The schemas a script made (CREATE SCHEMA), kept in the file so that a later start with --db knows them.</summary>
+        public const string SchemasTable = "CREATE TABLE IF NOT EXISTS __schemas (name TEXT PRIMARY KEY COLLATE NOCASE)";
+
         static int nextSpid = 51;
         readonly Server server;
         public SqliteConnection Conn;
@@ -1004,7 +1007,7 @@ namespace SqlServerStandIn
                 case "TABLE": Query(CreateTable(n, null, false)); return;
                 case "SCHEMA": // its tables are kept unqualified (as dbo's); its name is kept in the file for a later start (--db)
                     TSql.Schemas.Add(Name(n[i + 1]));
-                    Query("CREATE TABLE IF NOT EXISTS __schemas (name TEXT PRIMARY KEY COLLATE NOCASE)");
+                    Query(SchemasTable);
                     Query("INSERT OR IGNORE INTO __schemas VALUES (" + TSql.Literal(Name(n[i + 1])) + ")");
                     return;
                 case "DATABASE": // listed in sysdatabases; its tables are kept unqualified in the one database file
