@@ -2891,7 +2891,7 @@ GO
 
 -- ===== end of Query (002) =====
 
--- ===== Sales (issue 19): what a saved sale writes beyond the tables above =====
+-- ===== Sales: what a saved sale writes beyond the tables above =====
 -- The price a customer last paid for a goods, one row per goods, customer and shop type (批发or零售 holds the
 -- Type_Shop name, 零售 or 批发): the sales audit (biz_Piao_Out_Edit) adds or updates it for each line, the pickers
 -- and 历史价查询 read it (db_HistoryPrice).
@@ -2944,7 +2944,7 @@ CREATE TABLE Rec_Recipe (
 GO
 -- ===== end of sales =====
 
--- ===== Query windows, rows 1-35 (issue 20) =====
+-- ===== Query windows: transfers, agreements, stock moves, commissions, price history, prescriptions =====
 -- The draft lines of a transfer slip (Parameters.o_Zhang_To_Edit; db_Zhang_To_Edit writes [调库帐]); the transfer
 -- audits (biz_Piao_To_Edit) move them into Zhang_To, which the transfer queries list.
 CREATE TABLE 调库帐 (
@@ -3243,9 +3243,9 @@ RETURNS TABLE AS RETURN (
                WHERE 批发or零售 = N'零售' AND 日期 >= @起始日期 AND 日期 < DATEADD(day, 1, @终止日期) GROUP BY 顾客ID) t ON t.顾客ID = c.顾客ID
     GROUP BY c.会员等级)
 GO
--- ===== end of query windows, rows 1-35 =====
+-- ===== end of transfers, agreements, stock moves, commissions, price history, prescriptions =====
 
--- ===== Frame, MainExe and the programs (issues 21, 22) =====
+-- ===== Frame, MainExe and the programs: the databases the server holds =====
 -- The databases the server holds besides master (listed in master..sysdatabases; a login to any other is
 -- refused): the program's own, GSP_New (the tables of this script), and the others the code names, whose
 -- objects stand in this script under their plain names.
@@ -3259,7 +3259,7 @@ CREATE DATABASE DatabaseDrug
 GO
 -- ===== end of Frame, MainExe and the programs =====
 
--- ===== Query windows, rows 36-70 (issue 23) =====
+-- ===== Query windows: plans, orders, direct dispatch, sales statistics, price changes, daily report, reminders, receivables, promotions =====
 -- Purchase plans: the lines (Parameters.o_JiHuaDetail; db_JiHuaDetail writes [o_jihuaDetail]) and the names
 -- 请货计划查询 (FrmQ_请货计划查询) reads plans and lines under: F_ZtShop.S_NceCGh (a plan with its shop) and
 -- F_ZtShop.S_NceCGjhmx (the lines).
@@ -3931,9 +3931,9 @@ FROM v_销售帐 v JOIN Customer_L c ON v.顾客ID = c.顾客ID
 WHERE v.批发or零售 = N'零售'
 GO
 
--- ===== end of query windows, rows 36-70 =====
+-- ===== end of plans, orders, direct dispatch, sales statistics, price changes, daily report, reminders, receivables, promotions =====
 
--- ===== Finance windows (issue 24) =====
+-- ===== Finance windows: rights, staff, members, tickets to receive and pay, 往来 histories, advances =====
 -- The Finance windows' own rights (biz_Right.os_NowOperatorRights.HaveRight(权限类别, 业务权限名称)), held by the first
 -- operator: 医保回款 voids a record with 财务费用管理.
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2401, N'Finance', N'财务费用管理', 0, N'可以作废财务记录')
@@ -4150,7 +4150,7 @@ FROM finance_ZiChan WHERE 是否停用 = 0
 GO
 -- ===== end of finance windows =====
 
--- ===== Common and RightManage: customers, pickers, attendance, reports (issue 25) =====
+-- ===== Common and RightManage: customers, pickers, attendance, reports =====
 
 -- The pickers' business rights, held by the first operator: adding a supplier (FrmD_ChooseSupplier: 描述), a
 -- member or a wholesale customer (FrmD_ChooseCustomer: 权限分类/权限内容), editing goods (FrmD_Select_药品: Name),
@@ -4194,7 +4194,7 @@ INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 1014, 
 GO
 -- ===== end of Common and RightManage =====
 
--- ===== aging (issue 24) =====
+-- ===== Salesmen's ticket aging (业务员账期管理) =====
 -- 业务员账期管理 (db_Employee.Select_业务员账期情况): the wholesale tickets as its aging batch reads them. 销售账单 a
 -- ticket (销售员ID the staff member named as its 业务员; [cDate] and Name_Employee_Salesman, the ticket's date and
 -- salesman, as the window's condition names them), 销售账单明细 its lines (银行扣款: none the program writes; 实际应收 the
@@ -4225,9 +4225,9 @@ SELECT z.选单退货原销售帐ID AS 明细ID, z.销售票ID AS 退货ID, -z.�
     -z.实收金额 * ISNULL(p.已收款额, 0) / NULLIF(p.销售总额, 0) AS 已退金额
 FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID WHERE p.出库方式 = N'销售退货'
 GO
--- ===== end of aging (issue 24) =====
+-- ===== end of salesmen's ticket aging =====
 
--- ===== filters (issue 20) =====
+-- ===== Transfer queries' code boxes: goods and transfer lines =====
 -- The goods and transfer lines that the transfer queries' code boxes look up: 外部调入查询 (FrmQ_外部调入查询) by the
 -- goods' input code, name and generic name (view_商品档案, mark_商品ID set when a lot of the goods is marked in MarkLib),
 -- 外部调出查询 (FrmQ_外部调出查询) by the goods' own code (商品目录) or the transfer's 流通码 (调账表: each transfer line as
@@ -4243,9 +4243,9 @@ CREATE VIEW 调账表 AS
 SELECT z.调库帐ID AS 调账ID, p.流通码, CASE WHEN m.库存ID IS NULL THEN 0 ELSE 1 END AS 标记
 FROM Zhang_To z JOIN Piao_To p ON p.调库票ID = z.调库票ID LEFT JOIN MarkLib m ON m.库存ID = z.库存ID
 GO
--- ===== end of filters =====
+-- ===== end of transfer queries' code boxes =====
 
--- ===== summary (issue 20) =====
+-- ===== Goods and supplier stock summaries: sales statistics, open requisitions, stock moves =====
 -- 商品进销存汇总 (db_Goods.Select_商品汇总) and 供应商商品进销存汇总 (db_Goods.Select_供应商商品汇总): purchase-plan
 -- statements over the sales statistics (统计数据), the requisitions still open (采购配送) and the shop's stock moves.
 CREATE DATABASE 统计数据
@@ -4298,12 +4298,12 @@ BEGIN
     RETURN (SELECT 最新进价 FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
 END
 GO
--- ===== end of summary =====
+-- ===== end of goods and supplier stock summaries =====
 
--- ===== sweep3 (issue 24) =====
+-- ===== The payment voiding right (付款作废) =====
 -- 供应商付款's 作废 asks the operator for the right 付款作废 (HaveRight("付款作废", "点击作废按钮")), held by the first operator.
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2402, N'付款作废', N'点击作废按钮', 0, N'可以作废付款记录')
 GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2402, N'1')
 GO
--- ===== end of sweep3 =====
+-- ===== end of the payment voiding right =====
