@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Frame;
 using Frame.Database;
 using Microsoft.Win32;
+using Parameters;
 using service_Manage;
 using Xunit;
 
@@ -214,7 +215,7 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// "执行结账" after its confirmation closes the stock of two goods: the stock is kept as
-        /// the closed stock, the closing record holds its value (10 × 2.5 + 4 × 12), the day's
+        /// the closed stock, the closing record ends with its value (10 × 2.5 + 4 × 12), the day's
         /// document is saved and the shop is marked closed. A second closing on the same day is
         /// refused, and none runs while daily closing is off.
         /// </summary>
@@ -238,11 +239,10 @@ namespace Pharmacy.Tests
                 Close(frm);
             }
 
-            DataTable record = Query("SELECT * FROM 表_日结帐结余表");
+            DataTable record = Query("SELECT * FROM 表_日结帐结余表 WHERE 仓库ID=1");
             Assert.Single(record.Rows);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(record.Rows[0]["日期"]));
             Assert.Equal(0m, Convert.ToDecimal(record.Rows[0]["期初金额"]));
-            Assert.Equal(73m, Convert.ToDecimal(record.Rows[0]["入库金额"]));
             Assert.Equal(73m, Convert.ToDecimal(record.Rows[0]["结余金额"]));
             DataTable closed = Query("SELECT 商品ID, 数量 FROM NowLib0 ORDER BY 商品ID");
             Assert.Equal(new[] { "101:10", "102:4" }, closed.Rows.Cast<DataRow>().Select(r => r["商品ID"] + ":" + Convert.ToDecimal(r["数量"]).ToString("0")));
@@ -251,7 +251,7 @@ namespace Pharmacy.Tests
             Assert.Equal("已结", Query("SELECT 结帐状态 FROM 门店 WHERE 门店ID=1").Rows[0][0]);
 
             Assert.EndsWith("已经日结账", Stock.biz_JieZhang.do_每日定时日结账操作());
-            Assert.Single(Query("SELECT * FROM 表_日结帐结余表").Rows);
+            Assert.Single(Query("SELECT * FROM 表_日结帐结余表 WHERE 仓库ID=1").Rows);
 
             Sql("UPDATE 全局设置 SET 设置值='False' WHERE 设置名='is启用日结账'");
             Sql("DELETE FROM 表_日结帐结余表");
@@ -261,8 +261,8 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// The window's timer closes at the set hour and minute: after yesterday's closing, 3 of
-        /// goods 101 sold (3 × 2.5 out) and a new batch of goods 102 in (2 × 12), today's record
-        /// opens with yesterday's stock value and ends with today's.
+        /// goods 101 gone and a new batch of goods 102 come (2 × 12), today's record opens with
+        /// yesterday's stock value and ends with today's.
         /// </summary>
         [Fact]
         public void Timer_closes_at_the_set_time_from_the_last_closed_stock()
@@ -290,13 +290,82 @@ namespace Pharmacy.Tests
                 Close(frm);
             }
 
-            DataRow today = Query("SELECT * FROM 表_日结帐结余表 ORDER BY 日期 DESC").Rows[0];
+            DataRow today = Query("SELECT * FROM 表_日结帐结余表 WHERE 仓库ID=1 ORDER BY 日期 DESC").Rows[0];
             Assert.Equal(DateTime.Today, Convert.ToDateTime(today["日期"]));
             Assert.Equal(73m, Convert.ToDecimal(today["期初金额"]));
-            Assert.Equal(24m, Convert.ToDecimal(today["入库金额"]));
-            Assert.Equal(7.5m, Convert.ToDecimal(today["出库金额"]));
             Assert.Equal(89.5m, Convert.ToDecimal(today["结余金额"]));
             Assert.Equal(3, Query("SELECT * FROM NowLib0").Rows.Count);
+        }
+
+        /// <summary>
+        /// A closing books the period's audited tickets of warehouse 9: a purchase of 10 @8 and 20 @6
+        /// under 入库 (200), a sale of 3 and 5 of them for 81 under 出库, its cost (3 × 8 + 5 × 6) under
+        /// 成本金额 and 27 under 利润; the next day's closing opens with that closing's stock (146) and
+        /// books only that day's sale (5 @8 for 60).
+        /// </summary>
+        [Fact]
+        public void Closing_books_the_periods_purchases_and_sales()
+        {
+            Connect();
+            EnterStockOfTwoGoods();
+            Type_Shop oldShop = global_Set.ShopType;
+            global_Set.ShopType = Type_Shop.批发;
+            try
+            {
+                int sid = 0, cid = 0, pid = 0, g1 = 0, g2 = 0, 入库票ID;
+                Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = "日结供应商" }, ref sid), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "日结顾客" }, ref cid), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Goods.Add(new o_Goods { 品名 = "日结甲" }, ref g1) && biz_Goods.Add(new o_Goods { 品名 = "日结乙" }, ref g2));
+                o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = sid, 入库方式 = PiaoType_采购.采购入库.ToString(), 入库总额 = 200m };
+                Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+                p.入库票ID = pid;
+                foreach (var l in new[] { new { g = g1, n = 10m, price = 8m }, new { g = g2, n = 20m, price = 6m } })
+                    Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.g, 仓库ID = 9, 数量 = l.n, 实际进价 = l.price, 批号 = "R1" }));
+                base_db.dbFunction.BeginTransaction();
+                biz_Piao_In_Edit.Auditing_采购入库(p, out 入库票ID);
+                base_db.dbFunction.Commit();
+                int sale = Sell(cid, (g1, 3m, 12m), (g2, 5m, 9m));
+                Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
+                Assert.Equal(new[] { 0m, 200m, 81m, 54m, 27m, 146m }, ClosingOfWarehouse9());
+
+                Sql("UPDATE 表_日结帐结余表 SET 日期=DATEADD(day, -1, 日期)");
+                Sql("UPDATE Piao_In SET 日期=DATEADD(day, -1, 日期) WHERE 入库票ID=@id", new SqlParameter("@id", 入库票ID));
+                Sql("UPDATE 销售票 SET 日期=DATEADD(day, -1, 日期) WHERE 销售票ID=@id", new SqlParameter("@id", sale));
+                Sell(cid, (g1, 5m, 12m));
+                Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
+                Assert.Equal(new[] { 146m, 0m, 60m, 40m, 20m, 106m }, ClosingOfWarehouse9());
+            }
+            finally
+            {
+                global_Set.ShopType = oldShop;
+            }
+        }
+
+        /// <summary>Today's closing of shop 1's warehouse 9: 期初, 入库, 出库, 成本金额, 利润, 结余.</summary>
+        static decimal[] ClosingOfWarehouse9()
+        {
+            DataRow r = Query("SELECT * FROM 表_日结帐结余表 WHERE 门店ID=1 AND 仓库ID=9 ORDER BY 日期 DESC").Rows[0];
+            return new[] { "期初金额", "入库金额", "出库金额", "成本金额", "利润", "结余金额" }.Select(c => Convert.ToDecimal(r[c])).ToArray();
+        }
+
+        /// <summary>A wholesale sale from warehouse 9's stock, its lines costed as the point of sale costs them; returns the audited ticket.</summary>
+        static int Sell(int cid, params (int g, decimal n, decimal price)[] lines)
+        {
+            o_Piao_Out_Edit p = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = cid, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 审核状态 = PiaoState.草稿.ToString() };
+            int pid = 0, id;
+            Assert.True(biz_Piao_Out_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+            p.销售票ID = pid;
+            foreach (var l in lines)
+            {
+                o_NowLib lib = biz_NowLib.Query_oByCond(" where 仓库ID=9 and 商品ID=" + l.g);
+                o_Zhang_Out_Edit z = new o_Zhang_Out_Edit { 销售票ID = pid, 商品ID = l.g, 库存ID = lib.库存ID, 仓库ID = 9, 数量 = l.n, 实际进价 = lib.实际进价, 实际售价 = l.price };
+                z.成本金额 = z.数量 * z.实际进价;
+                z.实收金额 = z.数量 * z.实际售价;
+                z.利润 = z.实收金额 - z.成本金额;
+                Assert.True(biz_Zhang_Out_Edit.Add(z), base_db.dbFunction.sErrMsg);
+            }
+            Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(p, 0, out id, null, null));
+            return id;
         }
 
         /// <summary>

@@ -69,57 +69,41 @@ namespace Stock
         }
 
         /// <summary>
-        /// 按门店、仓库汇总: 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额;
-        /// 每个库存ID增加的金额计入库, 减少的计出库. 金额 = 数量 * 实际进价
+        /// 按门店、仓库汇总本期(上次结账日之后审核的票): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
+        /// 入库为入库票帐(Zhang_In)的进价金额, 出库、成本金额、利润为销售票帐(Zhang_Out)的实收金额、成本金额、利润.
+        /// 金额 = 数量 * 实际进价
         /// </summary>
         private static List<o_DayReport_Lib> return_日结帐结余(DateTime dt_结账日期)
         {
-            DataSet ds期初 = dbFunction.GetDataSet("SELECT 库存ID, 门店ID, 仓库ID, 数量 * 实际进价 AS 金额 FROM NowLib0", "", false);
-            DataSet ds结余 = dbFunction.GetDataSet("SELECT 库存ID, 门店ID, 仓库ID, 数量 * 实际进价 AS 金额 FROM NowLibTmp", "", false);
-            if (ds期初 == null || ds结余 == null) throw new Exception("读取库存出错!" + dbFunction.sErrMsg);
-
-            //库存ID -> 门店ID, 仓库ID, 期初金额, 结余金额
-            Dictionary<int, object[]> dic_库存 = new Dictionary<int, object[]>();
-            add_库存金额(dic_库存, ds期初.Tables[0], 2);
-            add_库存金额(dic_库存, ds结余.Tables[0], 3);
+            const string str_本期 = " WHERE NOT EXISTS (SELECT 日期 FROM 表_日结帐结余表 WHERE 日期 >= p.日期) GROUP BY p.门店ID, z.仓库ID";
+            string[] arr_sql = {
+                "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 期初金额 FROM NowLib0 GROUP BY 门店ID, 仓库ID",
+                "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 结余金额 FROM NowLibTmp GROUP BY 门店ID, 仓库ID",
+                "SELECT p.门店ID, z.仓库ID, SUM(z.数量 * z.实际进价) AS 入库金额 FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID" + str_本期,
+                "SELECT p.门店ID, z.仓库ID, SUM(z.实收金额) AS 出库金额, SUM(z.成本金额) AS 成本金额, SUM(z.利润) AS 利润"
+                    + " FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID" + str_本期 };
 
             Dictionary<string, o_DayReport_Lib> dic_结余 = new Dictionary<string, o_DayReport_Lib>();
             List<o_DayReport_Lib> list = new List<o_DayReport_Lib>();
-            foreach (object[] arr in dic_库存.Values)
+            foreach (string sql in arr_sql)
             {
-                string key = arr[0] + "," + arr[1];
-                o_DayReport_Lib obj;
-                if (!dic_结余.TryGetValue(key, out obj))
+                DataSet ds = dbFunction.GetDataSet(sql, "", false);
+                if (ds == null) throw new Exception("读取库存出错!" + dbFunction.sErrMsg);
+                foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    obj = new o_DayReport_Lib();
-                    obj.门店ID = (int)arr[0];
-                    obj.仓库ID = (int)arr[1];
-                    obj.日期 = dt_结账日期;
-                    dic_结余.Add(key, obj);
-                    list.Add(obj);
+                    string key = dr["门店ID"] + "," + dr["仓库ID"];
+                    o_DayReport_Lib obj;
+                    if (!dic_结余.TryGetValue(key, out obj))
+                    {
+                        obj = new o_DayReport_Lib();
+                        obj.日期 = dt_结账日期;
+                        dic_结余.Add(key, obj);
+                        list.Add(obj);
+                    }
+                    obj.Mapping(dr);
                 }
-                decimal dec期初 = (decimal)arr[2], dec结余 = (decimal)arr[3];
-                obj.期初金额 += dec期初;
-                obj.结余金额 += dec结余;
-                if (dec结余 > dec期初) obj.入库金额 += dec结余 - dec期初;
-                else obj.出库金额 += dec期初 - dec结余;
             }
             return list;
-        }
-
-        private static void add_库存金额(Dictionary<int, object[]> dic_库存, DataTable dt, int int_列)
-        {
-            foreach (DataRow dr in dt.Rows)
-            {
-                int int_库存ID = DataType.int_from_obj(dr["库存ID"]);
-                object[] arr;
-                if (!dic_库存.TryGetValue(int_库存ID, out arr))
-                {
-                    arr = new object[] { DataType.int_from_obj(dr["门店ID"]), DataType.int_from_obj(dr["仓库ID"]), 0m, 0m };
-                    dic_库存.Add(int_库存ID, arr);
-                }
-                arr[int_列] = DataType.decimal_from_obj(dr["金额"]);
-            }
         }
 
         private static bool set_门店结帐状态(string str_结帐状态)
