@@ -286,7 +286,7 @@ namespace service_Manage
                     foreach (string item in token_Fils)
                     {
                         List<string> list_文件封装 = CommonX.return_ftp文件明细(item);
-                        if (list_文件封装.Count >= 3)
+                        if (list_文件封装.Count >= 4)
                         {
                             //ValdeDor[2015-04-06 19-31-07-024333].rar
                             DataRow drTemp = dtRe.NewRow();
@@ -302,7 +302,7 @@ namespace service_Manage
                                 drTemp["大小MB"] = DataType.strToDecimal(list_文件封装[2]) / 1024 / 1024;
                             }
                             catch { }
-                            drTemp["文件名称"] = list_文件封装[3];
+                            drTemp["文件名称"] = string.Join(" ", list_文件封装.GetRange(3, list_文件封装.Count - 3));
                             dtRe.Rows.Add(drTemp);
                         }
                     }

@@ -224,15 +224,17 @@ namespace Pharmacy.Tests
             }
         }
 
-        // 管理互联网备份, 下载: a backup the window lists on the card's server is saved whole (as 下载 does after its save dialog).
+        // 管理互联网备份, 下载 and 删除: a backup the window lists on the card's server, under its whole name as 上传 names it
+        // (with a space), is saved whole (as 下载 does after its save dialog) and deleted (as 删除 does after its question).
         [Fact]
-        public void Listed_backup_downloads_whole()
+        public void Listed_backup_downloads_whole_and_deletes()
         {
+            const string name = "GSP_New.bak[2024-03-05 10-30-00-123456].rar";
             string folder = Path.Combine(servers.FtpRoot, "c2");
             Directory.CreateDirectory(folder);
             byte[] bytes = new byte[300000];
             new Random(7).NextBytes(bytes);
-            File.WriteAllBytes(Path.Combine(folder, "GSP_New_2024-03-05.rar"), bytes);
+            File.WriteAllBytes(Path.Combine(folder, name), bytes);
             global_Set.Cloud_卡号 = "c2";
             global_Set.Cloud_密码 = "cp2";
             using (Frm_管理互联网备份 frm = new Frm_管理互联网备份())
@@ -240,10 +242,12 @@ namespace Pharmacy.Tests
                 frm.Show();
                 Find<Button>(frm, "btn_刷新").PerformClick();
                 System.Data.DataRow row = ((System.Data.DataTable)Find<DataGridView>(frm, "dgv_备份列表").DataSource).Rows.Cast<System.Data.DataRow>()
-                    .Single(r => r["文件名称"].ToString() == "GSP_New_2024-03-05.rar");
+                    .Single(r => r["文件名称"].ToString() == name);
                 string local = Path.Combine(servers.AppDir, "下载.rar");
-                Assert.Equal("", Common.Cloud_下载("c2", "cp2", (int)row["备份服务器编号"], "GSP_New_2024-03-05.rar", local));
+                Assert.Equal("", Common.Cloud_下载("c2", "cp2", (int)row["备份服务器编号"], (string)row["文件名称"], local));
                 Assert.Equal(bytes, File.ReadAllBytes(local));
+                Assert.Equal("", Common.Cloud_删除("c2", "cp2", (int)row["备份服务器编号"], (string)row["文件名称"]));
+                Assert.False(File.Exists(Path.Combine(folder, name)));
             }
         }
 
