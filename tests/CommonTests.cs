@@ -239,5 +239,32 @@ namespace Pharmacy.Tests
             Assert.Contains("Title='默认报表专用'", File.ReadAllText(file));
             File.Delete(file);
         }
+
+        /// <summary>编辑报表 opens an admin\ report in the editor, and 恢复默认报表 restores it from DefaultReport\admin\.</summary>
+        [Fact]
+        public void Edit_report_opens_an_admin_report_and_restores_it()
+        {
+            string file = ReportPath + "admin/课表A.frx", shown = null;
+            using (Frm_EditReport frm = new Frm_EditReport())
+            {
+                Do(() => frm.Show());
+                Field<ListBox>(frm, "list_报表显示名称").SelectedItem = "封闭市景做的AB课表";
+                Timer t = new Timer { Interval = 50 };
+                t.Tick += (s, e) =>
+                {
+                    FrmI_EditReport edit = Application.OpenForms.OfType<FrmI_EditReport>().FirstOrDefault();
+                    if (edit == null) return;
+                    shown = Field<TextBox>(edit, "txt_报表定义").Text;
+                    edit.Close();
+                };
+                t.Start();
+                Do(() => Field<Button>(frm, "btn_编辑报表").PerformClick());
+                t.Dispose();
+                Assert.Contains("Title='封闭市景做的AB课表'", shown);
+                File.WriteAllText(file, "changed");
+                Assert.Equal("恢复成功", Do(() => Field<Button>(frm, "btn_恢复报表").PerformClick()));
+            }
+            Assert.Contains("Title='封闭市景做的AB课表'", File.ReadAllText(file));
+        }
     }
 }
