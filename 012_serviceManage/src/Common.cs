@@ -286,7 +286,7 @@ namespace service_Manage
                     foreach (string item in token_Fils)
                     {
                         List<string> list_文件封装 = CommonX.return_ftp文件明细(item);
-                        if (list_文件封装.Count >= 4)
+                        if (list_文件封装.Count >= 3)
                         {
                             //ValdeDor[2015-04-06 19-31-07-024333].rar
                             DataRow drTemp = dtRe.NewRow();
