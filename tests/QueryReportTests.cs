@@ -364,6 +364,8 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[Column(piao, "票号").IndexOf("CG" + tag)].Cells["票号"];
                 Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
+                Assert.Equal(new[] { 110m, 150m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "金额").Select(decimal.Parse));
+                Assert.StartsWith("合计：金额：260.00；", Find<Control>(invoices, "txt_采购单_明细").Text);
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
@@ -560,7 +562,10 @@ namespace Pharmacy.Tests
                 Assert.Equal(66m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
-                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
+                Assert.Equal(new[] { 18m, 3m }, Column(lines, "卖价_销售单明细").Select(decimal.Parse));
+                Assert.Equal(new[] { 36m, 30m }, Column(lines, "销售金额_销售单明细").Select(decimal.Parse));
                 // 标记 finds the chosen ticket and asks before marking it (the answer, closing, leaves it)
                 Call(frm, "btn_标记票_Click", null, EventArgs.Empty);
                 Assert.Equal("是否编辑此账头?", messages.Last());
@@ -636,6 +641,8 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                Assert.Equal(new[] { 18m }, Column(Find<DataGridView>(frm, "dgv_明细"), "卖价_销售单明细").Select(decimal.Parse));
+                Assert.Equal("销售总金额:-18.00,销售数量合计:-1.00", Find<Control>(frm, "txt_销售单_明细").Text);
                 // The return's temperature record is written to the program's Temp folder to be opened (this machine has
                 // nothing to open a .txt with, so it then shows that message).
                 DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
@@ -777,7 +784,14 @@ namespace Pharmacy.Tests
                     purchases.CurrentCell = purchases.Rows[row].Cells["票号_采购单"];
                     Call(frm, "RefreshData_MingXi_采购");
                     Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_采购明细"), "品名_采购单明细"));
+                    string total = Find<Control>(frm, "txt_采购单_明细合计").Text;
+                    Assert.Equal(260m, decimal.Parse(total.Substring(total.IndexOf("总金额：") + 4)));
                     Assert.Contains("LS" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_销售票").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+                    DataGridView sales = Find<DataGridView>(frm, "dgv_销售票");
+                    sales.CurrentCell = sales.Rows[Column(sales, "票号_销售单").IndexOf("PF" + tag)].Cells["票号_销售单"];
+                    Call(frm, "RefreshData_MingXi_销售");
+                    Assert.Equal(new[] { 18m, 3m }, Column(Find<DataGridView>(frm, "dgv_销售明细"), "卖价_销售单明细").Select(decimal.Parse));
+                    Assert.Equal("金额：66.00", Find<Control>(frm, "txt_销售单_明细").Text.Trim());
                 });
             }
             finally

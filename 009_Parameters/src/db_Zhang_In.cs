@@ -204,7 +204,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_入库票ID)
         {
-            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,a.数量*a.实际进价 as 进货金额,a.数量*a.批发价 as 批发金额1"
+            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,a.数量*a.实际进价 as 进货金额,a.数量*a.批发价 as 批发金额1,a.数量*a.实际进价 as 金额"
                 + " from Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.入库票ID=@入库票ID order by a.序号,a.入库帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@入库票ID", str_入库票ID));
         }
