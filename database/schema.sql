@@ -3313,18 +3313,22 @@ GO
 
 -- The goods as the order lines' statement (db_Zhang_In_Order.Query_订单票账明细) names them, and each order line with
 -- its order and goods (订单帐明细, alias data), which 采购订单 and 购进记录查询 filter the lines by (入库门店ID,
--- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval).
+-- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval; 订单数量
+-- the line's quantity). V_药品目录: the goods whose input code 购进记录查询's goods box matches.
 CREATE VIEW 商品表 AS
 SELECT 商品ID, 品名 AS 商品名称, CAST(NULL AS int) AS 部门ID FROM [Parameters].[Goods]
 GO
 CREATE VIEW 订单帐明细 AS
-SELECT z.*, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
+SELECT z.*, z.数量 AS 订单数量, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
     p.门店ID_销售票 AS 入库门店ID, p.营业日期 AS 验收日期, CASE p.状态 WHEN N'已质管审核' THEN 1 ELSE 0 END AS 质管审核状态,
     g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店
 FROM 订单进货账 z JOIN 票入库单 p ON z.订单票ID = p.订单票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+GO
+CREATE VIEW V_药品目录 AS
+SELECT * FROM [Parameters].[Goods]
 GO
 
 -- 采购曲线图 (FrmQ_采购曲线图): purchase amounts (金额值) per day of the range, or per month (日期 yyyyMM); the last
@@ -3660,7 +3664,8 @@ CREATE TABLE 养护计划 (
 GO
 
 -- 直调销售查询's lines (db_ZhiDiao_ZhangOut): the direct sales tickets (g_直调售票: 销售日期, 状态 0, 业务性质 直调, the
--- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID).
+-- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID);
+-- V_商品: the goods whose input code its goods box matches.
 CREATE VIEW g_直调售票 AS
 SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, p.日期, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
 FROM ZhiDiao_PiaoOut p
@@ -3670,6 +3675,9 @@ SELECT 商品ID, 自编码字段 AS 商品编码, 品名 AS 商品名称, 规格
 GO
 CREATE VIEW p_厂商 AS
 SELECT 商品ID AS 厂商ID, 生产厂家 AS 厂商名称 FROM [Parameters].[Goods]
+GO
+CREATE VIEW V_商品 AS
+SELECT * FROM [Parameters].[Goods]
 GO
 
 -- 邢台市药监平台接口's sales side (查询销售信息_票信息_不显示标记): the retail tickets to upload, with the warehouse their

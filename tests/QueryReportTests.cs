@@ -397,6 +397,10 @@ namespace Pharmacy.Tests
                 Call(received, "RefreshData_AllMingXi");
                 Assert.Contains("DD" + tag, Column(Find<DataGridView>(received, "dgv_票"), "票号"));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+                Find<Control>(received, "txt_输入码_采购明细").Text = "VC" + tag;
+                Call(received, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询"));
+                Assert.StartsWith("共：1条记录 订单总数量：60.00 ", Find<Control>(received, "txt_明细合计").Text);
             });
         }
 
@@ -763,6 +767,10 @@ namespace Pharmacy.Tests
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+                Find<Control>(frm, "txt_输入码_明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
+                Assert.Equal(new[] { "维生素C片" + tag }, lines.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["票号"]) == "ZX" + tag).Select(r => Convert.ToString(r["商品名称"])));
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });

@@ -330,7 +330,7 @@ namespace Query
             {
                 // Single quotes are doubled so the typed input code stays inside the LIKE literal;
                 // the trailing % makes it a prefix match.
-                cond = cond + " and 商品ID in (select 商品ID from V_药品目录 where 输入码 like '" + this.txt_输入码_采购明细.Text.Trim().Replace("'", "''") + "%')";
+                cond = cond + " and data.商品ID in (select 商品ID from V_药品目录 where 输入码 like '" + this.txt_输入码_采购明细.Text.Trim().Replace("'", "''") + "%')";
             }
 
             if (cb_审核状态_采购明细.Text == "全部")

@@ -171,7 +171,7 @@ namespace Query
             }
             if (txt_输入码_明细.Text.Trim() != "")
             {
-                strcon += " and 商品ID in(select 商品ID from V_商品 where 输入码 like '" + txt_输入码_明细.Text.Trim().Replace("'", "''") + "%')";
+                strcon += " and g_直调售帐.商品ID in(select 商品ID from V_商品 where 输入码 like '" + txt_输入码_明细.Text.Trim().Replace("'", "''") + "%')";
             }
             if (Query_采购票明细.getWhere() != "") strcon += " and " + Query_采购票明细.getWhere();
             if (global_Set.is_连锁版)
