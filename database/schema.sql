@@ -3519,13 +3519,21 @@ FROM v_销售票 顾客销售主 JOIN (SELECT 销售票ID AS 白缺票ID, ISNULL
 WHERE 顾客销售主.出库方式 = N''销售退货'' 销售票.[cond] [lib_cond] ORDER BY 顾客销售主.日期, 顾客销售主.销售票ID')
 GO
 
--- 门店顾客销售分析 (FrmQ_门店顾客销售分析): each shop's sales, cost, profit and tickets; [cond] is the window's
--- "AND time ..." range on the ticket's date and [cond_门店条件] its shop condition.
+-- 门店顾客销售分析 (FrmQ_门店顾客销售分析, dgv_经营统计表): each shop's sales and profit, and the part of them made by
+-- members (a retail ticket to a Customer_L member other than the default customer): amount, profit, tickets, their
+-- shares in percent and averages (per ticket, varieties per ticket, per variety); [cond] is the window's "AND time ..."
+-- range on the ticket's date and [cond_门店条件] its shop condition.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'门店经营统计表',
-N'SELECT p.门店ID, d.名称 AS 门店名称, SUM(p.销售总额) AS 销售总额, SUM(p.成本金额) AS 成本金额, SUM(p.利润) AS 利润, COUNT(*) AS 客单数量,
-    (SELECT SUM(i.入库总额) FROM Piao_In i WHERE i.门店ID = p.门店ID) AS 采购金额
-FROM (SELECT s.*, s.日期 AS time FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
-WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称 ORDER BY p.门店ID')
+N'SELECT t.门店ID, t.门店, t.会员消费金额, t.销售总额, t.会员消费金额 * 100 / NULLIF(t.销售总额, 0) AS 会员消费比例, t.会员营业利润, t.总利润,
+    t.会员营业利润 * 100 / NULLIF(t.总利润, 0) AS 会员利润比例, t.会员营业利润 * 100 / NULLIF(t.会员消费金额, 0) AS 会员消费利润率,
+    t.总利润 * 100 / NULLIF(t.销售总额, 0) AS 利润率, t.会员消费次数, t.会员消费次数 * 100.0 / t.客单数 AS 会员消费次数比例,
+    t.会员消费金额 / NULLIF(t.会员消费次数, 0) AS 会员每单平均价, t.会员品种数 * 1.0 / NULLIF(t.会员消费次数, 0) AS 会员每笔均品数,
+    t.会员消费金额 / NULLIF(t.会员品种数, 0) AS 会员每品均价, t.销售总额 / NULLIF(t.品种数, 0) AS 平均每品价格
+FROM (SELECT p.门店ID, d.名称 AS 门店, SUM(p.销售总额) AS 销售总额, SUM(p.利润) AS 总利润, COUNT(*) AS 客单数, SUM(p.品种数) AS 品种数,
+        SUM(p.会员 * p.销售总额) AS 会员消费金额, SUM(p.会员 * p.利润) AS 会员营业利润, SUM(p.会员) AS 会员消费次数, SUM(p.会员 * p.品种数) AS 会员品种数
+    FROM (SELECT s.*, s.日期 AS time, CASE WHEN s.批发or零售 = N''零售'' AND s.顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(是否默认顾客, 0) = 0)
+        THEN 1 ELSE 0 END AS 会员 FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+    WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称) t ORDER BY t.门店ID')
 GO
 
 -- 智能分析 (FrmQ_智能分析): the goods in stock with their stock and retail amount (SP_GetGoodsCount, under the window's

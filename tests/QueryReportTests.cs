@@ -671,8 +671,11 @@ namespace Pharmacy.Tests
                 Range(frm, "dtp_日期2");
                 Call(frm, "refresh_经营统计表");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
-                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["门店ID"].Value));
-                Assert.True(Convert.ToInt32(((DataTable)grid.DataSource).Rows[0]["客单数量"]) >= 3);
+                DataGridViewRow shop = grid.Rows[0];
+                Assert.Equal("1", Convert.ToString(shop.Cells["门店ID"].Value));
+                Assert.All(grid.Columns.Cast<DataGridViewColumn>(), c => Assert.NotEqual("", Convert.ToString(shop.Cells[c.Name].Value)));
+                Assert.True(Convert.ToDecimal(shop.Cells["会员消费金额"].Value) >= 37m); // the member's counter sale
+                Assert.True(Convert.ToDecimal(shop.Cells["会员消费次数"].Value) >= 1m);
             });
         }
 
