@@ -896,6 +896,8 @@ namespace Pharmacy.Tests
                 int row = Column(due, "顾客名称_批发客户应收款到期").IndexOf("到期药店" + tag);
                 due.CurrentCell = due.Rows[row].Cells["顾客名称_批发客户应收款到期"];
                 Assert.Equal(new[] { "QK" + tag }, Column(Find<DataGridView>(frm, "dgv_销售票_批发客户应收款到期"), "票号"));
+                Call(frm, "refreshData_批发客户应收款到期"); // 刷新 once more
+                Assert.Contains("到期药店" + tag, Column(due, "顾客名称_批发客户应收款到期"));
                 Call(frm, "refresh_商品批件有效期近期");
                 Assert.Equal(new[] { tag + "批件药" }, Column(Find<DataGridView>(frm, "dgv_商品批件有效期近期"), "品名").Where(n => n.Contains(tag)));
                 Call(frm, "refreshData_批发客户证照近效期");

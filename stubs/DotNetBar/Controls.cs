@@ -75,6 +75,44 @@ namespace DevComponents.DotNetBar.Controls
             base.OnDefaultCellStyleChanged(e);
         }
 
+        private bool _changingDataSource, _selectionChangePending;
+
+        /// <summary>
+        /// A new data source replaces the old rows as in Windows Forms, where the selection dropped with them is
+        /// reported once they are gone (Mono first drops the current row and reports the change while the old
+        /// rows are still listed, with no current row).
+        /// </summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                _changingDataSource = true;
+                try { base.DataSource = value; }
+                finally { _changingDataSource = false; }
+                RaisePendingSelectionChange();
+            }
+        }
+
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (_changingDataSource && CurrentCell == null && Rows.Count > 0) { _selectionChangePending = true; return; }
+            base.OnSelectionChanged(e);
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            base.OnRowsRemoved(e);
+            if (Rows.Count == 0) RaisePendingSelectionChange();
+        }
+
+        private void RaisePendingSelectionChange()
+        {
+            if (!_selectionChangePending) return;
+            _selectionChangePending = false;
+            base.OnSelectionChanged(EventArgs.Empty);
+        }
+
         /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
         public void DataSourceDefault(object dataSource)
         {
