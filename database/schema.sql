@@ -2504,6 +2504,48 @@ CREATE TABLE Goods_ChangJia (
 )
 GO
 
+-- o_Bad_NowLib (db_Bad_NowLib): the unqualified stock, and o_Bad_Zhang (db_Bad_Zhang) its ledger, which
+-- biz_Bad_NowLib.New_不合格药品库存_不合格药品台账 writes (a purchase line's 验收结论, a transfer, a sale)
+CREATE TABLE 不合格药品库 (
+    [不合格药品库存ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [库存ID] int NULL,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [商品ID] int NULL,
+    [数量] decimal(18,4) NULL,
+    [进价] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [供应商ID] int NULL,
+    [备注] nvarchar(1000) NULL,
+    [准备销毁] nvarchar(200) NULL
+)
+GO
+CREATE TABLE BID_Bad_Zhang (
+    [不合格药品台账ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [不合格药品库存ID] int NULL,
+    [库存ID] int NULL,
+    [进帐日期] datetime NULL,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [商品ID] int NULL,
+    [进价] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [金额] decimal(18,4) NULL,
+    [有效期] datetime NULL,
+    [供应商ID] int NULL,
+    [来源] nvarchar(200) NULL,
+    [不合格原因] nvarchar(1000) NULL,
+    [处理意见] nvarchar(1000) NULL,
+    [处理情况] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
 -- ===== end of Parameters (009) =====
 
 -- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
