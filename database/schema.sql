@@ -2504,6 +2504,48 @@ CREATE TABLE Goods_ChangJia (
 )
 GO
 
+-- o_Bad_NowLib (db_Bad_NowLib): the unqualified stock, and o_Bad_Zhang (db_Bad_Zhang) its ledger, which
+-- biz_Bad_NowLib.New_不合格药品库存_不合格药品台账 writes (a purchase line's 验收结论, a transfer, a sale)
+CREATE TABLE 不合格药品库 (
+    [不合格药品库存ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [库存ID] int NULL,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [商品ID] int NULL,
+    [数量] decimal(18,4) NULL,
+    [进价] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [有效期] datetime NULL,
+    [供应商ID] int NULL,
+    [备注] nvarchar(1000) NULL,
+    [准备销毁] nvarchar(200) NULL
+)
+GO
+CREATE TABLE BID_Bad_Zhang (
+    [不合格药品台账ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [不合格药品库存ID] int NULL,
+    [库存ID] int NULL,
+    [进帐日期] datetime NULL,
+    [门店ID] int NULL,
+    [仓库ID] int NULL,
+    [货位] nvarchar(200) NULL,
+    [商品ID] int NULL,
+    [进价] decimal(18,4) NULL,
+    [批号] nvarchar(200) NULL,
+    [数量] decimal(18,4) NULL,
+    [件数] decimal(18,4) NULL,
+    [金额] decimal(18,4) NULL,
+    [有效期] datetime NULL,
+    [供应商ID] int NULL,
+    [来源] nvarchar(200) NULL,
+    [不合格原因] nvarchar(1000) NULL,
+    [处理意见] nvarchar(1000) NULL,
+    [处理情况] nvarchar(1000) NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
 -- ===== end of Parameters (009) =====
 
 -- ===== Daily closing (Stock.biz_JieZhang, run by 011_serviceManage and 008_MainExe) =====
@@ -3313,18 +3355,22 @@ GO
 
 -- The goods as the order lines' statement (db_Zhang_In_Order.Query_订单票账明细) names them, and each order line with
 -- its order and goods (订单帐明细, alias data), which 采购订单 and 购进记录查询 filter the lines by (入库门店ID,
--- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval).
+-- 验收日期 and 质管审核状态 are 购进记录查询's names for the order's shop ticket, business date and approval; 订单数量
+-- the line's quantity). V_药品目录: the goods whose input code 购进记录查询's goods box matches.
 CREATE VIEW 商品表 AS
 SELECT 商品ID, 品名 AS 商品名称, CAST(NULL AS int) AS 部门ID FROM [Parameters].[Goods]
 GO
 CREATE VIEW 订单帐明细 AS
-SELECT z.*, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
+SELECT z.*, z.数量 AS 订单数量, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
     p.门店ID_销售票 AS 入库门店ID, p.营业日期 AS 验收日期, CASE p.状态 WHEN N'已质管审核' THEN 1 ELSE 0 END AS 质管审核状态,
     g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店
 FROM 订单进货账 z JOIN 票入库单 p ON z.订单票ID = p.订单票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+GO
+CREATE VIEW V_药品目录 AS
+SELECT * FROM [Parameters].[Goods]
 GO
 
 -- 采购曲线图 (FrmQ_采购曲线图): purchase amounts (金额值) per day of the range, or per month (日期 yyyyMM); the last
@@ -3515,13 +3561,21 @@ FROM v_销售票 顾客销售主 JOIN (SELECT 销售票ID AS 白缺票ID, ISNULL
 WHERE 顾客销售主.出库方式 = N''销售退货'' 销售票.[cond] [lib_cond] ORDER BY 顾客销售主.日期, 顾客销售主.销售票ID')
 GO
 
--- 门店顾客销售分析 (FrmQ_门店顾客销售分析): each shop's sales, cost, profit and tickets; [cond] is the window's
--- "AND time ..." range on the ticket's date and [cond_门店条件] its shop condition.
+-- 门店顾客销售分析 (FrmQ_门店顾客销售分析, dgv_经营统计表): each shop's sales and profit, and the part of them made by
+-- members (a retail ticket to a Customer_L member other than the default customer): amount, profit, tickets, their
+-- shares in percent and averages (per ticket, varieties per ticket, per variety); [cond] is the window's "AND time ..."
+-- range on the ticket's date and [cond_门店条件] its shop condition.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'门店经营统计表',
-N'SELECT p.门店ID, d.名称 AS 门店名称, SUM(p.销售总额) AS 销售总额, SUM(p.成本金额) AS 成本金额, SUM(p.利润) AS 利润, COUNT(*) AS 客单数量,
-    (SELECT SUM(i.入库总额) FROM Piao_In i WHERE i.门店ID = p.门店ID) AS 采购金额
-FROM (SELECT s.*, s.日期 AS time FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
-WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称 ORDER BY p.门店ID')
+N'SELECT t.门店ID, t.门店, t.会员消费金额, t.销售总额, t.会员消费金额 * 100 / NULLIF(t.销售总额, 0) AS 会员消费比例, t.会员营业利润, t.总利润,
+    t.会员营业利润 * 100 / NULLIF(t.总利润, 0) AS 会员利润比例, t.会员营业利润 * 100 / NULLIF(t.会员消费金额, 0) AS 会员消费利润率,
+    t.总利润 * 100 / NULLIF(t.销售总额, 0) AS 利润率, t.会员消费次数, t.会员消费次数 * 100.0 / t.客单数 AS 会员消费次数比例,
+    t.会员消费金额 / NULLIF(t.会员消费次数, 0) AS 会员每单平均价, t.会员品种数 * 1.0 / NULLIF(t.会员消费次数, 0) AS 会员每笔均品数,
+    t.会员消费金额 / NULLIF(t.会员品种数, 0) AS 会员每品均价, t.销售总额 / NULLIF(t.品种数, 0) AS 平均每品价格
+FROM (SELECT p.门店ID, d.名称 AS 门店, SUM(p.销售总额) AS 销售总额, SUM(p.利润) AS 总利润, COUNT(*) AS 客单数, SUM(p.品种数) AS 品种数,
+        SUM(p.会员 * p.销售总额) AS 会员消费金额, SUM(p.会员 * p.利润) AS 会员营业利润, SUM(p.会员) AS 会员消费次数, SUM(p.会员 * p.品种数) AS 会员品种数
+    FROM (SELECT s.*, s.日期 AS time, CASE WHEN s.批发or零售 = N''零售'' AND s.顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(是否默认顾客, 0) = 0)
+        THEN 1 ELSE 0 END AS 会员 FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+    WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称) t ORDER BY t.门店ID')
 GO
 
 -- 智能分析 (FrmQ_智能分析): the goods in stock with their stock and retail amount (SP_GetGoodsCount, under the window's
@@ -3660,7 +3714,8 @@ CREATE TABLE 养护计划 (
 GO
 
 -- 直调销售查询's lines (db_ZhiDiao_ZhangOut): the direct sales tickets (g_直调售票: 销售日期, 状态 0, 业务性质 直调, the
--- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID).
+-- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID);
+-- V_商品: the goods whose input code its goods box matches.
 CREATE VIEW g_直调售票 AS
 SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, p.日期, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
 FROM ZhiDiao_PiaoOut p
@@ -3670,6 +3725,9 @@ SELECT 商品ID, 自编码字段 AS 商品编码, 品名 AS 商品名称, 规格
 GO
 CREATE VIEW p_厂商 AS
 SELECT 商品ID AS 厂商ID, 生产厂家 AS 厂商名称 FROM [Parameters].[Goods]
+GO
+CREATE VIEW V_商品 AS
+SELECT * FROM [Parameters].[Goods]
 GO
 
 -- 邢台市药监平台接口's sales side (查询销售信息_票信息_不显示标记): the retail tickets to upload, with the warehouse their

@@ -364,6 +364,8 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[Column(piao, "票号").IndexOf("CG" + tag)].Cells["票号"];
                 Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
+                Assert.Equal(new[] { 110m, 150m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "金额").Select(decimal.Parse));
+                Assert.StartsWith("合计：金额：260.00；", Find<Control>(invoices, "txt_采购单_明细").Text);
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
                 Call(invoices, "RefreshData_Piao");
@@ -395,6 +397,10 @@ namespace Pharmacy.Tests
                 Call(received, "RefreshData_AllMingXi");
                 Assert.Contains("DD" + tag, Column(Find<DataGridView>(received, "dgv_票"), "票号"));
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询").Where(n => n.EndsWith(tag)));
+                Find<Control>(received, "txt_输入码_采购明细").Text = "VC" + tag;
+                Call(received, "RefreshData_AllMingXi");
+                Assert.Equal(new[] { "维生素C片" + tag }, Column(Find<DataGridView>(received, "dgv_全部明细"), "品名_明细查询"));
+                Assert.StartsWith("共：1条记录 订单总数量：60.00 ", Find<Control>(received, "txt_明细合计").Text);
             });
         }
 
@@ -560,7 +566,10 @@ namespace Pharmacy.Tests
                 Assert.Equal(66m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
-                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
+                Assert.Equal(new[] { 18m, 3m }, Column(lines, "卖价_销售单明细").Select(decimal.Parse));
+                Assert.Equal(new[] { 36m, 30m }, Column(lines, "销售金额_销售单明细").Select(decimal.Parse));
                 // 标记 finds the chosen ticket and asks before marking it (the answer, closing, leaves it)
                 Call(frm, "btn_标记票_Click", null, EventArgs.Empty);
                 Assert.Equal("是否编辑此账头?", messages.Last());
@@ -636,6 +645,8 @@ namespace Pharmacy.Tests
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                Assert.Equal(new[] { 18m }, Column(Find<DataGridView>(frm, "dgv_明细"), "卖价_销售单明细").Select(decimal.Parse));
+                Assert.Equal("销售总金额:-18.00,销售数量合计:-1.00", Find<Control>(frm, "txt_销售单_明细").Text);
                 // The return's temperature record is written to the program's Temp folder to be opened (this machine has
                 // nothing to open a .txt with, so it then shows that message).
                 DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
@@ -660,8 +671,11 @@ namespace Pharmacy.Tests
                 Range(frm, "dtp_日期2");
                 Call(frm, "refresh_经营统计表");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
-                Assert.Equal("1", Convert.ToString(grid.Rows[0].Cells["门店ID"].Value));
-                Assert.True(Convert.ToInt32(((DataTable)grid.DataSource).Rows[0]["客单数量"]) >= 3);
+                DataGridViewRow shop = grid.Rows[0];
+                Assert.Equal("1", Convert.ToString(shop.Cells["门店ID"].Value));
+                Assert.All(grid.Columns.Cast<DataGridViewColumn>(), c => Assert.NotEqual("", Convert.ToString(shop.Cells[c.Name].Value)));
+                Assert.True(Convert.ToDecimal(shop.Cells["会员消费金额"].Value) >= 37m); // the member's counter sale
+                Assert.True(Convert.ToDecimal(shop.Cells["会员消费次数"].Value) >= 1m);
             });
         }
 
@@ -756,6 +770,10 @@ namespace Pharmacy.Tests
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+                Find<Control>(frm, "txt_输入码_明细").Text = "VC" + tag;
+                Call(frm, "RefreshData_AllMingXi");
+                lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
+                Assert.Equal(new[] { "维生素C片" + tag }, lines.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["票号"]) == "ZX" + tag).Select(r => Convert.ToString(r["商品名称"])));
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
@@ -777,7 +795,14 @@ namespace Pharmacy.Tests
                     purchases.CurrentCell = purchases.Rows[row].Cells["票号_采购单"];
                     Call(frm, "RefreshData_MingXi_采购");
                     Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_采购明细"), "品名_采购单明细"));
+                    string total = Find<Control>(frm, "txt_采购单_明细合计").Text;
+                    Assert.Equal(260m, decimal.Parse(total.Substring(total.IndexOf("总金额：") + 4)));
                     Assert.Contains("LS" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_销售票").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
+                    DataGridView sales = Find<DataGridView>(frm, "dgv_销售票");
+                    sales.CurrentCell = sales.Rows[Column(sales, "票号_销售单").IndexOf("PF" + tag)].Cells["票号_销售单"];
+                    Call(frm, "RefreshData_MingXi_销售");
+                    Assert.Equal(new[] { 18m, 3m }, Column(Find<DataGridView>(frm, "dgv_销售明细"), "卖价_销售单明细").Select(decimal.Parse));
+                    Assert.Equal("金额：66.00", Find<Control>(frm, "txt_销售单_明细").Text.Trim());
                 });
             }
             finally
@@ -871,6 +896,8 @@ namespace Pharmacy.Tests
                 int row = Column(due, "顾客名称_批发客户应收款到期").IndexOf("到期药店" + tag);
                 due.CurrentCell = due.Rows[row].Cells["顾客名称_批发客户应收款到期"];
                 Assert.Equal(new[] { "QK" + tag }, Column(Find<DataGridView>(frm, "dgv_销售票_批发客户应收款到期"), "票号"));
+                Call(frm, "refreshData_批发客户应收款到期"); // 刷新 once more
+                Assert.Contains("到期药店" + tag, Column(due, "顾客名称_批发客户应收款到期"));
                 Call(frm, "refresh_商品批件有效期近期");
                 Assert.Equal(new[] { tag + "批件药" }, Column(Find<DataGridView>(frm, "dgv_商品批件有效期近期"), "品名").Where(n => n.Contains(tag)));
                 Call(frm, "refreshData_批发客户证照近效期");
