@@ -3545,21 +3545,22 @@ FROM [Parameters].[Goods] g
 GO
 
 -- 日报表 and 收银统计 (FrmQ_日报表, FrmQ_收银统计): the day's business. v_营业流水 is every stock movement with its
--- business date (定付日期, 营业日期) and warehouse: purchases, returns to suppliers, losses and gains (报损报溢), transfers
--- out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细, 会员卡基本信息) is the retail
--- sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by payment (方式).
+-- business date (定付日期; 营业日期 its day, yyyy-MM-dd) and warehouse: purchases, returns to suppliers, losses and
+-- gains (报损报溢), transfers out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细,
+-- 会员卡基本信息) is the retail sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by
+-- payment (方式).
 CREATE VIEW v_营业流水 AS
-SELECT p.日期 AS 定付日期, p.日期 AS 营业日期, z.仓库ID, p.门店ID,
+SELECT p.日期 AS 定付日期, CONVERT(varchar(10), p.日期, 120) AS 营业日期, z.仓库ID, p.门店ID,
     CASE WHEN p.入库方式 = N'采购入库' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购金额,
     CASE WHEN p.入库方式 = N'采购退货' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购退货,
     CASE WHEN p.入库方式 IN (N'报损', N'报溢') THEN z.数量 * z.实际进价 ELSE 0 END AS 报损报溢,
     0 AS 调库金额, 0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润
 FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
 UNION ALL
-SELECT p.日期, p.日期, z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0
+SELECT p.日期, CONVERT(varchar(10), p.日期, 120), z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0
 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
 UNION ALL
-SELECT 日期, 日期, 仓库ID, 门店ID, 0, 0, 0, 0,
+SELECT 日期, CONVERT(varchar(10), 日期, 120), 仓库ID, 门店ID, 0, 0, 0, 0,
     CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润
 FROM v_销售帐
 GO
@@ -3588,9 +3589,11 @@ IF LTRIM(@日期) LIKE 'select%'
 ELSE
     EXEC ('SELECT * FROM 前台销售单 INNER JOIN 前台销售明细 ON 前台销售单.销售单id = 前台销售明细.销售单id WHERE ' + @日期 + ' ORDER BY 前台销售单.销售单id')
 GO
--- 日报表's pages: per day and warehouse (分库), per day (汇总, in DatabaseDrug) from v_营业流水 under the caller's
--- and-led condition on 销售单主表.定付日期; the front-desk takings per day and payment (DatabaseDrug) and the back office's
--- receipts and payments per day (tb_YingSF) under the caller's 营业日期 condition.
+-- 日报表's pages: per day and warehouse (分库), per day (汇总) from v_营业流水 under the caller's and-led condition on
+-- 销售单主表.定付日期; the front-desk takings per day and payment (DatabaseDrug) and the back office's receipts and payments
+-- per day (tb_YingSF) under the caller's 营业日期 condition; 汇总 gives the transfers (调库金额) 简明统计 totals as 移库. The
+-- daily 汇总 is called as DatabaseDrug's (简明统计, the and-led condition) and as GSP_New's dbo (汇总统计, a bare condition
+-- on 营业日期); the stand-in keeps one procedure per name, so SP_库存统计_新_汇总_日统计 takes either.
 CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
@@ -3605,16 +3608,17 @@ EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, w.仓库名称, 
     FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
 GO
-CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
+CREATE PROCEDURE dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 '
+    + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
 GO
 CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
 GO
 CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_日统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'

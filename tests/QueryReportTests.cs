@@ -210,6 +210,12 @@ namespace Pharmacy.Tests
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
+        /// <summary>The sum of a field of the rows bound to the grid, as the program's total lines add it.</summary>
+        static decimal Total(DataGridView grid, string field)
+        {
+            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Sum(r => r[field] is DBNull ? 0m : Convert.ToDecimal(r[field]));
+        }
+
         /// <summary>Sets the window's date ranges from 30 days back to tomorrow.</summary>
         static void Range(Control frm, params string[] names)
         {
@@ -707,13 +713,22 @@ namespace Pharmacy.Tests
                 // The report page, shown first, reads the shop through db_Shop.SelectByID, whose SQL is hidden.
                 Assert.Throws<NullReferenceException>(() => frm.Show());
                 for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
-                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计");
+                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计", "dtp_汇总统计2");
                 Call(frm, "Refresh_分库详细统计分页");
                 Call(frm, "Refresh_汇总统计分页");
+                Call(frm, "Refresh_汇总统计分页2");
                 Call(frm, "Refresh_前台收款统计分页");
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+                // The total lines sum the rows listed: 简明统计 and 汇总统计 (which lists the day) their purchases, sales,
+                // profit (and 简明统计 its transfers), 前台收款 the takings.
+                DataGridView brief = Find<DataGridView>(frm, "dgv_简明统计"), summary = Find<DataGridView>(frm, "dgv_汇总统计2"), desk = Find<DataGridView>(frm, "dgv_前台收款统计");
+                Func<DataGridView, string, string> sum = (grid, field) => Total(grid, field).ToString(global_Set._金额小数);
+                Assert.True(Total(brief, "采购金额") >= 260m && Total(desk, "收款合计") >= 37m);
+                Assert.Contains("总进项：" + sum(brief, "采购金额") + ",总销项：" + sum(brief, "销售金额") + "，总利润：" + sum(brief, "利润") + "，总移库：" + sum(brief, "调库金额"),
+                    Find<Control>(frm, "txt_汇总统计").Text);
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd"), Column(summary, "汇总_日期"));
+                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润"), Find<Control>(frm, "txt_汇总统计2").Text);
+                Assert.Contains("收款合计：" + sum(desk, "收款合计"), Find<Control>(frm, "txt_前台收款统计").Text);
                 Range(frm, "dtp_不合格品查询");
                 Call(frm, "Refresh_不合格商品");
                 Assert.Contains("BH" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_不合格品").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["销售单号"])));

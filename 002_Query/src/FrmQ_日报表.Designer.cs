@@ -5,9 +5,14 @@ namespace Query
     // FrmQ____.cs declares this window's controls, FrmQ____.3.cs its Dispose; the InitializeComponent that
     // creates and places them is missing from the tree. Written here, plainly laid out: the report page,
     // the stock-movement (分库/汇总) and takings (前台/后台) pages with their switches, the second summary
-    // and the non-conforming goods page, with the events the code handles.
+    // and the non-conforming goods page, with the events the code handles. The columns whose sums the total
+    // lines read carry the names those lines read (_COL_进项 …, FrmQ____.2.cs); the two columns FrmQ____.cs
+    // lacks for them, 简明统计's 移库 and 汇总统计's hidden profit, are declared here.
     partial class FrmQ_日报表
     {
+        private System.Windows.Forms.DataGridViewTextBoxColumn 调库金额_简明统计;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 利润合计_汇总;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -107,6 +112,8 @@ namespace Query
             this.成本金额_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.利润_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.报损报溢_汇总统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.调库金额_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.利润合计_汇总 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.日期_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.付款方式_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.收款合计_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -543,7 +550,8 @@ namespace Query
             this.销售金额_简明统计,
             this.成本金额_简明统计,
             this.利润_简明统计,
-            this.报损报溢_汇总统计});
+            this.报损报溢_汇总统计,
+            this.调库金额_简明统计});
             this.dgv_简明统计.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_简明统计.MultiSelect = false;
             this.dgv_简明统计.Name = "dgv_简明统计";
@@ -563,14 +571,14 @@ namespace Query
             // 
             this.采购金额_简明统计.DataPropertyName = "采购金额";
             this.采购金额_简明统计.HeaderText = "采购金额";
-            this.采购金额_简明统计.Name = "采购金额_简明统计";
+            this.采购金额_简明统计.Name = "_COL_进项";
             this.采购金额_简明统计.ReadOnly = true;
             // 
             // 销售金额_简明统计
             // 
             this.销售金额_简明统计.DataPropertyName = "销售金额";
             this.销售金额_简明统计.HeaderText = "销售金额";
-            this.销售金额_简明统计.Name = "销售金额_简明统计";
+            this.销售金额_简明统计.Name = "_COL_销项";
             this.销售金额_简明统计.ReadOnly = true;
             // 
             // 成本金额_简明统计
@@ -584,7 +592,7 @@ namespace Query
             // 
             this.利润_简明统计.DataPropertyName = "利润";
             this.利润_简明统计.HeaderText = "利润";
-            this.利润_简明统计.Name = "利润_简明统计";
+            this.利润_简明统计.Name = "_COL_利润";
             this.利润_简明统计.ReadOnly = true;
             // 
             // 报损报溢_汇总统计
@@ -593,6 +601,13 @@ namespace Query
             this.报损报溢_汇总统计.HeaderText = "报损报溢";
             this.报损报溢_汇总统计.Name = "报损报溢_汇总统计";
             this.报损报溢_汇总统计.ReadOnly = true;
+            // 
+            // 调库金额_简明统计
+            // 
+            this.调库金额_简明统计.DataPropertyName = "调库金额";
+            this.调库金额_简明统计.HeaderText = "调库金额";
+            this.调库金额_简明统计.Name = "_COL_移库";
+            this.调库金额_简明统计.ReadOnly = true;
             this.dgv_简明统计.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -761,7 +776,7 @@ namespace Query
             // 
             this.收款合计_前台.DataPropertyName = "收款合计";
             this.收款合计_前台.HeaderText = "收款合计";
-            this.收款合计_前台.Name = "收款合计_前台";
+            this.收款合计_前台.Name = "_COL_金额";
             this.收款合计_前台.ReadOnly = true;
             this.dgv_前台收款统计.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
@@ -988,7 +1003,8 @@ namespace Query
             this.成本金额_汇总,
             this.利润_汇总,
             this.报损报溢_汇总,
-            this.结余金额_汇总});
+            this.结余金额_汇总,
+            this.利润合计_汇总});
             this.dgv_汇总统计2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_汇总统计2.MultiSelect = false;
             this.dgv_汇总统计2.Name = "dgv_汇总统计2";
@@ -1015,7 +1031,7 @@ namespace Query
             // 
             this.采购金额_汇总.DataPropertyName = "采购金额";
             this.采购金额_汇总.HeaderText = "采购金额";
-            this.采购金额_汇总.Name = "采购金额_汇总";
+            this.采购金额_汇总.Name = "_COL_进项";
             this.采购金额_汇总.ReadOnly = true;
             // 
             // 外部调入金额_汇总
@@ -1043,7 +1059,7 @@ namespace Query
             // 
             this.销售金额_汇总.DataPropertyName = "销售金额";
             this.销售金额_汇总.HeaderText = "销售金额";
-            this.销售金额_汇总.Name = "销售金额_汇总";
+            this.销售金额_汇总.Name = "_COL_销项";
             this.销售金额_汇总.ReadOnly = true;
             // 
             // 成本金额_汇总
@@ -1073,6 +1089,14 @@ namespace Query
             this.结余金额_汇总.HeaderText = "结余金额";
             this.结余金额_汇总.Name = "结余金额_汇总";
             this.结余金额_汇总.ReadOnly = true;
+            // 
+            // 利润合计_汇总 (the total's; 利润_汇总 shows the profit, and Load removes it without the rights)
+            // 
+            this.利润合计_汇总.DataPropertyName = "利润";
+            this.利润合计_汇总.HeaderText = "利润";
+            this.利润合计_汇总.Name = "_COL_利润";
+            this.利润合计_汇总.ReadOnly = true;
+            this.利润合计_汇总.Visible = false;
             this.dgv_汇总统计2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));

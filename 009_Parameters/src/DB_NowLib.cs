@@ -1141,7 +1141,7 @@ namespace Parameters
         {
             string Sql = "exec dbo.SP_库存统计_新_汇总_日统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? "and f.门店ID=" + 门店ID : "");
             Sql = Sql.Replace("@销售出库门店ID", 门店ID != "" ? "and f.门店ID=" + 门店ID : "");
             Sql = Sql.Replace("@调拨出库门店ID", 门店ID != "" ? "and f.门店ID=" + 门店ID : "");
