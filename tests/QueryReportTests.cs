@@ -713,6 +713,11 @@ namespace Pharmacy.Tests
                 // The report page, shown first, reads the shop through db_Shop.SelectByID, whose SQL is hidden.
                 Assert.Throws<NullReferenceException>(() => frm.Show());
                 for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
+                // The 进销存统计 page, chosen, shows its total line inside the window
+                Find<DevComponents.DotNetBar.TabControl>(frm, "tab_Main").SelectedTabIndex = 1;
+                Application.DoEvents();
+                Control total = Find<Control>(frm, "txt_详细统计");
+                Assert.True(frm.RectangleToClient(total.Parent.RectangleToScreen(total.Bounds)).Bottom <= frm.ClientSize.Height);
                 Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计", "dtp_汇总统计2");
                 Call(frm, "Refresh_分库详细统计分页");
                 Call(frm, "Refresh_汇总统计分页");

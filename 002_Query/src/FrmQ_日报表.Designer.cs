@@ -248,6 +248,7 @@ namespace Query
             this.tabControlPanel5.Controls.Add(this.btn_打印);
             this.tabControlPanel5.Controls.Add(this.panel_报表容器);
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel5.Name = "tabControlPanel5";
             this.tabControlPanel5.TabItem = this.tab_报表;
             // 
@@ -301,6 +302,7 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.rb_进销存汇总);
             this.tabControlPanel1.Controls.Add(this.tabControl_进销存);
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tab_详细统计;
             // 
@@ -356,6 +358,7 @@ namespace Query
             this.tabControlPanel4.Controls.Add(this.txt_详细统计);
             this.tabControlPanel4.Controls.Add(this.dgvToolButton1);
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel4.Name = "tabControlPanel4";
             this.tabControlPanel4.TabItem = this.tab_进销存分库;
             // 
@@ -515,6 +518,7 @@ namespace Query
             this.tabControlPanel8.Controls.Add(this.txt_汇总统计);
             this.tabControlPanel8.Controls.Add(this.dgvToolButton4);
             this.tabControlPanel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel8.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel8.Name = "tabControlPanel8";
             this.tabControlPanel8.TabItem = this.tab_进销存汇总;
             // 
@@ -646,6 +650,7 @@ namespace Query
             this.tabControlPanel3.Controls.Add(this.rb_后台);
             this.tabControlPanel3.Controls.Add(this.tabControl_收付款);
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel3.Name = "tabControlPanel3";
             this.tabControlPanel3.TabItem = this.tab_前台收款统计;
             // 
@@ -703,6 +708,7 @@ namespace Query
             this.tabControlPanel6.Controls.Add(this.txt_前台收款统计);
             this.tabControlPanel6.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel6.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel6.Name = "tabControlPanel6";
             this.tabControlPanel6.TabItem = this.tab_收付款前台;
             // 
@@ -822,6 +828,7 @@ namespace Query
             this.tabControlPanel7.Controls.Add(this.txt_后台收付款统计);
             this.tabControlPanel7.Controls.Add(this.dgvToolButton3);
             this.tabControlPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel7.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel7.Name = "tabControlPanel7";
             this.tabControlPanel7.TabItem = this.tab_收付款后台;
             // 
@@ -963,6 +970,7 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.txt_汇总统计2);
             this.tabControlPanel2.Controls.Add(this.dgvToolButton6);
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tab_详细统计2;
             // 
@@ -1138,6 +1146,7 @@ namespace Query
             this.tabControlPanel9.Controls.Add(this.txt_不合格品);
             this.tabControlPanel9.Controls.Add(this.dgvToolButton7);
             this.tabControlPanel9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel9.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel9.Name = "tabControlPanel9";
             this.tabControlPanel9.TabItem = this.tbi_不合格品统计;
             // 
