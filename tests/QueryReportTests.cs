@@ -545,10 +545,20 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("LS" + tag);
                 Assert.Equal(37m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
                 Assert.Contains("PF" + tag, Column(piao, "票号_销售单"));
-                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                DataGridView all = Find<DataGridView>(frm, "dgv_详细明细");
+                Assert.Equal(5, Column(all, "品名").Count(n => n.EndsWith(tag)));
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
-                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
+                // The totals sum the amounts listed (no sale here is settled through insurance), 毛利率 from them
+                Assert.StartsWith("共 " + piao.RowCount + " 张票，批发金额: " + Total(piao, "销售金额") + ",商品实收: " + Total(piao, "收款额").ToString("F2")
+                    + ",个人自费金额: 0.00,统筹金额: 0.00,", Find<Control>(frm, "txt_票合计").Text);
+                Assert.EndsWith(",个人余额支付金额: 0.00。", Find<Control>(frm, "txt_票合计").Text);
+                Assert.StartsWith("批发金额: " + Column(lines, "销售金额_销售单明细").Sum(v => v == "" ? 0m : decimal.Parse(v)).ToString("F2") + "。", Find<Control>(frm, "txt_销售单_明细").Text);
+                decimal sold = Total(all, "销售金额"), profit = Total(all, "利润");
+                Assert.Equal("共 " + all.RowCount + " 张票,批发金额" + sold.ToString("F2") + ",实收金额" + sold.ToString("F2") + "。批发总价: " + sold.ToString("F2") + "。毛利总额: "
+                    + profit.ToString("F2") + "。毛利率: " + (profit / sold * 100).ToString("F2") + "%", Find<Control>(frm, "txt_明细合计").Text);
             });
         }
 

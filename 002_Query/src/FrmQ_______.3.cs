@@ -302,12 +302,12 @@ namespace Query
             {
                 dgv_票.DataSource = ds.Tables[0];
                 txt_票合计.Text = "共 " + dgv_票.RowCount.ToString() + " 张票，批发金额: " +
-                    CommFun.GetSumFrom_Dgv(dgv_票, "批发金额");
-                txt_票合计.Text += ",商品实收: " + CommFun.GetSumFrom_Dgv(dgv_票, "实收金额").ToString("F2")
-                    + ",个人自费金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "个人自费").ToString("F2")
-                    + ",统筹金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "全自费金额").ToString("F2")
+                    CommFun.GetSumFrom_Dgv(dgv_票, "销售金额_销售单");
+                txt_票合计.Text += ",商品实收: " + CommFun.GetSumFrom_Dgv(dgv_票, "收款额_销售单").ToString("F2")
+                    + ",个人自费金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "现金支付金额").ToString("F2")
+                    + ",统筹金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "基金支付金额").ToString("F2")
                     + ",惠民保金额：" + CommFun.GetSumFrom_Dgv(dgv_票, "单笔惠民保支出").ToString("F2")
-                    + ",个人余额支付金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "医保账户支付").ToString("F2") + "。";
+                    + ",个人余额支付金额: " + CommFun.GetSumFrom_Dgv(dgv_票, "个人账户支付金额").ToString("F2") + "。";
             }
             else
             {
@@ -337,7 +337,7 @@ namespace Query
             if (ds != null)
             {
                 dgv_明细.DataSource = ds.Tables[0];
-                txt_销售单_明细.Text = "批发金额: " + CommFun.GetSumFrom_Dgv(dgv_明细, "金额").ToString("F2") + "。";
+                txt_销售单_明细.Text = "批发金额: " + CommFun.GetSumFrom_Dgv(dgv_明细, "销售金额_销售单明细").ToString("F2") + "。";
                 txt_销售单_明细.Text += "商品附加费: " + CommFun.GetSumFrom_Dgv(dgv_明细, "附加费用").ToString("F2") + "。";
                 txt_销售单_明细.Text += "辅材附加费: " + CommFun.GetSumFrom_Dgv(dgv_明细, "辅料附加总金额").ToString("F2") + "。";
             }
@@ -357,16 +357,16 @@ namespace Query
             {
                 dgv_详细明细.DataSource = ds.Tables[0];
                 txt_明细合计.Text = "共 " + dgv_详细明细.RowCount + " 张票,批发金额" +
-                        CommFun.GetSumFrom_Dgv(dgv_详细明细, "批发金额").ToString("F2") + ",实收金额" +
-                        CommFun.GetSumFrom_Dgv(dgv_详细明细, "实收金额").ToString("F2") + "。";
-                txt_明细合计.Text += "批发总价: " + CommFun.GetSumFrom_Dgv(dgv_详细明细, "批发总价").ToString("F2")
-                    + "。毛利总额: " + CommFun.GetSumFrom_Dgv(dgv_详细明细, "毛利总额").ToString("F2") + "。";
+                        CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额").ToString("F2") + ",实收金额" +
+                        CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额").ToString("F2") + "。";
+                txt_明细合计.Text += "批发总价: " + CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额").ToString("F2")
+                    + "。毛利总额: " + CommFun.GetSumFrom_Dgv(dgv_详细明细, "利润").ToString("F2") + "。";
 
                 // Totals 批发总价 and 毛利总额 across all rows, then gives margin as a percent of
                 // wholesale. For example, 毛利总额 250 over 批发总价 1000 gives 25.00. A zero 批发总价 gives 0
                 // instead of dividing by zero.
-                decimal maolilv = CommFun.GetSumFrom_Dgv(dgv_详细明细, "批发总价") == 0 ? 0 :
-                    CommFun.GetSumFrom_Dgv(dgv_详细明细, "毛利总额") / CommFun.GetSumFrom_Dgv(dgv_详细明细, "批发总价") * 100;
+                decimal maolilv = CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额") == 0 ? 0 :
+                    CommFun.GetSumFrom_Dgv(dgv_详细明细, "利润") / CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额") * 100;
 
                 txt_明细合计.Text += "毛利率: " + maolilv.ToString("F2") + "%";
 
