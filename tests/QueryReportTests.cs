@@ -765,7 +765,9 @@ namespace Pharmacy.Tests
                 // The quantity filter's operators are hidden strings: with no quantity typed it is left out.
                 Find<Control>(frm, "txt_数量").Text = "";
                 Call(frm, "RefreshData_锁定商品");
-                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "商品名称"));
+                DataGridView stock = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Contains("板蓝根颗粒" + tag, Column(stock, "商品名称"));
+                Assert.Contains("合计库存" + Total(stock, "真实数量").ToString("f2") + ",", Find<Control>(frm, "txt_合计").Text); // the rows' quantities
                 Call(frm, "refresh_未完成的养护计划");
                 DataTable plans = (DataTable)Find<DataGridView>(frm, "dgv_未完成的养护计划").DataSource;
                 Assert.Contains("YH" + tag, plans.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
@@ -878,6 +880,7 @@ namespace Pharmacy.Tests
                 Call(frm, "refreshData_已失效");
                 Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
                 Assert.DoesNotContain("  零售金额：-", Find<Control>(frm, "txt_已失效商品").Text); // summed from its own column
+                Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_已失效商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_已失效商品").Text);
                 Call(frm, "refreshData_在库时间长商品");
                 DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
                 Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));

@@ -223,7 +223,7 @@ namespace Query
                     // The variety count is the number of distinct 相关药品ID values. For example, 5
                     // batch rows covering 3 drugs give 商品数 5 and 品种数 3.
                     txt_近效期商品.Text = "商品数：" + dgv_近效期商品.RowCount + "  " + "品种数：" + ds.Tables[0].DefaultView.ToTable(true, "相关药品ID").Rows.Count.ToString()
-                        + "  " + "药店零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_近效期商品, "药店零售金额").ToString(global_Set.f_Query_金额)
+                        + "  " + "药店零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_近效期商品, "零售金额_近效期商品").ToString(global_Set.f_Query_金额)
                         + "  " + "零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_近效期商品, "零售金额_近效期商品").ToString(global_Set.f_Query_金额);
                     // Extra totals follow the same rights that removed columns in Load. The
                     // purchase-price difference needs both rights.
@@ -280,7 +280,7 @@ namespace Query
                 {
                     dgv_已失效商品.DataSource = ds.Tables[0];
                     txt_已失效商品.Text = "商品数：" + dgv_已失效商品.RowCount + "  " + "品种数：" + ds.Tables[0].DefaultView.ToTable(true, "相关药品ID").Rows.Count.ToString()
-                        + "  " + "药店零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_已失效商品, "药店零售金额").ToString(global_Set.f_Query_金额)
+                        + "  " + "药店零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_已失效商品, "零售金额_已失效商品").ToString(global_Set.f_Query_金额)
                         + "  " + "零售金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_已失效商品, "零售金额_已失效商品").ToString(global_Set.f_Query_金额);
                     if (_IsHave_金额查询权)
                     {

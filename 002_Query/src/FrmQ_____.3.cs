@@ -303,7 +303,7 @@ namespace Query
                     if (radio_明细查询.Checked)
                     {
                         dgv_明细.DataSource = ds.Tables[0];
-                        txt_合计.Text = "共" + dgv_明细.RowCount + "个品种,合计库存" + CommFun .GetSumFrom_Dgv (dgv_明细 ,"真实数量").ToString ("f2") +","+ "占用" +CommFun .GetSumFrom_Dgv (dgv_明细 ,"锁定数量").ToString ("f2");
+                        txt_合计.Text = "共" + dgv_明细.RowCount + "个品种,合计库存" + CommFun .GetSumFrom_Dgv (dgv_明细 ,"数量").ToString ("f2") +","+ "占用" +CommFun .GetSumFrom_Dgv (dgv_明细 ,"锁定数量").ToString ("f2");
                         if (_IsHave_金额查询权)
                         {
                             if (_IsHave_进价利润查看权)
