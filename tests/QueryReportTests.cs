@@ -210,6 +210,12 @@ namespace Pharmacy.Tests
             return grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
         }
 
+        /// <summary>The sum of a field of the rows bound to the grid, as the program's total lines add it.</summary>
+        static decimal Total(DataGridView grid, string field)
+        {
+            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Sum(r => r[field] is DBNull ? 0m : Convert.ToDecimal(r[field]));
+        }
+
         /// <summary>Sets the window's date ranges from 30 days back to tomorrow.</summary>
         static void Range(Control frm, params string[] names)
         {
@@ -545,10 +551,20 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("LS" + tag);
                 Assert.Equal(37m, Convert.ToDecimal(piao.Rows[row].Cells["销售金额_销售单"].Value));
                 Assert.Contains("PF" + tag, Column(piao, "票号_销售单"));
-                Assert.Equal(5, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名").Count(n => n.EndsWith(tag)));
+                DataGridView all = Find<DataGridView>(frm, "dgv_详细明细");
+                Assert.Equal(5, Column(all, "品名").Count(n => n.EndsWith(tag)));
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
                 Call(frm, "RefreshData_MingXi");
-                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
+                // The totals sum the amounts listed (no sale here is settled through insurance), 毛利率 from them
+                Assert.StartsWith("共 " + piao.RowCount + " 张票，批发金额: " + Total(piao, "销售金额") + ",商品实收: " + Total(piao, "收款额").ToString("F2")
+                    + ",个人自费金额: 0.00,统筹金额: 0.00,", Find<Control>(frm, "txt_票合计").Text);
+                Assert.EndsWith(",个人余额支付金额: 0.00。", Find<Control>(frm, "txt_票合计").Text);
+                Assert.StartsWith("批发金额: " + Column(lines, "销售金额_销售单明细").Sum(v => v == "" ? 0m : decimal.Parse(v)).ToString("F2") + "。", Find<Control>(frm, "txt_销售单_明细").Text);
+                decimal sold = Total(all, "销售金额"), profit = Total(all, "利润");
+                Assert.Equal("共 " + all.RowCount + " 张票,批发金额" + sold.ToString("F2") + ",实收金额" + sold.ToString("F2") + "。批发总价: " + sold.ToString("F2") + "。毛利总额: "
+                    + profit.ToString("F2") + "。毛利率: " + (profit / sold * 100).ToString("F2") + "%", Find<Control>(frm, "txt_明细合计").Text);
             });
         }
 
@@ -721,13 +737,27 @@ namespace Pharmacy.Tests
                 // The report page, shown first, reads the shop through db_Shop.SelectByID, whose SQL is hidden.
                 Assert.Throws<NullReferenceException>(() => frm.Show());
                 for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(20); }
-                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计");
+                // The 进销存统计 page, chosen, shows its total line inside the window
+                Find<DevComponents.DotNetBar.TabControl>(frm, "tab_Main").SelectedTabIndex = 1;
+                Application.DoEvents();
+                Control total = Find<Control>(frm, "txt_详细统计");
+                Assert.True(frm.RectangleToClient(total.Parent.RectangleToScreen(total.Bounds)).Bottom <= frm.ClientSize.Height);
+                Range(frm, "dtp_分库详细统计", "dtp_汇总统计", "dtp_前台收款统计", "dtp_汇总统计2");
                 Call(frm, "Refresh_分库详细统计分页");
                 Call(frm, "Refresh_汇总统计分页");
+                Call(frm, "Refresh_汇总统计分页2");
                 Call(frm, "Refresh_前台收款统计分页");
                 Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_简明统计"), "采购金额_简明统计") >= 260m);
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_前台收款统计"), "收款合计_前台") >= 37m);
+                // The total lines sum the rows listed: 简明统计 and 汇总统计 (which lists the day) their purchases, sales,
+                // profit (and 简明统计 its transfers), 前台收款 the takings.
+                DataGridView brief = Find<DataGridView>(frm, "dgv_简明统计"), summary = Find<DataGridView>(frm, "dgv_汇总统计2"), desk = Find<DataGridView>(frm, "dgv_前台收款统计");
+                Func<DataGridView, string, string> sum = (grid, field) => Total(grid, field).ToString(global_Set._金额小数);
+                Assert.True(Total(brief, "采购金额") >= 260m && Total(desk, "收款合计") >= 37m);
+                Assert.Contains("总进项：" + sum(brief, "采购金额") + ",总销项：" + sum(brief, "销售金额") + "，总利润：" + sum(brief, "利润") + "，总移库：" + sum(brief, "调库金额"),
+                    Find<Control>(frm, "txt_汇总统计").Text);
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd"), Column(summary, "汇总_日期"));
+                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润"), Find<Control>(frm, "txt_汇总统计2").Text);
+                Assert.Contains("收款合计：" + sum(desk, "收款合计"), Find<Control>(frm, "txt_前台收款统计").Text);
                 Range(frm, "dtp_不合格品查询");
                 Call(frm, "Refresh_不合格商品");
                 Assert.Contains("BH" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_不合格品").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["销售单号"])));
@@ -749,7 +779,9 @@ namespace Pharmacy.Tests
                 // The quantity filter's operators are hidden strings: with no quantity typed it is left out.
                 Find<Control>(frm, "txt_数量").Text = "";
                 Call(frm, "RefreshData_锁定商品");
-                Assert.Contains("板蓝根颗粒" + tag, Column(Find<DataGridView>(frm, "dgv_明细"), "商品名称"));
+                DataGridView stock = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Contains("板蓝根颗粒" + tag, Column(stock, "商品名称"));
+                Assert.Contains("合计库存" + Total(stock, "真实数量").ToString("f2") + ",", Find<Control>(frm, "txt_合计").Text); // the rows' quantities
                 Call(frm, "refresh_未完成的养护计划");
                 DataTable plans = (DataTable)Find<DataGridView>(frm, "dgv_未完成的养护计划").DataSource;
                 Assert.Contains("YH" + tag, plans.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["票号"])));
@@ -873,6 +905,7 @@ namespace Pharmacy.Tests
                 Call(frm, "refreshData_已失效");
                 Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
                 Assert.DoesNotContain("  零售金额：-", Find<Control>(frm, "txt_已失效商品").Text); // summed from its own column
+                Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_已失效商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_已失效商品").Text);
                 Call(frm, "refreshData_在库时间长商品");
                 DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
                 Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));

@@ -5,9 +5,14 @@ namespace Query
     // FrmQ____.cs declares this window's controls, FrmQ____.3.cs its Dispose; the InitializeComponent that
     // creates and places them is missing from the tree. Written here, plainly laid out: the report page,
     // the stock-movement (分库/汇总) and takings (前台/后台) pages with their switches, the second summary
-    // and the non-conforming goods page, with the events the code handles.
+    // and the non-conforming goods page, with the events the code handles. The columns whose sums the total
+    // lines read carry the names those lines read (_COL_进项 …, FrmQ____.2.cs); the two columns FrmQ____.cs
+    // lacks for them, 简明统计's 移库 and 汇总统计's hidden profit, are declared here.
     partial class FrmQ_日报表
     {
+        private System.Windows.Forms.DataGridViewTextBoxColumn 调库金额_简明统计;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 利润合计_汇总;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -107,6 +112,8 @@ namespace Query
             this.成本金额_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.利润_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.报损报溢_汇总统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.调库金额_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.利润合计_汇总 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.日期_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.付款方式_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.收款合计_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -241,6 +248,7 @@ namespace Query
             this.tabControlPanel5.Controls.Add(this.btn_打印);
             this.tabControlPanel5.Controls.Add(this.panel_报表容器);
             this.tabControlPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel5.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel5.Name = "tabControlPanel5";
             this.tabControlPanel5.TabItem = this.tab_报表;
             // 
@@ -294,6 +302,7 @@ namespace Query
             this.tabControlPanel1.Controls.Add(this.rb_进销存汇总);
             this.tabControlPanel1.Controls.Add(this.tabControl_进销存);
             this.tabControlPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel1.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel1.Name = "tabControlPanel1";
             this.tabControlPanel1.TabItem = this.tab_详细统计;
             // 
@@ -349,6 +358,7 @@ namespace Query
             this.tabControlPanel4.Controls.Add(this.txt_详细统计);
             this.tabControlPanel4.Controls.Add(this.dgvToolButton1);
             this.tabControlPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel4.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel4.Name = "tabControlPanel4";
             this.tabControlPanel4.TabItem = this.tab_进销存分库;
             // 
@@ -508,6 +518,7 @@ namespace Query
             this.tabControlPanel8.Controls.Add(this.txt_汇总统计);
             this.tabControlPanel8.Controls.Add(this.dgvToolButton4);
             this.tabControlPanel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel8.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel8.Name = "tabControlPanel8";
             this.tabControlPanel8.TabItem = this.tab_进销存汇总;
             // 
@@ -543,7 +554,8 @@ namespace Query
             this.销售金额_简明统计,
             this.成本金额_简明统计,
             this.利润_简明统计,
-            this.报损报溢_汇总统计});
+            this.报损报溢_汇总统计,
+            this.调库金额_简明统计});
             this.dgv_简明统计.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_简明统计.MultiSelect = false;
             this.dgv_简明统计.Name = "dgv_简明统计";
@@ -563,14 +575,14 @@ namespace Query
             // 
             this.采购金额_简明统计.DataPropertyName = "采购金额";
             this.采购金额_简明统计.HeaderText = "采购金额";
-            this.采购金额_简明统计.Name = "采购金额_简明统计";
+            this.采购金额_简明统计.Name = "_COL_进项";
             this.采购金额_简明统计.ReadOnly = true;
             // 
             // 销售金额_简明统计
             // 
             this.销售金额_简明统计.DataPropertyName = "销售金额";
             this.销售金额_简明统计.HeaderText = "销售金额";
-            this.销售金额_简明统计.Name = "销售金额_简明统计";
+            this.销售金额_简明统计.Name = "_COL_销项";
             this.销售金额_简明统计.ReadOnly = true;
             // 
             // 成本金额_简明统计
@@ -584,7 +596,7 @@ namespace Query
             // 
             this.利润_简明统计.DataPropertyName = "利润";
             this.利润_简明统计.HeaderText = "利润";
-            this.利润_简明统计.Name = "利润_简明统计";
+            this.利润_简明统计.Name = "_COL_利润";
             this.利润_简明统计.ReadOnly = true;
             // 
             // 报损报溢_汇总统计
@@ -593,6 +605,13 @@ namespace Query
             this.报损报溢_汇总统计.HeaderText = "报损报溢";
             this.报损报溢_汇总统计.Name = "报损报溢_汇总统计";
             this.报损报溢_汇总统计.ReadOnly = true;
+            // 
+            // 调库金额_简明统计
+            // 
+            this.调库金额_简明统计.DataPropertyName = "调库金额";
+            this.调库金额_简明统计.HeaderText = "调库金额";
+            this.调库金额_简明统计.Name = "_COL_移库";
+            this.调库金额_简明统计.ReadOnly = true;
             this.dgv_简明统计.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -631,6 +650,7 @@ namespace Query
             this.tabControlPanel3.Controls.Add(this.rb_后台);
             this.tabControlPanel3.Controls.Add(this.tabControl_收付款);
             this.tabControlPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel3.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel3.Name = "tabControlPanel3";
             this.tabControlPanel3.TabItem = this.tab_前台收款统计;
             // 
@@ -688,6 +708,7 @@ namespace Query
             this.tabControlPanel6.Controls.Add(this.txt_前台收款统计);
             this.tabControlPanel6.Controls.Add(this.dgvToolButton2);
             this.tabControlPanel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel6.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel6.Name = "tabControlPanel6";
             this.tabControlPanel6.TabItem = this.tab_收付款前台;
             // 
@@ -761,7 +782,7 @@ namespace Query
             // 
             this.收款合计_前台.DataPropertyName = "收款合计";
             this.收款合计_前台.HeaderText = "收款合计";
-            this.收款合计_前台.Name = "收款合计_前台";
+            this.收款合计_前台.Name = "_COL_金额";
             this.收款合计_前台.ReadOnly = true;
             this.dgv_前台收款统计.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
@@ -807,6 +828,7 @@ namespace Query
             this.tabControlPanel7.Controls.Add(this.txt_后台收付款统计);
             this.tabControlPanel7.Controls.Add(this.dgvToolButton3);
             this.tabControlPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel7.Size = new System.Drawing.Size(880, 417);
             this.tabControlPanel7.Name = "tabControlPanel7";
             this.tabControlPanel7.TabItem = this.tab_收付款后台;
             // 
@@ -948,6 +970,7 @@ namespace Query
             this.tabControlPanel2.Controls.Add(this.txt_汇总统计2);
             this.tabControlPanel2.Controls.Add(this.dgvToolButton6);
             this.tabControlPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel2.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel2.Name = "tabControlPanel2";
             this.tabControlPanel2.TabItem = this.tab_详细统计2;
             // 
@@ -988,7 +1011,8 @@ namespace Query
             this.成本金额_汇总,
             this.利润_汇总,
             this.报损报溢_汇总,
-            this.结余金额_汇总});
+            this.结余金额_汇总,
+            this.利润合计_汇总});
             this.dgv_汇总统计2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_汇总统计2.MultiSelect = false;
             this.dgv_汇总统计2.Name = "dgv_汇总统计2";
@@ -1015,7 +1039,7 @@ namespace Query
             // 
             this.采购金额_汇总.DataPropertyName = "采购金额";
             this.采购金额_汇总.HeaderText = "采购金额";
-            this.采购金额_汇总.Name = "采购金额_汇总";
+            this.采购金额_汇总.Name = "_COL_进项";
             this.采购金额_汇总.ReadOnly = true;
             // 
             // 外部调入金额_汇总
@@ -1043,7 +1067,7 @@ namespace Query
             // 
             this.销售金额_汇总.DataPropertyName = "销售金额";
             this.销售金额_汇总.HeaderText = "销售金额";
-            this.销售金额_汇总.Name = "销售金额_汇总";
+            this.销售金额_汇总.Name = "_COL_销项";
             this.销售金额_汇总.ReadOnly = true;
             // 
             // 成本金额_汇总
@@ -1073,6 +1097,14 @@ namespace Query
             this.结余金额_汇总.HeaderText = "结余金额";
             this.结余金额_汇总.Name = "结余金额_汇总";
             this.结余金额_汇总.ReadOnly = true;
+            // 
+            // 利润合计_汇总 (the total's; 利润_汇总 shows the profit, and Load removes it without the rights)
+            // 
+            this.利润合计_汇总.DataPropertyName = "利润";
+            this.利润合计_汇总.HeaderText = "利润";
+            this.利润合计_汇总.Name = "_COL_利润";
+            this.利润合计_汇总.ReadOnly = true;
+            this.利润合计_汇总.Visible = false;
             this.dgv_汇总统计2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -1114,6 +1146,7 @@ namespace Query
             this.tabControlPanel9.Controls.Add(this.txt_不合格品);
             this.tabControlPanel9.Controls.Add(this.dgvToolButton7);
             this.tabControlPanel9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlPanel9.Size = new System.Drawing.Size(900, 497);
             this.tabControlPanel9.Name = "tabControlPanel9";
             this.tabControlPanel9.TabItem = this.tbi_不合格品统计;
             // 
