@@ -232,6 +232,7 @@ namespace Pharmacy.Tests
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
             p.入库票ID = pid;
             Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 4m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "合格" }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 3m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "合格" }), base_db.dbFunction.sErrMsg);
             base_db.dbFunction.BeginTransaction();
             try
             {
@@ -243,8 +244,10 @@ namespace Pharmacy.Tests
                 base_db.dbFunction.RollBack(ex);
                 throw;
             }
+            // The second line of the lot adds to the first one's row.
+            Assert.Single(biz_Bad_NowLib.Query_osByCond("商品ID=" + gid).objs);
             o_Bad_NowLib bad = biz_Bad_NowLib.Query_oByCond("商品ID=" + gid);
-            Assert.Equal(4m, bad.数量);
+            Assert.Equal(7m, bad.数量);
             Assert.Equal("B02", bad.批号);
             Assert.Null(biz_NowLib.Query_oByCond(" where 商品ID=" + gid));
         }
