@@ -4307,3 +4307,12 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2402, N'1')
 GO
 -- ===== end of sweep3 =====
+
+-- ===== Finance receipts, void rights, payables, tax tickets (issue 31, items 1-4) =====
+-- The 退补价 tickets a receipt against them settles (用户收款's 退补价 tab, FrmD_Pay_Customer: the condition is
+-- " and a.销售退补价票ID in (…)"), under the names of the ticket receipt's grid, with what is still owed on each.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息', N'select a.销售退补价票ID as 销售票ID, a.日期, convert(varchar(20), a.销售退补价票ID) as 票号, a.退补价品种数 as 品种数, a.原业务员 as 业务员, N'''' as 收款员, a.总退补金额 as 票履历_期初退补价_期初退补价, a.结余退补金额 as 票履历_期初退补价_金额 from 销售退补价票 a where 1=1 ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息_排序', N' order by a.日期, a.销售退补价票ID')
+GO
+-- ===== end of finance receipts, void rights, payables, tax tickets =====

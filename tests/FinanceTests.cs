@@ -808,5 +808,40 @@ namespace Pharmacy.Tests
             Assert.DoesNotContain("现金", banks);
             Assert.Equal("金额不能为空！", script.Messages[0]);
         }
+
+        /// <summary>
+        /// 用户收款's 退补价 tab (批发): both of a customer's open price-adjustment tickets ticked and received (收款; the receipt
+        /// lists them with what is owed on each) leave nothing owed on them, and lower his receivable.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_customers_price_adjustment_tickets_are_received_against()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("百姓药店", 30m);
+            int[] ids = new int[2];
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = DateTime.Today, 顾客ID = c.顾客ID, 批发或零售 = "批发", 总退补金额 = 15m, 结余退补金额 = 15m }, ref ids[i]), base_db.dbFunction.sErrMsg);
+            Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            string[] owed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                foreach (DataGridViewRow r in Find<DataGridView>(frm, "dgv_退补价").Rows) r.Cells["选中_退补价"].Value = 1;
+                Click(frm, "btn_付款_退补价");
+            }).Step(() =>
+            {
+                Finance.FrmD_Pay_Customer pay = Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single();
+                owed = Find<DataGridView>(pay, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["销售票ID"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
+                Find<CheckBox>(pay, "chk_收付款后打印").Checked = false;
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(ids.Select(id => id + " 15").ToArray(), owed);
+            Assert.Equal(new[] { "确定保存吗？", "操作成功！" }, script.Messages);
+            Assert.All(ids, id => Assert.Equal(0m, biz_BuJia_Piao_Out.Query_oByID(id.ToString()).结余退补金额));
+            Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
+        }
     }
 }

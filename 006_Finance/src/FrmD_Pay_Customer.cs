@@ -18,9 +18,10 @@ namespace Finance
         private os_Finance_ZiChan _osFinance_ZiChan = biz_Finance_ZiChan.QueryAll();//资产(应收款支付方式)
         #region 入参
         /// <summary>
-        /// The tickets' IDs as 客户缴款 gives them ("2022,205"), put in the ticket query as a.销售票ID in (…).
+        /// The tickets' IDs as 客户缴款 gives them ("2022,205"), put in the ticket query as a.销售票ID in (…)
+        /// (退补价 tickets: a.销售退补价票ID in (…)).
         /// </summary>
-        public string _strPiaoIDs = "";//需查询的票ID字符串，格式：" a.票ID=2022 or a.票ID=205"
+        public string _strPiaoIDs = "";//需查询的票ID字符串
         public decimal _JinE_总应收额 = 0;//需收款的金额
         public bool _is_包含特殊管理药品 = false;
         public bool _is_退补价申请票 = false;
@@ -338,7 +339,7 @@ namespace Finance
                 }
                 else//否则是财务管理....调应收条件....这个条件内容相当于<退补价申请单>
                 {
-                    ds = db_Piao_Out.Select_应收管理_退补价申请_批发("and (" + _strPiaoIDs + ")");
+                    ds = db_Piao_Out.Select_应收管理_退补价申请_批发(" and a.销售退补价票ID in (" + _strPiaoIDs + ")");
                 }
             }
             // Tables[0] is read without a count check; an empty result leaves the grid empty, and
