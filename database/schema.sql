@@ -4315,4 +4315,18 @@ INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票�
 GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息_排序', N' order by a.日期, a.销售退补价票ID')
 GO
+-- The void buttons' rights, held by the first operator: 用户收款 (HaveRight("收银管理", "收款记录作废")), 预收管理
+-- (("预收往来", "作废")) and 费用记录 (("财务记录作废", "财务记录作废权限")).
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2403, N'收银管理', N'收款记录作废', 0, N'可以作废收款记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2404, N'预收往来', N'作废', 0, N'可以作废预收往来记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2405, N'财务记录作废', N'财务记录作废权限', 0, N'可以作废费用记录')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2403, N'1')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2404, N'1')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2405, N'1')
+GO
 -- ===== end of finance receipts, void rights, payables, tax tickets =====

@@ -843,5 +843,49 @@ namespace Pharmacy.Tests
             Assert.All(ids, id => Assert.Equal(0m, biz_BuJia_Piao_Out.Query_oByID(id.ToString()).结余退补金额));
             Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
         }
+
+        /// <summary>
+        /// The first operator gets past the right checks of the three void buttons: 费用记录's 作废 voids an expense; 用户收款's
+        /// and 预收往来's (预收管理_批发) ask to confirm the void of a receipt and of an advance (cancelled).
+        /// </summary>
+        [Fact]
+        public void The_first_operator_may_void_expenses_receipts_and_advances()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("仁和大药房", 900m);
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "收款", 来源 = Type_YingSF.后台收付款_直接.ToString(), 金额 = 400m }, null));
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "预收", 来源 = Type_YingSF.预收付款.ToString(), 金额 = 250m }, null));
+            Assert.True(biz_ExpenseRecord.Add(new o_ExpenseRecord { 日期 = global_Set.Database_Date.Date, 金额 = 300m, 备注 = _tag }), base_db.dbFunction.sErrMsg);
+            List<string> messages = new List<string>();
+            Action<Form, string, Func<DataGridViewRow, bool>, Action, DialogResult> voidRow = (frm, grid, row, show, answer) =>
+            {
+                Script script = new Script();
+                script.Step(() =>
+                {
+                    show();
+                    DataGridView dgv = Find<DataGridView>(frm, grid);
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(row).Cells.Cast<DataGridViewCell>().First(x => x.Visible);
+                    Click(frm, "btn_作废");
+                }).Answer(answer).Step(() => frm.Close());
+                script.Run(frm);
+                messages.AddRange(script.Messages);
+            };
+            Finance.Frm_CustomerPay pay = new Finance.Frm_CustomerPay();
+            voidRow(pay, "dgv_往来记录", r => (string)r.Cells["记录类型"].Value == "收款", () =>
+            {
+                Find<TextBox>(pay, "txt_拼音码").Text = c.顾客名称;
+                pay.GetType().GetMethod("Refresh_顾客列表", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, null);
+                DataGridView list = Find<DataGridView>(pay, "dgv_顾客列表");
+                list.CurrentCell = list.Rows[0].Cells[1];
+            }, DialogResult.Cancel);
+            Finance.FrmQ_往来记录_预收 advances = new Finance.FrmQ_往来记录_预收();
+            voidRow(advances, "dgv_往来", r => true, () => advances.RefreshAll(c.顾客ID), DialogResult.Cancel);
+            Finance.Frm_ExpenseRecord expenses = new Finance.Frm_ExpenseRecord();
+            voidRow(expenses, "dgv_费用记录", r => Convert.ToString(r.Cells["备注"].Value) == _tag, () => { }, DialogResult.OK);
+            Assert.Equal(new[] { "作废后账目将不能恢复,确定作废吗?", "确定要作废该条记录吗？", "确认作废该条财务记录吗？" }, messages);
+            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select 已作废 from ExpenseRecord where 备注 = @tag", new SqlParameter("@tag", _tag)).Tables[0].Rows[0][0]));
+        }
     }
 }
