@@ -887,5 +887,24 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { "作废后账目将不能恢复,确定作废吗?", "确定要作废该条记录吗？", "确认作废该条财务记录吗？" }, messages);
             Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select 已作废 from ExpenseRecord where 备注 = @tag", new SqlParameter("@tag", _tag)).Tables[0].Rows[0][0]));
         }
+
+        /// <summary>应付款确认 lists the payments to suppliers of its period, today's with them.</summary>
+        [Fact]
+        public void Payments_to_confirm_list_the_suppliers_payments()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 500m);
+            foreach (string m in new[] { "300", "120" })
+                Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = 500m, _日期 = DateTime.Today }, m, new Script()));
+            Finance.Frm_SupplierPay_应付款确认 frm = new Finance.Frm_SupplierPay_应付款确认();
+            string[] rows = null;
+            new Script().Step(() =>
+            {
+                rows = Find<DataGridView>(frm, "dgv_往来记录").Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["来往单位名称"].Value == s.名称)
+                    .Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["付款金额_贷"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { "付款 120", "付款 300" }, rows);
+        }
     }
 }

@@ -133,11 +133,10 @@ namespace Finance
         /// </summary>
         private void RefreshWangLai()
         {
-            // End bound uses "<", so records dated on the end day itself are not matched; the
-            // start day is included. Dates are formatted yyyy-MM-dd so the string compares with
+            // Both days are included. Dates are formatted yyyy-MM-dd so the string compares with
             // the stored date.
             string strCond = "日期>='" + date_往来日期._BeginDate.ToString("yyyy-MM-dd")
-                + "' and 日期<'" + date_往来日期._EndDate.ToString("yyyy-MM-dd") + "'";
+                + "' and 日期<='" + date_往来日期._EndDate.ToString("yyyy-MM-dd") + "'";
 
             if (chk_付款方式.Checked && cb_付款方式.Text.Trim() != "")
             {
