@@ -1102,6 +1102,7 @@ namespace SqlServerStandIn
             var defs = TSql.SplitCommas(group.Kids);
             bool hasIdentity = defs.Any(d => d.Any(x => x.Is("IDENTITY")));
             var outDefs = new List<string>();
+            var types = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             long? seed = null;
             foreach (var d in defs)
             {
@@ -1115,7 +1116,7 @@ namespace SqlServerStandIn
                         + "(" + string.Join(", ", TSql.SplitCommas(cols.Kids).Select(c => TSql.Render(c.Take(1).ToList(), null))) + ")");
                     continue;
                 }
-                outDefs.Add(ColumnDef(d, hasIdentity, ref seed));
+                outDefs.Add(ColumnDef(d, hasIdentity, ref seed, types));
             }
             string sql = "CREATE " + (temp ? "TEMP " : "") + "TABLE " + TSql.Quote(name) + " (" + string.Join(", ", outDefs) + ")";
             if (seed != null && seed.Value != 1)
@@ -1126,11 +1127,17 @@ namespace SqlServerStandIn
             return sql;
         }
 
-        string ColumnDef(List<Node> d, bool hasIdentity, ref long? seed)
+        /// <summary>A column's SQLite definition; types collects the declared types, which a computed column naming one
+        /// column of its table takes (SQL Server compares and converts it as that column).</summary>
+        string ColumnDef(List<Node> d, bool hasIdentity, ref long? seed, Dictionary<string, string> types = null)
         {
             var sb = new StringBuilder(TSql.Quote(Name(d[0])));
             if (d.Count > 1 && d[1].Is("AS"))
+            {
+                if (types != null && d.Count == 3 && d[2].Paren && d[2].Kids.Count == 1 && types.TryGetValue(Name(d[2].Kids[0]), out string same))
+                    sb.Append(' ').Append(same);
                 return sb + " GENERATED ALWAYS AS (" + TSql.Render(TSql.Xlate(d.Skip(2).ToList()), this) + ") VIRTUAL";
+            }
             int i = 1;
             string type = Word(d, i++).ToLowerInvariant();
             string args = i < d.Count && d[i].Paren ? TSql.Render(new List<Node> { d[i++] }, null) : "";
@@ -1143,6 +1150,7 @@ namespace SqlServerStandIn
                 else seed = 1;
             }
             else sb.Append(' ').Append(MapType(type, args));
+            if (types != null && !identity) types[Name(d[0])] = MapType(type, args);
             for (; i < d.Count; i++)
             {
                 var x = d[i];
