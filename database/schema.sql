@@ -2194,7 +2194,9 @@ CREATE TABLE 销售票 (
     [销售出库票ID] int NULL,
     [初次优惠金额] decimal(18,4) NULL,
     [退货订单ID] int NULL,
-    [北京医保交易挂起] int NULL
+    [北京医保交易挂起] int NULL,
+    -- 销货税票清单's ticket picker (FrmD_选择销售票) names the customer 单位ID and the date 销售日期
+    [单位ID] AS ([顾客ID]), [销售日期] AS ([日期])
 )
 GO
 

@@ -906,5 +906,54 @@ namespace Pharmacy.Tests
             }).Run(frm);
             Assert.Equal(new[] { "付款 120", "付款 300" }, rows);
         }
+
+        /// <summary>
+        /// 销货税票清单 (批发): the buyer's wholesale tickets offered by 选票 (all ticked), OK puts their lines in the list;
+        /// 完成 (the invoice print confirmed) closes the list.
+        /// </summary>
+        [Fact]
+        public void The_tax_ticket_list_takes_a_customers_tickets_and_is_completed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            o_Customer_P c = NewCustomer("百姓药店", 0m);
+            int goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "阿莫西林胶囊" + _tag, 规格 = "0.25g*24", 单位 = "盒" }, ref goods), base_db.dbFunction.sErrMsg);
+            int[] ids = new int[2];
+            foreach (int i in new[] { 0, 1 })
+            {
+                int line = 0;
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = global_Set.Database_Date.Date, 销售总额 = 150m - 60m * i, 审核状态 = "已审核" }, ref ids[i]), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = ids[i], 商品ID = goods, 数量 = 10m - 4m * i, 实际售价 = 15m, 实收金额 = 150m - 60m * i }, ref line), base_db.dbFunction.sErrMsg);
+            }
+            Finance.Frm_销货税票清单 frm = new Finance.Frm_销货税票清单();
+            int[] offered = null;
+            string[] listed = null;
+            Form host = new Form();
+            Script script = new Script();
+            script.Step(() => frm.Show()).Answer(DialogResult.OK).Step(() =>
+            {
+                TextBox buyer = Find<TextBox>(frm, "txt_购货单位");
+                buyer.Text = c.顾客名称;
+                buyer.Tag = c.顾客ID;
+                Find<TextBox>(frm, "txt_发票号").Text = "FP" + _tag + "0123456789ab";
+                Click(frm, "btn_录入");
+                Click(frm, "btn_票");
+            }).Step(() =>
+            {
+                Common.FrmD_选择销售票 pick = Application.OpenForms.OfType<Common.FrmD_选择销售票>().Single();
+                offered = Find<DataGridView>(pick, "dgv_票").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                Click(pick, "btn_Ok");
+            }).Step(() =>
+            {
+                listed = Find<DataGridView>(frm, "dgv_list").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["商品名称"].Value + " " + Convert.ToDecimal(r.Cells["数量"].Value).ToString("0")).ToArray();
+                Click(frm, "btn_完成");
+            }).Step(() => Click(Application.OpenForms.OfType<Common.Frm_PrintBase>().Single(), "btn_Ok")).Answer(DialogResult.OK).Step(() => { frm.Close(); host.Close(); });
+            script.Run(host);
+            Assert.Equal(ids, offered);
+            Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10", "阿莫西林胶囊" + _tag + " 6" }, listed);
+            Assert.Equal("已经完成打印和生成本地电子票，请及时上传诺诺平台获取发票识别代码。", script.Messages.Last());
+            Assert.Equal(2, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows[0][0]));
+        }
     }
 }

@@ -246,7 +246,7 @@ namespace Finance
             Common.FrmD_选择销售票 frm = new Common.FrmD_选择销售票();
             // The ticket picker is limited to this customer and this shop. The customer id comes
             // from the text box's Tag, which is set only when a customer is picked in the dialog.
-            frm.str_IDcond = " and 单位ID='" + Frame.DataType.int_from_obj (this.txt_购货单位.Tag) + "' and 门店ID=" + Frame.global_Set.iShopID  ;
+            frm.str_IDcond = " 单位ID='" + Frame.DataType.int_from_obj (this.txt_购货单位.Tag) + "' and 门店ID=" + Frame.global_Set.iShopID  ;
             if (frm.ShowDialog() == DialogResult.Cancel) return;
             oShuiPiaoListGoodsArray = frm.oShuiPIaoArray;
 

@@ -111,7 +111,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByCond(string cond)
         {
-            string strSql = "select a.*,b.品名 as 商品名称,b.规格 as 规格型号,b.单位 as 计量单位,b.税率 from Zhang_Out a"
+            string strSql = "select a.*,b.品名 as 商品名称,b.规格 as 规格型号,b.单位 as 计量单位,b.税率,a.实际售价 as 卖价 from Zhang_Out a"
                 + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where 1=1 " + cond + " order by a.销售票ID,a.序号";
             return dbParam.GetDataSet(strSql);
         }

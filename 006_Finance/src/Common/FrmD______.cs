@@ -29,10 +29,9 @@ namespace Common
         private void QueryData()
         {
             string cond = str_IDcond;
-            // The end date is compared with '<', so receipts on the end day fall outside the
-            // range. str_IDcond is put first, so the filters are added as " and ..." fragments
-            // after it.
-            cond += " and 销售日期>='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 销售日期<'" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'";
+            // Both days are in the range. str_IDcond is put first, so the filters are added as
+            // " and ..." fragments after it.
+            cond += " and 销售日期>='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 销售日期<='" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'";
             if (cb_业务员.Text != "")
                 cond += " and 业务员 = '" + cb_业务员.Text.Replace("'", "''") + "'";
             db_Piao_Out db = new db_Piao_Out();
