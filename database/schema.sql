@@ -2194,7 +2194,9 @@ CREATE TABLE 销售票 (
     [销售出库票ID] int NULL,
     [初次优惠金额] decimal(18,4) NULL,
     [退货订单ID] int NULL,
-    [北京医保交易挂起] int NULL
+    [北京医保交易挂起] int NULL,
+    -- 销货税票清单's ticket picker (FrmD_选择销售票) names the customer 单位ID and the date 销售日期
+    [单位ID] AS ([顾客ID]), [销售日期] AS ([日期])
 )
 GO
 
@@ -4362,10 +4364,34 @@ END
 GO
 -- ===== end of goods and supplier stock summaries =====
 
--- ===== The payment voiding right (付款作废) =====
--- 供应商付款's 作废 asks the operator for the right 付款作废 (HaveRight("付款作废", "点击作废按钮")), held by the first operator.
+-- ===== The first operator's business rights: voids, the stock summaries' amounts and profits =====
+-- Rights that windows ask for by 权限类别 and 业务权限名称 (biz_Right.os_NowOperatorRights.HaveRight), held by the first
+-- operator: the void buttons of 供应商付款 (("付款作废", "点击作废按钮")), 用户收款 (("收银管理", "收款记录作废")),
+-- 预收管理 (("预收往来", "作废")) and 费用记录 (("财务记录作废", "财务记录作废权限")); 日报表's amounts, costs and profits
+-- (("进销存统计", "金额查看权"), ("进销存统计", "进价利润查看权")) and 预警中心's purchase prices (("02-03-01", "进价_利润_查看权")).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2402, N'付款作废', N'点击作废按钮', 0, N'可以作废付款记录')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) VALUES (1, 2402, N'1')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2403, N'收银管理', N'收款记录作废', 0, N'可以作废收款记录')
 GO
--- ===== end of the payment voiding right =====
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2404, N'预收往来', N'作废', 0, N'可以作废预收往来记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2405, N'财务记录作废', N'财务记录作废权限', 0, N'可以作废费用记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2406, N'进销存统计', N'金额查看权', 0, N'可以查看统计金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2407, N'进销存统计', N'进价利润查看权', 0, N'可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2408, N'02-03-01', N'进价_利润_查看权', 0, N'可以查看进价和利润')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2408
+GO
+-- ===== end of the first operator's business rights =====
+
+-- ===== Receipts against 退补价 tickets =====
+-- The 退补价 tickets a receipt against them settles (用户收款's 退补价 tab, FrmD_Pay_Customer: the condition is
+-- " and a.销售退补价票ID in (…)"), under the names of the ticket receipt's grid, with what is still owed on each.
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息', N'select a.销售退补价票ID as 销售票ID, a.日期, convert(varchar(20), a.销售退补价票ID) as 票号, a.退补价品种数 as 品种数, a.原业务员 as 业务员, N'''' as 收款员, a.总退补金额 as 票履历_期初退补价_期初退补价, a.结余退补金额 as 票履历_期初退补价_金额 from 销售退补价票 a where 1=1 ')
+GO
+INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息_排序', N' order by a.日期, a.销售退补价票ID')
+GO
+-- ===== end of receipts against 退补价 tickets =====

@@ -808,5 +808,152 @@ namespace Pharmacy.Tests
             Assert.DoesNotContain("现金", banks);
             Assert.Equal("金额不能为空！", script.Messages[0]);
         }
+
+        /// <summary>
+        /// 用户收款's 退补价 tab (批发): both of a customer's open price-adjustment tickets ticked and received (收款; the receipt
+        /// lists them with what is owed on each) leave nothing owed on them, and lower his receivable.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_customers_price_adjustment_tickets_are_received_against()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("百姓药店", 30m);
+            int[] ids = new int[2];
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = DateTime.Today, 顾客ID = c.顾客ID, 批发或零售 = "批发", 总退补金额 = 15m, 结余退补金额 = 15m }, ref ids[i]), base_db.dbFunction.sErrMsg);
+            Finance.Frm_CustomerPiaoPay frm = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            string[] owed = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                foreach (DataGridViewRow r in Find<DataGridView>(frm, "dgv_退补价").Rows) r.Cells["选中_退补价"].Value = 1;
+                Click(frm, "btn_付款_退补价");
+            }).Step(() =>
+            {
+                Finance.FrmD_Pay_Customer pay = Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single();
+                owed = Find<DataGridView>(pay, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["销售票ID"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
+                Find<CheckBox>(pay, "chk_收付款后打印").Checked = false;
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
+            script.Run(frm);
+            Assert.Equal(ids.Select(id => id + " 15").ToArray(), owed);
+            Assert.Equal(new[] { "确定保存吗？", "操作成功！" }, script.Messages);
+            Assert.All(ids, id => Assert.Equal(0m, biz_BuJia_Piao_Out.Query_oByID(id.ToString()).结余退补金额));
+            Assert.Equal(0m, biz_Customer_P.Query_oByID(c.顾客ID.ToString()).应收额);
+        }
+
+        /// <summary>
+        /// The first operator gets past the right checks of the three void buttons: 费用记录's 作废 voids an expense; 用户收款's
+        /// and 预收往来's (预收管理_批发) ask to confirm the void of a receipt and of an advance (cancelled).
+        /// </summary>
+        [Fact]
+        public void The_first_operator_may_void_expenses_receipts_and_advances()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.sNowOperatorID = "1";
+            o_Customer_P c = NewCustomer("仁和大药房", 900m);
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "收款", 来源 = Type_YingSF.后台收付款_直接.ToString(), 金额 = 400m }, null));
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(new o_YingSF_rec { 单位ID = c.顾客ID, 门店ID = 1, 批发零售 = 1, 日期 = DateTime.Today, 收款或付款 = "预收", 来源 = Type_YingSF.预收付款.ToString(), 金额 = 250m }, null));
+            Assert.True(biz_ExpenseRecord.Add(new o_ExpenseRecord { 日期 = global_Set.Database_Date.Date, 金额 = 300m, 备注 = _tag }), base_db.dbFunction.sErrMsg);
+            List<string> messages = new List<string>();
+            Action<Form, string, Func<DataGridViewRow, bool>, Action, DialogResult> voidRow = (frm, grid, row, show, answer) =>
+            {
+                Script script = new Script();
+                script.Step(() =>
+                {
+                    show();
+                    DataGridView dgv = Find<DataGridView>(frm, grid);
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(row).Cells.Cast<DataGridViewCell>().First(x => x.Visible);
+                    Click(frm, "btn_作废");
+                }).Answer(answer).Step(() => frm.Close());
+                script.Run(frm);
+                messages.AddRange(script.Messages);
+            };
+            Finance.Frm_CustomerPay pay = new Finance.Frm_CustomerPay();
+            voidRow(pay, "dgv_往来记录", r => (string)r.Cells["记录类型"].Value == "收款", () =>
+            {
+                Find<TextBox>(pay, "txt_拼音码").Text = c.顾客名称;
+                pay.GetType().GetMethod("Refresh_顾客列表", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pay, null);
+                DataGridView list = Find<DataGridView>(pay, "dgv_顾客列表");
+                list.CurrentCell = list.Rows[0].Cells[1];
+            }, DialogResult.Cancel);
+            Finance.FrmQ_往来记录_预收 advances = new Finance.FrmQ_往来记录_预收();
+            voidRow(advances, "dgv_往来", r => true, () => advances.RefreshAll(c.顾客ID), DialogResult.Cancel);
+            Finance.Frm_ExpenseRecord expenses = new Finance.Frm_ExpenseRecord();
+            voidRow(expenses, "dgv_费用记录", r => Convert.ToString(r.Cells["备注"].Value) == _tag, () => { }, DialogResult.OK);
+            Assert.Equal(new[] { "作废后账目将不能恢复,确定作废吗?", "确定要作废该条记录吗？", "确认作废该条财务记录吗？" }, messages);
+            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select 已作废 from ExpenseRecord where 备注 = @tag", new SqlParameter("@tag", _tag)).Tables[0].Rows[0][0]));
+        }
+
+        /// <summary>应付款确认 lists the payments to suppliers of its period, today's with them.</summary>
+        [Fact]
+        public void Payments_to_confirm_list_the_suppliers_payments()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 500m);
+            foreach (string m in new[] { "300", "120" })
+                Assert.Equal("", Pay(new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = s, _JinE_应收付 = 500m, _日期 = DateTime.Today }, m, new Script()));
+            Finance.Frm_SupplierPay_应付款确认 frm = new Finance.Frm_SupplierPay_应付款确认();
+            string[] rows = null;
+            new Script().Step(() =>
+            {
+                rows = Find<DataGridView>(frm, "dgv_往来记录").Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["来往单位名称"].Value == s.名称)
+                    .Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["付款金额_贷"].Value).ToString("0")).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(new[] { "付款 120", "付款 300" }, rows);
+        }
+
+        /// <summary>
+        /// 销货税票清单 (批发): the buyer's wholesale tickets offered by 选票 (all ticked), OK puts their lines in the list;
+        /// 完成 (the invoice print confirmed) closes the list.
+        /// </summary>
+        [Fact]
+        public void The_tax_ticket_list_takes_a_customers_tickets_and_is_completed()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.批发;
+            o_Customer_P c = NewCustomer("百姓药店", 0m);
+            int goods = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "阿莫西林胶囊" + _tag, 规格 = "0.25g*24", 单位 = "盒" }, ref goods), base_db.dbFunction.sErrMsg);
+            int[] ids = new int[2];
+            foreach (int i in new[] { 0, 1 })
+            {
+                int line = 0;
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = global_Set.Database_Date.Date, 销售总额 = 150m - 60m * i, 审核状态 = "已审核" }, ref ids[i]), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = ids[i], 商品ID = goods, 数量 = 10m - 4m * i, 实际售价 = 15m, 实收金额 = 150m - 60m * i }, ref line), base_db.dbFunction.sErrMsg);
+            }
+            Finance.Frm_销货税票清单 frm = new Finance.Frm_销货税票清单();
+            int[] offered = null;
+            string[] listed = null;
+            Form host = new Form();
+            Script script = new Script();
+            script.Step(() => frm.Show()).Answer(DialogResult.OK).Step(() =>
+            {
+                TextBox buyer = Find<TextBox>(frm, "txt_购货单位");
+                buyer.Text = c.顾客名称;
+                buyer.Tag = c.顾客ID;
+                Find<TextBox>(frm, "txt_发票号").Text = "FP" + _tag + "0123456789ab";
+                Click(frm, "btn_录入");
+                Click(frm, "btn_票");
+            }).Step(() =>
+            {
+                Common.FrmD_选择销售票 pick = Application.OpenForms.OfType<Common.FrmD_选择销售票>().Single();
+                offered = Find<DataGridView>(pick, "dgv_票").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                Click(pick, "btn_Ok");
+            }).Step(() =>
+            {
+                listed = Find<DataGridView>(frm, "dgv_list").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["商品名称"].Value + " " + Convert.ToDecimal(r.Cells["数量"].Value).ToString("0")).ToArray();
+                Click(frm, "btn_完成");
+            }).Step(() => Click(Application.OpenForms.OfType<Common.Frm_PrintBase>().Single(), "btn_Ok")).Answer(DialogResult.OK).Step(() => { frm.Close(); host.Close(); });
+            script.Run(host);
+            Assert.Equal(ids, offered);
+            Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10", "阿莫西林胶囊" + _tag + " 6" }, listed);
+            Assert.Equal("已经完成打印和生成本地电子票，请及时上传诺诺平台获取发票识别代码。", script.Messages.Last());
+            Assert.Equal(2, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows[0][0]));
+        }
     }
 }
