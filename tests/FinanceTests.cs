@@ -76,6 +76,8 @@ namespace Pharmacy.Tests
                 Timer t = new Timer { Interval = 100 };
                 t.Tick += (s, e) =>
                 {
+                    // After a failed step, what the window still shows (a message box the closing brought up) is closed too.
+                    if (_failure != null) { foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Close(); return; }
                     if (_steps.Count == 0) { t.Stop(); return; }
                     Action a = _steps.Dequeue();
                     frm.BeginInvoke(new Action(() =>
