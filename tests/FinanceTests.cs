@@ -271,7 +271,7 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// 开票 for a wholesale customer (Frm_开票_对批发顾客, as 开票管理_批发顾客 opens it): his tickets of the period
-        /// listed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part. 开票查询
+        /// listed with their amounts to invoice (应开票金额) summed, both ticked and 开票 opens the invoice (OK without its number refused); one invoiced in part. 开票查询
         /// (批发顾客) finds the invoiced amount under the customer.
         /// </summary>
         [Fact]
@@ -287,11 +287,13 @@ namespace Pharmacy.Tests
             Finance.Frm_开票_对批发顾客 list = new Finance.Frm_开票_对批发顾客 { _oCustomer_P = c, _beginDate = DateTime.Today.AddDays(-1), _endDate = DateTime.Today };
             Func<Finance.FrmD_开票_对批发顾客> frm = () => Application.OpenForms.OfType<Finance.FrmD_开票_对批发顾客>().Single();
             int[] listed = null;
+            string total = null;
             Script script = new Script();
             script.Step(() =>
             {
                 DataGridView rows = Find<DataGridView>(list, "dgv_Main");
                 listed = rows.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells["销售票ID"].Value).ToArray();
+                total = Find<Control>(list, "txt_合计PayFor").Text;
                 foreach (DataGridViewRow r in rows.Rows) r.Cells["选中"].Value = 1;
                 Click(list, "btn_付款");
             }).Step(() => Click(frm(), "btn_Ok")).Answer(DialogResult.OK).Step(() =>
@@ -303,6 +305,7 @@ namespace Pharmacy.Tests
             }).Step(() => list.Close());
             script.Run(list);
             Assert.Equal(ids, listed);
+            Assert.Equal("记录2条 合计 500.0000", total);
             Assert.Equal("发票号不能为空！", script.Messages[0]);
 
             o_Piao_Out p0 = biz_Piao_Out.Query_oByID(ids[0].ToString()), p1 = biz_Piao_Out.Query_oByID(ids[1].ToString());
@@ -439,25 +442,60 @@ namespace Pharmacy.Tests
             Assert.Equal("记录数:2  退补金额:20.0000 退补品种数:0种", total);
         }
 
-        /// <summary>销售退补价查询 lists the price-adjustment tickets of the period with their amounts.</summary>
+        /// <summary>
+        /// 销售退补价查询 opens on today's price-adjustment tickets with their amounts (its period ends today, that day
+        /// included); its 退补账 tab lists their lines under the customer's name.
+        /// </summary>
         [Fact]
         public void Sales_price_adjustment_query_lists_the_tickets_of_the_period()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             o_Customer_P c = NewCustomer("同济堂", 0m);
+            int id = 0;
             foreach (decimal m in new[] { 120m, 80m })
-                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 顾客ID = c.顾客ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_BuJia_Piao_Out.Add(new o_BuJia_Piao_Out { 门店ID = 1, 日期 = global_Set.Database_Date, 顾客ID = c.顾客ID, 总退补金额 = m, 结余退补金额 = m }, ref id), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_BuJia_Zhang_Out.Add(new o_BuJia_Zhang_Out { 销售退补价票ID = id, 退补价数量 = 10m, 退补金额 = 80m }), base_db.dbFunction.sErrMsg);
             Finance.FrmQ_销售退补价查询 frm = new Finance.FrmQ_销售退补价查询();
-            string[] listed = null;
+            string[] listed = null, lines = null;
             new Script().Step(() =>
             {
-                Find<Common.DateInterval>(frm, "dtp_日期1")._EndDate = global_Set.Database_Date.AddDays(1);
-                frm.GetType().GetMethod("RefreshData_Piao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
                 listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["顾客ID"].Value == c.顾客ID)
                     .Select(r => Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                frm.GetType().GetMethod("Query_销售明细_MagicQuery查询事件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                lines = Find<DataGridView>(frm, "dgv_销售明细").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["销售退补价票ID_明细"].Value == id)
+                    .Select(r => r.Cells["顾客"].Value + " " + Convert.ToDecimal(r.Cells["退补金额_明细"].Value).ToString("0")).ToArray();
                 frm.Close();
             }).Run(frm);
             Assert.Equal(new[] { "120", "80" }, listed);
+            Assert.Equal(new[] { c.顾客名称 + " 80" }, lines);
+        }
+
+        /// <summary>
+        /// 预售款往来查询 (零售): its 顾客 button opens the member picker, which finds a member by name among the members.
+        /// </summary>
+        [Fact]
+        public void Advance_history_picker_finds_a_member_by_name()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.ShopType = Type_Shop.零售;
+            global_Set.sNowOperatorID = "1";
+            Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "王芳" + _tag, 条码 = "HY" + _tag, 是否使用 = 1 }), base_db.dbFunction.sErrMsg);
+            Finance.FrmQ_预售款往来查询 frm = new Finance.FrmQ_预售款往来查询();
+            string[] found = null;
+            Func<Common.FrmD_ChooseCustomer> picker = () => Application.OpenForms.OfType<Common.FrmD_ChooseCustomer>().Single();
+            new Script().Step(() => Click(frm, "btn_顾客")).Step(() =>
+            {
+                Find<TextBox>(picker(), "txt_拼音码").Text = "王芳" + _tag;
+                Click(picker(), "btn_查询");
+            }).Step(() =>
+            {
+                // none found: the picker says so in a message box
+                Form top = Application.OpenForms.Cast<Form>().Last();
+                if (!(top is Common.FrmD_ChooseCustomer)) top.Close();
+                found = Find<DataGridView>(picker(), "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value.ToString()).ToArray();
+                picker().Close();
+            }).Step(() => frm.Close()).Run(frm);
+            Assert.Equal(new[] { "王芳" + _tag }, found);
         }
 
         /// <summary>

@@ -7,6 +7,7 @@ namespace Frame
     /// 1 零售(药店), 2 批发, 3 医院; 其余各为一种.
     /// 单店、连锁 是用户收款(Frm_CustomerPay)的叫法: 单店收零售顾客(L)的款, 连锁收批发顾客(P)的款,
     /// 它打开的收款窗口(Frm_CustomerPiaoPay)按 零售、批发 取同一顾客, 故与 零售、批发 同值.
+    /// 西药 是顾客选择(FrmD_ChooseCustomer)的叫法: 不指定类型时 西药 版列批发顾客(P), 零售版列会员(L), 两版的调用者各按此取顾客.
     /// ToString 给每种类型的第一个名称 (零售、批发 ...): 票、历史售价、角色等存的、SQL 里比的都是它,
     /// Parse 把任一名称读回. 枚举的同值名称 ToString 取哪个不定, 故写作结构.
     /// </summary>
@@ -23,10 +24,10 @@ namespace Frame
 
         public static readonly Type_Shop
             零售 = new Type_Shop(1, "零售"), L = 零售, DBrtLink = 零售, Retail = 零售, S_Retail = 零售, Shop_零售 = 零售, 药品零售 = 零售,
-            零售版 = 零售, 药店 = 零售, 药店版 = 零售, Value_药店版 = 零售, DrugStore = 零售, DrugShop = 零售, 西药店 = 零售, 西药 = 零售, 单体药店 = 零售,
+            零售版 = 零售, 药店 = 零售, 药店版 = 零售, Value_药店版 = 零售, DrugStore = 零售, DrugShop = 零售, 西药店 = 零售, 单体药店 = 零售,
             药品单体店 = 零售, DrugstoreSingle = 零售, 店铺销售 = 零售, 药品 = 零售, 单店 = 零售,
             批发 = new Type_Shop(2, "批发"), P = 批发, DBpro = 批发, Wholesale = 批发, S_Wholesale = 批发, Wholesaler = 批发,
-            批发企业 = 批发, 药品批发 = 批发, 国药批发 = 批发, 批发店 = 批发, 药品批发公司 = 批发, DrugBatWholesale = 批发, 批发门店 = 批发, 连锁 = 批发,
+            批发企业 = 批发, 药品批发 = 批发, 国药批发 = 批发, 批发店 = 批发, 药品批发公司 = 批发, DrugBatWholesale = 批发, 批发门店 = 批发, 连锁 = 批发, 西药 = 批发,
             医院药房 = new Type_Shop(3, "医院药房"), Value_医院版 = 医院药房, Shop_医院 = 医院药房, 药房 = 医院药房, 中药院内 = 医院药房, 中药院内系统 = 医院药房,
             单店版 = new Type_Shop(10, "单店版"), 单体门店 = 单店版,
             DrugstoreChains = new Type_Shop(11, "DrugstoreChains"), 零售连锁企业 = DrugstoreChains,
