@@ -1797,7 +1797,7 @@ namespace Finance
 		{
 			string sqlWhere;
         
-			sqlWhere = " where 日期 >='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 日期< '" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'"; 
+			sqlWhere = " where 日期 >='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 日期< '" + dtp_日期1._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "'"; 
 				
 			if(chk_客户.Checked && txt_顾客.Text.Trim() != "")
 			{
@@ -1957,7 +1957,7 @@ namespace Finance
 
             string sqlWhere;
 
-            sqlWhere = " where 日期 >='" + dtp_日期2._BeginDate.ToString("yyyy-MM-dd") + "' and 日期< '" + dtp_日期2._EndDate.ToString("yyyy-MM-dd") + "'";
+            sqlWhere = " where 日期 >='" + dtp_日期2._BeginDate.ToString("yyyy-MM-dd") + "' and 日期< '" + dtp_日期2._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "'";
 
             if (chk_客户_明细.Checked && txt_顾客名称_明细.Text.Trim() != "")
             {
