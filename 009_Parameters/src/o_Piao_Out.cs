@@ -149,6 +149,8 @@ namespace Parameters
         public decimal 已开票金额 { get { return _已开票金额; } set { _已开票金额 = value; } }
         private decimal _未开票金额;
         public decimal 未开票金额 { get { return _未开票金额; } set { _未开票金额 = value; } }
+        /// <summary>开票窗口 (Frm_开票_对批发顾客) 的应开票金额: 票的销售总额</summary>
+        public decimal 应开票金额 { get { return _销售总额; } }
         private string _微信支付状态;
         public string 微信支付状态 { get { return _微信支付状态; } set { _微信支付状态 = value; } }
         private string _微信单号;
