@@ -4128,13 +4128,14 @@ LEFT JOIN finance_ZiChan z ON z.资产分类ID = x.资产分类ID
 GO
 -- tb_FirmName (t): each record's unit by its key, with the names the history windows' grids and conditions read
 -- (the statements give them as t.*): 已作废 as those grids read it ('' or 是), amounts as 借 (a purchase ticket's; sales: none)
--- and 贷 (paid or received), 会计确认状态 1 for a payment to confirm (应付款确认).
+-- and 贷 (paid or received), 会计确认状态 1 for a payment to confirm (应付款确认), whose grid reads what is due under
+-- 付款金额 (a supplier's purchase ticket) and what was paid under 实际付款金额 (用户收款's reads a receipt under 付款金额).
 CREATE VIEW tb_FirmName AS
 SELECT 来往单位ID AS ParentID, CAST(NULL AS nvarchar(10)) AS 单位简码, 名称 AS 单位名称, 记录ID, 单位ID, 顾客ID, 往来单位ID,
     名称, 名称 AS 单位, 名称 AS 字典名称, 日期 AS 采购日期, 日期 AS 往来日期, 付款方式, 票号, 来源, 记录类型,
     CASE WHEN 记录类型 = N'采购' THEN 金额 ELSE 0 END AS 采购金额_借, CASE WHEN 记录类型 = N'采购' THEN 0 ELSE 金额 END AS 付款金额_贷,
-    CAST(0 AS decimal(18,4)) AS 销售金额, 金额 AS 付款金额,
-    金额 AS 实际付款金额, CAST(NULL AS decimal(18,4)) AS 欠款额, CAST(NULL AS decimal(18,4)) AS 欠款, 操作员,
+    CAST(0 AS decimal(18,4)) AS 销售金额, CASE WHEN 往来类别 = N'供应商' AND 记录类型 <> N'采购' THEN 0 ELSE 金额 END AS 付款金额,
+    CASE WHEN 记录类型 = N'采购' THEN 0 ELSE 金额 END AS 实际付款金额, CAST(NULL AS decimal(18,4)) AS 欠款额, CAST(NULL AS decimal(18,4)) AS 欠款, 操作员,
     CASE WHEN 往来类别 = N'供应商' THEN 1 ELSE 0 END AS 会计确认状态, 付款确认,
     CASE WHEN 已作废 = 1 THEN N'是' ELSE N'' END AS 已作废
 FROM 往来记录

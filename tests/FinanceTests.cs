@@ -483,7 +483,7 @@ namespace Pharmacy.Tests
             global_Set.sNowOperatorID = "1";
             Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = "王芳" + _tag, 条码 = "HY" + _tag, 是否使用 = 1 }), base_db.dbFunction.sErrMsg);
             Finance.FrmQ_预售款往来查询 frm = new Finance.FrmQ_预售款往来查询();
-            string[] found = null;
+            string[] found = null, all = null;
             Func<Common.FrmD_ChooseCustomer> picker = () => Application.OpenForms.OfType<Common.FrmD_ChooseCustomer>().Single();
             new Script().Step(() => Click(frm, "btn_顾客")).Step(() =>
             {
@@ -495,9 +495,16 @@ namespace Pharmacy.Tests
                 Form top = Application.OpenForms.Cast<Form>().Last();
                 if (!(top is Common.FrmD_ChooseCustomer)) top.Close();
                 found = Find<DataGridView>(picker(), "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value.ToString()).ToArray();
+                // an empty box lists every member in use
+                Find<TextBox>(picker(), "txt_拼音码").Text = "";
+                Click(picker(), "btn_查询");
+            }).Step(() =>
+            {
+                all = Find<DataGridView>(picker(), "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["顾客名称"].Value.ToString()).ToArray();
                 picker().Close();
             }).Step(() => frm.Close()).Run(frm);
             Assert.Equal(new[] { "王芳" + _tag }, found);
+            Assert.Contains("王芳" + _tag, all);
         }
 
         /// <summary>
@@ -941,10 +948,10 @@ namespace Pharmacy.Tests
             new Script().Step(() =>
             {
                 rows = Find<DataGridView>(frm, "dgv_往来记录").Rows.Cast<DataGridViewRow>().Where(r => (string)r.Cells["来往单位名称"].Value == s.名称)
-                    .Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["付款金额_贷"].Value).ToString("0")).ToArray();
+                    .Select(r => r.Cells["记录类型"].Value + " " + Convert.ToDecimal(r.Cells["采购金额_借"].Value).ToString("0") + " " + Convert.ToDecimal(r.Cells["付款金额_贷"].Value).ToString("0")).ToArray();
                 frm.Close();
             }).Run(frm);
-            Assert.Equal(new[] { "付款 120", "付款 300" }, rows);
+            Assert.Equal(new[] { "付款 0 120", "付款 0 300" }, rows);
         }
 
         /// <summary>

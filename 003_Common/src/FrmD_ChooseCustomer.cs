@@ -194,7 +194,7 @@ namespace Common
             {
                 if (_str_顾客类型 == "中西药")
                 {
-                    str_cmd += " and (禁用标记=0 or 禁用标记 is null)";
+                    str_cmd += (str_cmd.Contains(" where ") ? " and" : " where") + " (禁用标记=0 or 禁用标记 is null)";
                 }
             }
 

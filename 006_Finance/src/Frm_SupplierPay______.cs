@@ -136,7 +136,7 @@ namespace Finance
             // Both days are included. Dates are formatted yyyy-MM-dd so the string compares with
             // the stored date.
             string strCond = "日期>='" + date_往来日期._BeginDate.ToString("yyyy-MM-dd")
-                + "' and 日期<='" + date_往来日期._EndDate.ToString("yyyy-MM-dd") + "'";
+                + "' and 日期<'" + date_往来日期._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "'";
 
             if (chk_付款方式.Checked && cb_付款方式.Text.Trim() != "")
             {

@@ -31,7 +31,7 @@ namespace Common
             string cond = str_IDcond;
             // Both days are in the range. str_IDcond is put first, so the filters are added as
             // " and ..." fragments after it.
-            cond += " and 销售日期>='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 销售日期<='" + dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "'";
+            cond += " and 销售日期>='" + dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 销售日期<'" + dtp_日期1._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "'";
             if (cb_业务员.Text != "")
                 cond += " and 业务员 = '" + cb_业务员.Text.Replace("'", "''") + "'";
             db_Piao_Out db = new db_Piao_Out();
