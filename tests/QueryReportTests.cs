@@ -586,6 +586,7 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
                 Assert.Equal(new[] { 18m, 3m }, Column(lines, "卖价_销售单明细").Select(decimal.Parse));
                 Assert.Equal(new[] { 36m, 30m }, Column(lines, "销售金额_销售单明细").Select(decimal.Parse));
+                Assert.StartsWith("该销售单 总额：66.00元", Find<Control>(frm, "txt_销售单_明细").Text); // the sum of its lines
                 // 标记 finds the chosen ticket and asks before marking it (the answer, closing, leaves it)
                 Call(frm, "btn_标记票_Click", null, EventArgs.Empty);
                 Assert.Equal("是否编辑此账头?", messages.Last());

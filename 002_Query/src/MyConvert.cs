@@ -29,7 +29,7 @@ namespace Query
         public const string PRICE_SALE_SAVERESULT_GetFromDGV = "存零";
         public const string SUM_利润_GetFromDGV = "利润_销售单";
 
-        // dgv_明细 and dgv_详细明细 share these names; they are the columns of dgv_详细明细.
+        // dgv_详细明细 (dgv_明细's total reads its own …_销售单明细 columns).
         public const string DEFAULT_MONEY = "销售金额";
         public const string COST_GetFromDGV = "成本金额_销售明细";
         public const string Col_利润_NAME = "利润";

@@ -176,10 +176,10 @@ namespace Query {
 
                     // The ticket total is always shown. Cost and profit are added only for the
                     // profit-view right.
-                    txt_销售单_明细.Text = "该销售单 总额：" + CommFun.GetSumFrom_Dgv(dgv_明细, MyConvert.DEFAULT_MONEY).ToString("F2") + "元";
+                    txt_销售单_明细.Text = "该销售单 总额：" + CommFun.GetSumFrom_Dgv(dgv_明细, "销售金额_销售单明细").ToString("F2") + "元";
                     if (_IsHave_进价利润查看权) {
-                        txt_销售单_明细.Text += "  [成本总额：" + CommFun.GetSumFrom_Dgv(dgv_明细, MyConvert.COST_GetFromDGV).ToString("F2") + "元]";
-                        txt_销售单_明细.Text += "  [利润额：" + CommFun.GetSumFrom_Dgv(dgv_明细, MyConvert.Col_利润_NAME).ToString("F2") + "元]";
+                        txt_销售单_明细.Text += "  [成本总额：" + CommFun.GetSumFrom_Dgv(dgv_明细, "成本金额_销售单明细").ToString("F2") + "元]";
+                        txt_销售单_明细.Text += "  [利润额：" + CommFun.GetSumFrom_Dgv(dgv_明细, "利润_销售单明细").ToString("F2") + "元]";
                     }
                     balloonTipBase.SetBalloonText(txt_销售单_明细, txt_销售单_明细.Text);
                 }
