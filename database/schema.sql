@@ -3648,8 +3648,8 @@ GO
 -- 日报表's pages: per day and warehouse (分库), per day (汇总) from v_营业流水 under the caller's and-led condition on
 -- 销售单主表.定付日期; the front-desk takings per day and payment (DatabaseDrug) and the back office's receipts and payments
 -- per day (tb_YingSF) under the caller's 营业日期 condition; 汇总 gives the transfers (调库金额) 简明统计 totals as 移库. The
--- daily 汇总 is called as DatabaseDrug's (简明统计, the and-led condition) and as GSP_New's dbo (汇总统计, a bare condition
--- on 营业日期); the stand-in keeps one procedure per name, so SP_库存统计_新_汇总_日统计 takes either.
+-- daily and monthly 汇总 are called as DatabaseDrug's (简明统计, the and-led condition) and as GSP_New's dbo (汇总统计, a
+-- bare condition on 营业日期); the stand-in keeps one procedure per name, so SP_库存统计_新_汇总_日统计/_月统计 take either.
 CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
@@ -3671,10 +3671,11 @@ EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金�
     + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
 GO
-CREATE PROCEDURE DatabaseDrug.dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
+CREATE PROCEDURE dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 ' + @Date + '
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 '
+    + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
 GO
 CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_日统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'

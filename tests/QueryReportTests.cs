@@ -771,6 +771,27 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Monthly_report_summary_lists_the_month_and_sums_its_rows()
+        {
+            FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "月报表" };
+            try
+            {
+                Assert.Throws<NullReferenceException>(() => frm.Show()); // the report page, as the daily report's test says
+                Range(frm, "dtp_汇总统计2");
+                Call(frm, "Refresh_汇总统计分页2");
+                DataGridView summary = Find<DataGridView>(frm, "dgv_汇总统计2");
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM"), Column(summary, "汇总_日期"));
+                Assert.Contains("总进项：" + Total(summary, "采购金额").ToString(global_Set._金额小数) + ",总销项：" + Total(summary, "销售金额").ToString(global_Set._金额小数),
+                    Find<Control>(frm, "txt_汇总统计2").Text);
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
         public void Reminder_centre_lists_the_stock_in_detail_and_the_open_maintenance_plans()
         {
             FrmQ_提醒中心 frm = new FrmQ_提醒中心();

@@ -1204,7 +1204,7 @@ namespace Parameters
         {
             string Sql = "exec dbo.SP_库存统计_新_汇总_月统计 '@Date'";
 
-            Sql = Sql.Replace("@Date", cond);
+            Sql = Sql.Replace("@Date", cond.Replace("'", "''"));
             Sql = Sql.Replace("期初时间", date_期初);
             Sql = Sql.Replace("月结时间", date_结余);
             Sql = Sql.Replace("@门店ID", 门店ID != "" ? "and f.门店ID=" + 门店ID : "");
