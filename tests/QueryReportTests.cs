@@ -586,6 +586,7 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
                 Assert.Equal(new[] { 18m, 3m }, Column(lines, "卖价_销售单明细").Select(decimal.Parse));
                 Assert.Equal(new[] { 36m, 30m }, Column(lines, "销售金额_销售单明细").Select(decimal.Parse));
+                Assert.StartsWith("该销售单 总额：66.00元", Find<Control>(frm, "txt_销售单_明细").Text); // the sum of its lines
                 // 标记 finds the chosen ticket and asks before marking it (the answer, closing, leaves it)
                 Call(frm, "btn_标记票_Click", null, EventArgs.Empty);
                 Assert.Equal("是否编辑此账头?", messages.Last());
@@ -761,6 +762,27 @@ namespace Pharmacy.Tests
                 Range(frm, "dtp_不合格品查询");
                 Call(frm, "Refresh_不合格商品");
                 Assert.Contains("BH" + tag, ((DataTable)Find<DataGridView>(frm, "dgv_不合格品").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["销售单号"])));
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Monthly_report_summary_lists_the_month_and_sums_its_rows()
+        {
+            FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "月报表" };
+            try
+            {
+                Assert.Throws<NullReferenceException>(() => frm.Show()); // the report page, as the daily report's test says
+                Range(frm, "dtp_汇总统计2");
+                Call(frm, "Refresh_汇总统计分页2");
+                DataGridView summary = Find<DataGridView>(frm, "dgv_汇总统计2");
+                Assert.Contains(DateTime.Today.ToString("yyyy-MM"), Column(summary, "汇总_日期"));
+                Assert.Contains("总进项：" + Total(summary, "采购金额").ToString(global_Set._金额小数) + ",总销项：" + Total(summary, "销售金额").ToString(global_Set._金额小数),
+                    Find<Control>(frm, "txt_汇总统计2").Text);
             }
             finally
             {
