@@ -995,7 +995,7 @@ namespace Pharmacy.Tests
             {
                 listed = Find<DataGridView>(frm, "dgv_list").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["商品名称"].Value + " " + Convert.ToDecimal(r.Cells["数量"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_完成");
-            }).Step(() => Click(Application.OpenForms.OfType<Common.Frm_PrintBase>().Single(), "btn_Ok")).Answer(DialogResult.OK).Step(() => { frm.Close(); host.Close(); });
+            }).Step(() => Click(Application.OpenForms.OfType<Common.Frm_PrintBase>().Single(p => p.Modal), "btn_Ok")).Answer(DialogResult.OK).Step(() => { frm.Close(); host.Close(); });
             script.Run(host);
             Assert.Equal(ids, offered);
             Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10", "阿莫西林胶囊" + _tag + " 6" }, listed);
