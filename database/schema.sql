@@ -3566,7 +3566,7 @@ GO
 -- 门店顾客销售分析 (FrmQ_门店顾客销售分析, dgv_经营统计表): each shop's sales and profit, and the part of them made by
 -- members (a retail ticket to a Customer_L member other than the default customer): amount, profit, tickets, their
 -- shares in percent and averages (per ticket, varieties per ticket, per variety); [cond] is the window's "AND time ..."
--- range on the ticket's date and [cond_门店条件] its shop condition.
+-- range of days (its end day by time<=, so time is the ticket's day) and [cond_门店条件] its shop condition.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'门店经营统计表',
 N'SELECT t.门店ID, t.门店, t.会员消费金额, t.销售总额, t.会员消费金额 * 100 / NULLIF(t.销售总额, 0) AS 会员消费比例, t.会员营业利润, t.总利润,
     t.会员营业利润 * 100 / NULLIF(t.总利润, 0) AS 会员利润比例, t.会员营业利润 * 100 / NULLIF(t.会员消费金额, 0) AS 会员消费利润率,
@@ -3575,7 +3575,7 @@ N'SELECT t.门店ID, t.门店, t.会员消费金额, t.销售总额, t.会员消
     t.会员消费金额 / NULLIF(t.会员品种数, 0) AS 会员每品均价, t.销售总额 / NULLIF(t.品种数, 0) AS 平均每品价格
 FROM (SELECT p.门店ID, d.名称 AS 门店, SUM(p.销售总额) AS 销售总额, SUM(p.利润) AS 总利润, COUNT(*) AS 客单数, SUM(p.品种数) AS 品种数,
         SUM(p.会员 * p.销售总额) AS 会员消费金额, SUM(p.会员 * p.利润) AS 会员营业利润, SUM(p.会员) AS 会员消费次数, SUM(p.会员 * p.品种数) AS 会员品种数
-    FROM (SELECT s.*, s.日期 AS time, CASE WHEN s.批发or零售 = N''零售'' AND s.顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(是否默认顾客, 0) = 0)
+    FROM (SELECT s.*, CONVERT(varchar(10), s.日期, 23) AS time, CASE WHEN s.批发or零售 = N''零售'' AND s.顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(是否默认顾客, 0) = 0)
         THEN 1 ELSE 0 END AS 会员 FROM 销售票 s) p LEFT JOIN 门店 d ON p.门店ID = d.门店ID
     WHERE 1=1 [cond] [cond_门店条件] GROUP BY p.门店ID, d.名称) t ORDER BY t.门店ID')
 GO
@@ -4369,7 +4369,8 @@ GO
 -- Rights that windows ask for by 权限类别 and 业务权限名称 (biz_Right.os_NowOperatorRights.HaveRight), held by the first
 -- operator: the void buttons of 供应商付款 (("付款作废", "点击作废按钮")), 用户收款 (("收银管理", "收款记录作废")),
 -- 预收管理 (("预收往来", "作废")) and 费用记录 (("财务记录作废", "财务记录作废权限")); 日报表's amounts, costs and profits
--- (("进销存统计", "金额查看权"), ("进销存统计", "进价利润查看权")) and 预警中心's purchase prices (("02-03-01", "进价_利润_查看权")).
+-- (("进销存统计", "金额查看权"), ("进销存统计", "进价利润查看权")), 预警中心's purchase prices (("02-03-01", "进价_利润_查看权")) and
+-- 销售流向查询's prices and amounts (("1060", "查看金额/批发价格")).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2402, N'付款作废', N'点击作废按钮', 0, N'可以作废付款记录')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2403, N'收银管理', N'收款记录作废', 0, N'可以作废收款记录')
@@ -4384,7 +4385,9 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2408, N'02-03-01', N'进价_利润_查看权', 0, N'可以查看进价和利润')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2408
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2409, N'1060', N'查看金额/批发价格', 0, N'可以查看销售金额和批发价格')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2409
 GO
 -- ===== end of the first operator's business rights =====
 

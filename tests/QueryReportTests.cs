@@ -371,6 +371,7 @@ namespace Pharmacy.Tests
                 Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
                 Assert.Equal(new[] { 110m, 150m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "金额").Select(decimal.Parse));
+                Assert.Equal(new[] { 11m, 2.5m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "不含税进价").Select(decimal.Parse));
                 Assert.StartsWith("合计：金额：260.00；", Find<Control>(invoices, "txt_采购单_明细").Text);
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
@@ -637,6 +638,13 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+                // The wholesale ticket's lines, each with its maker, price and amount.
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "哈药", "哈药" }, Column(lines, "生产厂家"));
+                Assert.Equal(new[] { 18m, 3m }, Column(lines, "协议售价").Select(decimal.Parse));
+                Assert.Equal(new[] { 36m, 30m }, Column(lines, "金额_销售单明细").Select(decimal.Parse));
                 // The lines of the range (sold quantities only, so not the return), and those of one goods by input code.
                 Range(frm, "dtp_日期_销售明细");
                 Call(frm, "RefreshData_AllMingXi");
@@ -685,6 +693,7 @@ namespace Pharmacy.Tests
             Open(frm, () =>
             {
                 Range(frm, "dtp_日期2");
+                Find<Common.DateInterval>(frm, "dtp_日期2")._EndDate = DateTime.Today; // today's sales count to the end day
                 Call(frm, "refresh_经营统计表");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
                 DataGridViewRow shop = grid.Rows[0];

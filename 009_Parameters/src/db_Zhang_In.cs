@@ -204,8 +204,9 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_入库票ID)
         {
-            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,a.数量*a.实际进价 as 进货金额,a.数量*a.批发价 as 批发金额1,a.数量*a.实际进价 as 金额"
-                + " from Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID where a.入库票ID=@入库票ID order by a.序号,a.入库帐ID";
+            string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,b.生产厂家,b.批准文号,b.剂型,b.特殊药品类型,a.数量*a.实际进价 as 进货金额,a.数量*a.批发价 as 批发金额1,a.数量*a.实际进价 as 金额,"
+                + "a.实际进价 as 不含税进价,w.仓库名称 as 仓库 from Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID left join 销售_仓库 w on a.仓库ID=w.仓库ID"
+                + " where a.入库票ID=@入库票ID order by a.序号,a.入库帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@入库票ID", str_入库票ID));
         }
 
