@@ -3523,10 +3523,12 @@ GO
 -- The sales lines (查询帐单: 销售开票查询's, 销售特殊药品处方查询's and 经营日期's lines): each line (t_marketing) with its
 -- ticket's cash mark (piao) and its goods' name (goods); [cond_共同] is the window's condition on the lines and [cond_其他]
 -- its query box's. 销售流向查询's condition names the line (i: 付出数量, 单据日期), its price (b: 售价) and customer
--- (g: 往来单位ID); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date (采购: CLIENT, T).
+-- (g: 往来单位ID), and its lines read the ticket's number (销售票号), customer (往来单位), price (售价), amount (明细金额) and
+-- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
+-- (采购: CLIENT, T).
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
-        0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
+        v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
     FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
     LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID

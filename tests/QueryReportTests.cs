@@ -648,7 +648,11 @@ namespace Pharmacy.Tests
                 // The lines of the range (sold quantities only, so not the return), and those of one goods by input code.
                 Range(frm, "dtp_日期_销售明细");
                 Call(frm, "RefreshData_AllMingXi");
-                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Count(n => n.EndsWith(tag)));
+                DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
+                Assert.Equal(4, Column(all, "品名").Count(n => n.EndsWith(tag)));
+                List<DataGridViewRow> pf = all.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["票号"].Value) == "PF" + tag).ToList();
+                Assert.Equal(new[] { 18m, 3m }, pf.Select(r => Convert.ToDecimal(r.Cells["协议售价_明细"].Value)));
+                Assert.Equal(new[] { 36m, 30m }, pf.Select(r => Convert.ToDecimal(r.Cells["销售金额"].Value)));
                 Find<Control>(frm, "txt_输入码_销售明细").Text = "VC" + tag;
                 Call(frm, "RefreshData_AllMingXi");
                 Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
@@ -671,6 +675,8 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
                 Assert.Equal(new[] { 18m }, Column(Find<DataGridView>(frm, "dgv_明细"), "卖价_销售单明细").Select(decimal.Parse));
                 Assert.Equal("销售总金额:-18.00,销售数量合计:-1.00", Find<Control>(frm, "txt_销售单_明细").Text);
+                Assert.Equal(new[] { "仁和大药房" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "发货单位"));
+                Assert.Equal(new[] { "管理员" }, Column(Find<DataGridView>(frm, "dgv_明细"), "收货人员_明细"));
                 // The return's temperature record is written to the program's Temp folder to be opened (this machine has
                 // nothing to open a .txt with, so it then shows that message).
                 DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
