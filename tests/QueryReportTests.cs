@@ -371,6 +371,7 @@ namespace Pharmacy.Tests
                 Find<CheckBox>(invoices, "chk_显示票明细").Checked = true;
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_明细"), "品名"));
                 Assert.Equal(new[] { 110m, 150m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "金额").Select(decimal.Parse));
+                Assert.Equal(new[] { 11m, 2.5m }, Column(Find<DataGridView>(invoices, "dgv_明细"), "不含税进价").Select(decimal.Parse));
                 Assert.StartsWith("合计：金额：260.00；", Find<Control>(invoices, "txt_采购单_明细").Text);
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(invoices, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)).Distinct());
                 Find<ComboBox>(invoices, "cb_开票状态").SelectedItem = "未开票";
@@ -638,10 +639,21 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
+                // The wholesale ticket's lines, each with its maker, price and amount.
+                piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
+                Call(frm, "RefreshData_MingXi");
+                DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
+                Assert.Equal(new[] { "哈药", "哈药" }, Column(lines, "生产厂家"));
+                Assert.Equal(new[] { 18m, 3m }, Column(lines, "协议售价").Select(decimal.Parse));
+                Assert.Equal(new[] { 36m, 30m }, Column(lines, "金额_销售单明细").Select(decimal.Parse));
                 // The lines of the range (sold quantities only, so not the return), and those of one goods by input code.
                 Range(frm, "dtp_日期_销售明细");
                 Call(frm, "RefreshData_AllMingXi");
-                Assert.Equal(4, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Count(n => n.EndsWith(tag)));
+                DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
+                Assert.Equal(4, Column(all, "品名").Count(n => n.EndsWith(tag)));
+                List<DataGridViewRow> pf = all.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["票号"].Value) == "PF" + tag).ToList();
+                Assert.Equal(new[] { 18m, 3m }, pf.Select(r => Convert.ToDecimal(r.Cells["协议售价_明细"].Value)));
+                Assert.Equal(new[] { 36m, 30m }, pf.Select(r => Convert.ToDecimal(r.Cells["销售金额"].Value)));
                 Find<Control>(frm, "txt_输入码_销售明细").Text = "VC" + tag;
                 Call(frm, "RefreshData_AllMingXi");
                 Assert.Equal(new[] { "维生素C片" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_全部明细"), "品名").Where(n => n.EndsWith(tag)));
@@ -664,6 +676,8 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "板蓝根颗粒" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "品名_销售单明细"));
                 Assert.Equal(new[] { 18m }, Column(Find<DataGridView>(frm, "dgv_明细"), "卖价_销售单明细").Select(decimal.Parse));
                 Assert.Equal("销售总金额:-18.00,销售数量合计:-1.00", Find<Control>(frm, "txt_销售单_明细").Text);
+                Assert.Equal(new[] { "仁和大药房" + tag }, Column(Find<DataGridView>(frm, "dgv_明细"), "发货单位"));
+                Assert.Equal(new[] { "管理员" }, Column(Find<DataGridView>(frm, "dgv_明细"), "收货人员_明细"));
                 // The return's temperature record is written to the program's Temp folder to be opened (this machine has
                 // nothing to open a .txt with, so it then shows that message).
                 DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
@@ -686,6 +700,7 @@ namespace Pharmacy.Tests
             Open(frm, () =>
             {
                 Range(frm, "dtp_日期2");
+                Find<Common.DateInterval>(frm, "dtp_日期2")._EndDate = DateTime.Today; // today's sales count to the end day
                 Call(frm, "refresh_经营统计表");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_经营统计表");
                 DataGridViewRow shop = grid.Rows[0];
