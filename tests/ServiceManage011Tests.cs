@@ -301,7 +301,7 @@ namespace Pharmacy.Tests
         /// A closing books the period's audited tickets of warehouse 9: a purchase of 10 @8 and 20 @6
         /// under 入库 (200), a sale of 3 and 5 of them for 81 under 出库, its cost (3 × 8 + 5 × 6) under
         /// 成本金额 and 27 under 利润; the next day's closing opens with that closing's stock (146) and
-        /// books only that day's sale (5 @8 for 60).
+        /// books only that day's sale (5 @8 for 60), though the first sale's date carries a time.
         /// </summary>
         [Fact]
         public void Closing_books_the_periods_purchases_and_sales()
@@ -330,7 +330,8 @@ namespace Pharmacy.Tests
 
                 Sql("UPDATE 表_日结帐结余表 SET 日期=DATEADD(day, -1, 日期)");
                 Sql("UPDATE Piao_In SET 日期=DATEADD(day, -1, 日期) WHERE 入库票ID=@id", new SqlParameter("@id", 入库票ID));
-                Sql("UPDATE 销售票 SET 日期=DATEADD(day, -1, 日期) WHERE 销售票ID=@id", new SqlParameter("@id", sale));
+                // dated within the day, as a purchase return is: a whole day's ticket is booked once
+                Sql("UPDATE 销售票 SET 日期=DATEADD(hour, 10, DATEADD(day, -1, 日期)) WHERE 销售票ID=@id", new SqlParameter("@id", sale));
                 Sell(cid, (g1, 5m, 12m));
                 Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
                 Assert.Equal(new[] { 146m, 0m, 60m, 40m, 20m, 106m }, ClosingOfWarehouse9());

@@ -69,13 +69,13 @@ namespace Stock
         }
 
         /// <summary>
-        /// 按门店、仓库汇总本期(上次结账日之后审核的票): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
+        /// 按门店、仓库汇总本期(日期在上次结账日之后的票, 按整天): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
         /// 入库为入库票帐(Zhang_In)的进价金额, 出库、成本金额、利润为销售票帐(Zhang_Out)的实收金额、成本金额、利润.
         /// 金额 = 数量 * 实际进价
         /// </summary>
         private static List<o_DayReport_Lib> return_日结帐结余(DateTime dt_结账日期)
         {
-            const string str_本期 = " WHERE NOT EXISTS (SELECT 日期 FROM 表_日结帐结余表 WHERE 日期 >= p.日期) GROUP BY p.门店ID, z.仓库ID";
+            const string str_本期 = " WHERE p.日期 >= ISNULL((SELECT DATEADD(day, 1, MAX(日期)) FROM 表_日结帐结余表), p.日期) GROUP BY p.门店ID, z.仓库ID";
             string[] arr_sql = {
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 期初金额 FROM NowLib0 GROUP BY 门店ID, 仓库ID",
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 结余金额 FROM NowLibTmp GROUP BY 门店ID, 仓库ID",
