@@ -4368,7 +4368,7 @@ END
 GO
 -- ===== end of goods and supplier stock summaries =====
 
--- ===== The first operator's business rights: voids, the stock summaries' amounts and profits =====
+-- ===== The first operator's business rights: voids, and the amount, cost and price rights of the statistics and query windows =====
 -- Rights that windows ask for by 权限类别 and 业务权限名称 (biz_Right.os_NowOperatorRights.HaveRight), held by the first
 -- operator: the void buttons of 供应商付款 (("付款作废", "点击作废按钮")), 用户收款 (("收银管理", "收款记录作废")),
 -- 预收管理 (("预收往来", "作废")) and 费用记录 (("财务记录作废", "财务记录作废权限")); 日报表's amounts, costs and profits

@@ -221,7 +221,7 @@ namespace Pharmacy.Tests
             Assert.Equal(6m, biz_NowLib.Query_oByID(lib.库存ID.ToString()).数量);
         }
 
-        /// <summary>A stock-in line carrying 验收结论 合格 goes, by the audit's branch, to the unqualified stock and its ledger.</summary>
+        /// <summary>A stock-in line carrying 验收结论 合格 goes, by the audit's branch, to the unqualified stock.</summary>
         [Fact]
         public void Auditing_a_stock_in_line_with_its_acceptance_conclusion_puts_it_into_the_unqualified_stock()
         {

@@ -922,6 +922,10 @@ namespace Pharmacy.Tests
             int expired = 0;
             Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "过期药", 输入码 = "GQY" + tag, 零售价 = 2m }, ref expired));
             d.StockIn("GQ" + tag, "李采购" + tag, d.Supplier2, (expired, 3m, 1m, DateTime.Today.AddDays(-5)));
+            // Goods E, a lot of which expires in ten days.
+            int near = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = tag + "近效药", 零售价 = 4m }, ref near));
+            d.StockIn("JX" + tag, "李采购" + tag, d.Supplier2, (near, 2m, 1m, DateTime.Today.AddDays(10)));
             o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + c);
             lot.入库日期 = DateTime.Today.AddDays(-600);
             Assert.True(biz_NowLib.Modify(lot, "入库日期"));
@@ -943,6 +947,9 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
                 Assert.DoesNotContain("  零售金额：-", Find<Control>(frm, "txt_已失效商品").Text); // summed from its own column
                 Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_已失效商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_已失效商品").Text);
+                Call(frm, "refreshData_近效期");
+                Assert.Contains(tag + "近效药", Column(Find<DataGridView>(frm, "dgv_近效期商品"), "品名_近效期商品"));
+                Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_近效期商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_近效期商品").Text);
                 Call(frm, "refreshData_在库时间长商品");
                 DataTable old = (DataTable)Find<DataGridView>(frm, "dgv_在库时间长商品").DataSource;
                 Assert.Equal(new[] { tag + "陈皮丸" }, old.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["药品名称"])).Where(n => n.Contains(tag)));

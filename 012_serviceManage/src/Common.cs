@@ -302,7 +302,7 @@ namespace service_Manage
                                 drTemp["大小MB"] = DataType.strToDecimal(list_文件封装[2]) / 1024 / 1024;
                             }
                             catch { }
-                            drTemp["文件名称"] = string.Join(" ", list_文件封装.GetRange(3, list_文件封装.Count - 3));
+                            drTemp["文件名称"] = list_文件封装[3] + string.Concat(list_文件封装.GetRange(4, list_文件封装.Count - 4).ConvertAll(s => " " + s));
                             dtRe.Rows.Add(drTemp);
                         }
                     }
