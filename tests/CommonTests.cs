@@ -240,11 +240,13 @@ namespace Pharmacy.Tests
             File.Delete(file);
         }
 
-        /// <summary>编辑报表 opens an admin\ report in the editor, and 恢复默认报表 restores it from DefaultReport\admin\.</summary>
+        /// <summary>编辑报表 opens an admin\ report in the editor, whose 保存 lies inside the window and saves it,
+        /// and 恢复默认报表 restores it from DefaultReport\admin\.</summary>
         [Fact]
-        public void Edit_report_opens_an_admin_report_and_restores_it()
+        public void Edit_report_opens_an_admin_report_saves_it_and_restores_it()
         {
             string file = ReportPath + "admin/课表A.frx", shown = null;
+            bool inside = false;
             using (Frm_EditReport frm = new Frm_EditReport())
             {
                 Do(() => frm.Show());
@@ -254,14 +256,22 @@ namespace Pharmacy.Tests
                 {
                     FrmI_EditReport edit = Application.OpenForms.OfType<FrmI_EditReport>().FirstOrDefault();
                     if (edit == null) return;
-                    shown = Field<TextBox>(edit, "txt_报表定义").Text;
+                    t.Stop();
+                    TextBox text = Field<TextBox>(edit, "txt_报表定义");
+                    Button save = Field<Button>(edit, "btn_保存");
+                    shown = text.Text;
+                    inside = edit.ClientRectangle.Contains(edit.RectangleToClient(save.RectangleToScreen(save.ClientRectangle)))
+                        && edit.ClientRectangle.Contains(edit.RectangleToClient(text.RectangleToScreen(text.ClientRectangle)));
+                    text.Text = "changed";
+                    save.PerformClick();
                     edit.Close();
                 };
                 t.Start();
-                Do(() => Field<Button>(frm, "btn_编辑报表").PerformClick());
+                Assert.Equal("报表已保存", Do(() => Field<Button>(frm, "btn_编辑报表").PerformClick()));
                 t.Dispose();
                 Assert.Contains("Title='封闭市景做的AB课表'", shown);
-                File.WriteAllText(file, "changed");
+                Assert.True(inside);
+                Assert.Equal("changed", File.ReadAllText(file));
                 Assert.Equal("恢复成功", Do(() => Field<Button>(frm, "btn_恢复报表").PerformClick()));
             }
             Assert.Contains("Title='封闭市景做的AB课表'", File.ReadAllText(file));

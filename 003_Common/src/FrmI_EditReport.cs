@@ -27,6 +27,7 @@ namespace Common
         {
             this.txt_报表定义 = new TextBox();
             this.btn_保存 = new ButtonX();
+            this.ClientSize = new Size(780, 520);
             this.panel_Main.SuspendLayout();
             this.SuspendLayout();
             this.lb_Caption.Text = "编辑报表";
@@ -46,7 +47,6 @@ namespace Common
             this.btn_保存.Click += new EventHandler(this.btn_保存_Click);
             this.panel_Main.Controls.Add(this.txt_报表定义);
             this.panel_Main.Controls.Add(this.btn_保存);
-            this.ClientSize = new Size(780, 520);
             this.Load += new EventHandler(this.FrmI_EditReport_Load);
             this.Name = "FrmI_EditReport";
             this.StartPosition = FormStartPosition.CenterParent;
