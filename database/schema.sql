@@ -2763,6 +2763,8 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2262, N'按钮', 2, 62, N'促销活动查询_联盟总部', 2200, N'Query.dll', N'Query.Frm_促销活动查询', N'联盟总部', 0)
 GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2263, N'按钮', 2, 63, N'邢台市药监平台接口', 2200, N'Query.dll', N'Query.Frm_邢台市药监平台接口', NULL, 0)
+GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2305, N'按钮', 2, 5, N'供应商付款', 2300, N'Finance.dll', N'Finance.Frm_SupplierPay', NULL, 1)
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2306, N'按钮', 2, 6, N'应收款确认', 2300, N'Finance.dll', N'Finance.Frm_SupplierPay', N'应收款确认', 1)

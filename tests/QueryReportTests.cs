@@ -57,7 +57,7 @@ namespace Pharmacy.Tests
             foreach (var l in new[] { (GoodsA, 2m, 15m, 11m), (GoodsB, 2m, 3.5m, 2.5m) })
             {
                 int zid = 0;
-                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1,
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = RetailSale, 商品ID = l.Item1, 库存ID = biz_NowLib.Query_oByCond(" where 商品ID=" + l.Item1).库存ID, 数量 = l.Item2, 实际售价 = l.Item3, 实际进价 = l.Item4, 显示进价 = l.Item4, 仓库ID = 1,
                     实收金额 = l.Item2 * l.Item3, 成本金额 = l.Item2 * l.Item4, 利润 = l.Item2 * (l.Item3 - l.Item4) }, ref zid), db.sErrMsg);
             }
             // The wholesaler sends one box of A back, received with its transport record.
@@ -849,9 +849,11 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Regulator_upload_window_lists_the_purchases_and_sales_to_upload()
+        public void Regulator_upload_window_lists_the_purchases_and_sales_to_upload_and_uploads_the_sales_lines()
         {
             Frm_邢台市药监平台接口 frm = new Frm_邢台市药监平台接口();
+            List<string> messages = new List<string>();
+            string platform = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Yinuo" + tag);
             try
             {
                 Open(frm, () =>
@@ -872,12 +874,22 @@ namespace Pharmacy.Tests
                     Call(frm, "RefreshData_MingXi_销售");
                     Assert.Equal(new[] { 18m, 3m }, Column(Find<DataGridView>(frm, "dgv_销售明细"), "卖价_销售单明细").Select(decimal.Parse));
                     Assert.Equal("金额：66.00", Find<Control>(frm, "txt_销售单_明细").Text.Trim());
-                });
+                    // 上传销售数据 sends every listed ticket's lines to the platform, which records them.
+                    Environment.SetEnvironmentVariable("YINUO_PLATFORM_DIR", platform);
+                    Find<Control>(frm, "txt_许可证号").Text = "XK" + tag;
+                    Find<Control>(frm, "txt_药店名称").Text = "百姓大药房";
+                    Call(frm, "btn_上传销售数据_Click", null, EventArgs.Empty);
+                }, messages);
+                var sent = System.Xml.Linq.XDocument.Load(System.IO.Path.Combine(platform, "XK" + tag + ".xml")).Root.Elements("out").ToList();
+                Assert.StartsWith("上传成功" + sent.Count + ",上传失败", messages.Single());
+                Assert.Equal(new[] { "板蓝根颗粒" + tag + " 2 15", "维生素C片" + tag + " 2 3.5" }, sent.Where(x => (string)x.Attribute("NoteID") == "LS" + tag)
+                    .Select(x => x.Attribute("Name").Value + " " + decimal.Parse(x.Attribute("Amount").Value).ToString("0.##") + " " + decimal.Parse(x.Attribute("SellingPrice").Value).ToString("0.##")));
             }
             finally
             {
                 // The window turns the hidden-marks setting on for the whole program.
                 global_Set.is隐藏标记过的商品 = false;
+                Environment.SetEnvironmentVariable("YINUO_PLATFORM_DIR", null);
             }
         }
 

@@ -34,7 +34,7 @@ namespace Query
                 o_Piao_Out oPiaoIn = biz_Piao_Out.Query_oByID(intID.ToString());
                 if (oPiaoIn == null) continue;
                 // The query condition is built from the integer ID, so only digits go into it.
-                os_Zhang_Out osZhangIn = biz_Zhang_Out.Query_osByCond("票ID= " + intID.ToString());
+                os_Zhang_Out osZhangIn = biz_Zhang_Out.Query_osByCond("销售票ID= " + intID.ToString());
                 if (osZhangIn == null) continue;
                 for (int i_z = 0; i_z < osZhangIn.objs.Length; i_z++)
                 {
