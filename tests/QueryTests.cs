@@ -708,6 +708,33 @@ namespace Pharmacy.Tests
                 Assert.Contains("管理员", Column(Find<DataGridView>(attendance, "dgv_Main"), "姓名"));
             });
         }
+
+        [Fact]
+        public void Column_query_narrows_the_members_by_points_over_a_value_and_by_a_name()
+        {
+            foreach (var (name, points) in new[] { ("周七", 10m), ("吴八", 30m) })
+                Assert.True(biz_Customer_L.Add(new o_Customer_L { 顾客名称 = name + _tag, 积分 = points }), db.sErrMsg);
+            FrmQ_会员客户查询 frm = new FrmQ_会员客户查询();
+            Open(frm, () =>
+            {
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                Common.MagicQuery query = Find<Common.MagicQuery>(frm, "Query_会员");
+                // Right-click a member's cell, choose 本列查询 with the operator and confirm the value it fills in.
+                void ColumnQuery(string member, string column, string item)
+                {
+                    var cell = new DataGridViewCellMouseEventArgs(grid.Columns[column].Index, Array.IndexOf(Column(grid, "顾客名称"), member + _tag), 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                    typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { cell });
+                    using (WhenOpen<Common.Frm_添加条件>(d => Find<Button>(d, "btn_Ok").PerformClick()))
+                        Find<ToolStripMenuItem>(query, item).PerformClick();
+                }
+                ColumnQuery("周七", "积分", "本列查询大于");
+                Assert.Contains("吴八" + _tag, Column(grid, "顾客名称"));
+                Assert.DoesNotContain("周七" + _tag, Column(grid, "顾客名称"));
+                ColumnQuery("吴八", "顾客名称", "本列查询等于");
+                Assert.Equal(new[] { "吴八" + _tag }, Column(grid, "顾客名称"));
+            });
+        }
+
             /// <summary>Runs an event handler of the window as its button or grid does.</summary>
         static void Handler(object form, string method)
         {

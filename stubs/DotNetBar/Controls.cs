@@ -1,7 +1,8 @@
-// Stand-in for the DevComponents DotNetBar.Controls TextBoxX (a TextBox), DataGridViewX (a DataGridView),
-// ComboBoxEx (a ComboBox that draws its items' text itself when owner-drawn) and ReflectionImage (a
-// PictureBox).
+// Stand-in for the DevComponents DotNetBar.Controls TextBoxX (a TextBox), DataGridViewX (a DataGridView that
+// gives a bound column with no ValueType its data column's type, as Windows Forms does), ComboBoxEx (a ComboBox
+// that draws its items' text itself when owner-drawn) and ReflectionImage (a PictureBox).
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -111,6 +112,19 @@ namespace DevComponents.DotNetBar.Controls
             if (!_selectionChangePending) return;
             _selectionChangePending = false;
             base.OnSelectionChanged(EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Once the data source binds, a column bound by DataPropertyName with no ValueType takes its data column's
+        /// type, as in Windows Forms (under Mono it stays null).
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            PropertyDescriptorCollection fields = DataSource == null || BindingContext == null ? null : BindingContext[DataSource, DataMember].GetItemProperties();
+            foreach (DataGridViewColumn column in Columns)
+                if (column.ValueType == null && column.DataPropertyName != "" && fields?.Find(column.DataPropertyName, true) is PropertyDescriptor field)
+                    column.ValueType = field.PropertyType;
+            base.OnDataBindingComplete(e);
         }
 
         /// <summary>Shows dataSource in the grid (the caller reads DataSource back as that table).</summary>
