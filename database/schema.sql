@@ -2195,8 +2195,8 @@ CREATE TABLE 销售票 (
     [初次优惠金额] decimal(18,4) NULL,
     [退货订单ID] int NULL,
     [北京医保交易挂起] int NULL,
-    -- 销货税票清单's ticket picker (FrmD_选择销售票) names the customer 单位ID and the date 销售日期
-    [单位ID] AS ([顾客ID]), [销售日期] AS ([日期])
+    -- 销货税票清单's ticket picker (FrmD_选择销售票) names the customer 单位ID, the date 销售日期 and the amount 销售金额
+    [单位ID] AS ([顾客ID]), [销售日期] AS ([日期]), [销售金额] AS ([销售总额])
 )
 GO
 
@@ -3508,7 +3508,7 @@ GO
 -- the windows show and filter by (销售金额, 欠款额 ...; pd_date, is_delete, Is_InvoPrint are 销售开票查询's names: its
 -- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket).
 CREATE VIEW v_销售票 AS
-SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 销售金额, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
+SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
     p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
     CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime
 FROM 销售票 p

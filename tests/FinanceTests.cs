@@ -418,17 +418,24 @@ namespace Pharmacy.Tests
             Assert.Equal("没有选中任何行。", script.Messages[0]);
         }
 
-        /// <summary>采购退补价查询 lists the purchase price-adjustment tickets of the period under their supplier, the chosen supplier's alone with their total.</summary>
+        /// <summary>
+        /// 采购退补价查询 lists the purchase price-adjustment tickets of the period under their supplier, the chosen supplier's
+        /// alone with their total; its 退补价明细 tab lists the chosen supplier's lines under his name, with their total.
+        /// </summary>
         [Fact]
         public void Purchase_price_adjustment_query_lists_the_tickets_of_the_period()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             o_Supplier s = NewSupplier("华北医药", 0m);
             foreach (decimal m in new[] { 12m, 8m })
-                Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 供应商ID = s.供应商ID, 总退补金额 = m, 结余退补金额 = m }), base_db.dbFunction.sErrMsg);
+            {
+                int id = 0;
+                Assert.True(new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 供应商ID = s.供应商ID, 总退补金额 = m, 结余退补金额 = m }, ref id), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_BuJia_Zhang_In.Add(new o_BuJia_Zhang_In { 采购退补价票ID = id, 退补价数量 = 10m, 退补金额 = m }), base_db.dbFunction.sErrMsg);
+            }
             Finance.FrmQ_采购退补价查询 frm = new Finance.FrmQ_采购退补价查询();
-            string[] listed = null;
-            string total = null;
+            string[] listed = null, lines = null;
+            string total = null, linesTotal = null;
             new Script().Step(() =>
             {
                 listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["供应商ID_采购单"].Value == s.供应商ID)
@@ -438,10 +445,18 @@ namespace Pharmacy.Tests
                 Find<CheckBox>(frm, "chk_供应商").Checked = true;
                 frm.GetType().GetMethod("RefreshData_Piao", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
                 total = Find<Control>(frm, "txt_票合计").Text;
+                frm.GetType().GetField("_oSupplier_采购明细", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, s);
+                Find<Control>(frm, "txt_供应商明细").Text = s.名称;
+                frm.GetType().GetMethod("magicQuery_采购明细_MagicQuery查询事件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
+                lines = Find<DataGridView>(frm, "dgv_采购明细").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["供应商"].Value + " " + Convert.ToDecimal(r.Cells["退补金额_明细"].Value).ToString("0")).ToArray();
+                linesTotal = Find<Control>(frm, "txt_采购明细合计").Text;
                 frm.Close();
             }).Run(frm);
             Assert.Equal(new[] { s.名称 + " 12", s.名称 + " 8" }, listed);
             Assert.Equal("记录数:2  退补金额:20.0000 退补品种数:0种", total);
+            Assert.Equal(new[] { s.名称 + " 12", s.名称 + " 8" }, lines);
+            Assert.Equal("退补金额：20.0000", linesTotal);
         }
 
         /// <summary>
@@ -955,7 +970,8 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// 销货税票清单 (批发): the buyer's wholesale tickets offered by 选票 (all ticked), OK puts their lines in the list;
+        /// 销货税票清单 (批发): the buyer's wholesale tickets offered by 选票 (all ticked) with their amounts and total, OK puts
+        /// their lines in the list;
         /// 完成 (the invoice print confirmed) closes the list.
         /// </summary>
         [Fact]
@@ -975,7 +991,8 @@ namespace Pharmacy.Tests
             }
             Finance.Frm_销货税票清单 frm = new Finance.Frm_销货税票清单();
             int[] offered = null;
-            string[] listed = null;
+            string[] listed = null, amounts = null;
+            string total = null;
             Form host = new Form();
             Script script = new Script();
             script.Step(() => frm.Show()).Answer(DialogResult.OK).Step(() =>
@@ -990,6 +1007,8 @@ namespace Pharmacy.Tests
             {
                 Common.FrmD_选择销售票 pick = Application.OpenForms.OfType<Common.FrmD_选择销售票>().Single();
                 offered = Find<DataGridView>(pick, "dgv_票").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
+                amounts = Find<DataGridView>(pick, "dgv_票").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["销售金额_销售单"].Value).ToString("0")).ToArray();
+                total = Find<Control>(pick, "txt_合计全部").Text;
                 Click(pick, "btn_Ok");
             }).Step(() =>
             {
@@ -998,6 +1017,8 @@ namespace Pharmacy.Tests
             }).Step(() => Click(Application.OpenForms.OfType<Common.Frm_PrintBase>().Single(p => p.Modal), "btn_Ok")).Answer(DialogResult.OK).Step(() => { frm.Close(); host.Close(); });
             script.Run(host);
             Assert.Equal(ids, offered);
+            Assert.Equal(new[] { "150", "90" }, amounts);
+            Assert.Equal("全部单据（2）共计金额 240.0000 元", total);
             Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10", "阿莫西林胶囊" + _tag + " 6" }, listed);
             Assert.Equal("已经完成打印和生成本地电子票，请及时上传诺诺平台获取发票识别代码。", script.Messages.Last());
             Assert.Equal(2, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows[0][0]));

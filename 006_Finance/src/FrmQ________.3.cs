@@ -225,7 +225,7 @@ namespace Finance
             {
                 dgv_采购明细.DataSource = ds.Tables[0];
 
-                txt_采购明细合计.Text = "退补金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_采购明细, "退补金额").ToString();
+                txt_采购明细合计.Text = "退补金额：" + Frame.CommFun.GetSumFrom_Dgv(dgv_采购明细, "退补金额_明细").ToString();
             }
         }
 

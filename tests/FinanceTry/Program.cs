@@ -410,7 +410,7 @@ namespace FinanceTry
         /// The rows the 财务 windows work on, through the program's own classes: two goods; two suppliers, each with two
         /// purchase tickets audited on credit (biz_Piao_In_Edit.Auditing_采购入库); two wholesale customers, each with two
         /// sales audited on credit by two salesmen (Biz_Transact_Stock.Auditing_销售_出库票); two members; a bank account;
-        /// a sales and a purchase price-adjustment ticket.
+        /// a sales and a purchase price-adjustment ticket (the purchase one with a line).
         /// </summary>
         static void Job_Seed()
         {
@@ -464,8 +464,12 @@ namespace FinanceTry
                     throw new Exception("adding a sales price adjustment: " + base_db.dbFunction.sErrMsg);
             }
             foreach (var t in new[] { ("华北医药", 12m), ("康泰药业", 8m) })
-                if (!new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 供应商ID = biz_Supplier.Query_oByCond("名称='" + t.Item1 + "'").供应商ID, 原采购员 = "赵采购", 退补价品种数 = 1, 总退补金额 = t.Item2, 结余退补金额 = t.Item2, 申请人 = "管理员", 审核人 = "管理员" }))
+            {
+                int tid = 0;
+                if (!new db_BuJia_Piao_In().Insert(new o_BuJia_Piao_In { 门店ID = 1, 日期 = global_Set.Database_Date, 时间 = DateTime.Now, 供应商ID = biz_Supplier.Query_oByCond("名称='" + t.Item1 + "'").供应商ID, 原采购员 = "赵采购", 退补价品种数 = 1, 总退补金额 = t.Item2, 结余退补金额 = t.Item2, 申请人 = "管理员", 审核人 = "管理员" }, ref tid)
+                    || !biz_BuJia_Zhang_In.Add(new o_BuJia_Zhang_In { 采购退补价票ID = tid, 商品ID = goods[0], 批号 = "B1", 原数量 = 100m, 退补价数量 = 100m, 原进价 = 3m, 新进价 = 3m - t.Item2 / 100, 退补差价 = t.Item2 / 100, 退补金额 = t.Item2 }))
                     throw new Exception("adding a purchase price adjustment: " + base_db.dbFunction.sErrMsg);
+            }
             foreach (string n in new[] { "王芳", "刘强" })
                 if (!biz_Customer_L.Add(new o_Customer_L { 顾客名称 = n, 条码 = "HY-" + n.GetHashCode().ToString("X"), 会员等级 = 1, 是否使用 = 1 })) throw new Exception("adding a member: " + base_db.dbFunction.sErrMsg);
             if (!biz_Finance_ZiChan.Add(new o_Finance_ZiChan { 资产类别 = "银行账户", 名称 = "工商银行" })) throw new Exception("adding an account: " + base_db.dbFunction.sErrMsg);
