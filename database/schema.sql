@@ -2600,7 +2600,8 @@ CREATE TABLE 表_日结帐结余表 (
 )
 GO
 
--- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used.
+-- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used; a closing's
+-- 记录时间 is its moment, where its period of tickets (by their 时间) ends.
 CREATE TABLE 日结账单据 (
     日期 datetime NOT NULL PRIMARY KEY,
     状态 nvarchar(20) NOT NULL,

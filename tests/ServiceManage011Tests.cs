@@ -300,8 +300,9 @@ namespace Pharmacy.Tests
         /// <summary>
         /// A closing books the period's audited tickets of warehouse 9: a purchase of 10 @8 and 20 @6
         /// under 入库 (200), a sale of 3 and 5 of them for 81 under 出库, its cost (3 × 8 + 5 × 6) under
-        /// 成本金额 and 27 under 利润; the next day's closing opens with that closing's stock (146) and
-        /// books only that day's sale (5 @8 for 60), though the first sale's date carries a time.
+        /// 成本金额 and 27 under 利润. A purchase (4 @5) and a sale (2 @8 for 24) audited after that
+        /// closing on its day go to the next day's closing, with that day's sale (5 @8 for 60): it opens
+        /// with the first closing's stock (146) and ends with 146 + 20 − 56.
         /// </summary>
         [Fact]
         public void Closing_books_the_periods_purchases_and_sales()
@@ -312,34 +313,45 @@ namespace Pharmacy.Tests
             global_Set.ShopType = Type_Shop.批发;
             try
             {
-                int sid = 0, cid = 0, pid = 0, g1 = 0, g2 = 0, 入库票ID;
+                int sid = 0, cid = 0, g1 = 0, g2 = 0, g3 = 0;
                 Assert.True(biz_Supplier.Add(new o_Supplier { 名称 = "日结供应商" }, ref sid), base_db.dbFunction.sErrMsg);
                 Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "日结顾客" }, ref cid), base_db.dbFunction.sErrMsg);
-                Assert.True(biz_Goods.Add(new o_Goods { 品名 = "日结甲" }, ref g1) && biz_Goods.Add(new o_Goods { 品名 = "日结乙" }, ref g2));
-                o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = sid, 入库方式 = PiaoType_采购.采购入库.ToString(), 入库总额 = 200m };
-                Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
-                p.入库票ID = pid;
-                foreach (var l in new[] { new { g = g1, n = 10m, price = 8m }, new { g = g2, n = 20m, price = 6m } })
-                    Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.g, 仓库ID = 9, 数量 = l.n, 实际进价 = l.price, 批号 = "R1" }));
-                base_db.dbFunction.BeginTransaction();
-                biz_Piao_In_Edit.Auditing_采购入库(p, out 入库票ID);
-                base_db.dbFunction.Commit();
-                int sale = Sell(cid, (g1, 3m, 12m), (g2, 5m, 9m));
+                Assert.True(biz_Goods.Add(new o_Goods { 品名 = "日结甲" }, ref g1) && biz_Goods.Add(new o_Goods { 品名 = "日结乙" }, ref g2)
+                    && biz_Goods.Add(new o_Goods { 品名 = "日结丙" }, ref g3));
+                Buy(sid, (g1, 10m, 8m), (g2, 20m, 6m));
+                Sell(cid, (g1, 3m, 12m), (g2, 5m, 9m));
                 Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
                 Assert.Equal(new[] { 0m, 200m, 81m, 54m, 27m, 146m }, ClosingOfWarehouse9());
 
-                Sql("UPDATE 表_日结帐结余表 SET 日期=DATEADD(day, -1, 日期)");
-                Sql("UPDATE Piao_In SET 日期=DATEADD(day, -1, 日期) WHERE 入库票ID=@id", new SqlParameter("@id", 入库票ID));
-                // dated within the day, as a purchase return is: a whole day's ticket is booked once
-                Sql("UPDATE 销售票 SET 日期=DATEADD(hour, 10, DATEADD(day, -1, 日期)) WHERE 销售票ID=@id", new SqlParameter("@id", sale));
+                // a ticket's time is kept to the second
+                System.Threading.Thread.Sleep(1000);
+                Buy(sid, (g3, 4m, 5m));
+                Sell(cid, (g1, 2m, 12m));
+                foreach (string t in new[] { "Piao_In SET 时间=DATEADD(day, -1, 时间),", "销售票 SET 时间=DATEADD(day, -1, 时间),",
+                                             "日结账单据 SET 记录时间=DATEADD(day, -1, 记录时间),", "表_日结帐结余表 SET" })
+                    Sql("UPDATE " + t + " 日期=DATEADD(day, -1, 日期)");
                 Sell(cid, (g1, 5m, 12m));
                 Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
-                Assert.Equal(new[] { 146m, 0m, 60m, 40m, 20m, 106m }, ClosingOfWarehouse9());
+                Assert.Equal(new[] { 146m, 20m, 84m, 56m, 28m, 110m }, ClosingOfWarehouse9());
             }
             finally
             {
                 global_Set.ShopType = oldShop;
             }
+        }
+
+        /// <summary>An audited purchase into warehouse 9.</summary>
+        static void Buy(int sid, params (int g, decimal n, decimal price)[] lines)
+        {
+            int pid = 0, id;
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = sid, 入库方式 = PiaoType_采购.采购入库.ToString(), 入库总额 = lines.Sum(l => l.n * l.price) };
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+            p.入库票ID = pid;
+            foreach (var l in lines)
+                Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = l.g, 仓库ID = 9, 数量 = l.n, 实际进价 = l.price, 批号 = "R1" }));
+            base_db.dbFunction.BeginTransaction();
+            biz_Piao_In_Edit.Auditing_采购入库(p, out id);
+            base_db.dbFunction.Commit();
         }
 
         /// <summary>Today's closing of shop 1's warehouse 9: 期初, 入库, 出库, 成本金额, 利润, 结余.</summary>

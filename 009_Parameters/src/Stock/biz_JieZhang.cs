@@ -41,6 +41,8 @@ namespace Stock
                 if (!ClearNowLibTmp()) throw new Exception("清除tmp表出错!" + dbFunction.sErrMsg);
                 if (!dbFunction.ExecuteSQL("INSERT INTO NowLibTmp (" + str_库存列 + ") SELECT " + str_库存列 + " FROM NowLib"))
                     throw new Exception("复制库存出错!" + dbFunction.sErrMsg);
+                //单据的记录时间为本次结账的时刻, 本期到此为止
+                if (!SaveDoc_已使用过(dt_结账日期.ToString("yyyy-MM-dd"))) throw new Exception("保存日结账单据出错!" + dbFunction.sErrMsg);
 
                 foreach (o_DayReport_Lib obj in return_日结帐结余(dt_结账日期))
                 {
@@ -52,7 +54,6 @@ namespace Stock
                 if (!dbFunction.ExecuteSQL("INSERT INTO NowLib0 (" + str_库存列 + ") SELECT " + str_库存列 + " FROM NowLibTmp"))
                     throw new Exception("保存结账库存出错!" + dbFunction.sErrMsg);
                 if (!ClearNowLibTmp()) throw new Exception("清除tmp表出错!" + dbFunction.sErrMsg);
-                if (!SaveDoc_已使用过(dt_结账日期.ToString("yyyy-MM-dd"))) throw new Exception("保存日结账单据出错!" + dbFunction.sErrMsg);
                 dbFunction.Commit();
                 str_结帐状态 = "已结";
                 return "";
@@ -69,13 +70,14 @@ namespace Stock
         }
 
         /// <summary>
-        /// 按门店、仓库汇总本期(日期在上次结账日之后的票, 按整天): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
+        /// 按门店、仓库汇总本期(时间在上次结账的记录时间之后、本次结账的记录时间及以前的票): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
         /// 入库为入库票帐(Zhang_In)的进价金额, 出库、成本金额、利润为销售票帐(Zhang_Out)的实收金额、成本金额、利润.
         /// 金额 = 数量 * 实际进价
         /// </summary>
         private static List<o_DayReport_Lib> return_日结帐结余(DateTime dt_结账日期)
         {
-            const string str_本期 = " WHERE p.日期 >= ISNULL((SELECT DATEADD(day, 1, MAX(日期)) FROM 表_日结帐结余表), p.日期) GROUP BY p.门店ID, z.仓库ID";
+            const string str_本期 = " WHERE p.时间 > ISNULL((SELECT 记录时间 FROM 日结账单据 WHERE 日期=(SELECT MAX(日期) FROM 表_日结帐结余表)), '1900-01-01')"
+                + " AND p.时间 <= (SELECT MAX(记录时间) FROM 日结账单据) GROUP BY p.门店ID, z.仓库ID";
             string[] arr_sql = {
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 期初金额 FROM NowLib0 GROUP BY 门店ID, 仓库ID",
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 结余金额 FROM NowLibTmp GROUP BY 门店ID, 仓库ID",
