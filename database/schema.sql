@@ -2195,8 +2195,9 @@ CREATE TABLE 销售票 (
     [初次优惠金额] decimal(18,4) NULL,
     [退货订单ID] int NULL,
     [北京医保交易挂起] int NULL,
-    -- 销货税票清单's ticket picker (FrmD_选择销售票) names the customer 单位ID, the date 销售日期 and the amount 销售金额
-    [单位ID] AS ([顾客ID]), [销售日期] AS ([日期]), [销售金额] AS ([销售总额])
+    -- 销货税票清单's ticket picker (FrmD_选择销售票, 选择批发票) names the customer 单位ID (a wholesale ticket's), the date
+    -- 销售日期 and the amount 销售金额
+    [单位ID] AS (CASE WHEN [批发or零售] = '批发' THEN [顾客ID] END), [销售日期] AS ([日期]), [销售金额] AS ([销售总额])
 )
 GO
 

@@ -1128,13 +1128,15 @@ namespace SqlServerStandIn
         }
 
         /// <summary>A column's SQLite definition; types collects the declared types, which a computed column naming one
-        /// column of its table takes (SQL Server compares and converts it as that column).</summary>
+        /// column of its table, alone or as its CASE's result, takes (SQL Server compares and converts it as that column).</summary>
         string ColumnDef(List<Node> d, bool hasIdentity, ref long? seed, Dictionary<string, string> types = null)
         {
             var sb = new StringBuilder(TSql.Quote(Name(d[0])));
             if (d.Count > 1 && d[1].Is("AS"))
             {
-                if (types != null && d.Count == 3 && d[2].Paren && d[2].Kids.Count == 1 && types.TryGetValue(Name(d[2].Kids[0]), out string same))
+                List<Node> value = d.Count == 3 && d[2].Paren ? d[2].Kids : null;
+                if (value?.Count == 1 && value[0].Kids != null && value[0].Kids[0].Is("CASE")) value = value[0].Kids.SkipWhile(k => !k.Is("THEN")).Skip(1).Take(1).ToList();
+                if (types != null && value?.Count == 1 && types.TryGetValue(Name(value[0]), out string same))
                     sb.Append(' ').Append(same);
                 return sb + " GENERATED ALWAYS AS (" + TSql.Render(TSql.Xlate(d.Skip(2).ToList()), this) + ") VIRTUAL";
             }
