@@ -2344,6 +2344,14 @@ CREATE TABLE BuJia_Piao_In (
 )
 GO
 
+-- A 销售退补价票's customer name, for its 顾客名称 column below
+CREATE FUNCTION dbo.fn_销售退补价票_顾客名称 (@顾客ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 顾客名称 FROM Customer WHERE 顾客ID = @顾客ID)
+END
+GO
+
 -- o_BuJia_Piao_Out (db_BuJia_Piao_Out)
 CREATE TABLE 销售退补价票 (
     [销售退补价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2362,7 +2370,9 @@ CREATE TABLE 销售退补价票 (
     [审核人] nvarchar(200) NULL,
     [票备注] nvarchar(1000) NULL,
     -- the names 销售退补价查询's ticket list (FrmQ_销售退补价查询) shows the amounts by
-    [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额])
+    [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额]),
+    -- and his customer by (its writer puts 顾客ID only)
+    [顾客名称] AS (dbo.fn_销售退补价票_顾客名称([顾客ID]))
 )
 GO
 

@@ -174,7 +174,8 @@ namespace Pharmacy.Tests
         /// <summary>
         /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed (number, amount owed)
         /// and, on its 退补价 tab, his price-adjustment tickets still open;
-        /// 对所有票付款 with none ticked is refused, with both ticked the receipt (客户收款) settles them and his receivable.
+        /// 对所有票付款 with none ticked is refused, with both ticked the receipt (客户收款, into an account chosen from those set
+        /// up) settles them and his receivable.
         /// </summary>
         [Fact]
         public void A_wholesale_customers_tickets_are_received_against_and_settled()
@@ -195,6 +196,7 @@ namespace Pharmacy.Tests
             DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
             int[] listed = null;
             string[] shown = null, adjustments = null;
+            Finance.FrmD_Pay_Customer pay = null;
             Script script = new Script();
             script.Step(() =>
             {
@@ -206,9 +208,14 @@ namespace Pharmacy.Tests
             {
                 foreach (DataGridViewRow r in dgv.Rows) r.Cells["选中"].Value = 1;
                 Click(frm, "btn_付款");
-            }).Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single(), "btn_Ok"))
-                .Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
+            }).Step(() =>
+            {
+                pay = Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single();
+                Find<ComboBox>(pay, "cb_付款方式").Text = "银行汇款";
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Answer(DialogResult.OK).Step(() => frm.Close());
             script.Run(frm);
+            Assert.Equal("银行汇款", base_db.dbFunction.GetDataSet("select z.名称 from tb_YingSF y join finance_ZiChan z on z.资产分类ID = y.资产分类ID where 付款记录ID = @ID", new SqlParameter("@ID", pay._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]);
             Assert.Equal(ids, listed);
             Assert.Equal(new[] { "15" }, adjustments);
             Assert.Equal(new[] { "XS" + _tag + "0 300", "XS" + _tag + "1 200" }, shown);
@@ -460,8 +467,8 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// 销售退补价查询 opens on today's price-adjustment tickets with their amounts (its period ends today, that day
-        /// included); its 退补账 tab lists their lines under the customer's name.
+        /// 销售退补价查询 opens on today's price-adjustment tickets with their customer and amounts (its period ends today,
+        /// that day included); its 退补账 tab lists their lines under the customer's name.
         /// </summary>
         [Fact]
         public void Sales_price_adjustment_query_lists_the_tickets_of_the_period()
@@ -477,13 +484,13 @@ namespace Pharmacy.Tests
             new Script().Step(() =>
             {
                 listed = Find<DataGridView>(frm, "dgv_票").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["顾客ID"].Value == c.顾客ID)
-                    .Select(r => Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
+                    .Select(r => r.Cells["顾客名称"].Value + " " + Convert.ToDecimal(r.Cells["总退补金额_采购单"].Value).ToString("0")).ToArray();
                 frm.GetType().GetMethod("Query_销售明细_MagicQuery查询事件", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null);
                 lines = Find<DataGridView>(frm, "dgv_销售明细").Rows.Cast<DataGridViewRow>().Where(r => (int)r.Cells["销售退补价票ID_明细"].Value == id)
                     .Select(r => r.Cells["顾客"].Value + " " + Convert.ToDecimal(r.Cells["退补金额_明细"].Value).ToString("0")).ToArray();
                 frm.Close();
             }).Run(frm);
-            Assert.Equal(new[] { "120", "80" }, listed);
+            Assert.Equal(new[] { c.顾客名称 + " 120", c.顾客名称 + " 80" }, listed);
             Assert.Equal(new[] { c.顾客名称 + " 80" }, lines);
         }
 

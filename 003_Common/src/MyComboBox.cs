@@ -593,7 +593,7 @@ namespace Common
             #endregion
             #region EnumContentType.资产科目// 收付款的账户（现金、银行等）: 收付款对话框按其资产分类ID保存
 
-            if (_ContentType == EnumContentType.资产科目 || _ContentType == EnumContentType.BindingSource_表列划分)
+            if (_ContentType == EnumContentType.资产科目 || _ContentType == EnumContentType.BindingSource_表列划分 || _ContentType == EnumContentType.ZiChan)
             {
                 DataSet ds = new db_Finance_ZiChan().SelectByCond("select * from cy_finance_zichan");
                 this.DataSource = ds == null ? null : ds.Tables[0];

@@ -130,7 +130,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfo(string cond)
         {
-            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地,(select d.顾客名称 from Customer d where d.顾客ID=c.顾客ID) as 顾客名称 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
+            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
                 + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID " + cond + " order by a.销售退补价帐ID";
             return dbParam.GetDataSet(strSql);
         }

@@ -941,6 +941,36 @@ namespace SqlServerStandIn
             return l;
         }
 
+        /// <summary>A computed column's call of a scalar function of the schema becomes tudf(name, arguments): SQLite
+        /// allows no subquery there, so the function is called through CallUdf, as SQL Server calls it for each row.</summary>
+        List<Node> Udf(List<Node> l)
+        {
+            Inline(new List<Node>(), 0);
+            for (int i = 0; i < l.Count; i++)
+                if (l[i].Kids != null) l[i].Kids = Udf(l[i].Kids);
+                else if (l[i].IsName && i + 1 < l.Count && l[i + 1].Paren && functions.TryGetValue(l[i].Tok.T, out var f) && !f.table)
+                {
+                    var args = new List<Node> { Node.Leaf(TK.Str, l[i].Tok.T) };
+                    if (l[i + 1].Kids.Count > 0) { args.Add(Node.Leaf(TK.Op, ",")); args.AddRange(l[i + 1].Kids); }
+                    l[i] = Node.Leaf(TK.Word, "tudf");
+                    l[i + 1] = Node.Group(args);
+                }
+            return l;
+        }
+
+        /// <summary>A schema scalar function called from a computed column (tudf): its body run with these arguments.</summary>
+        public object CallUdf(object[] a)
+        {
+            var saved = scope;
+            scope = new Scope();
+            try
+            {
+                for (int k = 1; k < a.Length; k++) scope.Vars["@udf" + k] = a[k];
+                return EvalExpr(TSql.Parse((string)a[0] + "(" + string.Join(",", Enumerable.Range(1, a.Length - 1).Select(k => "@udf" + k)) + ")"));
+            }
+            finally { scope = saved; }
+        }
+
         void EnsureProcTable() => Query("CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)");
 
         object CallProc(string proc, List<(string name, object value, bool output, string outVar)> args, string retVar)
@@ -1138,7 +1168,7 @@ namespace SqlServerStandIn
                 if (value?.Count == 1 && value[0].Kids != null && value[0].Kids[0].Is("CASE")) value = value[0].Kids.SkipWhile(k => !k.Is("THEN")).Skip(1).Take(1).ToList();
                 if (types != null && value?.Count == 1 && types.TryGetValue(Name(value[0]), out string same))
                     sb.Append(' ').Append(same);
-                return sb + " GENERATED ALWAYS AS (" + TSql.Render(TSql.Xlate(d.Skip(2).ToList()), this) + ") VIRTUAL";
+                return sb + " GENERATED ALWAYS AS (" + TSql.Render(TSql.Xlate(Udf(d.Skip(2).ToList())), this) + ") VIRTUAL";
             }
             int i = 1;
             string type = Word(d, i++).ToLowerInvariant();

@@ -290,6 +290,7 @@ namespace SqlServerStandIn
             c.CreateFunction("getdate", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("sysdatetime", () => FormatDate(DateTime.Now), false);
             c.CreateFunction("getutcdate", () => FormatDate(DateTime.UtcNow), false);
+            c.CreateFunction("tudf", (object[] a) => s.CallUdf(a), true);
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
             c.CreateFunction("tplus", (object a, object b) => Plus(a, b), true);
             c.CreateFunction("tminus", (object a, object b) => Minus(a, b), true);
