@@ -4376,8 +4376,8 @@ GO
 -- Rights that windows ask for by 权限类别 and 业务权限名称 (biz_Right.os_NowOperatorRights.HaveRight), held by the first
 -- operator: the void buttons of 供应商付款 (("付款作废", "点击作废按钮")), 用户收款 (("收银管理", "收款记录作废")),
 -- 预收管理 (("预收往来", "作废")) and 费用记录 (("财务记录作废", "财务记录作废权限")); 日报表's amounts, costs and profits
--- (("进销存统计", "金额查看权"), ("进销存统计", "进价利润查看权")), 预警中心's purchase prices (("02-03-01", "进价_利润_查看权")) and
--- 销售流向查询's prices and amounts (("1060", "查看金额/批发价格")).
+-- (("进销存统计", "金额查看权"), ("进销存统计", "进价利润查看权")), 预警中心's amounts and purchase prices
+-- (("02-03-01", "金额_查询"), ("02-03-01", "进价_利润_查看权")) and 销售流向查询's prices and amounts (("1060", "查看金额/批发价格")).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2402, N'付款作废', N'点击作废按钮', 0, N'可以作废付款记录')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2403, N'收银管理', N'收款记录作废', 0, N'可以作废收款记录')
@@ -4394,7 +4394,9 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2409, N'1060', N'查看金额/批发价格', 0, N'可以查看销售金额和批发价格')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2409
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2410, N'02-03-01', N'金额_查询', 0, N'可以查看金额')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2410
 GO
 -- ===== end of the first operator's business rights =====
 

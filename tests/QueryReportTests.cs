@@ -71,7 +71,7 @@ namespace Pharmacy.Tests
             try
             {
                 global_Set.ShopType = Type_Shop.Wholesaler;
-                o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = Wholesaler, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "PF" + Tag, 销售总额 = 66m, 欠款金额 = 66m, 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = "王业务" };
+                o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = Wholesaler, 顾客名称 = "仁和大药房" + Tag, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "PF" + Tag, 销售总额 = 66m, 欠款金额 = 66m, 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = "王业务" };
                 int sid = 0;
                 Assert.True(biz_Piao_Out_Edit.Add(sale, ref sid), db.sErrMsg);
                 sale.销售票ID = sid;
@@ -638,6 +638,7 @@ namespace Pharmacy.Tests
                 DataGridView piao = Find<DataGridView>(frm, "dgv_票");
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
+                Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称_销售单"].Value);
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
                 // The wholesale ticket's lines, each with its maker, price and amount.
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
@@ -959,6 +960,7 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { tag + "过期药" }, Column(Find<DataGridView>(frm, "dgv_已失效商品"), "品名_已失效商品").Where(n => n.Contains(tag)));
                 Assert.DoesNotContain("  零售金额：-", Find<Control>(frm, "txt_已失效商品").Text); // summed from its own column
                 Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_已失效商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_已失效商品").Text);
+                Assert.Contains("  调价进价金额差：", Find<Control>(frm, "txt_已失效商品").Text); // shown to who holds 金额_查询 and 进价_利润_查看权
                 Call(frm, "refreshData_近效期");
                 Assert.Contains(tag + "近效药", Column(Find<DataGridView>(frm, "dgv_近效期商品"), "品名_近效期商品"));
                 Assert.Contains("药店零售金额：" + Total(Find<DataGridView>(frm, "dgv_近效期商品"), "药店零售金额").ToString(global_Set.f_Query_金额) + "  ", Find<Control>(frm, "txt_近效期商品").Text);

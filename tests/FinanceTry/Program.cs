@@ -448,7 +448,7 @@ namespace FinanceTry
                 o_Customer_P c = Customer(n, 0m);
                 foreach (decimal m in new[] { 150m, 90m })
                 {
-                    o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = c.顾客ID, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "XS-" + (++no), 品种数 = 1, 销售总额 = m, 欠款金额 = m, 是否带票 = "已开", 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = salesmen[no % 2] };
+                    o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = c.顾客ID, 顾客名称 = c.顾客名称, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "XS-" + (++no), 品种数 = 1, 销售总额 = m, 欠款金额 = m, 是否带票 = "已开", 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员", 业务员 = salesmen[no % 2] };
                     int sid = 0;
                     if (!biz_Piao_Out_Edit.Add(sale, ref sid)) throw new Exception("adding a sale: " + base_db.dbFunction.sErrMsg);
                     sale.销售票ID = sid;
