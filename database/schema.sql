@@ -3610,20 +3610,22 @@ GO
 -- business date (定付日期; 营业日期 its day, yyyy-MM-dd) and warehouse: purchases, returns to suppliers, losses and
 -- gains (报损报溢), transfers out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细,
 -- 会员卡基本信息) is the retail sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by
--- payment (方式).
+-- payment (方式). 零售数量 is the retail lines' quantity, 会员卡消费 their takings from card-holding members.
 CREATE VIEW v_营业流水 AS
 SELECT p.日期 AS 定付日期, CONVERT(varchar(10), p.日期, 120) AS 营业日期, z.仓库ID, p.门店ID,
     CASE WHEN p.入库方式 = N'采购入库' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购金额,
     CASE WHEN p.入库方式 = N'采购退货' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购退货,
     CASE WHEN p.入库方式 IN (N'报损', N'报溢') THEN z.数量 * z.实际进价 ELSE 0 END AS 报损报溢,
-    0 AS 调库金额, 0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润
+    0 AS 调库金额, 0 AS 销售金额, 0 AS 销售退货, 0 AS 成本金额, 0 AS 利润, 0 AS 零售数量, 0 AS 会员卡消费
 FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
 UNION ALL
-SELECT p.日期, CONVERT(varchar(10), p.日期, 120), z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0
+SELECT p.日期, CONVERT(varchar(10), p.日期, 120), z.从仓库ID, p.从门店ID, 0, 0, 0, z.数量 * z.进价, 0, 0, 0, 0, 0, 0
 FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
 UNION ALL
 SELECT 日期, CONVERT(varchar(10), 日期, 120), 仓库ID, 门店ID, 0, 0, 0, 0,
-    CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润
+    CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润,
+    CASE WHEN 批发or零售 = N'零售' THEN 数量 ELSE 0 END,
+    CASE WHEN 批发or零售 = N'零售' AND 顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(条码, N'') <> N'') THEN 实收金额 ELSE 0 END
 FROM v_销售帐
 GO
 CREATE VIEW 前台销售单 AS
@@ -3659,28 +3661,32 @@ GO
 CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
-    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润,
+    SUM(零售数量) AS 零售数量, SUM(会员卡消费) AS 会员卡消费
     FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
     GROUP BY CONVERT(varchar(10), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
 GO
 CREATE PROCEDURE SP_库存统计_新_分库_月统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
-    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润
+    SUM(调库金额) AS 调库金额, SUM(销售金额) AS 销售金额, SUM(销售退货) AS 销售退货, SUM(成本金额) AS 成本金额, SUM(利润) AS 利润,
+    SUM(零售数量) AS 零售数量, SUM(会员卡消费) AS 会员卡消费
     FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
 GO
 CREATE PROCEDURE dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 '
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额,
+    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业流水 销售单主表 WHERE 1=1 '
     + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
 GO
 CREATE PROCEDURE dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额 FROM v_营业流水 销售单主表 WHERE 1=1 '
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额,
+    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业流水 销售单主表 WHERE 1=1 '
     + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
 GO

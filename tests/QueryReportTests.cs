@@ -763,7 +763,11 @@ namespace Pharmacy.Tests
                 Call(frm, "Refresh_汇总统计分页");
                 Call(frm, "Refresh_汇总统计分页2");
                 Call(frm, "Refresh_前台收款统计分页");
-                Assert.True(Frame.CommFun.GetSumFrom_Dgv(Find<DataGridView>(frm, "dgv_详细统计"), "销售金额") >= 85m);
+                DataGridView detail = Find<DataGridView>(frm, "dgv_详细统计");
+                Assert.True(Frame.CommFun.GetSumFrom_Dgv(detail, "销售金额") >= 85m);
+                // 详细统计's line sums the retail lines' quantity and the card members' takings (the member's 15.00 among them).
+                Assert.True(Total(detail, "零售数量") >= 1m && Total(detail, "会员卡消费") >= 15m);
+                Assert.Contains("零售数量:" + Total(detail, "零售数量").ToString("0.00") + "   会员卡消费:" + Total(detail, "会员卡消费").ToString("0.00"), Find<Control>(frm, "txt_详细统计").Text);
                 // The total lines sum the rows listed: 简明统计 and 汇总统计 (which lists the day) their purchases, sales,
                 // profit (and 简明统计 its transfers), 前台收款 the takings.
                 DataGridView brief = Find<DataGridView>(frm, "dgv_简明统计"), summary = Find<DataGridView>(frm, "dgv_汇总统计2"), desk = Find<DataGridView>(frm, "dgv_前台收款统计");
@@ -772,7 +776,7 @@ namespace Pharmacy.Tests
                 Assert.Contains("总进项：" + sum(brief, "采购金额") + ",总销项：" + sum(brief, "销售金额") + "，总利润：" + sum(brief, "利润") + "，总移库：" + sum(brief, "调库金额"),
                     Find<Control>(frm, "txt_汇总统计").Text);
                 Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd"), Column(summary, "汇总_日期"));
-                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润"), Find<Control>(frm, "txt_汇总统计2").Text);
+                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润") + "总毛利率：" + sum(summary, "毛利率"), Find<Control>(frm, "txt_汇总统计2").Text);
                 Assert.Contains("收款合计：" + sum(desk, "收款合计"), Find<Control>(frm, "txt_前台收款统计").Text);
                 Range(frm, "dtp_不合格品查询");
                 Call(frm, "Refresh_不合格商品");

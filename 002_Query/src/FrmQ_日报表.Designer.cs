@@ -6,12 +6,14 @@ namespace Query
     // creates and places them is missing from the tree. Written here, plainly laid out: the report page,
     // the stock-movement (分库/汇总) and takings (前台/后台) pages with their switches, the second summary
     // and the non-conforming goods page, with the events the code handles. The columns whose sums the total
-    // lines read carry the names those lines read (_COL_进项 …, FrmQ____.2.cs); the two columns FrmQ____.cs
-    // lacks for them, 简明统计's 移库 and 汇总统计's hidden profit, are declared here.
+    // lines read carry the names those lines read (_COL_进项 …, FrmQ____.2.cs); the columns FrmQ____.cs
+    // lacks for them, 简明统计's 移库, 详细统计's 零售数量 and 会员卡消费, and 汇总统计's hidden profit and
+    // margin (毛利率), are declared here.
     partial class FrmQ_日报表
     {
         private System.Windows.Forms.DataGridViewTextBoxColumn 调库金额_简明统计;
         private System.Windows.Forms.DataGridViewTextBoxColumn 利润合计_汇总;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 零售数量, 会员卡消费, 毛利率_汇总;
 
         private void InitializeComponent()
         {
@@ -114,6 +116,9 @@ namespace Query
             this.报损报溢_汇总统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.调库金额_简明统计 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.利润合计_汇总 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.零售数量 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.会员卡消费 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.毛利率_汇总 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.日期_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.付款方式_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.收款合计_后台 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -398,7 +403,9 @@ namespace Query
             this.销售金额,
             this.销售退货,
             this.成本金额,
-            this.利润});
+            this.利润,
+            this.零售数量,
+            this.会员卡消费});
             this.dgv_详细统计.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_详细统计.MultiSelect = false;
             this.dgv_详细统计.Name = "dgv_详细统计";
@@ -476,6 +483,13 @@ namespace Query
             this.利润.HeaderText = "利润";
             this.利润.Name = "利润";
             this.利润.ReadOnly = true;
+            // 
+            // 零售数量, 会员卡消费
+            // 
+            this.零售数量.DataPropertyName = this.零售数量.HeaderText = this.零售数量.Name = "零售数量";
+            this.零售数量.ReadOnly = true;
+            this.会员卡消费.DataPropertyName = this.会员卡消费.HeaderText = this.会员卡消费.Name = "会员卡消费";
+            this.会员卡消费.ReadOnly = true;
             this.dgv_详细统计.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -1012,7 +1026,8 @@ namespace Query
             this.利润_汇总,
             this.报损报溢_汇总,
             this.结余金额_汇总,
-            this.利润合计_汇总});
+            this.利润合计_汇总,
+            this.毛利率_汇总});
             this.dgv_汇总统计2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_汇总统计2.MultiSelect = false;
             this.dgv_汇总统计2.Name = "dgv_汇总统计2";
@@ -1105,6 +1120,13 @@ namespace Query
             this.利润合计_汇总.Name = "_COL_利润";
             this.利润合计_汇总.ReadOnly = true;
             this.利润合计_汇总.Visible = false;
+            // 
+            // 毛利率_汇总 (the total's, as 利润合计_汇总)
+            // 
+            this.毛利率_汇总.DataPropertyName = this.毛利率_汇总.HeaderText = "毛利率";
+            this.毛利率_汇总.Name = "_COL_毛利率";
+            this.毛利率_汇总.ReadOnly = true;
+            this.毛利率_汇总.Visible = false;
             this.dgv_汇总统计2.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
