@@ -291,7 +291,7 @@ namespace Pharmacy.Tests
             int[] ids = new int[2];
             decimal[] amounts = { 300m, 200m };
             for (int i = 0; i < 2; i++)
-                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 未开票金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag + i, 日期 = DateTime.Today, 销售总额 = amounts[i], 未开票金额 = amounts[i] }, ref ids[i]), base_db.dbFunction.sErrMsg);
 
             Finance.Frm_开票_对批发顾客 list = new Finance.Frm_开票_对批发顾客 { _oCustomer_P = c, _beginDate = DateTime.Today.AddDays(-1), _endDate = DateTime.Today };
             Func<Finance.FrmD_开票_对批发顾客> frm = () => Application.OpenForms.OfType<Finance.FrmD_开票_对批发顾客>().Single();

@@ -272,6 +272,7 @@ namespace Pharmacy.Tests
                 o_Piao_Out p = new o_Piao_Out();
                 p.顾客ID = cid;
                 p.门店ID = 1;
+                p.批发or零售 = "批发";
                 p.票号 = "XS" + _tag;
                 p.销售总额 = 500m;
                 p.欠款金额 = 500m;

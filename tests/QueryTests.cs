@@ -234,7 +234,8 @@ namespace Pharmacy.Tests
             o.门店ID = 1;
             o.供应商ID = sup;
             o.票号 = "DD" + _tag;
-            o.录入日期 = DateTime.Now;
+            // entered at the server's moment, which the window's period starts and ends at
+            o.录入日期 = global_Set.refresh_数据库日期();
             o.交货日期 = DateTime.Today.AddDays(3);
             o.品种数 = 2;
             o.订单金额 = 260m;
