@@ -2197,7 +2197,7 @@ CREATE TABLE 销售票 (
     [北京医保交易挂起] int NULL,
     -- 销货税票清单's ticket picker (FrmD_选择销售票, 选择批发票) names the customer 单位ID (a wholesale ticket's), the date
     -- 销售日期 and the amount 销售金额
-    [单位ID] AS (CASE WHEN [批发or零售] = '批发' THEN [顾客ID] END), [销售日期] AS ([日期]), [销售金额] AS ([销售总额])
+    [单位ID] AS (CASE WHEN [批发or零售] = N'批发' THEN [顾客ID] END), [销售日期] AS ([日期]), [销售金额] AS ([销售总额])
 )
 GO
 
@@ -2611,12 +2611,14 @@ CREATE TABLE 表_日结帐结余表 (
 )
 GO
 
--- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used; a closing's
--- 记录时间 is its moment, where its period of tickets (by their 时间) ends.
+-- The daily-closing documents (biz_JieZhang.SaveDoc_已使用过): one per date that has been used; a closing's row
+-- keeps the last purchase and sale tickets (入库票ID, 销售票ID) when it copied the stock, where its period ends.
 CREATE TABLE 日结账单据 (
     日期 datetime NOT NULL PRIMARY KEY,
     状态 nvarchar(20) NOT NULL,
-    记录时间 datetime NULL
+    记录时间 datetime NULL,
+    入库票ID int NULL,
+    销售票ID int NULL
 )
 GO
 
@@ -3620,7 +3622,8 @@ GO
 -- business date (定付日期; 营业日期 its day, yyyy-MM-dd) and warehouse: purchases, returns to suppliers, losses and
 -- gains (报损报溢), transfers out and sales (with their cost and profit). The front desk (前台销售单, 前台销售明细,
 -- 会员卡基本信息) is the retail sales, their lines and the members' cards; v_前台收款 the retail tickets' takings by
--- payment (方式). 零售数量 is the retail lines' quantity, 会员卡消费 their takings from card-holding members.
+-- payment (方式). 零售数量 is the retail sales lines' quantity, 会员卡消费 their takings from members (not the default customer), as
+-- the audit's 零售会员卡消费 step counts them.
 CREATE VIEW v_营业流水 AS
 SELECT p.日期 AS 定付日期, CONVERT(varchar(10), p.日期, 120) AS 营业日期, z.仓库ID, p.门店ID,
     CASE WHEN p.入库方式 = N'采购入库' THEN z.数量 * z.实际进价 ELSE 0 END AS 采购金额,
@@ -3634,8 +3637,8 @@ FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
 UNION ALL
 SELECT 日期, CONVERT(varchar(10), 日期, 120), 仓库ID, 门店ID, 0, 0, 0, 0,
     CASE WHEN 出库方式 = N'销售退货' THEN 0 ELSE 实收金额 END, CASE WHEN 出库方式 = N'销售退货' THEN 实收金额 ELSE 0 END, 成本金额, 利润,
-    CASE WHEN 批发or零售 = N'零售' THEN 数量 ELSE 0 END,
-    CASE WHEN 批发or零售 = N'零售' AND 顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(条码, N'') <> N'') THEN 实收金额 ELSE 0 END
+    CASE WHEN 出库方式 = N'销售退货' THEN 0 WHEN 批发or零售 = N'零售' THEN 数量 ELSE 0 END,
+    CASE WHEN 出库方式 = N'销售退货' THEN 0 WHEN 批发or零售 = N'零售' AND 顾客ID IN (SELECT 顾客ID FROM Customer_L WHERE ISNULL(是否默认顾客, 0) = 0) THEN 实收金额 ELSE 0 END
 FROM v_销售帐
 GO
 CREATE VIEW 前台销售单 AS

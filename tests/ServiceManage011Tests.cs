@@ -323,13 +323,10 @@ namespace Pharmacy.Tests
                 Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
                 Assert.Equal(new[] { 0m, 200m, 81m, 54m, 27m, 146m }, ClosingOfWarehouse9());
 
-                // a ticket's time is kept to the second
-                System.Threading.Thread.Sleep(1000);
                 Buy(sid, (g3, 4m, 5m));
                 Sell(cid, (g1, 2m, 12m));
-                foreach (string t in new[] { "Piao_In SET 时间=DATEADD(day, -1, 时间),", "销售票 SET 时间=DATEADD(day, -1, 时间),",
-                                             "日结账单据 SET 记录时间=DATEADD(day, -1, 记录时间),", "表_日结帐结余表 SET" })
-                    Sql("UPDATE " + t + " 日期=DATEADD(day, -1, 日期)");
+                foreach (string t in new[] { "日结账单据", "表_日结帐结余表" })
+                    Sql("UPDATE " + t + " SET 日期=DATEADD(day, -1, 日期)");
                 Sell(cid, (g1, 5m, 12m));
                 Assert.Equal("", Stock.biz_JieZhang.do_每日定时日结账操作());
                 Assert.Equal(new[] { 146m, 20m, 84m, 56m, 28m, 110m }, ClosingOfWarehouse9());

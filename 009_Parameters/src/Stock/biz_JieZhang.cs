@@ -41,8 +41,11 @@ namespace Stock
                 if (!ClearNowLibTmp()) throw new Exception("清除tmp表出错!" + dbFunction.sErrMsg);
                 if (!dbFunction.ExecuteSQL("INSERT INTO NowLibTmp (" + str_库存列 + ") SELECT " + str_库存列 + " FROM NowLib"))
                     throw new Exception("复制库存出错!" + dbFunction.sErrMsg);
-                //单据的记录时间为本次结账的时刻, 本期到此为止
-                if (!SaveDoc_已使用过(dt_结账日期.ToString("yyyy-MM-dd"))) throw new Exception("保存日结账单据出错!" + dbFunction.sErrMsg);
+                //单据记下复制库存时最后的入库票、销售票, 本期到此为止
+                if (!SaveDoc_已使用过(dt_结账日期.ToString("yyyy-MM-dd"))
+                    || !dbFunction.ExecuteSQL("UPDATE 日结账单据 SET 入库票ID=(SELECT ISNULL(MAX(入库票ID), 0) FROM Piao_In), 销售票ID=(SELECT ISNULL(MAX(销售票ID), 0) FROM 销售票) WHERE 日期=@日期",
+                        new SqlParameter("@日期", dt_结账日期)))
+                    throw new Exception("保存日结账单据出错!" + dbFunction.sErrMsg);
 
                 foreach (o_DayReport_Lib obj in return_日结帐结余(dt_结账日期))
                 {
@@ -70,26 +73,26 @@ namespace Stock
         }
 
         /// <summary>
-        /// 按门店、仓库汇总本期(时间在上次结账的记录时间之后、本次结账的记录时间及以前的票): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
+        /// 按门店、仓库汇总本期(上次结账单据记下的票之后、本次记下的票及以前的票): 期初为上次结账库存(NowLib0)的金额, 结余为本次(NowLibTmp)的金额,
         /// 入库为入库票帐(Zhang_In)的进价金额, 出库、成本金额、利润为销售票帐(Zhang_Out)的实收金额、成本金额、利润.
         /// 金额 = 数量 * 实际进价
         /// </summary>
         private static List<o_DayReport_Lib> return_日结帐结余(DateTime dt_结账日期)
         {
-            const string str_本期 = " WHERE p.时间 > ISNULL((SELECT 记录时间 FROM 日结账单据 WHERE 日期=(SELECT MAX(日期) FROM 表_日结帐结余表)), '1900-01-01')"
-                + " AND p.时间 <= (SELECT MAX(记录时间) FROM 日结账单据) GROUP BY p.门店ID, z.仓库ID";
+            const string str_本期 = " WHERE p.{0} > ISNULL((SELECT {0} FROM 日结账单据 WHERE 日期=(SELECT MAX(日期) FROM 表_日结帐结余表)), 0)"
+                + " AND p.{0} <= (SELECT {0} FROM 日结账单据 WHERE 日期=@日期) GROUP BY p.门店ID, z.仓库ID";
             string[] arr_sql = {
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 期初金额 FROM NowLib0 GROUP BY 门店ID, 仓库ID",
                 "SELECT 门店ID, 仓库ID, SUM(数量 * 实际进价) AS 结余金额 FROM NowLibTmp GROUP BY 门店ID, 仓库ID",
-                "SELECT p.门店ID, z.仓库ID, SUM(z.数量 * z.实际进价) AS 入库金额 FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID" + str_本期,
+                "SELECT p.门店ID, z.仓库ID, SUM(z.数量 * z.实际进价) AS 入库金额 FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID" + string.Format(str_本期, "入库票ID"),
                 "SELECT p.门店ID, z.仓库ID, SUM(z.实收金额) AS 出库金额, SUM(z.成本金额) AS 成本金额, SUM(z.利润) AS 利润"
-                    + " FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID" + str_本期 };
+                    + " FROM Zhang_Out z JOIN 销售票 p ON z.销售票ID = p.销售票ID" + string.Format(str_本期, "销售票ID") };
 
             Dictionary<string, o_DayReport_Lib> dic_结余 = new Dictionary<string, o_DayReport_Lib>();
             List<o_DayReport_Lib> list = new List<o_DayReport_Lib>();
             foreach (string sql in arr_sql)
             {
-                DataSet ds = dbFunction.GetDataSet(sql, "", false);
+                DataSet ds = dbFunction.GetDataSet(sql, "", false, new SqlParameter("@日期", dt_结账日期));
                 if (ds == null) throw new Exception("读取库存出错!" + dbFunction.sErrMsg);
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
