@@ -1054,6 +1054,30 @@ namespace Pharmacy.Tests
             });
         }
         [Fact]
+        public void Reminder_centre_lists_the_cold_chain_transports_within_the_time_limit()
+        {
+            // Two cold-chain transfers' transport records, as biz_Piao_To_Edit writes them (its writer stops at the shop
+            // lookup, db_Shop.SelectByID): one shipped today, one three days ago, past the 48 hours.
+            int[] ids = new int[2];
+            for (int i = 0; i < 2; i++)
+                Assert.True(biz_Transport.Add(new o_Transport { 运输单类型 = "药品验收入库记录", 门店ID = 1, 发货地址 = "总店" + tag, 发货日期及时间 = DateTime.Today.AddDays(-3 * i), 收货单位 = 1,
+                    收货日期及时间 = DateTime.Today, 录入日期 = global_Set.Database_Date, 记录状态 = "未审核", 车辆状况 = "自动生成" }, ref ids[i]), base_db.dbFunction.sErrMsg);
+            FrmQ_提醒中心 frm = new FrmQ_提醒中心();
+            int limit = global_Set.int_运输时限;
+            global_Set.int_运输时限 = 48;
+            try
+            {
+                Open(frm, () =>
+                {
+                    Find<DevComponents.DotNetBar.TabControl>(frm, "tab_Main").SelectedTab = Find<DevComponents.DotNetBar.TabItem>(frm, "tabItem_运输时限提醒");
+                    List<string> listed = Column(Find<DataGridView>(frm, "dgv_时限票_运输时限"), "药品运输记录ID_时限");
+                    Assert.Contains(ids[0].ToString(), listed);
+                    Assert.DoesNotContain(ids[1].ToString(), listed);
+                });
+            }
+            finally { global_Set.int_运输时限 = limit; }
+        }
+        [Fact]
         public void Promotion_query_lists_the_special_price_and_the_buy_and_gift_goods_of_the_shop()
         {
             // A promotion running this month in shop 1: A at a special price; buy two of A, get one B.

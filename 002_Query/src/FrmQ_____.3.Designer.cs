@@ -397,6 +397,8 @@ namespace Query
             this.药品运输记录ID_时限.Name = "药品运输记录ID_时限";
             this.药品运输记录ID_时限.ReadOnly = true;
             this.药品运输记录ID_时限.Visible = false;
+            // SelectionChanged reads the row's 发票号: the ticket the transport carries (Transport_Piaoout.销售票ID)
+            this.dgv_时限票_运输时限.Columns.Add(new System.Windows.Forms.DataGridViewTextBoxColumn { Name = "发票号", DataPropertyName = "销售票ID", Visible = false });
             this.门店ID_时限.DataPropertyName = "门店ID";
             this.门店ID_时限.HeaderText = "门店ID";
             this.门店ID_时限.Name = "门店ID_时限";

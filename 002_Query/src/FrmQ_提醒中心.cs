@@ -5,12 +5,12 @@ namespace Query
     partial class FrmQ_提醒中心
     {
         /// <summary>
-        /// 取指定类型单据的条件：运输单按运输单类型区分。类型只有 Query_Type 的运输单一种，
-        /// 条件是固定的 SQL 文字(调用者把它接进自己的条件串，没有参数可带)；别的类型不取单据。
+        /// 取指定类型单据的条件。类型只有 Query_Type 的运输单一种：Transport 的每条记录都是运输单
+        /// (运输单类型 是它运的什么：冷链批发销售的"药品配送"，冷链外部调拨的"药品验收入库记录")，不加条件；别的类型不取单据。
         /// </summary>
         private string SQLCond_获取指定类型的单据(string 单据类型)
         {
-            return 单据类型 == Query_Type.Transport_YSD_Name ? " and 运输单类型 = '运输单'" : " and 1=0";
+            return 单据类型 == Query_Type.Transport_YSD_Name ? "" : " and 1=0";
         }
     }
 

@@ -116,11 +116,12 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 运输单 (transport.单号 为运输记录ID, date 为录入日期, status 为记录状态) 及其运输的票; cond 以 and 开头, str_排序 为排序 (可为空)
+        /// 运输单 (transport.单号 为运输记录ID, date 为录入的日子, status 为发货以来的小时数, 提醒中心比它与运输时限) 及其运输的票;
+        /// cond 以 and 开头, str_排序 为排序 (可为空)
         /// </summary>
         public DataSet Select_运输单查询(string cond, string str_排序)
         {
-            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,a.录入日期 as date,a.记录状态 as status,b.销售票ID from Transport a"
+            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,cast(a.录入日期 as date) as date,cast(datediff(hour,a.发货日期及时间,getdate()) as int) as status,b.销售票ID from Transport a"
                 + " left join Transport_Piaoout b on a.药品运输记录ID=b.药品运输记录ID) transport where 1=1 " + cond
                 + " order by " + (str_排序.Trim() == "" ? "transport.药品运输记录ID" : str_排序);
             return dbParam.GetDataSet(strSql);

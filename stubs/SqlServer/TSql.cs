@@ -344,8 +344,17 @@ namespace SqlServerStandIn
                             if (asAt < 0) break;
                             var a = args.Take(asAt).ToList();
                             a.Add(Node.Leaf(TK.Op, ","));
-                            a.Add(Node.Leaf(TK.Str, Render(args.Skip(asAt + 1).ToList(), null)));
-                            r.Add(Call("tcast", a)); i++; continue;
+                            string type = Render(args.Skip(asAt + 1).ToList(), null);
+                            a.Add(Node.Leaf(TK.Str, type));
+                            // The result keeps its type where a derived table's column is compared with a text ('48', a
+                            // date), as SQL Server converts the text: whole numbers as INTEGER, dates by the date.
+                            string kind = System.Text.RegularExpressions.Regex.Match(type.Trim().ToLowerInvariant(), @"^\w+").Value;
+                            if (new[] { "int", "bigint", "smallint", "tinyint" }.Contains(kind))
+                                r.Add(Call("CAST", new List<Node> { Call("tcast", a), Node.Leaf(TK.Word, "AS"), Node.Leaf(TK.Word, "INTEGER") }));
+                            else if (new[] { "date", "datetime", "smalldatetime", "datetime2" }.Contains(kind))
+                                r.Add(Node.Group(new List<Node> { Call("tcast", a), Node.Leaf(TK.Word, "COLLATE"), Node.Leaf(TK.Word, "TDATE") }));
+                            else r.Add(Call("tcast", a));
+                            i++; continue;
                         }
                     case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
                         if (args.Count > 0 && args[0].Tok != null && (args[0].Tok.K == TK.Word || args[0].Tok.K == TK.Ident))
