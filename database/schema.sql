@@ -3437,11 +3437,39 @@ CREATE TABLE ZhiDiao_PiaoOut (
     收货人员 nvarchar(50) NULL, 备注 nvarchar(500) NULL
 )
 GO
+-- A direct sale line's goods name, and its ticket's date, supplier and wholesaler, for its columns below
+CREATE FUNCTION dbo.fn_直调售帐_品名 (@商品ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 品名 FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_日期 (@直调销售票ID int)
+RETURNS datetime AS
+BEGIN
+    RETURN (SELECT 日期 FROM ZhiDiao_PiaoOut WHERE 直调销售票ID = @直调销售票ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_供应商 (@直调销售票ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT s.名称 FROM ZhiDiao_PiaoOut p JOIN Supplier s ON p.供应商ID = s.供应商ID WHERE p.直调销售票ID = @直调销售票ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_批发企业 (@直调销售票ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT c.顾客名称 FROM ZhiDiao_PiaoOut p JOIN Customer c ON p.批发企业ID = c.顾客ID WHERE p.直调销售票ID = @直调销售票ID)
+END
+GO
 CREATE TABLE g_直调售帐 (
     直调销售帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     直调销售票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
     数量 decimal(18,4) NULL, 件数 decimal(18,4) NULL, 进价 decimal(18,4) NULL, 成本金额 decimal(18,4) NULL, 售价 decimal(18,4) NULL,
-    销售金额 decimal(18,4) NULL, 帐利润 decimal(18,4) NULL, 到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL
+    销售金额 decimal(18,4) NULL, 帐利润 decimal(18,4) NULL, 到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL,
+    -- the names 直调销售查询's all-lines grid reads (its writer puts 商品ID and 直调销售票ID only)
+    品名 AS (dbo.fn_直调售帐_品名(商品ID)), 日期 AS (dbo.fn_直调售帐_日期(直调销售票ID)),
+    供应商 AS (dbo.fn_直调售帐_供应商(直调销售票ID)), 顾客名称 AS (dbo.fn_直调售帐_批发企业(直调销售票ID))
 )
 GO
 -- 直调采购查询 (FrmQ_直调采购查询): each direct purchase line with its ticket, parties and goods (签收数量 is the
@@ -3746,7 +3774,7 @@ GO
 -- wholesaler as 顾客ID), the goods (p_商品: 商品名称, 商品编码, 商品类别) and each goods' maker (p_厂商, keyed as 厂商ID);
 -- V_商品: the goods whose input code its goods box matches.
 CREATE VIEW g_直调售票 AS
-SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, p.日期, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
+SELECT p.直调销售票ID, p.日期 AS 销售日期, p.票号, 0 AS 状态, N'直调' AS 业务性质, p.经理审核, p.供应商ID, p.批发企业ID AS 顾客ID, p.门店ID
 FROM ZhiDiao_PiaoOut p
 GO
 CREATE VIEW p_商品 AS
@@ -3998,7 +4026,7 @@ FROM ZhiDiao_PiaoOut p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN S
 LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
 GO
 CREATE VIEW View_直调销售明细 AS
-SELECT z.*, g.品名, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+SELECT z.*, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
 FROM g_直调售帐 z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 GO
 

@@ -842,11 +842,13 @@ namespace Pharmacy.Tests
                 DataGridView piao = Find<DataGridView>(frm, "dgv_票");
                 int row = Column(piao, "票号").IndexOf("ZX" + tag);
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
-                DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
-                Assert.Equal(2, lines.Rows.Cast<DataRow>().Count(r => Convert.ToString(r["票号"]) == "ZX" + tag));
+                DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
+                Assert.Equal(new[] { "板蓝根颗粒", "维生素C片" }.Select(n => n + tag + " " + DateTime.Today.ToString("d") + " 国药控股" + tag + " 仁和大药房" + tag),
+                    all.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["票号_明细"].Value) == "ZX" + tag)
+                        .Select(r => string.Join(" ", new[] { "品名_明细", "日期_明细", "供应商_明细", "顾客名称_明细" }.Select(c => r.Cells[c].FormattedValue))));
                 Find<Control>(frm, "txt_输入码_明细").Text = "VC" + tag;
                 Call(frm, "RefreshData_AllMingXi");
-                lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
+                DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(new[] { "维生素C片" + tag }, lines.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["票号"]) == "ZX" + tag).Select(r => Convert.ToString(r["商品名称"])));
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
                 Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
