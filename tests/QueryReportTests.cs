@@ -851,6 +851,9 @@ namespace Pharmacy.Tests
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
                 Assert.Equal(new[] { "维生素C片" + tag }, lines.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["票号"]) == "ZX" + tag).Select(r => Convert.ToString(r["商品名称"])));
                 piao.CurrentCell = piao.Rows[row].Cells["票号"];
+                Call(frm, "RefreshData_MingXi");
+                Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, ((DataTable)Find<DataGridView>(frm, "dgv_明细").DataSource).Rows.Cast<DataRow>()
+                    .Select(r => Convert.ToString(r["商品名称"])).OrderBy(n => n, StringComparer.Ordinal));
                 Assert.Equal(2, Printed(() => Call(frm, "btn_打印_Click", null, EventArgs.Empty)));
             });
         }

@@ -138,7 +138,7 @@ namespace Query
             else
             {
                 string id = dgv_票.CurrentRow.Cells["直调销售票ID"].Value.ToString();
-                DataSet ds = new db_ZhiDiao_ZhangOut().query_直调销售查询商品("直调销售票ID=" + id);
+                DataSet ds = new db_ZhiDiao_ZhangOut().query_直调销售查询商品("g_直调售帐.直调销售票ID=" + id);
                 if (ds != null)
                 {
                     dgv_明细.DataSource = ds.Tables[0];
