@@ -1347,6 +1347,29 @@ CREATE TABLE TongGao (
 )
 GO
 
+-- o_Enterprise (db_Enterprise)
+CREATE TABLE 企业基本信息 (
+    [本企业ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [本企业全称] nvarchar(200) NULL,
+    [开户行] nvarchar(200) NULL,
+    [账号] nvarchar(200) NULL,
+    [所属区域] nvarchar(200) NULL,
+    [仓库地址] nvarchar(1000) NULL,
+    [可经营冷藏品] int NULL,
+    [法人代表] nvarchar(200) NULL,
+    [企业负责人] nvarchar(200) NULL,
+    [质量负责人] nvarchar(200) NULL,
+    [许可证号] nvarchar(200) NULL,
+    [许可证有效期] datetime NULL,
+    [营业执照编号] nvarchar(200) NULL,
+    [营业执照有效期] datetime NULL,
+    [认证证书编号] nvarchar(200) NULL,
+    [认证证书有效期] datetime NULL,
+    [企业税号] nvarchar(200) NULL,
+    [特殊药品经营权] nvarchar(200) NULL
+)
+GO
+
 -- o_Transport (db_Transport)
 CREATE TABLE Transport (
     [药品运输记录ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,

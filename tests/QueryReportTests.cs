@@ -1061,12 +1061,35 @@ namespace Pharmacy.Tests
         [Fact]
         public void Reminder_centre_lists_the_cold_chain_transports_within_the_time_limit()
         {
-            // Two cold-chain transfers' transport records, as biz_Piao_To_Edit writes them (its writer stops at the shop
-            // lookup, db_Shop.SelectByID): one shipped today, one three days ago, past the 48 hours.
+            // A wholesale sale of a cold-chain goods audited with 冷藏品自动生成运输单 on writes its transport record, shipped
+            // today from the enterprise's warehouse; a cold-chain transfer's record (its writer stops at the shop lookup,
+            // db_Shop.SelectByID), shipped three days ago, is past the 48 hours.
+            // (its own goods, supplier and customer, kept out of the other reports' rows)
             int[] ids = new int[2];
-            for (int i = 0; i < 2; i++)
-                Assert.True(biz_Transport.Add(new o_Transport { 运输单类型 = "药品验收入库记录", 门店ID = 1, 发货地址 = "总店" + tag, 发货日期及时间 = DateTime.Today.AddDays(-3 * i), 收货单位 = 1,
-                    收货日期及时间 = DateTime.Today, 录入日期 = global_Set.Database_Date, 记录状态 = "未审核", 车辆状况 = "自动生成" }, ref ids[i]), base_db.dbFunction.sErrMsg);
+            string cc = "LL" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Assert.True(biz_Enterprise.Add(new o_Enterprise { 本企业全称 = "冷链医药" + cc, 仓库地址 = "冷库" + cc, 可经营冷藏品 = 1 }), base_db.dbFunction.sErrMsg);
+            int cold = 0, supplier = 0, customer = 0, pid = 0, sale;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "胰岛素" + cc, 是否冷藏品 = 1 }, ref cold) && biz_Supplier.Add(new o_Supplier { 名称 = "冷链供应" + cc }, ref supplier)
+                && biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "冷链客户" + cc }, ref customer), base_db.dbFunction.sErrMsg);
+            d.StockIn("CG" + cc, "冷采购" + cc, supplier, (cold, 5m, 30m, DateTime.Today.AddDays(200)));
+            Type_Shop shop = global_Set.ShopType;
+            bool auto = global_Set.Is_冷藏品自动生成运输单;
+            global_Set.ShopType = Type_Shop.批发;
+            global_Set.Is_冷藏品自动生成运输单 = true;
+            try
+            {
+                o_Piao_Out_Edit p = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = customer, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 销售总额 = 40m, 审核状态 = PiaoState.草稿.ToString() };
+                Assert.True(biz_Piao_Out_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+                p.销售票ID = pid;
+                o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + cold);
+                Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = p.销售票ID, 商品ID = cold, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 批号 = lot.批号, 数量 = 1m, 实际售价 = 40m, 实收金额 = 40m }), base_db.dbFunction.sErrMsg);
+                Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(p, 0, out sale, null, null));
+            }
+            finally { global_Set.ShopType = shop; global_Set.Is_冷藏品自动生成运输单 = auto; }
+            ids[0] = biz_Transport_Piaoout.Query_oByCond("销售票ID=" + sale).药品运输记录ID;
+            Assert.Equal("冷库" + cc, biz_Transport.Query_oByID(ids[0].ToString()).发货地址);
+            Assert.True(biz_Transport.Add(new o_Transport { 运输单类型 = "药品验收入库记录", 门店ID = 1, 发货地址 = "总店" + tag, 发货日期及时间 = DateTime.Today.AddDays(-3), 收货单位 = 1,
+                收货日期及时间 = DateTime.Today, 录入日期 = global_Set.Database_Date, 记录状态 = "未审核", 车辆状况 = "自动生成" }, ref ids[1]), base_db.dbFunction.sErrMsg);
             FrmQ_提醒中心 frm = new FrmQ_提醒中心();
             int limit = global_Set.int_运输时限;
             global_Set.int_运输时限 = 48;

@@ -653,7 +653,7 @@ namespace Parameters
             o_Customer_P ocustomer = biz_Customer_P.Query_oByID(opiao_历史票.顾客ID.ToString());
             if (ocustomer == null) throw new Exception("根据顾客ID获取客户对象失败");
 
-            o_Enterprise osys_企业 = biz_Enterprise.Query_oByCond("");
+            o_Enterprise osys_企业 = biz_Enterprise.Query_oByCond("1=1");
             if (osys_企业 == null) throw new Exception("获取本企业信息失败");
 
             //5创建运输单
