@@ -897,7 +897,8 @@ namespace SqlServerStandIn
         /// <summary>A call of an inline function (CREATE FUNCTION: a table-valued one's RETURN select, a scalar one's
         /// RETURN expression) becomes its body in parentheses, each parameter replaced by its argument converted to
         /// the parameter's type; a table-valued call without an alias gets the function's name as alias.</summary>
-        List<Node> Inline(List<Node> l, int depth)
+        /// <summary>Reads the schema's functions (__functions) once.</summary>
+        void LoadFunctions()
         {
             if (functions == null)
             {
@@ -910,6 +911,11 @@ namespace SqlServerStandIn
                     functions[(string)row[0]] = (pars, (string)row[2], Convert.ToInt64(row[3]) == 1);
                 }
             }
+        }
+
+        List<Node> Inline(List<Node> l, int depth)
+        {
+            LoadFunctions();
             if (functions.Count == 0 || depth > 16) return l;
             for (int i = 0; i < l.Count; i++)
             {
@@ -945,7 +951,7 @@ namespace SqlServerStandIn
         /// allows no subquery there, so the function is called through CallUdf, as SQL Server calls it for each row.</summary>
         List<Node> Udf(List<Node> l)
         {
-            Inline(new List<Node>(), 0);
+            LoadFunctions();
             for (int i = 0; i < l.Count; i++)
                 if (l[i].Kids != null) l[i].Kids = Udf(l[i].Kids);
                 else if (l[i].IsName && i + 1 < l.Count && l[i + 1].Paren && functions.TryGetValue(l[i].Tok.T, out var f) && !f.table)
