@@ -17,6 +17,8 @@ namespace Pharmacy.Tests
             ConnectMsg conMsg = new ConnectMsg();
             Assert.True(conMsg.Read_XML_File());
             Assert.True(base_db.dbFunction.IniConnect(conMsg), base_db.dbFunction.sErrMsg);
+            // The program's start makes the log folder (global_Set.LoadAll_LocalSetting); the logs go there.
+            Directory.CreateDirectory(global_Set.save_log_Path);
         }
     }
 }
