@@ -4468,6 +4468,97 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2402 AND 2410
 GO
+-- Query's rights (002_Query: HaveRight(权限类别, 业务权限名称) by plain text, or through RightNames.cs, DB_RightCode,
+-- db_Right.const_Menu_…, RightCode…, global_Var.ModuleNum/ModuleFunction (as numbers) and E_权限点 (f_权限编码: its name)),
+-- one row for each pair the schema had none for; 功能说明 names the window and what the right shows there. The first
+-- operator holds them all (none narrows what its holder sees: 采购查询 / 查看自己组采购的记录 shows 采购订单's 进价 and
+-- 帐金额; 进销存 / 查看所有门店信息 and 显示礼金收入合计 change nothing the windows show).
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2501, N'直调查询', N'允许查询金额', 0, N'直调采购查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2502, N'直调查询', N'允许查看进价和利润', 0, N'直调采购查询可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2503, N'数据分析', N'购进查询-订单票数据分析', 0, N'购进记录查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2504, N'数据分析', N'购进查询-查看进价利润', 0, N'购进记录查询可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2505, N'开启进价利润权', N'查看金额', 0, N'直调销售查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2506, N'开启进价利润权', N'查看进价利润', 0, N'直调销售查询可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2507, N'操作', N'金额查询权', 0, N'销售查询、停售商品查询、供应商商品进销存汇总可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2508, N'操作', N'进价利润查看权', 0, N'销售查询、停售商品查询、供应商商品进销存汇总可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2509, N'查询', N'金额查询权', 0, N'内部调库查询、门店顾客销售分析的明细可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2510, N'查询', N'进价利润查看权', 0, N'内部调库查询、门店顾客销售分析的明细可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2511, N'采购查询', N'金额查询权', 0, N'采购订单可以查看订单金额和预付款金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2512, N'采购查询', N'查看自己组采购的记录', 0, N'采购订单可以查看进价和帐金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2513, N'标记:采购查询', N'金额权查询', 0, N'关联查询采购票可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2514, N'标记:采购查询', N'进价利润已查看', 0, N'关联查询采购票可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2515, N'CanBrowse', N'金额查询权', 0, N'拆零药品销售查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2516, N'CanBrowse', N'进价利润查看权', 0, N'拆零药品销售查询可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2517, N'综合查询', N'查看金额', 0, N'销售配送清单、销售药品汇总可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2518, N'综合查询', N'查看进价利润', 0, N'销售配送清单、销售药品汇总可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2519, N'经营分析统计表', N'金额查询', 0, N'经营日期可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2520, N'经营分析统计表', N'查看进价金额利润', 0, N'经营日期可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2521, N'系统功能权限', N'采购额查询', 0, N'近效期商品查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2522, N'系统功能权限', N'进价利润查询', 0, N'近效期商品查询可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2523, N'4、列表信息查看权限', N'金额查询权限', 0, N'提醒中心可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2524, N'4、列表信息查看权限', N'进价利润查看权限', 0, N'提醒中心可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2525, N'零售管理', N'金额查询', 0, N'商品进销存汇总可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2526, N'零售管理', N'进价,利润,毛利率查询', 0, N'商品进销存汇总可以查看进价、利润和毛利率')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2527, N'dispatch', N'dispatch_isquery_view_amt', 0, N'外部调入查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2528, N'dispatch', N'dispatch_isquery_view_Cost_Profit', 0, N'外部调入查询可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2529, N'统计分析', N'金额查询显示权', 0, N'外部调出查询可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2530, N'统计分析', N'进价利润查看权', 0, N'外部调出查询可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2531, N'进销存报表', N'金额查询', 0, N'商品进销情况报表可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2532, N'进销存报表', N'进价利润查看', 0, N'商品进销情况报表可以查看进价和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2533, N'1', N'2', 0, N'关联查询采购订单可以查看金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2534, N'1', N'1', 0, N'关联查询采购订单可以查看进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2535, N'F_ZtShop.S_NceCGh', N'PD0009', 0, N'请货计划查询可以查看拟采购金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2536, N'进价利润副表', N'查看', 0, N'门店顾客销售分析可以查看利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2537, N'03', N'进价利润查看', 0, N'业务员按单品提成报表可以查看成本和利润')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2538, N'查看成本', N'报表权限', 0, N'会员查询报表可以查看成本金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2539, N'药品拆零单_进价利润查看', N'药品拆零单_价格利润', 0, N'药品拆零查询可以查看拆前进价和金额')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2540, N'门店综合', N'查询所有门店', 0, N'药品分类查询统计可以选择门店')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2541, N'进销存', N'查看所有门店信息', 0, N'促销活动查询可以查看所有门店')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2542, N'f_RightCode_显示礼金收入合计_on', N'显示礼金收入合计', 0, N'日报表可以显示礼金收入合计')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542
+GO
 -- ===== end of the first operator's business rights =====
 
 -- ===== Receipts against 退补价 tickets =====

@@ -32,6 +32,8 @@ namespace Pharmacy.Tests
             base_db.dbFunction.ExecuteSQL("delete from 角色权限 where 角色ID in (select 角色ID from 角色 where 角色名称 like 'RM测试%')");
             base_db.dbFunction.ExecuteSQL("delete from 角色 where 角色名称 like 'RM测试%'");
             base_db.dbFunction.ExecuteSQL("delete from 考勤 where 操作员ID in (select 操作员ID from 操作员 where 姓名 like 'RM测试%')");
+            base_db.dbFunction.ExecuteSQL("delete from ZhiDiao_ZhangIn where 直调采购票ID in (select 直调采购票ID from ZhiDiao_PiaoIn where 票号 like 'RM测试%')");
+            base_db.dbFunction.ExecuteSQL("delete from ZhiDiao_PiaoIn where 票号 like 'RM测试%'");
             base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 like 'RM测试%'");
             base_db.dbFunction.CloseConnect();
         }
@@ -182,6 +184,49 @@ namespace Pharmacy.Tests
                 new SqlParameter("@id", id)).Tables[0].Rows[0][0]));
         }
     
+        /// <summary>直调采购查询's ticket total as the operator sees it.</summary>
+        static string DirectPurchaseTotal(int id)
+        {
+            global_Set.sNowOperatorID = id.ToString();
+            global_Set.Database_Date = DateTime.Today;
+            string total = null;
+            Query.FrmQ_直调采购查询 frm = new Query.FrmQ_直调采购查询();
+            WindowSteps.Open(frm, () => total = Find<Control>(frm, "txt_票合计").Text);
+            global_Set.sNowOperatorID = "1";
+            return total;
+        }
+
+        [Fact]
+        public void A_right_granted_in_the_rights_window_shows_what_it_guards()
+        {
+            Assert.Null(EnterOperator("RM测试庚"));
+            int id = biz_Operator.Query_oByCond("姓名 = 'RM测试庚'").操作员ID;
+            // a 直调 purchase of today (entered as the 直调 purchase classes enter it) for the window to list
+            int zd = 0;
+            Assert.True(biz_ZhiDiao_PiaoIn.Add(new o_ZhiDiao_PiaoIn { 门店ID = 1, 票号 = "RM测试庚", 日期 = DateTime.Today, 时间 = DateTime.Now, 品种数 = 1, 采购总额 = 33m, 操作员 = "管理员" }, ref zd));
+            Assert.True(biz_ZhiDiao_ZhangIn.Add(new o_ZhiDiao_ZhangIn { 直调采购票ID = zd, 商品ID = 1, 数量 = 3m, 进价 = 11m, 金额 = 33m }));
+            Assert.EndsWith("总额:", DirectPurchaseTotal(id));
+
+            // 操作员权限: the operator chosen, 直调查询 / 允许查询金额 ticked in the business rights, 保存权限 confirmed
+            using (Frm_OperatorRight frm = new Frm_OperatorRight())
+            {
+                frm.Show();
+                Find<DevComponents.DotNetBar.ButtonX>(frm, "btn_图形").PerformClick();
+                ListView ops = Find<ListView>(frm, "lstv_operator");
+                foreach (ListViewItem i in ops.Items) i.Selected = id.ToString().Equals(i.Tag);
+                WindowSteps.Call(frm, "lstv_operator_Click", ops, EventArgs.Empty);
+                DataGridViewRow right = Find<DataGridView>(frm, "dgv_BizRight").Rows.Cast<DataGridViewRow>()
+                    .Single(r => "直调查询".Equals(r.Cells["权限类别"].Value) && "允许查询金额".Equals(r.Cells["业务权限名称"].Value));
+                right.Cells["选中"].Value = 1;
+                Timer yes = new Timer { Interval = 50 };
+                yes.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null); if (box != null) box.DialogResult = DialogResult.OK; };
+                yes.Start();
+                try { Find<DevComponents.DotNetBar.ButtonX>(frm, "btn_保存权限").PerformClick(); }
+                finally { yes.Dispose(); }
+            }
+            Assert.Matches("总额:[0-9.]+元$", DirectPurchaseTotal(id));
+        }
+
         /// <summary>Shows the fingerprint window, lays a finger with this template on its reader and answers its message box
         /// with answer; returns the box's text (null for none).</summary>
         static string Finger(Form frm, string template, DialogResult answer)
