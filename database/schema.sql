@@ -4471,8 +4471,8 @@ GO
 -- Query's rights (002_Query: HaveRight(权限类别, 业务权限名称) by plain text, or through RightNames.cs, DB_RightCode,
 -- db_Right.const_Menu_…, RightCode…, global_Var.ModuleNum/ModuleFunction (as numbers) and E_权限点 (f_权限编码: its name)),
 -- one row for each pair the schema had none for; 功能说明 names the window and what the right shows there. The first
--- operator holds them all (none narrows what its holder sees: 采购查询 / 查看自己组采购的记录 shows 采购订单's 进价 and
--- 帐金额; 进销存 / 查看所有门店信息 and 显示礼金收入合计 change nothing the windows show).
+-- operator holds them all but 采购查询 / 查看自己组采购的记录, which by its name narrows its holder to his group's
+-- purchases (采购订单 reads it as its cost right: 进价 and 帐金额 show to its holder).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2501, N'直调查询', N'允许查询金额', 0, N'直调采购查询可以查看金额')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2502, N'直调查询', N'允许查看进价和利润', 0, N'直调采购查询可以查看进价')
@@ -4557,7 +4557,7 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2542, N'f_RightCode_显示礼金收入合计_on', N'显示礼金收入合计', 0, N'日报表可以显示礼金收入合计')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542 AND 权限ID <> 2512
 GO
 -- ===== end of the first operator's business rights =====
 
