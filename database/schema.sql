@@ -4478,3 +4478,54 @@ GO
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询应收退补价申请负责人批发信息_排序', N' order by a.日期, a.销售退补价票ID')
 GO
 -- ===== end of receipts against 退补价 tickets =====
+
+-- ===== Rights that Common's and Finance's windows check (HaveRight(权限类别, 业务权限名称)) =====
+-- Each opens a part of a window to its holder, so the first operator holds them all. The payment dialogs' 银行设置
+-- (the payment methods, ItemsSetting.Frm_ZiChan) asks each dialog's own pair; 销售直接显示进价 asks an empty name.
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2601, N'入库价格设置', N'允许修改', 0, N'仓库资料可以选择其他门店')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2602, N'01-序时账', N'设计报表', 0, N'打印窗口显示设计报表按钮')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2603, N'操作员权限', N'查看所有门店', 0, N'员工资料可以选择其他门店')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2604, N'操作', N'售价管理', 0, N'商品资料可以修改批发价、零售价和会员价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2605, N'门店单品提成商品设置', N'进货价', 0, N'门店单品提成设置显示商品的进价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2606, N'门店单品提成商品设置', N'门店权限', 0, N'门店单品提成设置可以选择门店')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2607, N'商品库', N'商品分类新增', 0, N'商品分类树可以新增、修改、删除分类')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2608, N'销售出库管理', N'低于进价销售权', 0, N'确认后可以低于进价销售')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2609, N'销售出库管理', N'低于售价销售权', 0, N'可以低于正常售价销售')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2610, N'销售出库管理', N'售价修改权', 0, N'可以修改零售和会员售价')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2611, N'销售直接显示进价', N'', 0, N'外部调出选择商品时显示优惠标志')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2612, N'资料整理', N'基本信息', 0, N'可以编辑小资料')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2613, N'系统管理', N'可以修改资产基础', 0, N'医保回款可以编辑刷卡银行')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2614, N'帐目管理', N'资产分类', 0, N'预收预付可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2615, N'资料设置', N'付款方式', 0, N'供应商票付款可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2616, N'ColSetting_ShowSetting', N'付款方式', 0, N'顾客票收款可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2617, N'零售管理', N'银行账户设置', 0, N'应收应付收付款可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2618, N'设置', N'付款方式：', 0, N'应付_配送分店可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2619, N'树脂类型', N'树脂类型基本信息设置', 0, N'应收_配送总部可以设置付款方式')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2620, N'Finance', N'YingSF', 0, N'应付管理_配送分店可以作废往来记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2621, N'小票管理', N'应收管理_作废', 0, N'应收管理_配送总部可以作废往来记录')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2622, N'入库单', N'采购出入库单进价', 0, N'采购票明细显示实际进价和实际金额')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2601 AND 2622
+GO
+-- ===== end of Common's and Finance's rights =====
