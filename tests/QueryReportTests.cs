@@ -1098,9 +1098,17 @@ namespace Pharmacy.Tests
                 Open(frm, () =>
                 {
                     Find<DevComponents.DotNetBar.TabControl>(frm, "tab_Main").SelectedTab = Find<DevComponents.DotNetBar.TabItem>(frm, "tabItem_运输时限提醒");
-                    List<string> listed = Column(Find<DataGridView>(frm, "dgv_时限票_运输时限"), "药品运输记录ID_时限");
+                    DataGridView grid = Find<DataGridView>(frm, "dgv_时限票_运输时限");
+                    List<string> listed = Column(grid, "药品运输记录ID_时限");
                     Assert.Contains(ids[0].ToString(), listed);
                     Assert.DoesNotContain(ids[1].ToString(), listed);
+                    // its row: hours left of the 48, the customer it goes to, when it was shipped, its number; chosen, its ticket
+                    DataGridViewRow row = grid.Rows[listed.IndexOf(ids[0].ToString())];
+                    DateTime shipped = biz_Transport.Query_oByID(ids[0].ToString()).发货日期及时间;
+                    Assert.Equal(48 - (int)(global_Set.refresh_数据库日期() - shipped).TotalHours, Convert.ToInt32(row.Cells["剩余小时"].Value));
+                    Assert.Equal(new object[] { "冷链客户" + cc, shipped, ids[0].ToString("0000000000") }, new[] { row.Cells["顾客名称_时限"].Value, row.Cells["发货日期及时间2"].Value, row.Cells["货单号_时限"].Value });
+                    grid.CurrentCell = row.Cells["货单号_时限"];
+                    Assert.Equal(new[] { sale }, ((DataTable)Find<DataGridView>(frm, "dgv_状态明细").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["销售票ID"])));
                 });
             }
             finally { global_Set.int_运输时限 = limit; }

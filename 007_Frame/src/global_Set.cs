@@ -173,7 +173,7 @@ namespace Frame
         public static int int_请调历史销售数量参考天数 = 30;
         public static int int_运输时限 = 0;
         public static int Customer_会员近期生日天数 = 7;
-        public static string q_销售查询_票信息 = " 发票号 in ('";
+        public static string q_销售查询_票信息 = " 销售票ID in ('";
         public static string str_微信支付绑定APPID = "";
         public static string str_服务商户号 = "";
         public static string str_支付密钥 = "";

@@ -677,7 +677,7 @@ namespace Parameters
             if (!biz_Transport.Add(obj, ref int_主键)) throw new Exception("添加运输表出错");
             // The key is known only after insert, so the waybill number is set in a second update.
             obj.药品运输记录ID = int_主键;
-            obj.货单号 = obj.药品运输记录ID.ToString("yyyy-MM-dd");
+            obj.货单号 = obj.药品运输记录ID.ToString("0000000000");
             if (!biz_Transport.Modify(obj, "货单号")) throw new Exception("修改货单号出错");
 
             //6创建运输单表关联销售票, .药品运输记录ID=obj.药品运输记录ID

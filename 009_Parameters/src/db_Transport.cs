@@ -116,15 +116,17 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 运输单 (transport.单号 为运输记录ID, date 为录入的日子, status 为发货以来的小时数, 提醒中心比它与运输时限) 及其运输的票;
+        /// 运输单 (transport.单号 为运输记录ID, date 为录入的日子, status 为发货以来的小时数, 提醒中心比它与运输时限, 剩余小时 为运输时限减去它;
+        /// 顾客名称 为收货单位的名称: 药品配送的顾客, 调拨的门店; 发运日期/收货日期 为发货/收货日期及时间) 及其运输的票;
         /// cond 以 and 开头, str_排序 为排序 (可为空)
         /// </summary>
         public DataSet Select_运输单查询(string cond, string str_排序)
         {
-            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,cast(a.录入日期 as date) as date,cast(datediff(hour,a.发货日期及时间,getdate()) as int) as status,b.销售票ID from Transport a"
-                + " left join Transport_Piaoout b on a.药品运输记录ID=b.药品运输记录ID) transport where 1=1 " + cond
+            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,cast(a.录入日期 as date) as date,cast(datediff(hour,a.发货日期及时间,getdate()) as int) as status,b.销售票ID,"
+                + "@运输时限-cast(datediff(hour,a.发货日期及时间,getdate()) as int) as 剩余小时,case a.运输单类型 when N'药品配送' then c.顾客名称 else d.名称 end as 顾客名称,a.发货日期及时间 as 发运日期,a.收货日期及时间 as 收货日期 from Transport a"
+                + " left join Transport_Piaoout b on a.药品运输记录ID=b.药品运输记录ID left join Customer c on c.顾客ID=a.收货单位 left join 门店 d on d.门店ID=a.收货单位) transport where 1=1 " + cond
                 + " order by " + (str_排序.Trim() == "" ? "transport.药品运输记录ID" : str_排序);
-            return dbParam.GetDataSet(strSql);
+            return dbParam.GetDataSet(strSql, new SqlParameter("@运输时限", Frame.global_Set.int_运输时限));
         }
     }
 }
