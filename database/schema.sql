@@ -2649,6 +2649,23 @@ GO
 
 -- ===== Main program (008): the main window's menu =====
 
+-- RightManage's own rights by 权限类别 and 业务权限名称 (biz_Right.os_NowOperatorRights.HaveRight / getRight), listed by
+-- 操作员权限 with the business rights: 操作员's other shops (("操作员信息", "查看员工不属于当前门店的信息")), 操作员权限管理's
+-- shop choice (("操作员权限管理", "查询所有门店")) and 操作员权限's (("菜单按钮权限", "改变权限审批门店")), held by the first
+-- operator; and two that only refuse their holder (not held): taking 删除操作员权限 from another operator (操作员权限) and
+-- approving a request that takes 审核操作员操作员权限 from an operator (操作员权限管理).
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2701, N'操作员信息', N'查看员工不属于当前门店的信息', 0, N'可以查看、选择其他门店的操作员')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2702, N'操作员权限管理', N'查询所有门店', 0, N'可以查看其他门店的权限申请')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2703, N'菜单按钮权限', N'改变权限审批门店', 0, N'可以设置其他门店操作员的权限')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2704, N'菜单按钮权限', N'删除操作员权限', 0, N'不能为其他操作员删除此权限')
+GO
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2705, N'审核操作员权限', N'审核操作员操作员权限', 0, N'不能批准删除操作员此权限的申请')
+GO
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2701 AND 2703
+GO
 -- The main window's menu is the signed-in operator's menu-button rights (权限类别 '按钮', read by
 -- biz_Right.read_当前操作员权限): a row with 上级菜单ID 0 is a menu; a row under it opens the window whose class is
 -- 程序访问名称 in the assembly DLL名称 (附加信息, when set, is the window's FunctionName; 是否模式窗口 1 opens it modal;

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 namespace Parameters
 {
     /// <summary>
-    /// 权限 表: 权限类别 为 菜单/按钮 的是菜单按钮权限, 为 操作 的是业务权限;
+    /// 权限 表: 权限类别 为 菜单/按钮 的是菜单按钮权限, 其他的 (操作, 及窗口按类别查的) 是业务权限;
     /// 程序分类 为空时权限适用于所有门店类型, 否则为其门店类型 (Frame.Type_Shop 的名称);
     /// 按权限组查时另有 功能代码 (菜单标题) 和 父权限ID (上级菜单ID), 供菜单树使用
     /// </summary>
@@ -26,7 +26,7 @@ namespace Parameters
         private static string cond_权限组(string str_权限组)
         {
             if (str_权限组 == "菜单按钮权限") return "权限类别 in ('菜单','按钮')";
-            if (str_权限组 == "业务权限") return "权限类别='操作'";
+            if (str_权限组 == "业务权限") return "权限类别 not in ('菜单','按钮')";
             return "权限类别=@权限组";
         }
 

@@ -341,7 +341,7 @@ namespace Parameters
                 if (o.权限类别 == strType)
                 {
                     if (strType == "按钮" && o.菜单标题 == strName) return o;
-                    if (strType == "操作" && o.业务权限名称 == strName) return o;
+                    if (strType != "按钮" && o.业务权限名称 == strName) return o;
                 }
             }
             return null;
