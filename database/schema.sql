@@ -4489,7 +4489,8 @@ GO
 -- db_Right.const_Menu_…, RightCode…, global_Var.ModuleNum/ModuleFunction (as numbers) and E_权限点 (f_权限编码: its name)),
 -- one row for each pair the schema had none for; 功能说明 names the window and what the right shows there. The first
 -- operator holds them all but 采购查询 / 查看自己组采购的记录, which by its name narrows its holder to his group's
--- purchases (采购订单 reads it as its cost right: 进价 and 帐金额 show to its holder).
+-- purchases (采购订单 reads it as its cost right: 进价 and 帐金额 show to its holder), and the two that open nothing
+-- (进销存 / 查看所有门店信息: 促销活动查询 takes its own shop either way; 显示礼金收入合计: 日报表 reads it unused).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2501, N'直调查询', N'允许查询金额', 0, N'直调采购查询可以查看金额')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2502, N'直调查询', N'允许查看进价和利润', 0, N'直调采购查询可以查看进价')
@@ -4570,11 +4571,11 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2540, N'门店综合', N'查询所有门店', 0, N'药品分类查询统计可以选择门店')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2541, N'进销存', N'查看所有门店信息', 0, N'促销活动查询可以查看所有门店')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2541, N'进销存', N'查看所有门店信息', 0, N'促销活动查询读取此权限，有无此权限都只查本店')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2542, N'f_RightCode_显示礼金收入合计_on', N'显示礼金收入合计', 0, N'日报表可以显示礼金收入合计')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2542, N'f_RightCode_显示礼金收入合计_on', N'显示礼金收入合计', 0, N'日报表读取此权限，但不据此显示任何列')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542 AND 权限ID <> 2512
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542 AND 权限ID NOT IN (2512, 2541, 2542)
 GO
 -- ===== end of the first operator's business rights =====
 

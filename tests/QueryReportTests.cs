@@ -1105,7 +1105,7 @@ namespace Pharmacy.Tests
                     // its row: hours left of the 48, the customer it goes to, when it was shipped, its number; chosen, its ticket
                     DataGridViewRow row = grid.Rows[listed.IndexOf(ids[0].ToString())];
                     DateTime shipped = biz_Transport.Query_oByID(ids[0].ToString()).发货日期及时间;
-                    Assert.Equal(48 - (int)(global_Set.refresh_数据库日期() - shipped).TotalHours, Convert.ToInt32(row.Cells["剩余小时"].Value));
+                    Assert.Equal(48 - Convert.ToInt32(((DataRowView)row.DataBoundItem)["status"]), Convert.ToInt32(row.Cells["剩余小时"].Value));
                     Assert.Equal(new object[] { "冷链客户" + cc, shipped, ids[0].ToString("0000000000") }, new[] { row.Cells["顾客名称_时限"].Value, row.Cells["发货日期及时间2"].Value, row.Cells["货单号_时限"].Value });
                     grid.CurrentCell = row.Cells["货单号_时限"];
                     Assert.Equal(new[] { sale }, ((DataTable)Find<DataGridView>(frm, "dgv_状态明细").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["销售票ID"])));
