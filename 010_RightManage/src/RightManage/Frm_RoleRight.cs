@@ -117,7 +117,7 @@ namespace RightManage
             DataSet ds = new db_Right().SelectByType(str_权限类别, global_Set.ShopType, true);
             if (ds == null) return;
             foreach (DataRow dr in ds.Tables[0].Rows)
-                dt.Rows.Add(dr["权限ID"], false, str_权限类别, dr[str_名称列]);
+                dt.Rows.Add(dr["权限ID"], false, str_权限类别 == "业务权限" ? dr["权限类别"] : str_权限类别, dr[str_名称列]);
         }
 
         private void cb_角色_SelectedIndexChanged(object sender, EventArgs e)
