@@ -2947,7 +2947,8 @@ GO
 -- Stock as the warning centre (FrmQ_预警中心) and the near-expiry query (Frm_近效期商品查询) read it through
 -- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
 -- by (失效期 the expiry date, 失效或有效 有效 for every lot in stock (nothing marks a lot void), 药房 the warehouse, amounts
--- from quantity and prices; 件数, quantity over the goods' 包装, for the stock panes of 经营日期 and 变动库存查询).
+-- from quantity and prices; 件数, quantity over the goods' 包装, for the stock panes of 经营日期 and 变动库存查询, with
+-- 经营日期's goods columns and 金额, its 进价金额).
 ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
@@ -2956,7 +2957,8 @@ SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 
     N'有效' AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商,
-    a.数量 / NULLIF(b.包装, 0) AS 件数
+    a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装, b.条码,
+    b.批准文号, b.是否处方, b.功能分类, b.特殊药品类型, b.商品备注, b.自编码字段 AS 自编码
 FROM NowLib a
 LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
 LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
@@ -3590,14 +3592,21 @@ GO
 
 -- The sales tickets as the sales queries read them: each ticket (销售票) with its shop and department and the names
 -- the windows show and filter by (销售金额, 欠款额 ...; pd_date, is_delete, Is_InvoPrint are 销售开票查询's names: its
--- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket).
+-- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket); a wholesale customer's address and
+-- contact, a member's card (卡号), the other payment methods (资产分类ID, 资产分类ID2) by name with their amounts.
 CREATE VIEW v_销售票 AS
 SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
     p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
-    CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime
+    CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime,
+    c.详细地址 AS 客户地址, c.联系人, c.联系电话, m.条码 AS 卡号, p.是否带票 AS 是否带票出库, z1.名称 AS 其他收银方式,
+    p.资产分类金额 AS 其他收银金额, z2.名称 AS 其他收银方式2, z2.名称 AS 其它收银方式2, p.其他收银 AS 其他收银金额2
 FROM 销售票 p
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
 LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+LEFT JOIN Customer c ON p.批发or零售 = N'批发' AND c.顾客ID = p.顾客ID
+LEFT JOIN Customer_L m ON p.批发or零售 = N'零售' AND m.顾客ID = p.顾客ID
+LEFT JOIN finance_ZiChan z1 ON z1.资产分类ID = p.资产分类ID
+LEFT JOIN finance_ZiChan z2 ON z2.资产分类ID = p.资产分类ID2
 GO
 -- 销售查询 and 销售开票查询 (and 提醒中心's ticket lookup): the sales tickets; [cond_共同] is the window's condition on the
 -- ticket (t_piao).
@@ -3609,11 +3618,14 @@ GO
 -- its query box's. 销售流向查询's condition names the line (i: 付出数量, 单据日期), its price (b: 售价) and customer
 -- (g: 往来单位ID), and its lines read the ticket's number (销售票号), customer (往来单位), price (售价), amount (明细金额) and
 -- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
--- (采购: CLIENT, T).
+-- (采购: CLIENT, T); c a wholesale customer's address and contact, pt its ticket's buyer, card, department and note.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
-        v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率
+        v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率,
+        c.详细地址 AS 客户地址, c.联系人, c.联系电话, v.含麻黄碱 AS 是否含麻黄碱, v.商品自编码 AS 自编码, pt.部门, pt.卡号, pt.购买顾客,
+        pt.身份证号, pt.电话, pt.顾客地址, pt.积分兑现记录ID, pt.中医医师, pt.备注 AS 票备注, pt.其它收银方式2
     FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
+    LEFT JOIN Customer c ON v.批发or零售 = N''批发'' AND c.顾客ID = v.顾客ID LEFT JOIN v_销售票 pt ON pt.销售票ID = v.销售票ID
     LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
 JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
@@ -3626,15 +3638,17 @@ WHERE [cond_共同] AND [cond_其他] ORDER BY t_marketing.日期, t_marketing.�
 GO
 
 -- 销售流向查询 (FrmQ_销售流向查询): the sales tickets to each customer; [cond_共同] is the window's " where ..." on the
--- lines (i: 付出数量 the quantity, 单据日期 the date), their prices (b) and customers (g: 往来单位ID).
+-- lines (i: 付出数量 the quantity, 单据日期 the date), their prices (b) and customers (g: 往来单位ID); c gives a wholesale
+-- customer's address and contact.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询销售信息_销售流向',
 N'SELECT i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号 AS 销售票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式 AS 销售类型,
-    i.单据号, COUNT(DISTINCT i.商品ID) AS 品种数, SUM(i.实收金额) AS 金额
+    i.单据号, COUNT(DISTINCT i.商品ID) AS 品种数, SUM(i.实收金额) AS 金额, c.客户地址, c.联系人, c.联系电话
 FROM (SELECT v.*, v.数量 AS 付出数量, v.日期 AS 单据日期, w.停售, w.临时库 FROM v_销售帐 v LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID) i
+LEFT JOIN (SELECT 顾客ID AS 客户ID, 详细地址 AS 客户地址, 联系人, 联系电话 FROM Customer) c ON i.批发or零售 = N''批发'' AND c.客户ID = i.顾客ID
 JOIN (SELECT 销售帐ID AS 帐ID, 实际售价 AS 售价 FROM Zhang_Out) b ON b.帐ID = i.销售帐ID
 LEFT JOIN (SELECT 销售票ID AS 票ID, 顾客ID AS 往来单位ID FROM 销售票) g ON g.票ID = i.销售票ID
 [cond_共同]
-GROUP BY i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式, i.单据号
+GROUP BY i.销售票ID, i.顾客ID, i.门店ID, i.门店, i.日期, i.票号, i.顾客名称, i.操作员, i.业务员, i.收款员, i.出库方式, i.单据号, c.客户地址, c.联系人, c.联系电话
 ORDER BY i.日期, i.销售票ID')
 GO
 

@@ -38,7 +38,7 @@ namespace Pharmacy.Tests
             GoodsB = NewGoods("维生素C片", "VC", "维生素类" + Tag, 3.5m);
             Supplier1 = NewSupplier("华润医药");
             Supplier2 = NewSupplier("国药控股");
-            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + Tag }, ref Wholesaler), db.sErrMsg);
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + Tag, 详细地址 = "解放路8号" }, ref Wholesaler), db.sErrMsg);
             StockIn(Supplier1, (GoodsA, 10m, 11m, DateTime.Today.AddDays(40)), (GoodsB, 60m, 2.5m, DateTime.Today.AddDays(400)));
 
             // A requisition from shop 1, approved, through the program's draft maker.
@@ -639,6 +639,7 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号_销售单").IndexOf("PF" + tag);
                 Assert.Equal(2, Convert.ToInt32(piao.Rows[row].Cells["品种数_销售单"].Value));
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称_销售单"].Value);
+                Assert.Equal("解放路8号", piao.Rows[row].Cells["客户地址"].Value); // the customer's address
                 Assert.Contains("LS" + tag, Column(piao, "票号_销售单"));
                 // The wholesale ticket's lines, each with its maker, price and amount.
                 piao.CurrentCell = piao.Rows[row].Cells["票号_销售单"];
