@@ -3393,6 +3393,33 @@ CREATE VIEW Supplier_BuyerInfo AS
 SELECT 入库票ID, 采购员 AS 姓名, 门店ID AS 门店号, 日期, 品种数 AS 总品种数, 入库总额 AS 采购金额, 付款额, 欠款额
 FROM Piao_In
 GO
+-- A ticket's lines as the ticket detail (FrmD_PiaoDetail) lists them by 票ID: an audited purchase's (Zhang_In; 单价 the
+-- shown price, 实际进价 the real one) or sale's (Zhang_Out; 单价 the price sold at), 帐ID the line that its 已付款 and 是否开票
+-- boxes write back to, 库存数量 the lot's stock, 通用名称 the goods' name (the grid's 品名); a purchase or sales price
+-- adjustment's lines (数量 the quantity adjusted).
+CREATE VIEW View_PiaoDetail AS
+SELECT z.入库票ID AS 票ID, z.入库帐ID AS 帐ID, z.已付款, z.已付款说明, z.是否开票, g.品名 AS 通用名称, g.规格, g.生产厂家, g.单位,
+    n.数量 AS 库存数量, z.数量, z.件数, z.实际进价, z.数量 * z.实际进价 AS 实际金额, z.显示进价 AS 单价, z.数量 * z.显示进价 AS 金额,
+    z.批号, w.仓库名称, p.时间
+FROM Zhang_In z JOIN Piao_In p ON p.入库票ID = z.入库票ID LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+LEFT JOIN NowLib n ON n.库存ID = z.库存ID LEFT JOIN 销售_仓库 w ON w.仓库ID = z.仓库ID
+GO
+CREATE VIEW View_PiaoDetail_XiaoShou AS
+SELECT z.销售票ID AS 票ID, z.销售帐ID AS 帐ID, z.已付款, z.已付款说明, z.是否开票, g.品名 AS 通用名称, g.规格, g.生产厂家, g.单位,
+    n.数量 AS 库存数量, z.数量, z.件数, z.实际进价, z.成本金额 AS 实际金额, z.实际售价 AS 单价, z.实收金额 AS 金额, z.批号, w.仓库名称, p.时间
+FROM Zhang_Out z JOIN 销售票 p ON p.销售票ID = z.销售票ID LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+LEFT JOIN NowLib n ON n.库存ID = z.库存ID LEFT JOIN 销售_仓库 w ON w.仓库ID = z.仓库ID
+GO
+CREATE VIEW View_PiaoDetail_BuJia_采购 AS
+SELECT z.采购退补价票ID AS 票ID, g.品名 AS 通用名称, g.规格, g.单位, z.批号, z.灭菌批号, z.生产日期, z.有效期, z.退补价数量 AS 数量,
+    z.原数量, z.新进价, z.原进价, z.退补差价, z.退补金额, z.帐备注
+FROM BuJia_Zhang_In z LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+GO
+CREATE VIEW View_PiaoDetail_BuJia_销售 AS
+SELECT z.销售退补价票ID AS 票ID, g.品名 AS 通用名称, g.规格, g.单位, z.批号, z.灭菌批号, z.生产日期, z.有效期, z.退补价数量 AS 数量,
+    z.原数量, z.新售价, z.原售价, z.退补差价, z.退补金额, z.帐备注
+FROM BuJia_Zhang_Out z LEFT JOIN [Parameters].[Goods] g ON g.商品ID = z.商品ID
+GO
 
 -- The goods as the order lines' statement (db_Zhang_In_Order.Query_订单票账明细) names them, and each order line with
 -- its order and goods (订单帐明细, alias data), which 采购订单 and 购进记录查询 filter the lines by (入库门店ID,

@@ -1030,5 +1030,59 @@ namespace Pharmacy.Tests
             Assert.Equal("已经完成打印和生成本地电子票，请及时上传诺诺平台获取发票识别代码。", script.Messages.Last());
             Assert.Equal(2, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows[0][0]));
         }
+
+        /// <summary>
+        /// A ticket's detail (FrmD_PiaoDetail) lists its lines: an audited purchase's as 对票付款's 查看票明细 opens it, an
+        /// audited sale's as 客户收款 (对票收款's 付款 on the ticked ticket) opens it, there with its 已付款 boxes, which
+        /// 保存并关闭 writes to the sale's line.
+        /// </summary>
+        [Fact]
+        public void A_tickets_detail_lists_its_lines_and_saves_what_is_paid()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            global_Set.sNowOperatorID = "1";
+            int goods = 0, pid = 0, sid = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "阿莫西林胶囊" + _tag, 规格 = "0.25g*24粒", 单位 = "盒" }, ref goods), base_db.dbFunction.sErrMsg);
+            o_Supplier s = NewSupplier("华北医药", 0m);
+            o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = s.供应商ID, 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "CG" + _tag, 品种数 = 1, 入库总额 = 300m, 欠款额 = 300m };
+            Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
+            p.入库票ID = pid;
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = goods, 仓库ID = 1, 数量 = 100m, 实际进价 = 3m, 显示进价 = 3m, 批号 = "B" + _tag, 有效期 = DateTime.Today.AddYears(2) }), base_db.dbFunction.sErrMsg);
+            base_db.dbFunction.BeginTransaction();
+            try { biz_Piao_In_Edit.Auditing_采购入库(p, out int _); base_db.dbFunction.Commit(); }
+            catch (Exception ex) { base_db.dbFunction.RollBack(ex); throw; }
+            o_Customer_P c = NewCustomer("仁和大药房", 0m);
+            o_NowLib lot = biz_NowLib.Query_oByCond(" where 商品ID=" + goods);
+            o_Piao_Out_Edit sale = new o_Piao_Out_Edit { 门店ID = 1, 顾客ID = c.顾客ID, 顾客名称 = c.顾客名称, 批发or零售 = "批发", 出库方式 = PiaoType_销售.销售.ToString(), 票号 = "XS" + _tag, 品种数 = 1, 销售总额 = 150m, 欠款金额 = 150m, 审核状态 = PiaoState.草稿.ToString(), 开票员 = "管理员" };
+            Assert.True(biz_Piao_Out_Edit.Add(sale, ref sid), base_db.dbFunction.sErrMsg);
+            sale.销售票ID = sid;
+            Assert.True(biz_Zhang_Out_Edit.Add(new o_Zhang_Out_Edit { 销售票ID = sid, 商品ID = goods, 库存ID = lot.库存ID, 仓库ID = lot.仓库ID, 批号 = lot.批号, 数量 = 10m, 实际售价 = 15m, 实收金额 = 150m }), base_db.dbFunction.sErrMsg);
+            Assert.Equal("", Biz_Transact_Stock.Auditing_销售_出库票(sale, 0, out int saleID, null, null));
+
+            Func<string[]> lines = () => Find<DataGridView>(Application.OpenForms.OfType<Finance.FrmD_PiaoDetail>().Single(), "dgv_明细").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["通用名称"].Value + " " + Convert.ToDecimal(r.Cells["数量"].Value).ToString("0") + " " + Convert.ToDecimal(r.Cells["金额"].Value).ToString("0")).ToArray();
+            string[] bought = null, sold = null;
+            Finance.Frm_SupplierPiaoPay frmIn = new Finance.Frm_SupplierPiaoPay { _oSupplier = s };
+            new Script().Step(() => Click(frmIn, "btn_查看票明细")).Step(() =>
+            {
+                bought = lines();
+                Application.OpenForms.OfType<Finance.FrmD_PiaoDetail>().Single().Close();
+            }).Step(() => frmIn.Close()).Run(frmIn);
+            Finance.Frm_CustomerPiaoPay frmOut = new Finance.Frm_CustomerPiaoPay { _oCustomer_P = c };
+            new Script().Step(() =>
+            {
+                Find<DataGridView>(frmOut, "dgv_Main").Rows[0].Cells["选中"].Value = 1;
+                Click(frmOut, "btn_付款");
+            }).Step(() => Click(Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single(), "btn_查看票明细")).Step(() =>
+            {
+                sold = lines();
+                Form detail = Application.OpenForms.OfType<Finance.FrmD_PiaoDetail>().Single();
+                Find<DataGridView>(detail, "dgv_明细").Rows[0].Cells["已付款"].Value = 1;
+                Click(detail, "btn_Cancel");
+            }).Step(() => { Application.OpenForms.OfType<Finance.FrmD_Pay_Customer>().Single().Close(); frmOut.Close(); }).Run(frmOut);
+            Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 100 300" }, bought);
+            Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10 150" }, sold);
+            Assert.Equal(1, biz_Zhang_Out.Query_osByCond("销售票ID=" + saleID).objs[0].已付款);
+        }
     }
 }

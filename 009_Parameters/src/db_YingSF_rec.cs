@@ -1063,6 +1063,7 @@ namespace Parameters
         #region + public System.Data.DataSet SelectPiaoDetail(string strCond, bool Is_入库, int int_供应商ID)
         public System.Data.DataSet SelectPiaoDetail(string strCond, bool Is_入库, int int_供应商ID)
         {
+            if (strCond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbFunction.GetDataSet(strCond);
             string sql = @"select a.*,
                             i.小票号,
                             p.用途  as 销售小票用途

@@ -72,6 +72,7 @@ namespace Parameters
 
         public bool Update(o_Zhang_Out obj1, string fieldList)
         {
+            if (fieldList == "付款") fieldList = "已付款,已付款说明";   // the line's payment, as the ticket detail (FrmD_PiaoDetail) saves it
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Zhang_Out");
             string[] fields = fieldList.Split(',');
