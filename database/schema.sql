@@ -3196,6 +3196,61 @@ BEGIN
     EXEC(@sql)
 END
 GO
+-- Its 各门店库存预警 tab (chain edition; db_ShopGoodYuJing_Count.select_库存预警, query_管理): a warning quantity per
+-- shop and goods (Parameters.o_ShopGoodYuJing_Count, written by db_ShopGoodYuJing_Count), listed with the shop
+-- (V_门店资料: 门店代码 its number, 所属部门 a department of it), the goods (商品资料表: 商品编码 their own code, a输入码
+-- the input code the tab's code box filters by, 预警数量 their own low limit, which 只显示预警商品 asks for) and the
+-- shop's stock of them (E_CalculateBalanceG). Nothing the program writes keeps the warehouse batches, the day's
+-- quantity log or the till corrections it also joins (E_InventoryFinishGoodsRecord, E_Qty_Change_Log, E_POSCorrect).
+CREATE FUNCTION dbo.fn_门店商品预警_门店 (@门店ID int)
+RETURNS nvarchar(100) AS
+BEGIN
+    RETURN (SELECT 名称 FROM 门店 WHERE 门店ID = @门店ID)
+END
+GO
+CREATE FUNCTION dbo.fn_门店商品预警_品名 (@商品ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 品名 FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
+CREATE FUNCTION dbo.fn_门店商品预警_库存数量 (@门店ID int, @商品ID int)
+RETURNS decimal(18,4) AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(数量), 0) FROM NowLib WHERE 门店ID = @门店ID AND 商品ID = @商品ID)
+END
+GO
+CREATE TABLE 门店商品预警数量表 (
+    门店商品预警数量ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL,
+    商品ID int NULL,
+    预警数量 decimal(18,4) NULL,
+    -- the names the tab's grid reads from a.*
+    门店 AS (dbo.fn_门店商品预警_门店(门店ID)), 品名 AS (dbo.fn_门店商品预警_品名(商品ID)),
+    库存数量 AS (dbo.fn_门店商品预警_库存数量(门店ID, 商品ID))
+)
+GO
+CREATE VIEW V_门店资料 AS
+SELECT s.门店ID, CAST(s.门店ID AS nvarchar(20)) AS 门店代码, s.名称 AS 门店名称,
+    (SELECT MIN(d.名称) FROM Dept d WHERE d.所属门店ID = s.门店ID) AS 所属部门
+FROM 门店 s
+GO
+CREATE VIEW 商品资料表 AS
+SELECT 商品ID, 品名 AS 商品名称, 自编码字段 AS 商品编码, 输入码 AS a输入码, 预警下限 AS 预警数量 FROM [Parameters].[Goods]
+GO
+CREATE VIEW E_CalculateBalanceG AS
+SELECT g.自编码字段 AS Product_Code, g.自编码字段 AS 商品编码, n.门店ID AS Store_Dept_ID, SUM(n.数量) AS FiniQty
+FROM NowLib n JOIN [Parameters].[Goods] g ON n.商品ID = g.商品ID
+GROUP BY g.自编码字段, n.门店ID
+GO
+CREATE TABLE E_InventoryFinishGoodsRecord (Product_Code nvarchar(200) NULL, BatchNo nvarchar(200) NULL,
+    BeginningBalance decimal(18,4) NULL, [IN] decimal(18,4) NULL, OutQty decimal(18,4) NULL)
+GO
+CREATE TABLE E_Qty_Change_Log (Store_Dept_ID int NULL, Product_Code nvarchar(200) NULL, BillDate datetime NULL, UsableQty decimal(18,4) NULL)
+GO
+CREATE TABLE E_POSCorrect (StoreCode nvarchar(20) NULL, Product_Code nvarchar(200) NULL, PosRealTimeSaleQty decimal(18,4) NULL,
+    POSAdjustmentQty decimal(18,4) NULL)
+GO
 -- Commission per goods and shop (Parameters.o_TiCheng_Setting; db_TiCheng_Setting writes [提成设置], Common's
 -- goods commission dialog sets it): 百分比提成 a percentage of the sale, 单品提成 an amount per unit sold.
 CREATE TABLE 提成设置 (

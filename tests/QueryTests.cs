@@ -41,6 +41,7 @@ namespace Pharmacy.Tests
             db.ExecuteSQL("delete from Zhang_In where 商品ID in " + goods, Tag());
             db.ExecuteSQL("delete from Zhang_Out where 商品ID in " + goods, Tag());
             db.ExecuteSQL("delete from 订单进货账 where 商品ID in " + goods, Tag());
+            db.ExecuteSQL("delete from 门店商品预警数量表 where 商品ID in " + goods, Tag());
             db.ExecuteSQL("delete from 销售票 where 票号 like @tag", Tag());
             foreach (string t in new[] { "Zhang_To", "调库帐", "历史售价", "提成设置", "Zhang_To_Please" })
                 db.ExecuteSQL("delete from " + t + " where 商品ID in " + goods, Tag());
@@ -495,6 +496,16 @@ namespace Pharmacy.Tests
                 string[] names = Column(Find<DataGridView>(warning, "dgv_Main"), "品名");
                 Assert.Contains("阿莫西林胶囊" + _tag, names);
                 Assert.DoesNotContain("维生素C片" + _tag, names);
+                // 各门店库存预警 lists each shop's warning quantity of a goods with its stock there; 只显示预警商品 those with a low limit
+                foreach (var w in new[] { (a, 50m), (b, 80m) })
+                    Assert.True(biz_ShopGoodYuJing_Count.Add(new o_ShopGoodYuJing_Count { 门店ID = 1, 商品ID = w.Item1, 预警数量 = w.Item2 }), db.sErrMsg);
+                Call(warning, "btn_各门店查询_MagicQuery查询事件");
+                DataGridView shops = Find<DataGridView>(warning, "dgv_各门店");
+                int row = Array.IndexOf(Column(shops, "品名"), "维生素C片" + _tag);
+                Assert.Equal(new[] { "总店", "80", "60" }, new[] { "门店", "预警数量", "库存数量" }.Select(c => Column(shops, c)[row].Split('.')[0]));
+                Find<ComboBox>(warning, "cb_各门店显示方式").SelectedIndex = 1;
+                Call(warning, "btn_各门店查询_MagicQuery查询事件");
+                Assert.Equal(new[] { "阿莫西林胶囊" + _tag }, Column(shops, "品名").Where(n => n.EndsWith(_tag)));
             });
         }
 
