@@ -3414,6 +3414,9 @@ CREATE DATABASE xbsj
 GO
 CREATE DATABASE DatabaseDrug
 GO
+-- the stock-reminder views (YS_药库.dbo.View_Basic$…) that 提醒中心's sales-ticket statements (db_Piao_Out_Edit) read
+CREATE DATABASE YS_药库
+GO
 -- ===== end of Frame, MainExe and the programs =====
 
 -- ===== Query windows: plans, orders, direct dispatch, sales statistics, price changes, daily report, reminders, receivables, promotions =====
@@ -4707,3 +4710,53 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2601 AND 2622
 GO
 -- ===== end of Common's and Finance's rights =====
+
+-- ===== Objects the first commit's SQL names that the schema lacked, for jobs reached from the menu =====
+-- 编辑报表 (Common.Frm_EditReport) 上传报表/下载报表: the report files kept on the server (Parameters.o_Files, db_Files:
+-- 关联类型 '报表模板', 文件名称 the report's file, 数据 its bytes, 长度 their count).
+CREATE TABLE Files (
+    FileID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    关联类型 nvarchar(50) NULL,
+    文件名称 nvarchar(200) NULL,
+    文件格式 nvarchar(50) NULL,
+    数据 varbinary(max) NULL,
+    长度 int NULL,
+    备注 nvarchar(200) NULL
+)
+GO
+-- 内部调库查询 (FrmQ_内部调库查询) with 隐藏标记过的商品 leaves out the lines whose stock lot its 标记 button marked: the
+-- marked lots (MarkLib) under the name its condition reads.
+CREATE VIEW o_MarkLib AS SELECT 库存ID FROM MarkLib
+GO
+-- 销售查询 (FrmQ_销售查询) with 启用操作员所属部门 lists the tickets of the operator's department (科室ID): each sales
+-- ticket's 单据号 with its department.
+CREATE VIEW 售票单 AS SELECT 单据号, 部门ID AS 科室ID FROM 销售票
+GO
+-- 采购曲线图 (FrmQ_采购曲线图) with 隐藏标记过的商品: the purchase amounts per day or month as pro_Q_采购_按日统计_进销存 and
+-- pro_Q_采购_按月统计_进销存 give them, less the lines whose stock lot is marked (MarkLib).
+CREATE PROCEDURE pro_q_采购_按日统计_进销存_隐藏药品 @beginTime datetime, @endTime datetime, @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CAST(CONVERT(varchar(10), p.日期, 120) AS datetime) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE p.日期 >= @beginTime AND p.日期 < DATEADD(day, 1, @endTime) AND z.库存ID NOT IN (SELECT 库存ID FROM MarkLib)
+GROUP BY CONVERT(varchar(10), p.日期, 120)
+ORDER BY CONVERT(varchar(10), p.日期, 120)
+GO
+CREATE PROCEDURE pro_q_采购_按月统计_进销存_隐藏药品 @beginPeriod nvarchar(20), @endPeriod nvarchar(20), @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CONVERT(varchar(6), p.日期, 112) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE z.库存ID NOT IN (SELECT 库存ID FROM MarkLib)
+GROUP BY CONVERT(varchar(6), p.日期, 112)
+ORDER BY CONVERT(varchar(6), p.日期, 112)
+GO
+-- 销货税票清单 (Finance.Frm_销货税票清单) 完成 prints the list with the shop's print layout rows for 销售发票 (deptid the
+-- shop, for_print 1 the rows in use); no window enters them.
+CREATE TABLE printset (
+    deptid int NULL, for_print int NULL, print_item nvarchar(200) NULL, Class int NULL,
+    row1_printer_name nvarchar(100) NULL, row1_print_item nvarchar(200) NULL, row1_vertical_distance int NULL,
+    row1_horizontal_distance int NULL, row1_row_spacing int NULL, row2_printer_name nvarchar(100) NULL,
+    row2_print_item nvarchar(200) NULL, row2_vertical_distance int NULL, row2_horizontal_distance int NULL
+)
+GO
+-- ===== end of objects the first commit's SQL names =====
