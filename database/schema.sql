@@ -3196,6 +3196,61 @@ BEGIN
     EXEC(@sql)
 END
 GO
+-- Its 各门店库存预警 tab (chain edition; db_ShopGoodYuJing_Count.select_库存预警, query_管理): a warning quantity per
+-- shop and goods (Parameters.o_ShopGoodYuJing_Count, written by db_ShopGoodYuJing_Count), listed with the shop
+-- (V_门店资料: 门店代码 its number, 所属部门 a department of it), the goods (商品资料表: 商品编码 their own code, a输入码
+-- the input code the tab's code box filters by, 预警数量 their own low limit, which 只显示预警商品 asks for) and the
+-- shop's stock of them (E_CalculateBalanceG). Nothing the program writes keeps the warehouse batches, the day's
+-- quantity log or the till corrections it also joins (E_InventoryFinishGoodsRecord, E_Qty_Change_Log, E_POSCorrect).
+CREATE FUNCTION dbo.fn_门店商品预警_门店 (@门店ID int)
+RETURNS nvarchar(100) AS
+BEGIN
+    RETURN (SELECT 名称 FROM 门店 WHERE 门店ID = @门店ID)
+END
+GO
+CREATE FUNCTION dbo.fn_门店商品预警_品名 (@商品ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 品名 FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
+CREATE FUNCTION dbo.fn_门店商品预警_库存数量 (@门店ID int, @商品ID int)
+RETURNS decimal(18,4) AS
+BEGIN
+    RETURN (SELECT ISNULL(SUM(数量), 0) FROM NowLib WHERE 门店ID = @门店ID AND 商品ID = @商品ID)
+END
+GO
+CREATE TABLE 门店商品预警数量表 (
+    门店商品预警数量ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    门店ID int NULL,
+    商品ID int NULL,
+    预警数量 decimal(18,4) NULL,
+    -- the names the tab's grid reads from a.*
+    门店 AS (dbo.fn_门店商品预警_门店(门店ID)), 品名 AS (dbo.fn_门店商品预警_品名(商品ID)),
+    库存数量 AS (dbo.fn_门店商品预警_库存数量(门店ID, 商品ID))
+)
+GO
+CREATE VIEW V_门店资料 AS
+SELECT s.门店ID, CAST(s.门店ID AS nvarchar(20)) AS 门店代码, s.名称 AS 门店名称,
+    (SELECT MIN(d.名称) FROM Dept d WHERE d.所属门店ID = s.门店ID) AS 所属部门
+FROM 门店 s
+GO
+CREATE VIEW 商品资料表 AS
+SELECT 商品ID, 品名 AS 商品名称, 自编码字段 AS 商品编码, 输入码 AS a输入码, 预警下限 AS 预警数量 FROM [Parameters].[Goods]
+GO
+CREATE VIEW E_CalculateBalanceG AS
+SELECT g.自编码字段 AS Product_Code, g.自编码字段 AS 商品编码, n.门店ID AS Store_Dept_ID, SUM(n.数量) AS FiniQty
+FROM NowLib n JOIN [Parameters].[Goods] g ON n.商品ID = g.商品ID
+GROUP BY g.自编码字段, n.门店ID
+GO
+CREATE TABLE E_InventoryFinishGoodsRecord (Product_Code nvarchar(200) NULL, BatchNo nvarchar(200) NULL,
+    BeginningBalance decimal(18,4) NULL, [IN] decimal(18,4) NULL, OutQty decimal(18,4) NULL)
+GO
+CREATE TABLE E_Qty_Change_Log (Store_Dept_ID int NULL, Product_Code nvarchar(200) NULL, BillDate datetime NULL, UsableQty decimal(18,4) NULL)
+GO
+CREATE TABLE E_POSCorrect (StoreCode nvarchar(20) NULL, Product_Code nvarchar(200) NULL, PosRealTimeSaleQty decimal(18,4) NULL,
+    POSAdjustmentQty decimal(18,4) NULL)
+GO
 -- Commission per goods and shop (Parameters.o_TiCheng_Setting; db_TiCheng_Setting writes [提成设置], Common's
 -- goods commission dialog sets it): 百分比提成 a percentage of the sale, 单品提成 an amount per unit sold.
 CREATE TABLE 提成设置 (
@@ -3358,6 +3413,9 @@ GO
 CREATE DATABASE xbsj
 GO
 CREATE DATABASE DatabaseDrug
+GO
+-- the stock-reminder views (YS_药库.dbo.View_Basic$…) that 提醒中心's sales-ticket statements (db_Piao_Out_Edit) read
+CREATE DATABASE YS_药库
 GO
 -- ===== end of Frame, MainExe and the programs =====
 
@@ -4679,3 +4737,53 @@ GO
 INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2601 AND 2622
 GO
 -- ===== end of Common's and Finance's rights =====
+
+-- ===== Objects the first commit's SQL names that the schema lacked, for jobs reached from the menu =====
+-- 编辑报表 (Common.Frm_EditReport) 上传报表/下载报表: the report files kept on the server (Parameters.o_Files, db_Files:
+-- 关联类型 '报表模板', 文件名称 the report's file, 数据 its bytes, 长度 their count).
+CREATE TABLE Files (
+    FileID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    关联类型 nvarchar(50) NULL,
+    文件名称 nvarchar(200) NULL,
+    文件格式 nvarchar(50) NULL,
+    数据 varbinary(max) NULL,
+    长度 int NULL,
+    备注 nvarchar(200) NULL
+)
+GO
+-- 内部调库查询 (FrmQ_内部调库查询) with 隐藏标记过的商品 leaves out the lines whose stock lot its 标记 button marked: the
+-- marked lots (MarkLib) under the name its condition reads.
+CREATE VIEW o_MarkLib AS SELECT 库存ID FROM MarkLib
+GO
+-- 销售查询 (FrmQ_销售查询) with 启用操作员所属部门 lists the tickets of the operator's department (科室ID): each sales
+-- ticket's 单据号 with its department.
+CREATE VIEW 售票单 AS SELECT 单据号, 部门ID AS 科室ID FROM 销售票
+GO
+-- 采购曲线图 (FrmQ_采购曲线图) with 隐藏标记过的商品: the purchase amounts per day or month as pro_Q_采购_按日统计_进销存 and
+-- pro_Q_采购_按月统计_进销存 give them, less the lines whose stock lot is marked (MarkLib).
+CREATE PROCEDURE pro_q_采购_按日统计_进销存_隐藏药品 @beginTime datetime, @endTime datetime, @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CAST(CONVERT(varchar(10), p.日期, 120) AS datetime) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE p.日期 >= @beginTime AND p.日期 < DATEADD(day, 1, @endTime) AND z.库存ID NOT IN (SELECT 库存ID FROM MarkLib)
+GROUP BY CONVERT(varchar(10), p.日期, 120)
+ORDER BY CONVERT(varchar(10), p.日期, 120)
+GO
+CREATE PROCEDURE pro_q_采购_按月统计_进销存_隐藏药品 @beginPeriod nvarchar(20), @endPeriod nvarchar(20), @nosql nvarchar(4000) = N''
+AS
+SELECT SUM(z.数量 * z.实际进价) AS 金额值, CONVERT(varchar(6), p.日期, 112) AS 日期
+FROM Zhang_In z JOIN Piao_In p ON z.入库票ID = p.入库票ID
+WHERE z.库存ID NOT IN (SELECT 库存ID FROM MarkLib)
+GROUP BY CONVERT(varchar(6), p.日期, 112)
+ORDER BY CONVERT(varchar(6), p.日期, 112)
+GO
+-- 销货税票清单 (Finance.Frm_销货税票清单) 完成 prints the list with the shop's print layout rows for 销售发票 (deptid the
+-- shop, for_print 1 the rows in use); no window enters them.
+CREATE TABLE printset (
+    deptid int NULL, for_print int NULL, print_item nvarchar(200) NULL, Class int NULL,
+    row1_printer_name nvarchar(100) NULL, row1_print_item nvarchar(200) NULL, row1_vertical_distance int NULL,
+    row1_horizontal_distance int NULL, row1_row_spacing int NULL, row2_printer_name nvarchar(100) NULL,
+    row2_print_item nvarchar(200) NULL, row2_vertical_distance int NULL, row2_horizontal_distance int NULL
+)
+GO
+-- ===== end of objects the first commit's SQL names =====
