@@ -284,7 +284,9 @@ CREATE TABLE contracts (
     消费多少元积1分 decimal(18,4) NULL,
     只看科室 nvarchar(100) NOT NULL DEFAULT '',
     -- an expense item (dictionary 费用分类) is its own expense category (ExpenseRecord.费用分类ID)
-    费用分类ID AS MainID
+    费用分类ID AS MainID,
+    -- the dictionary as the 小资料 list (Common.Frm_小资料) names it
+    归类标志 AS 类别
 )
 GO
 

@@ -140,6 +140,20 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Small_dictionary_editor_lists_the_items_of_its_dictionary_in_order()
+        {
+            Connect();
+            Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = _tag, 名称 = "颗粒剂", 序号 = 2 }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = _tag, 名称 = "胶囊剂", 序号 = 1 }), base_db.dbFunction.sErrMsg);
+            using (Frm_小资料 frm = new Frm_小资料 { _strSmallClass = _tag, _strCaptionName = _tag })
+            {
+                Do(() => frm.Show());
+                Assert.Equal(new[] { "胶囊剂", "颗粒剂" }, Field<DataGridView>(frm, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["名称"].Value));
+            }
+            base_db.dbFunction.ExecuteSQL("delete from contracts where 类别 = @tag", new SqlParameter("@tag", _tag));
+        }
+
+        [Fact]
         public void Pickers_offer_adding_only_to_operators_with_the_adding_right()
         {
             Connect();
