@@ -87,7 +87,7 @@ namespace Common
             // Both bounds are strict, so rows dated exactly on either bound are left out.
             string str_wh = "日期>'"
                 + global_Set.Database_Date.AddDays(-int_查询天).ToString("yyyy-MM-dd")
-                + "'and日期<'"
+                + "' and 日期<'"
                 + global_Set.Database_Date.ToString("yyyy-MM-dd")
                 + "'";
             DataSet oDs = new db_Zhang_Out().Select_历史销售记录明细(_int_商品ID, _int_顾客ID, str_wh);

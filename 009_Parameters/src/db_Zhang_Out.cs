@@ -144,7 +144,8 @@ namespace Parameters
         /// </summary>
         public DataSet Select_历史销售记录明细(int int_商品ID, int int_顾客ID, string cond)
         {
-            string strSql = "select b.日期,b.票号,a.批号,a.有效期,a.数量,a.实际售价,a.实收金额,a.备注 from Zhang_Out a inner join 销售票 b on a.销售票ID=b.销售票ID"
+            string strSql = "select a.*,a.实际售价 as 售价,b.日期,b.票号,b.业务员,w.仓库名称 as 仓库,s.名称 as 供应商 from Zhang_Out a inner join 销售票 b on a.销售票ID=b.销售票ID"
+                + " left join 销售_仓库 w on w.仓库ID=a.仓库ID left join Supplier s on s.供应商ID=a.供应商ID"
                 + " where a.商品ID=@商品ID and b.顾客ID=@顾客ID and " + cond + " order by b.日期 desc";
             return dbParam.GetDataSet(strSql, new SqlParameter("@商品ID", int_商品ID), new SqlParameter("@顾客ID", int_顾客ID));
         }
