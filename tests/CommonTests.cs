@@ -140,14 +140,26 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Small_dictionary_editor_lists_the_items_of_its_dictionary_in_order()
+        public void Small_dictionary_editor_adds_an_item_and_lists_its_dictionary_in_order()
         {
             Connect();
             Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = _tag, 名称 = "颗粒剂", 序号 = 2 }), base_db.dbFunction.sErrMsg);
-            Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = _tag, 名称 = "胶囊剂", 序号 = 1 }), base_db.dbFunction.sErrMsg);
             using (Frm_小资料 frm = new Frm_小资料 { _strSmallClass = _tag, _strCaptionName = _tag })
             {
                 Do(() => frm.Show());
+                // 添加 opens the add dialog: a name and number entered there and confirmed
+                Timer t = new Timer { Interval = 50 };
+                t.Tick += (s, e) =>
+                {
+                    Form dlg = Application.OpenForms.OfType<FrmD_添加小资料>().FirstOrDefault();
+                    if (dlg == null) return;
+                    t.Stop();
+                    Field<TextBox>(dlg, "txt_名称").Text = "胶囊剂";
+                    Field<TextBox>(dlg, "txt_序号").Text = "1";
+                    Field<Button>(dlg, "btn_Ok").PerformClick();
+                };
+                t.Start();
+                Field<Button>(frm, "btn_添加").PerformClick();
                 Assert.Equal(new[] { "胶囊剂", "颗粒剂" }, Field<DataGridView>(frm, "dgv_Main").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["名称"].Value));
             }
             base_db.dbFunction.ExecuteSQL("delete from contracts where 类别 = @tag", new SqlParameter("@tag", _tag));

@@ -48,7 +48,7 @@ namespace Common
             FrmD_添加小资料 dlg = new FrmD_添加小资料();
             // A null item tells the dialog to create a new record.
             dlg._odoc_small_items = o_item;
-            dlg._strOperatorType = "添加";
+            dlg._strOperatorType = "新增";
             dlg._strObjectName = _strSmallClass;
             dlg._strType = _strCaptionName;
             if (dlg.ShowDialog() == DialogResult.Cancel) return;
