@@ -2013,6 +2013,8 @@ CREATE TABLE Customer (
     [是否使用] int NULL,
     [财务停用] int NULL,
     [质管停用] int NULL,
+    -- the names 用户收款's customer list (Frm_CustomerPay) reads his address and 财务停用 by
+    [联系地址] AS ([详细地址]), [是否停用] AS ([财务停用]),
     [药监编号] nvarchar(200) NULL,
     [品种控制] int NULL,
     [药品分类IDs] nvarchar(1000) NULL,
@@ -2348,6 +2350,26 @@ CREATE TABLE 销售_仓库 (
 )
 GO
 
+-- A shop's name, a purchase ticket's and a sales ticket's 票号, for the 退补价票 tables' 门店 and 关联票号
+CREATE FUNCTION dbo.fn_门店名称 (@门店ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 名称 FROM 门店 WHERE 门店ID = @门店ID)
+END
+GO
+CREATE FUNCTION dbo.fn_采购票_票号 (@入库票ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 票号 FROM Piao_In WHERE 入库票ID = @入库票ID)
+END
+GO
+CREATE FUNCTION dbo.fn_销售票_票号 (@销售票ID int)
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT 票号 FROM 销售票 WHERE 销售票ID = @销售票ID)
+END
+GO
+
 -- o_BuJia_Piao_In (db_BuJia_Piao_In)
 CREATE TABLE BuJia_Piao_In (
     [采购退补价票ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -2363,7 +2385,10 @@ CREATE TABLE BuJia_Piao_In (
     [结余退补金额] decimal(18,4) NULL,
     [申请人] nvarchar(200) NULL,
     [审核人] nvarchar(200) NULL,
-    [票备注] nvarchar(1000) NULL
+    [票备注] nvarchar(1000) NULL,
+    -- its shop's name and its purchase ticket's 票号, as 采购退补价查询's lines (db_BuJia_Zhang_In.SelectZhangInfo, c.*)
+    -- and 供应商付款's 退补价 list (Frm_SupplierPiaoPay: 票号) read them
+    [门店] AS (dbo.fn_门店名称([门店ID])), [关联票号] AS (dbo.fn_采购票_票号([原采购票ID])), [票号] AS (dbo.fn_采购票_票号([原采购票ID]))
 )
 GO
 
@@ -2394,8 +2419,10 @@ CREATE TABLE 销售退补价票 (
     [票备注] nvarchar(1000) NULL,
     -- the names 销售退补价查询's ticket list (FrmQ_销售退补价查询) shows the amounts by
     [退补价总金额] AS ([总退补金额]), [已结退补价金额] AS ([已收退补金额]), [未结退补价金额] AS ([结余退补金额]),
-    -- and his customer by (its writer puts 顾客ID only)
-    [顾客名称] AS (dbo.fn_销售退补价票_顾客名称([顾客ID]))
+    -- and his customer by (its writer puts 顾客ID only); its shop and sales ticket by name, as 用户收款's 退补价 list
+    -- (Frm_CustomerPiaoPay) and 销售退补价查询 read them
+    [顾客名称] AS (dbo.fn_销售退补价票_顾客名称([顾客ID])), [门店名称] AS (dbo.fn_门店名称([门店ID])),
+    [关联票号] AS (dbo.fn_销售票_票号([原销售票ID]))
 )
 GO
 
@@ -4138,13 +4165,16 @@ GO
 -- 往来帐 entries (a: 往来单位ID the customer, 已付完 once nothing is owed) and as tickets (p), and what was received
 -- against each (r: a receipt's or payment's lines, YingSF_rec_detail, with PiaoType 0 for a receipt, 属于单位 the
 -- shop type the receipt was made in, 批发零售 2 for 批发, and 销售类型 1, a sale).
--- The entries carry the names 客户缴款's grid reads (the statement gives them as a.*); the tickets (p) only what the
+-- The entries carry the names 客户缴款's grid reads (the statement gives them as a.*; 发票号 the 单据号 of the 销项发票
+-- record 开票 saved on the ticket, FrmD_开票_对批发顾客); the tickets (p) only what the
 -- statement names, so that the query box's conditions on the grid's names resolve on a.
 CREATE VIEW view_应收付票_PiaoOut_往来帐 AS
 SELECT p.销售票ID AS view_待收付票_ID, p.销售票ID AS pk_ID, p.销售票ID AS PiaoOutID, p.顾客ID AS 往来单位ID, p.日期 AS 往来日期,
     p.销售总额 AS 合计应收, CASE WHEN ISNULL(p.欠款金额, 0) <= 0 THEN 1 ELSE 0 END AS 已付完,
     p.顾客ID, p.日期, p.票号, p.销售总额 AS 正常销售金额, p.已收款额 AS 实收金额, p.欠款金额, p.优惠金额, p.成本金额, p.利润,
-    p.业务员, p.操作员, p.收款员, p.品种数, p.备注, s.名称 AS 门店名称
+    p.业务员, p.操作员, p.收款员, p.品种数, p.备注, s.名称 AS 门店名称,
+    (SELECT MAX(f.单据号) FROM FaPiaoRecord f JOIN FaPiaoRecord_detail d ON d.记录ID = f.记录ID
+     WHERE d.关联票ID = p.销售票ID AND f.发票类型 = N'销项发票' AND ISNULL(f.已作废, 0) = 0) AS 发票号
 FROM 销售票 p LEFT JOIN 门店 s ON s.门店ID = p.门店ID
 GO
 CREATE VIEW tb_MaiJinRec_PiaoOut AS

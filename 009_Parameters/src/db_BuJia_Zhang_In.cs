@@ -120,7 +120,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_采购退补价票ID)
         {
-            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,b.通用名,b.批准文号,b.剂型,b.功能分类,b.药品分类,b.生产厂家 from BuJia_Zhang_In a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
                 + " where a.采购退补价票ID=@ID order by a.采购退补价帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@ID", str_采购退补价票ID));
         }
@@ -130,7 +130,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfo(string cond)
         {
-            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地,(select d.名称 from Supplier d where d.供应商ID=c.供应商ID) as 供应商 from BuJia_Zhang_In a inner join BuJia_Piao_In c on a.采购退补价票ID=c.采购退补价票ID"
+            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地,b.通用名,b.批准文号,b.剂型,b.功能分类,b.药品分类,b.生产厂家,(select d.名称 from Supplier d where d.供应商ID=c.供应商ID) as 供应商 from BuJia_Zhang_In a inner join BuJia_Piao_In c on a.采购退补价票ID=c.采购退补价票ID"
                 + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID where " + cond + " order by a.采购退补价帐ID";
             return dbParam.GetDataSet(strSql);
         }

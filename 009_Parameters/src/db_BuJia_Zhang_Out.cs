@@ -120,7 +120,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_销售退补价票ID)
         {
-            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+            string strSql = "select a.*,b.品名,b.规格,b.单位,b.产地,b.通用名,b.批准文号,b.剂型,b.功能分类,b.药品分类,b.生产厂家 from BuJia_Zhang_Out a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
                 + " where a.销售退补价票ID=@ID order by a.销售退补价帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@ID", str_销售退补价票ID));
         }
@@ -130,7 +130,7 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfo(string cond)
         {
-            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
+            string strSql = "select c.*,a.*,b.品名,b.规格,b.单位,b.产地,b.通用名,b.批准文号,b.剂型,b.功能分类,b.药品分类,b.生产厂家 from BuJia_Zhang_Out a inner join 销售退补价票 c on a.销售退补价票ID=c.销售退补价票ID"
                 + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID " + cond + " order by a.销售退补价帐ID";
             return dbParam.GetDataSet(strSql);
         }
@@ -141,7 +141,7 @@ namespace Parameters
         public DataSet Select_销售帐(string str_语句, params SqlParameter[] pars)
         {
             if (str_语句.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) return dbParam.GetDataSet(str_语句, pars);
-            string strSql = "select 销售退补价帐表.*,b.品名,b.规格,b.单位,b.产地 from BuJia_Zhang_Out 销售退补价帐表"
+            string strSql = "select 销售退补价帐表.*,b.品名,b.规格,b.单位,b.产地,b.生产厂家,b.自编码字段 as 自编码 from BuJia_Zhang_Out 销售退补价帐表"
                 + " left join [Parameters].[Goods] b on 销售退补价帐表.商品ID=b.商品ID " + str_语句;
             return dbParam.GetDataSet(strSql, pars);
         }
