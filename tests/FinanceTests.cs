@@ -173,7 +173,7 @@ namespace Pharmacy.Tests
 
         /// <summary>
         /// 客户缴款 of a wholesale customer (as 用户收款's 收款 opens it) lists his tickets still owed (number, amount owed)
-        /// and, on its 退补价 tab, his price-adjustment tickets still open;
+        /// and, on its 退补价 tab, his price-adjustment tickets still open (with their shop);
         /// 对所有票付款 with none ticked is refused, with both ticked the receipt (客户收款, into an account chosen from those set
         /// up) settles them and his receivable.
         /// </summary>
@@ -201,7 +201,7 @@ namespace Pharmacy.Tests
             script.Step(() =>
             {
                 listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["销售票ID"].Value)).ToArray();
-                adjustments = Find<DataGridView>(frm, "dgv_退补价").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["结余退补金额"].Value).ToString("0")).ToArray();
+                adjustments = Find<DataGridView>(frm, "dgv_退补价").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["门店名称"].Value + " " + Convert.ToDecimal(r.Cells["结余退补金额"].Value).ToString("0")).ToArray();
                 shown = dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["票号"].Value + " " + Convert.ToDecimal(r.Cells["欠款额"].Value).ToString("0")).ToArray();
                 Click(frm, "btn_付款");
             }).Answer(DialogResult.OK).Step(() =>
@@ -217,7 +217,7 @@ namespace Pharmacy.Tests
             script.Run(frm);
             Assert.Equal("银行汇款", base_db.dbFunction.GetDataSet("select z.名称 from tb_YingSF y join finance_ZiChan z on z.资产分类ID = y.资产分类ID where 付款记录ID = @ID", new SqlParameter("@ID", pay._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]);
             Assert.Equal(ids, listed);
-            Assert.Equal(new[] { "15" }, adjustments);
+            Assert.Equal(new[] { "总店 15" }, adjustments);
             Assert.Equal(new[] { "XS" + _tag + "0 300", "XS" + _tag + "1 200" }, shown);
             Assert.Equal(new[] { "请先选择需要付款的票", "确定保存吗？", "操作成功！" }, script.Messages);
             Assert.All(ids, id => Assert.Equal(0m, biz_Piao_Out.Query_oByID(id.ToString()).欠款金额));
