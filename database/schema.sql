@@ -4788,4 +4788,19 @@ CREATE TABLE printset (
     row2_print_item nvarchar(200) NULL, row2_vertical_distance int NULL, row2_horizontal_distance int NULL
 )
 GO
+-- 销售开票查询 (FrmQ_销售开票查询) with 启用隐藏某日期段内查询数据 lists the hidden dates' tickets only while an operator
+-- (usename) holds a DataQuery operation; no window enters one, so the hidden dates stay hidden.
+CREATE TABLE ms_user_operation (usename nvarchar(50) NULL, oper_type nvarchar(50) NULL)
+GO
+-- The first-business suppliers (首营企业: FrmD_Choose首营企业's list, by name, 编号 and 输入码, 供应商ID its key as the
+-- picker reads it; the supplier dialog's 首营企业编号 and its 生产企业 check; 药品分类经营范围控制's 药品分类IDs) and the
+-- shop applications (Doc_Shop, 本企业门店申请's 药品分类IDs); no window enters them.
+CREATE TABLE G_Supplier (
+    首营企业ID int NULL, 供应商ID int NULL, 编号 nvarchar(50) NULL, 企业名称 nvarchar(200) NULL, 输入码 nvarchar(50) NULL,
+    详细地址 nvarchar(200) NULL, 邮政编码 nvarchar(20) NULL, 联系人 nvarchar(50) NULL, 电子邮件 nvarchar(100) NULL,
+    联系电话 nvarchar(50) NULL, 生产经营类别 nvarchar(50) NULL, 药品分类IDs nvarchar(2000) NULL
+)
+GO
+CREATE TABLE Doc_Shop (门店审批ID int NULL, 药品分类IDs nvarchar(2000) NULL)
+GO
 -- ===== end of objects the first commit's SQL names =====

@@ -564,7 +564,7 @@ namespace Parameters
         /// </summary>
         public System.Data.DataSet SelectByCond(string cond)
         {
-            var sql = "SELECT * FROM  G_Supplier  WHERE " + cond;
+            var sql = "SELECT * FROM  G_Supplier  WHERE 1=1 " + cond;
 
 
             return dbFunction.GetDataSet(sql);
