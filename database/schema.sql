@@ -4803,4 +4803,8 @@ CREATE TABLE G_Supplier (
 GO
 CREATE TABLE Doc_Shop (门店审批ID int NULL, 药品分类IDs nvarchar(2000) NULL)
 GO
+-- 操作员权限 (Frm_OperatorRight) taking 删除操作员权限 from an operator: his rights (操作员权限) as its check reads them,
+-- the right under 父结点ID, none deleted.
+CREATE VIEW 操作员表 AS SELECT 操作员ID, 权限ID AS 父结点ID, 0 AS 是否删除 FROM 操作员权限
+GO
 -- ===== end of objects the first commit's SQL names =====

@@ -813,7 +813,7 @@ namespace RightManage
                 {
                     // Removing that right from another operator is refused unless a live 操作员表 row
                     // links this operator to it through 父结点ID.
-                    DataSet dsTmp = new db_Operator().SelectByCond("select * from 操作员表 where 操作员ID = " + get_操作员ID().ToString() + " and 父结点ID = " + r.权限ID + " and 是否删除 = 0");
+                    DataSet dsTmp = db_Operator.dbFunction.GetDataSet("select * from 操作员表 where 操作员ID = " + get_操作员ID().ToString() + " and 父结点ID = " + r.权限ID + " and 是否删除 = 0");
                     if (dsTmp == null || dsTmp.Tables[0].Rows.Count == 0)
                     {
                         MessageBox.Show("您没有权限【删除操作员权限】为其他操作员【删除权限】，请联系管理员");
