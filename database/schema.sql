@@ -2977,7 +2977,7 @@ GO
 -- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
 -- by (失效期 the expiry date, 失效或有效 有效 for every lot in stock (nothing marks a lot void), 药房 the warehouse, amounts
 -- from quantity and prices; 件数, quantity over the goods' 包装, for the stock panes of 经营日期 and 变动库存查询, with
--- 经营日期's goods columns and 金额, its 进价金额).
+-- 经营日期's goods columns and 金额, its 进价金额; 条码, 批准文号 and 商品备注 come from t_商品, which its readers join).
 ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
@@ -2986,8 +2986,8 @@ SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 
     N'有效' AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商,
-    a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装, b.条码,
-    b.批准文号, b.是否处方, b.功能分类, b.特殊药品类型, b.商品备注, b.自编码字段 AS 自编码
+    a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装,
+    b.是否处方, b.功能分类, b.特殊药品类型, b.自编码字段 AS 自编码
 FROM NowLib a
 LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
 LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
