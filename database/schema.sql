@@ -2006,10 +2006,11 @@ CREATE TABLE Customer (
     [认证证书有效期] datetime NULL,
     [器械许可证有效期] datetime NULL,
     [食品许可证有效期] datetime NULL,
-    -- the names 预警中心 reads a wholesale customer's licences by (FrmQ_预警中心: 批发客户证照近效期; 购进地址 its address)
+    -- the names 预警中心 reads a wholesale customer's licences by (FrmQ_预警中心: 批发客户证照近效期; 购进地址 its address, 客户名称 its name)
     [购进地址] AS ([详细地址]), [生产经营单位名称] AS ([顾客名称]), [拼音助记码] AS ([拼音码]), [GSP年检有效期止] AS ([认证证书有效期]),
     [法人委托书有效期止] AS ([委托书有效期]), [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]),
     [生产许可证有效期止] AS ([许可证有效期]), [委托书截止日期] AS ([委托书有效期]), [药品经营许可证经营范围截止日期] AS ([许可证有效期]),
+    [客户名称] AS ([顾客名称]),
     [付款预警天数] int NULL,
     [暂停来往] nvarchar(200) NULL,
     [是否使用] int NULL,
@@ -2960,7 +2961,8 @@ SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商,
     a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装, b.条码,
-    b.批准文号, b.是否处方, b.功能分类, b.特殊药品类型, b.商品备注, b.自编码字段 AS 自编码
+    b.批准文号, b.是否处方, b.功能分类, b.特殊药品类型, b.商品备注, b.自编码字段 AS 自编码, b.药品分类 AS 商品分类名称, a.入库日期 AS 最后入库时间,
+    a.数量 / NULLIF(b.包装, 0) AS 整包装数量, d.仓库名称 AS 仓库, e.名称 AS 门店
 FROM NowLib a
 LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
 LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
@@ -3510,11 +3512,14 @@ GO
 CREATE VIEW 订单帐明细 AS
 SELECT z.*, z.数量 AS 订单数量, p.门店ID, p.供应商ID, p.票号, p.录入日期, p.交货日期, p.运输时限, p.状态, p.付款方式, p.是否带票, p.质管审核人, p.质管审核日期,
     p.门店ID_销售票 AS 入库门店ID, p.营业日期 AS 验收日期, CASE p.状态 WHEN N'已质管审核' THEN 1 ELSE 0 END AS 质管审核状态,
-    g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店
+    g.品名, g.规格, g.单位, g.产地, g.生产厂家, g.通用名, g.批准文号, g.剂型, s.名称 AS 供应商, d.名称 AS 门店,
+    p.批发or零售, dp.名称 AS 部门, zz.姓名 AS 供货方人员
 FROM 订单进货账 z JOIN 票入库单 p ON z.订单票ID = p.订单票ID
 LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 LEFT JOIN Supplier s ON p.供应商ID = s.供应商ID
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
+LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
+LEFT JOIN ZiZhi zz ON zz.人员ID = p.供货方人员ID
 GO
 CREATE VIEW V_药品目录 AS
 SELECT * FROM [Parameters].[Goods]
@@ -3686,7 +3691,7 @@ SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS �
     p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
     CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime,
     c.详细地址 AS 客户地址, c.联系人, c.联系电话, m.条码 AS 卡号, p.是否带票 AS 是否带票出库, z1.名称 AS 其他收银方式,
-    p.资产分类金额 AS 其他收银金额, z2.名称 AS 其他收银方式2, z2.名称 AS 其它收银方式2, p.其他收银 AS 其他收银金额2
+    p.资产分类金额 AS 其他收银金额, z2.名称 AS 其他收银方式2, z2.名称 AS 其它收银方式2, p.其他收银 AS 其他收银金额2, zz.姓名 AS 客户人员
 FROM 销售票 p
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
 LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
@@ -3694,6 +3699,7 @@ LEFT JOIN Customer c ON p.批发or零售 = N'批发' AND c.顾客ID = p.顾客ID
 LEFT JOIN Customer_L m ON p.批发or零售 = N'零售' AND m.顾客ID = p.顾客ID
 LEFT JOIN finance_ZiChan z1 ON z1.资产分类ID = p.资产分类ID
 LEFT JOIN finance_ZiChan z2 ON z2.资产分类ID = p.资产分类ID2
+LEFT JOIN ZiZhi zz ON zz.人员ID = p.客户人员ID
 GO
 -- 销售查询 and 销售开票查询 (and 提醒中心's ticket lookup): the sales tickets; [cond_共同] is the window's condition on the
 -- ticket (t_piao).
@@ -3705,14 +3711,18 @@ GO
 -- its query box's. 销售流向查询's condition names the line (i: 付出数量, 单据日期), its price (b: 售价) and customer
 -- (g: 往来单位ID), and its lines read the ticket's number (销售票号), customer (往来单位), price (售价), amount (明细金额) and
 -- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
--- (采购: CLIENT, T); c a wholesale customer's address and contact, pt its ticket's buyer, card, department and note.
+-- (采购: CLIENT, T); c a wholesale customer's address, contact and region, pt its ticket's buyer, card, department, note,
+-- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of the list price.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
         v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率,
         c.详细地址 AS 客户地址, c.联系人, c.联系电话, v.含麻黄碱 AS 是否含麻黄碱, v.商品自编码 AS 自编码, pt.部门, pt.卡号, pt.购买顾客,
-        pt.身份证号, pt.电话, pt.顾客地址, pt.积分兑现记录ID, pt.中医医师, pt.备注 AS 票备注, pt.其它收银方式2
+        pt.身份证号, pt.电话, pt.顾客地址, pt.积分兑现记录ID, pt.中医医师, pt.备注 AS 票备注, pt.其它收银方式2, pt.其他收银方式2, pt.付款方式,
+        pt.客户人员, pt.部门 AS 部门名称, c.所属区域, m.会员生日 AS 出生日期, m.性别, v.实际售价 AS 卖价, v.实收金额 AS 金额, v.成本金额 AS 进价金额,
+        v.采购税点 AS 税率, v.采购带票 AS 是否带票_入库, CASE WHEN v.折前售价 <> 0 THEN v.实际售价 * 100 / v.折前售价 END AS 折扣
     FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
     LEFT JOIN Customer c ON v.批发or零售 = N''批发'' AND c.顾客ID = v.顾客ID LEFT JOIN v_销售票 pt ON pt.销售票ID = v.销售票ID
+    LEFT JOIN Customer_L m ON v.批发or零售 = N''零售'' AND m.顾客ID = v.顾客ID
     LEFT JOIN [Parameters].[Goods] g ON v.商品ID = g.商品ID) t_marketing
 JOIN (SELECT 销售票ID AS 票ID, CASE WHEN ISNULL(欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint FROM 销售票) piao ON piao.票ID = t_marketing.销售票ID
 JOIN (SELECT 商品ID AS 品ID, 品名 AS commodity_ename FROM [Parameters].[Goods]) goods ON goods.品ID = t_marketing.商品ID
@@ -3946,7 +3956,7 @@ SELECT a.库存ID, a.门店ID, a.仓库ID, a.商品ID AS 药品ID, a.入库日�
     b.包装 AS 零售转换系数, b.药品分类 AS 大类名称, b.剂型, b.条码, b.批准文号 AS GSPRZWH, b.商品备注, a.批号, a.有效期, a.货位 AS 货位号,
     a.数量 AS 零售数量, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 金额, b.零售价, a.数量 * b.零售价 AS 零售金额,
     a.采购税点 AS 采购税率, a.采购带票 AS 采购税费抵扣, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
-    (SELECT SUM(n.数量) FROM NowLib n WHERE n.商品ID = a.商品ID) AS 求和
+    (SELECT SUM(n.数量) FROM NowLib n WHERE n.商品ID = a.商品ID) AS 求和, a.数量 / NULLIF(b.包装, 0) AS 整包装数量
 FROM NowLib a
 LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
 LEFT JOIN Supplier c ON a.供应商ID = c.供应商ID
@@ -4001,7 +4011,8 @@ GO
 -- office's stock per goods less what is locked (总公司发展's 经营库存_汇总表_待处理) and the makers as suppliers
 -- (Supply.SupplierInfo: GYSMC the name).
 CREATE VIEW V_Goods AS
-SELECT g.*, g.批件有效期 AS 批件有效期止, g.批件有效期 AS 有效期止 FROM [Parameters].[Goods] g
+SELECT g.*, g.批件有效期 AS 批件有效期止, g.批件有效期 AS 有效期止, g.默认货位 AS 货位代号, w.仓库名称 AS 默认仓库
+FROM [Parameters].[Goods] g LEFT JOIN 销售_仓库 w ON w.仓库ID = g.默认仓库ID
 GO
 CREATE VIEW 总公司发展.dbo.经营库存_汇总表_待处理 AS
 SELECT 商品ID, SUM(数量) AS 库存, SUM(数量) AS 库存数, SUM(ISNULL(锁定, 0)) AS 待处理数 FROM NowLib GROUP BY 商品ID

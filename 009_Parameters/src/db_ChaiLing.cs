@@ -17,7 +17,7 @@ namespace Parameters
         {
             string strSql = "select * from (select a.*,a.产品ID as 拆前商品ID,a.拆后产品ID as 拆后商品ID,s.名称 as 门店,b.零售价,b.生产厂家,a.操作员 as 员工,a.审核人 as 机构,a.拆零备注 as 备注,"
                 + "b.品名 as 品名_拆前,b.产地 as 产地_拆前,b.通用名 as 通用名_拆前,b.规格 as 规格_拆前,b.包装 as 包装_拆前,a.进价 as 进价_拆前,a.拆前数量 as 数量_拆前,a.拆前数量*a.进价 as 金额_拆前,w1.仓库名称 as 仓库_拆前,"
-                + "c.品名 as 品名_拆后,c.产地 as 产地_拆后,c.通用名 as 通用名_拆后,c.规格 as 规格_拆后,c.包装 as 包装_拆后,a.拆后进价 as 进价_拆后,a.拆后数量 as 数量_拆后,a.拆后数量*a.拆后进价 as 金额_拆后,w2.仓库名称 as 仓库_拆后"
+                + "c.品名 as 品名_拆后,c.产地 as 产地_拆后,c.通用名 as 通用名_拆后,c.规格 as 规格_拆后,c.包装 as 包装_拆后,a.拆后进价 as 进价_拆后,a.拆后数量 as 数量_拆后,a.拆后数量*a.拆后进价 as 金额_拆后,w2.仓库名称 as 仓库_拆后,a.拆后货位 as 货位_拆后"
                 + " from ChaiLing a left join [Parameters].[Goods] b on a.产品ID=b.商品ID left join [Parameters].[Goods] c on a.拆后产品ID=c.商品ID left join 门店 s on a.门店ID=s.门店ID"
                 + " left join 销售_仓库 w1 on a.仓库ID=w1.仓库ID left join 销售_仓库 w2 on a.拆后仓库ID=w2.仓库ID) t where " + cond + " " + str_排序;
             return dbParam.GetDataSet(strSql);

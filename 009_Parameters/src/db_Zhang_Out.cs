@@ -104,8 +104,9 @@ namespace Parameters
         {
             string strSql = "select a.*,b.品名,b.通用名,b.规格,b.单位,b.产地,b.生产厂家,b.剂型,b.批准文号,a.实收金额 as 金额,a.成本金额 as 成本,a.实际售价 as 卖价,a.实收金额 as 销售金额,"
                 + "a.实际售价 as 售价,a.实收金额 as 明细金额,a.数量 as 数量_销售单明细,a.实际售价 as 卖价_销售单明细,a.实收金额 as 销售金额_销售单明细,w.仓库名称,w.仓库名称 as 仓库名称_销售单明细,s.名称 as 供应商,s.名称 as 供货单位,"
-                + "p.顾客名称 as 顾客名称_销售单,p.发运地点,p.启运时间,p.到货时间,p.收货人员 from Zhang_Out a left join 销售票 p on a.销售票ID=p.销售票ID"
-                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID left join 销售_仓库 w on a.仓库ID=w.仓库ID left join Supplier s on a.供应商ID=s.供应商ID"
+                + "p.顾客名称 as 顾客名称_销售单,p.发运地点,p.启运时间,p.到货时间,p.收货人员,a.有效期 as 有效期至,b.通用名编码,a.货位 as 仓位,b.自编码字段 as 自编码,"
+                + "case when a.折前售价<>0 then a.实际售价*100/a.折前售价 end as 折扣,case when m.库存ID is null then 0 else 1 end as 标记 from Zhang_Out a left join 销售票 p on a.销售票ID=p.销售票ID"
+                + " left join [Parameters].[Goods] b on a.商品ID=b.商品ID left join 销售_仓库 w on a.仓库ID=w.仓库ID left join Supplier s on a.供应商ID=s.供应商ID left join MarkLib m on a.库存ID=m.库存ID"
                 + " where a.销售票ID=@销售票ID order by a.序号,a.销售帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@销售票ID", str_销售票ID));
         }

@@ -214,7 +214,9 @@ namespace Parameters
         /// </summary>
         public DataSet SelectZhangInfoByPiaoID(string str_调库票ID)
         {
-            string strSql = "select a.*,b.品名,b.品名 as 商品名,b.通用名,b.规格,b.单位,b.产地,b.生产厂家 from Zhang_To a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+            string strSql = "select a.*,b.品名,b.品名 as 商品名,b.通用名,b.规格,b.单位,b.产地,b.生产厂家,b.批准文号,b.药品分类,b.剂型,b.零售价,b.自编码字段 as 商品编码,b.自编码字段 as 自编码,a.数量*a.进价 as 调库金额,"
+                + "f.名称 as 出库,t.名称 as 入库,case when m.库存ID is null then 0 else 1 end as 标记 from Zhang_To a left join [Parameters].[Goods] b on a.商品ID=b.商品ID"
+                + " left join Piao_To p on a.调库票ID=p.调库票ID left join 门店 f on p.从门店ID=f.门店ID left join 门店 t on p.到门店ID=t.门店ID left join MarkLib m on a.库存ID=m.库存ID"
                 + " where a.调库票ID=@调库票ID order by a.序号,a.调库帐ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@调库票ID", str_调库票ID));
         }
