@@ -3598,6 +3598,33 @@ BEGIN
     RETURN (SELECT c.顾客名称 FROM ZhiDiao_PiaoOut p JOIN Customer c ON p.批发企业ID = c.顾客ID WHERE p.直调销售票ID = @直调销售票ID)
 END
 GO
+-- and its goods' and ticket's other fields by name
+CREATE FUNCTION dbo.fn_直调售帐_商品 (@商品ID int, @列 nvarchar(20))
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT CASE @列 WHEN N'输入码' THEN 输入码 WHEN N'通用名' THEN 通用名 WHEN N'单位' THEN 单位 WHEN N'剂型' THEN 剂型 WHEN N'产地' THEN 产地
+        WHEN N'生产厂家' THEN 生产厂家 WHEN N'批准文号' THEN 批准文号 ELSE 自编码字段 END FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_票 (@直调销售票ID int, @列 nvarchar(20))
+RETURNS nvarchar(500) AS
+BEGIN
+    RETURN (SELECT CASE @列 WHEN N'单据号' THEN 单据号 WHEN N'操作员' THEN 操作员 WHEN N'业务员' THEN 业务员
+        WHEN N'收货人员' THEN 收货人员 WHEN N'直调原因' THEN 直调原因 ELSE 备注 END FROM ZhiDiao_PiaoOut WHERE 直调销售票ID = @直调销售票ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_票时间 (@直调销售票ID int, @列 nvarchar(20))
+RETURNS datetime AS
+BEGIN
+    RETURN (SELECT CASE @列 WHEN N'时间' THEN 时间 ELSE 经理审核时间 END FROM ZhiDiao_PiaoOut WHERE 直调销售票ID = @直调销售票ID)
+END
+GO
+CREATE FUNCTION dbo.fn_直调售帐_品种数 (@直调销售票ID int)
+RETURNS int AS
+BEGIN
+    RETURN (SELECT 品种数 FROM ZhiDiao_PiaoOut WHERE 直调销售票ID = @直调销售票ID)
+END
+GO
 CREATE TABLE g_直调售帐 (
     直调销售帐ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     直调销售票ID int NULL, 商品ID int NULL, 批号 nvarchar(50) NULL, 生产日期 datetime NULL, 有效期 datetime NULL,
@@ -3605,7 +3632,16 @@ CREATE TABLE g_直调售帐 (
     销售金额 decimal(18,4) NULL, 帐利润 decimal(18,4) NULL, 到货温度 decimal(18,4) NULL, 验收合格数量 decimal(18,4) NULL,
     -- the names 直调销售查询's all-lines grid reads (its writer puts 商品ID and 直调销售票ID only)
     品名 AS (dbo.fn_直调售帐_品名(商品ID)), 日期 AS (dbo.fn_直调售帐_日期(直调销售票ID)),
-    供应商 AS (dbo.fn_直调售帐_供应商(直调销售票ID)), 顾客名称 AS (dbo.fn_直调售帐_批发企业(直调销售票ID))
+    供应商 AS (dbo.fn_直调售帐_供应商(直调销售票ID)), 顾客名称 AS (dbo.fn_直调售帐_批发企业(直调销售票ID)),
+    输入码 AS (dbo.fn_直调售帐_商品(商品ID, N'输入码')), 通用名 AS (dbo.fn_直调售帐_商品(商品ID, N'通用名')),
+    单位 AS (dbo.fn_直调售帐_商品(商品ID, N'单位')), 剂型 AS (dbo.fn_直调售帐_商品(商品ID, N'剂型')), 产地 AS (dbo.fn_直调售帐_商品(商品ID, N'产地')),
+    生产厂家 AS (dbo.fn_直调售帐_商品(商品ID, N'生产厂家')), 批准文号 AS (dbo.fn_直调售帐_商品(商品ID, N'批准文号')),
+    自编码 AS (dbo.fn_直调售帐_商品(商品ID, N'自编码')), 单据号 AS (dbo.fn_直调售帐_票(直调销售票ID, N'单据号')),
+    操作员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'操作员')),
+    业务员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'业务员')), 收货人员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'收货人员')),
+    直调原因 AS (dbo.fn_直调售帐_票(直调销售票ID, N'直调原因')), 备注 AS (dbo.fn_直调售帐_票(直调销售票ID, N'备注')),
+    时间 AS (dbo.fn_直调售帐_票时间(直调销售票ID, N'时间')), 经理审核时间 AS (dbo.fn_直调售帐_票时间(直调销售票ID, N'经理审核时间')),
+    品种数 AS (dbo.fn_直调售帐_品种数(直调销售票ID))
 )
 GO
 -- 直调采购查询 (FrmQ_直调采购查询): each direct purchase line with its ticket, parties and goods (签收数量 is the
@@ -4181,7 +4217,7 @@ FROM ZhiDiao_PiaoOut p LEFT JOIN 门店 d ON p.门店ID = d.门店ID LEFT JOIN S
 LEFT JOIN Customer c ON p.批发企业ID = c.顾客ID
 GO
 CREATE VIEW View_直调销售明细 AS
-SELECT z.*, g.通用名, g.规格, g.单位, g.剂型, g.生产厂家, g.产地, g.批准文号
+SELECT z.*, g.规格
 FROM g_直调售帐 z LEFT JOIN [Parameters].[Goods] g ON z.商品ID = g.商品ID
 GO
 
