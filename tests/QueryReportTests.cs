@@ -558,6 +558,7 @@ namespace Pharmacy.Tests
                 Call(frm, "RefreshData_MingXi");
                 DataGridView lines = Find<DataGridView>(frm, "dgv_明细");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(lines, "品名_销售单明细"));
+                Assert.Equal(new[] { "0", "0" }, Column(lines, "标记_明细")); // neither lot is marked
                 // The totals sum the amounts listed (no sale here is settled through insurance), 毛利率 from them
                 Assert.StartsWith("共 " + piao.RowCount + " 张票，批发金额: " + Total(piao, "销售金额") + ",商品实收: " + Total(piao, "收款额").ToString("F2")
                     + ",个人自费金额: 0.00,统筹金额: 0.00,", Find<Control>(frm, "txt_票合计").Text);
@@ -844,9 +845,9 @@ namespace Pharmacy.Tests
                 int row = Column(piao, "票号").IndexOf("ZX" + tag);
                 Assert.Equal("仁和大药房" + tag, piao.Rows[row].Cells["顾客名称"].Value);
                 DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
-                Assert.Equal(new[] { "板蓝根颗粒", "维生素C片" }.Select(n => n + tag + " " + DateTime.Today.ToString("d") + " 国药控股" + tag + " 仁和大药房" + tag),
+                Assert.Equal(new[] { "板蓝根颗粒", "维生素C片" }.Select(n => n + tag + " " + DateTime.Today.ToString("d") + " 国药控股" + tag + " 仁和大药房" + tag + " 盒 哈药"),
                     all.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["票号_明细"].Value) == "ZX" + tag)
-                        .Select(r => string.Join(" ", new[] { "品名_明细", "日期_明细", "供应商_明细", "顾客名称_明细" }.Select(c => r.Cells[c].FormattedValue))));
+                        .Select(r => string.Join(" ", new[] { "品名_明细", "日期_明细", "供应商_明细", "顾客名称_明细", "单位_明细", "生产厂家_明细" }.Select(c => r.Cells[c].FormattedValue))));
                 Find<Control>(frm, "txt_输入码_明细").Text = "VC" + tag;
                 Call(frm, "RefreshData_AllMingXi");
                 DataTable lines = (DataTable)Find<DataGridView>(frm, "dgv_全部明细").DataSource;
