@@ -1313,7 +1313,7 @@ CREATE TABLE Supplier (
     -- the names 预警中心 reads a supplier's licences by (FrmQ_预警中心: 供应商证照近效期)
     [公司名称] AS ([名称]), [拼音助记码] AS ([输入码]), [GSP年检有效期止] AS ([认证证书有效期]), [法人委托书有效期止] AS ([委托书有效期]),
     [质量保证协议有效期止] AS ([质保协议有效期]), [营业执照有效期止] AS ([营业执照有效期]), [生产许可证有效期止] AS ([许可证有效期]),
-    [委托书截止日期] AS ([委托书有效期]), [三证一照截止日期] datetime NULL,
+    [委托书截止日期] AS ([委托书有效期]), [账号] AS ([帐号]), [营业执照] AS ([营业执照编号]), [三证一照截止日期] datetime NULL,
     [首营企业ID] int NULL,
     [所属门店IDs] nvarchar(1000) NULL,
     [是否审核] nvarchar(200) NULL,
@@ -3001,6 +3001,14 @@ GO
 -- The price a customer last paid for a goods, one row per goods, customer and shop type (批发or零售 holds the
 -- Type_Shop name, 零售 or 批发): the sales audit (biz_Piao_Out_Edit) adds or updates it for each line, the pickers
 -- and 历史价查询 read it (db_HistoryPrice).
+-- A goods' field by name, for the computed columns of the tables below that name their goods by 商品ID only
+CREATE FUNCTION dbo.fn_商品字段 (@商品ID int, @列 nvarchar(20))
+RETURNS nvarchar(200) AS
+BEGIN
+    RETURN (SELECT CASE @列 WHEN N'输入码' THEN 输入码 WHEN N'通用名' THEN 通用名 WHEN N'规格' THEN 规格 WHEN N'单位' THEN 单位 WHEN N'剂型' THEN 剂型
+        WHEN N'产地' THEN 产地 WHEN N'生产厂家' THEN 生产厂家 WHEN N'批准文号' THEN 批准文号 ELSE 自编码字段 END FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
+END
+GO
 CREATE TABLE 历史售价 (
     商品ID int NOT NULL,
     顾客ID int NOT NULL,
@@ -3014,6 +3022,9 @@ CREATE TABLE 历史售价 (
     图片地址 nvarchar(200) NULL,
     学名别名 nvarchar(100) NULL,
     批准文号 nvarchar(100) NULL,
+    -- the goods' names 历史价查询 shows (FrmQ_历史价查询)
+    规格 AS (dbo.fn_商品字段(商品ID, N'规格')), 单位 AS (dbo.fn_商品字段(商品ID, N'单位')), 产地 AS (dbo.fn_商品字段(商品ID, N'产地')),
+    生产厂家 AS (dbo.fn_商品字段(商品ID, N'生产厂家')),
     PRIMARY KEY (商品ID, 顾客ID, 批发or零售)
 )
 GO
@@ -3598,14 +3609,7 @@ BEGIN
     RETURN (SELECT c.顾客名称 FROM ZhiDiao_PiaoOut p JOIN Customer c ON p.批发企业ID = c.顾客ID WHERE p.直调销售票ID = @直调销售票ID)
 END
 GO
--- and its goods' and ticket's other fields by name
-CREATE FUNCTION dbo.fn_直调售帐_商品 (@商品ID int, @列 nvarchar(20))
-RETURNS nvarchar(200) AS
-BEGIN
-    RETURN (SELECT CASE @列 WHEN N'输入码' THEN 输入码 WHEN N'通用名' THEN 通用名 WHEN N'单位' THEN 单位 WHEN N'剂型' THEN 剂型 WHEN N'产地' THEN 产地
-        WHEN N'生产厂家' THEN 生产厂家 WHEN N'批准文号' THEN 批准文号 ELSE 自编码字段 END FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
-END
-GO
+-- and its ticket's other fields by name (its goods' by dbo.fn_商品字段)
 CREATE FUNCTION dbo.fn_直调售帐_票 (@直调销售票ID int, @列 nvarchar(20))
 RETURNS nvarchar(500) AS
 BEGIN
@@ -3633,10 +3637,10 @@ CREATE TABLE g_直调售帐 (
     -- the names 直调销售查询's all-lines grid reads (its writer puts 商品ID and 直调销售票ID only)
     品名 AS (dbo.fn_直调售帐_品名(商品ID)), 日期 AS (dbo.fn_直调售帐_日期(直调销售票ID)),
     供应商 AS (dbo.fn_直调售帐_供应商(直调销售票ID)), 顾客名称 AS (dbo.fn_直调售帐_批发企业(直调销售票ID)),
-    输入码 AS (dbo.fn_直调售帐_商品(商品ID, N'输入码')), 通用名 AS (dbo.fn_直调售帐_商品(商品ID, N'通用名')),
-    单位 AS (dbo.fn_直调售帐_商品(商品ID, N'单位')), 剂型 AS (dbo.fn_直调售帐_商品(商品ID, N'剂型')), 产地 AS (dbo.fn_直调售帐_商品(商品ID, N'产地')),
-    生产厂家 AS (dbo.fn_直调售帐_商品(商品ID, N'生产厂家')), 批准文号 AS (dbo.fn_直调售帐_商品(商品ID, N'批准文号')),
-    自编码 AS (dbo.fn_直调售帐_商品(商品ID, N'自编码')), 单据号 AS (dbo.fn_直调售帐_票(直调销售票ID, N'单据号')),
+    输入码 AS (dbo.fn_商品字段(商品ID, N'输入码')), 通用名 AS (dbo.fn_商品字段(商品ID, N'通用名')),
+    单位 AS (dbo.fn_商品字段(商品ID, N'单位')), 剂型 AS (dbo.fn_商品字段(商品ID, N'剂型')), 产地 AS (dbo.fn_商品字段(商品ID, N'产地')),
+    生产厂家 AS (dbo.fn_商品字段(商品ID, N'生产厂家')), 批准文号 AS (dbo.fn_商品字段(商品ID, N'批准文号')),
+    自编码 AS (dbo.fn_商品字段(商品ID, N'自编码')), 单据号 AS (dbo.fn_直调售帐_票(直调销售票ID, N'单据号')),
     操作员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'操作员')),
     业务员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'业务员')), 收货人员 AS (dbo.fn_直调售帐_票(直调销售票ID, N'收货人员')),
     直调原因 AS (dbo.fn_直调售帐_票(直调销售票ID, N'直调原因')), 备注 AS (dbo.fn_直调售帐_票(直调销售票ID, N'备注')),
