@@ -3025,9 +3025,6 @@ GO
 -- ===== end of Query (002) =====
 
 -- ===== Sales: what a saved sale writes beyond the tables above =====
--- The price a customer last paid for a goods, one row per goods, customer and shop type (批发or零售 holds the
--- Type_Shop name, 零售 or 批发): the sales audit (biz_Piao_Out_Edit) adds or updates it for each line, the pickers
--- and 历史价查询 read it (db_HistoryPrice).
 -- A goods' field by name, for the computed columns of the tables below that name their goods by 商品ID only
 CREATE FUNCTION dbo.fn_商品字段 (@商品ID int, @列 nvarchar(20))
 RETURNS nvarchar(200) AS
@@ -3036,6 +3033,9 @@ BEGIN
         WHEN N'产地' THEN 产地 WHEN N'生产厂家' THEN 生产厂家 WHEN N'批准文号' THEN 批准文号 ELSE 自编码字段 END FROM [Parameters].[Goods] WHERE 商品ID = @商品ID)
 END
 GO
+-- The price a customer last paid for a goods, one row per goods, customer and shop type (批发or零售 holds the
+-- Type_Shop name, 零售 or 批发): the sales audit (biz_Piao_Out_Edit) adds or updates it for each line, the pickers
+-- and 历史价查询 read it (db_HistoryPrice).
 CREATE TABLE 历史售价 (
     商品ID int NOT NULL,
     顾客ID int NOT NULL,
@@ -3779,7 +3779,7 @@ GO
 -- (g: 往来单位ID), and its lines read the ticket's number (销售票号), customer (往来单位), price (售价), amount (明细金额) and
 -- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
 -- (采购: CLIENT, T); c a wholesale customer's address, contact and region, pt its ticket's buyer, card, department, note,
--- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of the list price.
+-- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of its pre-discount price (折前售价).
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
         v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率,
