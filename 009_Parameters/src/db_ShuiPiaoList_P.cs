@@ -101,7 +101,7 @@ namespace Parameters
 
         public DataSet SelectByCond(string cond, params SqlParameter[] pars)
         {
-            string strSql = "select * from ShuiPiaoList_P where " + cond;
+            string strSql = "select *, (select 生产厂家 from [Parameters].[Goods] g where g.商品ID = ShuiPiaoList_P.商品ID) as 生产厂家 from ShuiPiaoList_P where " + cond;
             return dbParam.GetDataSet(strSql, pars);
         }
 

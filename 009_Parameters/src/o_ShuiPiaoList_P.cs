@@ -43,6 +43,7 @@ namespace Parameters
         public string 商品名称 { get { return _商品名称; } set { _商品名称 = value; } }
         private string _规格型号;
         public string 规格型号 { get { return _规格型号; } set { _规格型号 = value; } }
+        public string 生产厂家 { get; set; }
         private string _计量单位;
         public string 计量单位 { get { return _计量单位; } set { _计量单位 = value; } }
         private int _商品ID;
@@ -93,6 +94,7 @@ namespace Parameters
             if (dr.Table.Columns.IndexOf("序号") >= 0 && dr["序号"] != DBNull.Value) _序号 = int.Parse(dr["序号"].ToString());
             if (dr.Table.Columns.IndexOf("商品名称") >= 0 && dr["商品名称"] != DBNull.Value) _商品名称 = dr["商品名称"].ToString();
             if (dr.Table.Columns.IndexOf("规格型号") >= 0 && dr["规格型号"] != DBNull.Value) _规格型号 = dr["规格型号"].ToString();
+            if (dr.Table.Columns.IndexOf("生产厂家") >= 0 && dr["生产厂家"] != DBNull.Value) 生产厂家 = dr["生产厂家"].ToString();
             if (dr.Table.Columns.IndexOf("计量单位") >= 0 && dr["计量单位"] != DBNull.Value) _计量单位 = dr["计量单位"].ToString();
             if (dr.Table.Columns.IndexOf("商品ID") >= 0 && dr["商品ID"] != DBNull.Value) _商品ID = int.Parse(dr["商品ID"].ToString());
         }
