@@ -122,8 +122,8 @@ namespace Parameters
         /// </summary>
         public DataSet Select_运输单查询(string cond, string str_排序)
         {
-            string strSql = "select * from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,cast(a.录入日期 as date) as date,cast(datediff(hour,a.发货日期及时间,getdate()) as int) as status,b.销售票ID,"
-                + "@运输时限-cast(datediff(hour,a.发货日期及时间,getdate()) as int) as 剩余小时,case a.运输单类型 when N'药品配送' then c.顾客名称 else d.名称 end as 顾客名称,a.发货日期及时间 as 发运日期,a.收货日期及时间 as 收货日期 from Transport a"
+            string strSql = "select *,@运输时限-status as 剩余小时 from (select a.*,a.药品运输记录ID as 单号,a.运输单类型 as 配送类型,cast(a.录入日期 as date) as date,cast(datediff(hour,a.发货日期及时间,getdate()) as int) as status,b.销售票ID,"
+                + "case a.运输单类型 when N'药品配送' then c.顾客名称 else d.名称 end as 顾客名称,a.发货日期及时间 as 发运日期,a.收货日期及时间 as 收货日期 from Transport a"
                 + " left join Transport_Piaoout b on a.药品运输记录ID=b.药品运输记录ID left join Customer c on c.顾客ID=a.收货单位 left join 门店 d on d.门店ID=a.收货单位) transport where 1=1 " + cond
                 + " order by " + (str_排序.Trim() == "" ? "transport.药品运输记录ID" : str_排序);
             return dbParam.GetDataSet(strSql, new SqlParameter("@运输时限", Frame.global_Set.int_运输时限));
