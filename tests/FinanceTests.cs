@@ -161,6 +161,23 @@ namespace Pharmacy.Tests
             Assert.Equal(500m, Convert.ToDecimal(ds.Tables[0].Rows[0]["金额"]));
         }
 
+        /// <summary>
+        /// A new operator added through 操作员 → 新增 signs in (MainForm.set_当前操作员, as the login does) under the
+        /// machine's configured shop (MyLocalSet.xml's iShopID), and a supplier payment he enters carries that 门店ID.
+        /// </summary>
+        [Fact]
+        public void A_new_operators_supplier_payment_carries_the_configured_shop()
+        {
+            Assert.Null(RightManageTests.EnterOperator("RM测试" + _tag));
+            new MainExe.MainSpace.MainForm("").set_当前操作员(biz_Operator.Query_oByCond("姓名 = 'RM测试" + _tag + "'"));
+            Assert.Equal(1, global_Set.iShopID);
+            Finance.FrmD_Pay_应收应付 frm = new Finance.FrmD_Pay_应收应付 { _PayType = Type_Pay.付款, _oSupplier = NewSupplier("新员工", 100m), _JinE_应收付 = 100m, _日期 = DateTime.Today };
+            Assert.Equal("", Pay(frm, "60", new Script()));
+            Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select 门店ID from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]));
+            global_Set.sNowOperatorID = "1";
+            base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 = 'RM测试" + _tag + "'");
+        }
+
         [Fact]
         public void A_wholesale_customer_receipt_lowers_the_receivable()
         {

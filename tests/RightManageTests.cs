@@ -44,7 +44,7 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>Enters a name in a new FrmD_InputOperator and presses OK; returns the message shown, if any.</summary>
-        static string EnterOperator(string name)
+        internal static string EnterOperator(string name)
         {
             string message = null;
             using (FrmD_InputOperator frm = new FrmD_InputOperator())

@@ -169,13 +169,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 条件，或调用者自己写出的一整条 select 语句(原样执行)
+        /// 条件(门店可为 Shop.门店信息ID)，或调用者自己写出的一整条 select 语句(原样执行)
         /// </summary>
         public DataSet SelectAllByCond(string cond)
         {
             if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase))
                 return dbFunction.GetDataSet(cond);
-            string strSql = "select * from 操作员 where " + cond + " order by 操作员ID";
+            string strSql = "select a.* from 操作员 a left join (select 门店ID as 门店信息ID from 门店) Shop"
+                + " on a.门店ID=Shop.门店信息ID where " + cond + " order by a.操作员ID";
             return dbFunction.GetDataSet(strSql);
         }
 

@@ -46,7 +46,6 @@ namespace FinanceTry
             if (op == null) { Console.WriteLine("no operator 001"); return 1; }
             global_Set.sNowOperatorID = op.操作员ID.ToString();
             global_Set.sNowOperatorName = op.姓名;
-            global_Set.iShopID = op.门店ID;
             string shopType = Environment.GetEnvironmentVariable("FINANCE_TRY_SHOPTYPE");
             if (!string.IsNullOrEmpty(shopType)) global_Set.ShopType = Type_Shop.Parse(shopType);
             Console.WriteLine("signed in: " + global_Set.sNowOperatorName + ", shop " + global_Set.iShopID + ", ShopType " + global_Set.ShopType);

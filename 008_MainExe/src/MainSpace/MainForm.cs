@@ -81,7 +81,7 @@ namespace MainExe.MainSpace
         }
 
         /// <summary>
-        /// 登录: 登录窗口确定后, 做服务器登录验证(允许登录的数量), 通过时登记本程序的会话并设定当前操作员与门店;
+        /// 登录: 登录窗口确定后, 做服务器登录验证(允许登录的数量), 通过时登记本程序的会话并设定当前操作员(门店为本机配置的, MyLocalSet.xml 的 iShopID);
         /// 结果在 isLoginOk
         /// </summary>
         public void Login(string str_编号)
@@ -108,14 +108,13 @@ namespace MainExe.MainSpace
         }
 
         /// <summary>
-        /// 设定当前操作员与门店(登录通过后)
+        /// 设定当前操作员(登录通过后); 门店仍是本机配置的 iShopID
         /// </summary>
         public void set_当前操作员(o_Operator o)
         {
             global_Set.sNowOperatorID = o.操作员ID.ToString();
             global_Set.sNowOperatorName = o.姓名;
             global_Set.sNowOfficeID = o.科室ID;
-            global_Set.iShopID = o.门店ID;
             isLoginOk = true;
         }
 
