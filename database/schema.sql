@@ -517,6 +517,17 @@ CREATE TABLE Customer_P_goods (
 )
 GO
 
+-- o_CustomerType (db_CustomerType): the members' levels; a member's 会员等级 is its 顾客类型ID
+CREATE TABLE t_CustomerType (
+    [顾客类型ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [类型名称] nvarchar(200) NULL,
+    [等级] int NULL,
+    [会员价] nvarchar(200) NULL,
+    [是否积分] int NULL,
+    [备注] nvarchar(1000) NULL
+)
+GO
+
 -- o_DayCheck_Customer_L (db_DayCheck_Customer_L)
 CREATE TABLE DayCheck_Customer_L (
     [顾客ID] int NOT NULL,

@@ -193,8 +193,9 @@ namespace Parameters
         public DataSet SelectTop1000CustomerByCond(string cond, string str_行数)
         {
             int int_行数;
-            // cond starts with and, as 会员客户查询 (FrmQ_会员客户查询) gives it; its grid names the card 编号, the birthday 出生日期, the address 地址, the note 说明
-            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "*, 条码 as 编号, 会员生日 as 出生日期, 顾客地址 as 地址, 顾客备注 as 说明 from Customer_L where 1=1 " + cond + " order by 顾客ID";
+            // cond starts with and, as 会员客户查询 (FrmQ_会员客户查询) gives it; its grid names the card 编号, the birthday 出生日期, the address 地址, the note 说明, the level's name 客户类型
+            string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "*, 条码 as 编号, 会员生日 as 出生日期, 顾客地址 as 地址, 顾客备注 as 说明,"
+                + " (select 类型名称 from t_CustomerType where 顾客类型ID=Customer_L.会员等级) as 客户类型 from Customer_L where 1=1 " + cond + " order by 顾客ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 

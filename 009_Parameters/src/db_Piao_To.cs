@@ -283,12 +283,12 @@ namespace Parameters
             + " from Piao_To a left join 门店 b on a.从门店ID=b.门店ID left join 门店 d on a.到门店ID=d.门店ID";
 
         /// <summary>
-        /// 外部调拨的帐及其票、商品、仓库、供应商的名称
+        /// 外部调拨的帐及其票、商品 (及其分类)、仓库、供应商的名称
         /// </summary>
         const string sql_外部调拨帐 = "select z.*,z.调库帐ID as 发货帐ID,z.件数 as sh_件数,p.票号,p.日期,p.日期 as SystemDate,p.调库方式 as 调配类型,p.入库日期,p.审核状态,p.审核状态 as 状态,p.出库复核,p.标记,p.拣货员,"
-            + "f.名称 as 出店,t.名称 as 入店,g.品名,g.品名 as 商品名,g.输入码,g.自编码字段 as 自编码,g.生产厂家,g.产地,g.规格,g.单位,g.通用名,g.批准文号,g.药品分类,g.剂型,g.是否处方,g.特殊药品类型,g.零售价,"
+            + "f.名称 as 出店,t.名称 as 入店,g.品名,g.品名 as 商品名,g.输入码,g.自编码字段 as 自编码,g.生产厂家,g.产地,g.规格,g.单位,g.通用名,g.批准文号,g.药品分类,g.剂型,g.是否处方,g.特殊药品类型,g.零售价,g.分类编号,gt.名称 as 分类名称,"
             + "fc.仓库名称 as 从仓库,tc.仓库名称 as 到仓库,s.名称 as 供应商 from Zhang_To z inner join Piao_To p on z.调库票ID=p.调库票ID"
-            + " left join 门店 f on p.从门店ID=f.门店ID left join 门店 t on p.到门店ID=t.门店ID left join [Parameters].[Goods] g on z.商品ID=g.商品ID"
+            + " left join 门店 f on p.从门店ID=f.门店ID left join 门店 t on p.到门店ID=t.门店ID left join [Parameters].[Goods] g on z.商品ID=g.商品ID left join GoodsType gt on g.分类编号=gt.分类编号"
             + " left join 销售_仓库 fc on z.从仓库ID=fc.仓库ID left join 销售_仓库 tc on z.到仓库ID=tc.仓库ID left join Supplier s on z.供应商ID=s.供应商ID";
 
         /// <summary>

@@ -171,14 +171,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 销售帐的出库复核记录; cond 为以 where 开头的条件, 用调用者的名称: 出库 (销售帐及其票), 药品档案 (商品)
+        /// 销售帐的出库复核记录 (库号 为帐的货位, 客户人员 为票的); cond 为以 where 开头的条件, 用调用者的名称: 出库 (销售帐及其票), 药品档案 (商品)
         /// </summary>
         public DataSet Select_出库复核记录(string cond)
         {
             string strSql = "select 出库.*,药品档案.品名,药品档案.输入码,药品档案.生产厂家,药品档案.产地,药品档案.规格,药品档案.单位,药品档案.包装,药品档案.通用名,"
                 + "药品档案.批准文号,药品档案.剂型,药品档案.是否处方,药品档案.特殊药品类型,药品档案.是否含麻黄碱"
-                + " from (select a.*,a.实收金额 as 金额,c.票号,c.日期,c.顾客名称 as 客户名称,c.业务员,c.直调类型,d.名称 as 门店 from Zhang_Out a"
-                + " inner join 销售票 c on a.销售票ID=c.销售票ID left join 门店 d on c.门店ID=d.门店ID) 出库"
+                + " from (select a.*,a.实收金额 as 金额,a.货位 as 库号,c.票号,c.日期,c.顾客名称 as 客户名称,c.业务员,c.直调类型,d.名称 as 门店,zz.姓名 as 客户人员 from Zhang_Out a"
+                + " inner join 销售票 c on a.销售票ID=c.销售票ID left join 门店 d on c.门店ID=d.门店ID left join ZiZhi zz on zz.人员ID=c.客户人员ID) 出库"
                 + " left join [Parameters].[Goods] 药品档案 on 出库.商品ID=药品档案.商品ID " + cond + " order by 出库.日期,出库.销售帐ID";
             return dbParam.GetDataSet(strSql);
         }
