@@ -2980,7 +2980,7 @@ GO
 -- db_NowLib.GetNowLibByCond: the Parameters view above with the names those windows filter, sort and show
 -- by (失效期 the expiry date, 失效或有效 有效 for every lot in stock (nothing marks a lot void), 药房 the warehouse, amounts
 -- from quantity and prices; 件数, quantity over the goods' 包装, for the stock panes of 经营日期 and 变动库存查询, with
--- 经营日期's goods columns and 金额, its 进价金额; 条码, 批准文号 and 商品备注 come from t_商品, which its readers join).
+-- 经营日期's goods columns and 金额, its 进价金额).
 ALTER VIEW vw_NowLib AS
 SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 AS 行政规格名称, b.单位, b.产地, b.剂型, b.剂型 AS 剂型名称,
     b.储存条件 AS 存储条件名称, b.是否重点养护 AS 保管养护制度名称, c.名称 AS 供应商名称, d.仓库名称, e.名称 AS 门店名称,
@@ -2989,8 +2989,8 @@ SELECT a.*, b.品名, b.品名 AS 商品名称, b.通用名, b.规格, b.规格 
     N'有效' AS 失效或有效,
     d.仓库名称 AS 药房, a.显示进价 AS 进价, a.实际进价 AS 不含税进价, a.数量 * a.显示进价 AS 进价金额,
     b.零售价, a.数量 * b.零售价 AS 零售金额, a.数量 * b.零售价 AS 药店零售金额, a.入库日期 AS 进货日期, c.名称 AS 供应商,
-    a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装,
-    b.是否处方, b.功能分类, b.特殊药品类型, b.自编码字段 AS 自编码, b.药品分类 AS 商品分类名称, a.入库日期 AS 最后入库时间,
+    a.数量 / NULLIF(b.包装, 0) AS 件数, a.数量 * a.显示进价 AS 金额, b.输入码, b.生产厂家, b.产地代码, b.药品分类, b.包装, b.条码,
+    b.批准文号, b.是否处方, b.功能分类, b.特殊药品类型, b.商品备注, b.自编码字段 AS 自编码, b.药品分类 AS 商品分类名称, a.入库日期 AS 最后入库时间,
     a.数量 / NULLIF(b.包装, 0) AS 整包装数量, d.仓库名称 AS 仓库, e.名称 AS 门店
 FROM NowLib a
 LEFT JOIN [Parameters].[Goods] b ON a.商品ID = b.商品ID
@@ -2999,11 +2999,12 @@ LEFT JOIN 销售_仓库 d ON a.仓库ID = d.仓库ID
 LEFT JOIN 门店 e ON a.门店ID = e.门店ID
 GO
 -- The goods side of that query (joined on 商品ID): names, packing and codes; 相关药品ID counts the varieties
--- and the pinyin code (输入码) is what the input box matches.
+-- and the pinyin code (输入码) is what the input box matches; it leaves 条码, 批准文号 and
+-- 商品备注 to the view, so a query-box condition on them names one column.
 CREATE VIEW t_商品 AS
 SELECT g.商品ID, g.商品ID AS 相关药品ID, g.输入码 AS 相关药品拼音码, CAST(NULL AS nvarchar(50)) AS 相关药品五笔码,
     g.品名 AS 药品名称, g.生产厂家 AS 厂家, g.规格 AS 药品规格, g.单位 AS 零售单位, g.包装 AS 零售转换系数,
-    g.药品分类 AS 大类名称, g.条码, g.批准文号, g.商品备注
+    g.药品分类 AS 大类名称
 FROM [Parameters].[Goods] g
 GO
 
@@ -3754,13 +3755,21 @@ GO
 -- The sales tickets as the sales queries read them: each ticket (销售票) with its shop and department and the names
 -- the windows show and filter by (销售金额, 欠款额 ...; pd_date, is_delete, Is_InvoPrint are 销售开票查询's names: its
 -- business date, never deleted, 2 for a ticket paid in full, that is a cash ticket); a wholesale customer's address and
--- contact, a member's card (卡号), the other payment methods (资产分类ID, 资产分类ID2) by name with their amounts.
+-- contact and region, a member's card (卡号), the other payment methods (资产分类ID, 资产分类ID2) by name with their
+-- amounts; 现金收银 is the cash paid (现金金额: the ticket's text field of that name is written empty).
 CREATE VIEW v_销售票 AS
-SELECT p.*, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
+SELECT p.销售票ID, p.门店ID, p.部门ID, p.批发or零售, p.顾客ID, p.业务员部门ID, p.出库方式, p.票号, p.单据号, p.顾客名称, p.日期, p.时间,
+    p.是否带票, p.品种数, p.付款方式, p.成本金额, p.销售总额, p.已收款额, p.欠款金额, p.初次欠款金额, p.优惠金额, p.找零, p.存零, p.本次积分,
+    p.利润, p.现金金额 AS 现金收银, p.现金金额, p.资产分类ID, p.资产分类金额, p.操作员, p.业务员, p.收款员, p.开票员, p.审核状态, p.是否复核,
+    p.收款机号, p.退货提出方式, p.备注, p.标记, p.记账日期, p.积分兑现记录ID, p.是否中药票, p.中药付数, p.运输单位, p.发运地点, p.启运时间,
+    p.运输工具, p.到货时间, p.收货人员, p.业务审核, p.业务审核人, p.收货审核, p.验收审核, p.票件数, p.购买顾客, p.身份证号, p.电话, p.直调类型,
+    p.客户人员ID, p.顾客地址, p.提货员, p.提货时间, p.开户行, p.账号, p.中医医师, p.返券金额, p.流通码, p.审前总积分, p.其他收银, p.资产分类ID2,
+    p.已开票金额, p.未开票金额, p.微信支付状态, p.微信单号, p.销售出库票ID, p.初次优惠金额, p.退货订单ID, p.北京医保交易挂起, p.单位ID, p.销售日期,
+    p.销售金额, p.销售票ID AS 销售票据号, d.名称 AS 门店, dp.名称 AS 部门, p.销售总额 AS 实收金额, p.欠款金额 AS 欠款额,
     p.已收款额 AS 收款额, p.已收款额 AS 已付款额, p.优惠金额 AS 优惠额, p.出库方式 AS 销售方式, p.日期 AS pd_date, 0 AS is_delete,
     CASE WHEN ISNULL(p.欠款金额, 0) = 0 THEN 2 ELSE 0 END AS Is_InvoPrint, p.时间 AS gm_datetime,
     c.详细地址 AS 客户地址, c.联系人, c.联系电话, m.条码 AS 卡号, p.是否带票 AS 是否带票出库, z1.名称 AS 其他收银方式,
-    p.资产分类金额 AS 其他收银金额, z2.名称 AS 其他收银方式2, z2.名称 AS 其它收银方式2, p.其他收银 AS 其他收银金额2, zz.姓名 AS 客户人员
+    p.资产分类金额 AS 其他收银金额, z2.名称 AS 其他收银方式2, z2.名称 AS 其它收银方式2, p.其他收银 AS 其他收银金额2, zz.姓名 AS 客户人员, c.所属区域
 FROM 销售票 p
 LEFT JOIN 门店 d ON p.门店ID = d.门店ID
 LEFT JOIN Dept dp ON p.部门ID = dp.部门ID
@@ -3781,14 +3790,17 @@ GO
 -- (g: 往来单位ID), and its lines read the ticket's number (销售票号), customer (往来单位), price (售价), amount (明细金额) and
 -- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
 -- (采购: CLIENT, T); c a wholesale customer's address, contact and region, pt its ticket's buyer, card, department, note,
--- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of its pre-discount price (折前售价).
+-- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of its pre-discount price (折前售价);
+-- 税点 the line's tax point, 分类 and 类型 the goods' category, and 拆零药品销售查询's 积分_明细 (商品积分) the line's 是否积分
+-- and 姓名 (购买顾客) the ticket's buyer.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
         v.票号 AS 销售票号, v.顾客名称 AS 往来单位, v.实际售价 AS 售价, v.实收金额 AS 明细金额, v.出库方式 AS 销售类型, v.功能分类 AS 分类名称, 0 AS is_delete, s.名称 AS 供应商, w.仓库名称, g.通用名编码, CASE WHEN v.实收金额 = 0 THEN 0 ELSE v.利润 * 100 / v.实收金额 END AS 利润率,
         c.详细地址 AS 客户地址, c.联系人, c.联系电话, v.含麻黄碱 AS 是否含麻黄碱, v.商品自编码 AS 自编码, pt.部门, pt.卡号, pt.购买顾客,
         pt.身份证号, pt.电话, pt.顾客地址, pt.积分兑现记录ID, pt.中医医师, pt.备注 AS 票备注, pt.其它收银方式2, pt.其他收银方式2, pt.付款方式,
         pt.客户人员, pt.部门 AS 部门名称, c.所属区域, m.会员生日 AS 出生日期, m.性别, v.实际售价 AS 卖价, v.实收金额 AS 金额, v.成本金额 AS 进价金额,
-        v.采购税点 AS 税率, v.采购带票 AS 是否带票_入库, CASE WHEN v.折前售价 <> 0 THEN v.实际售价 * 100 / v.折前售价 END AS 折扣
+        v.采购税点 AS 税率, v.采购带票 AS 是否带票_入库, CASE WHEN v.折前售价 <> 0 THEN v.实际售价 * 100 / v.折前售价 END AS 折扣,
+        v.采购税点 AS 税点, v.药品分类 AS 分类, v.药品分类 AS 类型, v.是否积分 AS 积分_明细, pt.购买顾客 AS 姓名
     FROM v_销售帐 v LEFT JOIN Supplier s ON v.供应商ID = s.供应商ID LEFT JOIN 销售_仓库 w ON v.仓库ID = w.仓库ID
     LEFT JOIN Customer c ON v.批发or零售 = N''批发'' AND c.顾客ID = v.顾客ID LEFT JOIN v_销售票 pt ON pt.销售票ID = v.销售票ID
     LEFT JOIN Customer_L m ON v.批发or零售 = N''零售'' AND m.顾客ID = v.顾客ID

@@ -158,6 +158,55 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
+        public void Near_expiry_stock_shows_the_goods_barcode_and_approval_number_and_a_column_query_on_them_runs()
+        {
+            int g = NewGoods("板蓝根颗粒", 15m);
+            o_Goods o = biz_Goods.Query_oByID(g.ToString());
+            o.条码 = "69" + _tag;
+            o.批准文号 = "国药准字Z" + _tag;
+            Assert.True(biz_Goods.Modify(o, "条码,批准文号"), db.sErrMsg);
+            StockIn(NewSupplier(), (g, 10m, 11m, DateTime.Today.AddDays(30)));
+            Frm_近效期商品查询 near = new Frm_近效期商品查询();
+            Open(near, () => Assert.Contains("69" + _tag, Column(Find<DataGridView>(near, "dgv_Main"), "条码")));
+            // 预警中心 joins t_商品 to the stock: 本列查询 = on 批准文号 names one column
+            FrmQ_预警中心 frm = new FrmQ_预警中心();
+            Open(frm, () =>
+            {
+                DataGridView grid = Find<DataGridView>(frm, "dgv_近效期商品");
+                var cell = new DataGridViewCellMouseEventArgs(grid.Columns["批准文号_近效期商品"].Index, Array.IndexOf(Column(grid, "条码"), "69" + _tag), 0, 0, new MouseEventArgs(MouseButtons.Right, 1, 0, 0, 0));
+                typeof(DataGridView).GetMethod("OnCellMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { cell });
+                using (WhenOpen<Common.Frm_添加条件>(d => Find<Button>(d, "btn_Ok").PerformClick()))
+                    Find<ToolStripMenuItem>(Find<Common.MagicQuery>(frm, "Query_近效期商品"), "本列查询等于").PerformClick();
+                Assert.Equal(new[] { "国药准字Z" + _tag }, Column(grid, "批准文号"));
+            });
+        }
+
+        [Fact]
+        public void Split_pack_sales_lines_give_the_goods_category_the_lines_points_mark_and_the_buyer()
+        {
+            int g = NewGoods("维生素C片", 3.5m);
+            o_Goods o = biz_Goods.Query_oByID(g.ToString());
+            o.药品分类 = "维生素类" + _tag;
+            o.是否拆零药品 = 1;
+            Assert.True(biz_Goods.Modify(o, "药品分类,是否拆零药品"), db.sErrMsg);
+            StockIn(NewSupplier(), (g, 24m, 2m, DateTime.Today.AddDays(300)));
+            int cid = 0;
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和大药房" + _tag }, ref cid), db.sErrMsg);
+            o_Piao_Out p = biz_Piao_Out.Query_oByID(Sale(cid, (g, 2m, 3.5m)).ToString());
+            p.购买顾客 = "李四" + _tag;
+            Assert.True(biz_Piao_Out.Modify(p, "购买顾客"), db.sErrMsg);
+            FrmQ_拆零药品销售查询 frm = new FrmQ_拆零药品销售查询();
+            Open(frm, () =>
+            {
+                Dates(frm);
+                Call(frm, "RefreshData_AllMingXi");
+                DataGridView grid = Find<DataGridView>(frm, "dgv_详细明细");
+                int row = Array.IndexOf(Column(grid, "品名"), "维生素C片" + _tag);
+                Assert.Equal(new[] { "维生素类" + _tag, "0", "李四" + _tag }, new[] { "分类", "积分_明细", "姓名" }.Select(c => Column(grid, c)[row]));
+            });
+        }
+
+        [Fact]
         public void Intelligent_analysis_opens_with_the_goods_classes_and_their_items_in_its_category_tree()
         {
             foreach (var item in new[] { ("西药", "抗生素"), ("西药", "解热镇痛"), ("西药OTC", "感冒用药") })
