@@ -3791,7 +3791,7 @@ GO
 -- kind (销售类型) and the goods' category (分类名称); 销售查询's the line's date (采购FXX.T) and its ticket's customer and date
 -- (采购: CLIENT, T); c a wholesale customer's address, contact and region, pt its ticket's buyer, card, department, note,
 -- payment and customer's person, m a member's birthday and sex; 折扣 is the price paid as a percentage of its pre-discount price (折前售价);
--- 税点 the line's tax point, 分类 and 类型 the goods' category, and 拆零药品销售查询's 积分_明细 (商品积分) the line's 是否积分
+-- 税点 (as 税率) the line's 采购税点, 分类 and 类型 the goods' category, and 拆零药品销售查询's 积分_明细 (商品积分) the line's 是否积分
 -- and 姓名 (购买顾客) the ticket's buyer.
 INSERT INTO 单据语句 (单据, 语句名, 语句) VALUES (N'销售出库票管理', N'查询帐单',
 N'SELECT t_marketing.* FROM (SELECT v.*, v.实收金额 AS 销售金额, v.有效期 AS 有效期至, v.货位 AS 仓位, v.出库方式 AS 销售方式, v.日期 AS pd_date,
