@@ -2018,8 +2018,10 @@ CREATE TABLE Customer (
     [质管停用] int NULL,
     -- the names 用户收款's customer list (Frm_CustomerPay) reads his address and 财务停用 by
     [联系地址] AS ([详细地址]), [是否停用] AS ([财务停用]),
-    -- and 预收管理_批发's (Frm_预收管理_批发) his address, credit and 财务停用 by
+    -- and 预收管理_批发's (Frm_预收管理_批发) his address, credit and 财务停用 by, his 客户机构 as his category; a
+    -- wholesale customer earns no points and is never the default (walk-in) customer
     [顾客地址] AS ([详细地址]), [是否欠款] AS ([是否允许欠款]), [已停用] AS ([财务停用]),
+    [客户类别名] AS ([客户机构]), [积分] AS (0), [是否默认顾客] AS (0),
     [药监编号] nvarchar(200) NULL,
     [品种控制] int NULL,
     [药品分类IDs] nvarchar(1000) NULL,

@@ -702,6 +702,24 @@ namespace Pharmacy.Tests
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
+        /// <summary>新增财务停用's 财务停用 (db_Customer_P.Update_财务停用, UPDATE B … FROM Customer B) stops a customer; 预收管理_批发 lists him stopped.</summary>
+        [Fact]
+        public void A_customer_stopped_by_finance_is_listed_stopped()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Customer_P c = NewCustomer("仁和大药房", 0m);
+            Assert.True(new db_Customer_P().Update_财务停用(c.顾客ID.ToString(), 1), base_db.dbFunction.sErrMsg);
+            Finance.Frm_预收管理_批发 frm = new Finance.Frm_预收管理_批发();
+            object stopped = null;
+            new Script().Step(() =>
+            {
+                Find<ComboBox>(frm, "cb_全部或不为零").SelectedIndex = 0;
+                stopped = Find<DataGridView>(frm, "dgv_Main").Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["已停用"].Value;
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal(1, Convert.ToInt32(stopped));
+        }
+
         /// <summary>The 往来 rows of the window's chosen unit (its list filtered by the tag): 名称, 记录类型, amount paid or received.</summary>
         static string[] History(Form frm, string list, string name, Action choose)
         {
@@ -979,7 +997,7 @@ namespace Pharmacy.Tests
         /// <summary>
         /// 销货税票清单 (批发): the buyer's wholesale tickets offered by 选票 (all ticked) with their amounts and total, OK puts
         /// their lines in the list;
-        /// 完成 (the invoice print confirmed) closes the list.
+        /// 完成 (the invoice print confirmed) closes the list, its lines saved at the rate chosen (16%) with their tax.
         /// </summary>
         [Fact]
         public void The_tax_ticket_list_takes_a_customers_tickets_and_is_completed()
@@ -1028,7 +1046,7 @@ namespace Pharmacy.Tests
             Assert.Equal("全部单据（2）共计金额 240.0000 元", total);
             Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10", "阿莫西林胶囊" + _tag + " 6" }, listed);
             Assert.Equal("已经完成打印和生成本地电子票，请及时上传诺诺平台获取发票识别代码。", script.Messages.Last());
-            Assert.Equal(2, Convert.ToInt32(base_db.dbFunction.GetDataSet("select count(*) from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows[0][0]));
+            Assert.Equal(new[] { "16 20.69", "16 12.41" }, base_db.dbFunction.GetDataSet("select 税率, 税额 from ShuiPiaoList_P where 单位ID = @ID and 是否完成 = '1'", new SqlParameter("@ID", c.顾客ID)).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0]).ToString("0") + " " + Convert.ToDecimal(r[1]).ToString("0.00")));
         }
 
         /// <summary>

@@ -339,7 +339,7 @@ namespace Finance
                 return;
             }
             decimal decAll = 0;
-            os_BuJia_Piao_In oPiao = Parameters.biz_BuJia_Piao_In.Query_osByCond("采购退补价票ID in(" + strWhere + ")");
+            os_BuJia_Piao_In oPiao = Parameters.biz_BuJia_Piao_In.Query_osByCond("where 采购退补价票ID in(" + strWhere + ")");
             if (oPiao != null)
             {
                 foreach (o_BuJia_Piao_In tagObj in oPiao.objs)

@@ -135,7 +135,7 @@ namespace Finance
             // Throws if the date text cannot be parsed. The date control's custom format,
             // yyyy年M月d日 HH:mm, is the text this has to read.
             oShuiPiaoListGoods.日期时间 = DateTime.Parse(this.dtp_日期.Text);
-            oShuiPiaoListGoods.税率 = Frame.DataType.strToDecimal(this.cb_税率.Text);//以%为单位的值
+            oShuiPiaoListGoods.税率 = Frame.DataType.strToDecimal(this.cb_税率.Text.TrimEnd('%'));//以%为单位的值
 
 
             return oShuiPiaoListGoods;

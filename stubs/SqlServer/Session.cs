@@ -503,6 +503,15 @@ namespace SqlServerStandIn
                         int from = n.FindIndex(x => x.Is("FROM")), t = 1, f = from + 1;
                         if (from > set && f < n.Count && ObjectName(n, ref f).Equals(ObjectName(n, ref t), StringComparison.OrdinalIgnoreCase) && f < n.Count && n[f].IsOp(","))
                             n.RemoveRange(from + 1, f - from);
+                        // UPDATE a SET … FROM t a WHERE …: the target is t's alias, which SQLite names as UPDATE t AS a
+                        f = from + 1;
+                        if (from > set && f < n.Count && ObjectName(n, ref f) != "" && f < n.Count && Name(n[f]).Equals(Name(n[1]), StringComparison.OrdinalIgnoreCase) && (f + 1 == n.Count || n[f + 1].Is("WHERE")))
+                        {
+                            var target = n.GetRange(from + 1, f - from - 1).Append(Node.Leaf(TK.Word, "AS")).ToList();
+                            n.RemoveRange(from, f + 1 - from);
+                            n.InsertRange(1, target);
+                            set += target.Count;
+                        }
                         Output(n);
                         UpdateConversions(n, set);
                         Plain(n, 0xC5);
