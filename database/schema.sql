@@ -3919,6 +3919,9 @@ GO
 -- per day (tb_YingSF) under the caller's 营业日期 condition; 汇总 gives the transfers (调库金额) 简明统计 totals as 移库. The
 -- daily and monthly 汇总 are called as DatabaseDrug's (简明统计, the and-led condition) and as GSP_New's dbo (汇总统计, a
 -- bare condition on 营业日期); the stand-in keeps one procedure per name, so SP_库存统计_新_汇总_日统计/_月统计 take either.
+-- They read v_营业汇总: v_营业流水, the external transfers (Piao_To) out on their 日期 (at 进价 and 配送价) and in on their
+-- 收货日期 (at 配送价), and the closing's rows (表_日结帐结余表): a day's 期初/结余 its closings' sum, a month's its first
+-- closing's 期初 and its last's 结余.
 CREATE PROCEDURE SP_库存统计_新_分库_日统计 @Date nvarchar(4000)
 AS
 EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, w.仓库名称, SUM(采购金额) AS 采购金额, SUM(采购退货) AS 采购退货, SUM(报损报溢) AS 报损报溢,
@@ -3935,21 +3938,37 @@ EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, w.仓库名称, 
     FROM v_营业流水 销售单主表 LEFT JOIN 销售_仓库 w ON 销售单主表.仓库ID = w.仓库ID WHERE 1=1 ' + @Date + '
     GROUP BY CONVERT(varchar(7), 定付日期, 120), w.仓库名称 ORDER BY 1, 2')
 GO
+CREATE VIEW v_营业汇总 AS
+SELECT 定付日期, 营业日期, 采购金额, 销售金额, 成本金额, 利润, 报损报溢, 调库金额, 0 AS 外部调入金额, 0 AS 外部调出成本金额,
+    0 AS 外部调出配送金额, 0 AS 期初金额, 0 AS 结余金额, NULL AS 结账日期 FROM v_营业流水
+UNION ALL
+SELECT p.日期, CONVERT(varchar(10), p.日期, 120), 0, 0, 0, 0, 0, 0, 0, z.数量 * z.进价, z.数量 * z.配送价, 0, 0, NULL
+FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID
+UNION ALL
+SELECT p.收货日期, CONVERT(varchar(10), p.收货日期, 120), 0, 0, 0, 0, 0, 0, z.数量 * z.配送价, 0, 0, 0, 0, NULL
+FROM Zhang_To z JOIN Piao_To p ON z.调库票ID = p.调库票ID WHERE p.收货日期 IS NOT NULL
+UNION ALL
+SELECT 日期, CONVERT(varchar(10), 日期, 120), 0, 0, 0, 0, 0, 0, 0, 0, 0, 期初金额, 结余金额, 日期 FROM 表_日结帐结余表
+GO
 CREATE PROCEDURE dbo.SP_库存统计_新_汇总_日统计 @Date nvarchar(4000)
 AS
-EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额,
-    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业流水 销售单主表 WHERE 1=1 '
+EXEC ('SELECT CONVERT(varchar(10), 定付日期, 120) AS 日期, SUM(期初金额) AS 期初金额, SUM(采购金额) AS 采购金额, SUM(外部调入金额) AS 外部调入金额,
+    SUM(外部调出成本金额) AS 外部调出成本金额, SUM(外部调出配送金额) AS 外部调出配送金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额, SUM(结余金额) AS 结余金额,
+    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业汇总 销售单主表 WHERE 1=1 '
     + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
     GROUP BY CONVERT(varchar(10), 定付日期, 120) ORDER BY 1')
 GO
 CREATE PROCEDURE dbo.SP_库存统计_新_汇总_月统计 @Date nvarchar(4000)
 AS
-EXEC ('SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
-    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额,
-    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业流水 销售单主表 WHERE 1=1 '
+EXEC ('SELECT m.*, (SELECT SUM(期初金额) FROM 表_日结帐结余表 WHERE 日期 = m.首结账日) AS 期初金额,
+    (SELECT SUM(结余金额) FROM 表_日结帐结余表 WHERE 日期 = m.末结账日) AS 结余金额 FROM
+    (SELECT CONVERT(varchar(7), 定付日期, 120) AS 日期, SUM(采购金额) AS 采购金额, SUM(外部调入金额) AS 外部调入金额,
+    SUM(外部调出成本金额) AS 外部调出成本金额, SUM(外部调出配送金额) AS 外部调出配送金额, SUM(销售金额) AS 销售金额, SUM(成本金额) AS 成本金额,
+    SUM(利润) AS 利润, SUM(报损报溢) AS 报损报溢, SUM(调库金额) AS 调库金额, MIN(结账日期) AS 首结账日, MAX(结账日期) AS 末结账日,
+    CASE WHEN SUM(销售金额) = 0 THEN 0 ELSE SUM(利润) * 100 / SUM(销售金额) END AS 毛利率 FROM v_营业汇总 销售单主表 WHERE 1=1 '
     + CASE WHEN LTRIM(@Date) LIKE 'and%' THEN '' ELSE ' AND ' END + @Date + '
-    GROUP BY CONVERT(varchar(7), 定付日期, 120) ORDER BY 1')
+    GROUP BY CONVERT(varchar(7), 定付日期, 120)) m ORDER BY 1')
 GO
 CREATE PROCEDURE DatabaseDrug.dbo.SP_查询前台收款统计_日统计 @Date nvarchar(4000), @回款方式 nvarchar(4000) = N'1=1'
 AS

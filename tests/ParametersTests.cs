@@ -508,5 +508,26 @@ namespace Pharmacy.Tests
             DataTable dt = new db_BuJia_Piao_In().Select_日报表(" 营业日期>='2031-03-04' and 营业日期<='2031-03-04' ", "1").Tables[0];
             Assert.Equal("华北医药" + _tag + " 12", Convert.ToString(dt.Rows.Cast<DataRow>().Single()["供应商"]) + " " + Convert.ToDecimal(dt.Rows[0]["总退补金额"]).ToString("0"));
         }
+
+        /// <summary>
+        /// 日报表/月报表's 汇总统计2 (db_NowLib.Select_汇总统计_Day/_Month) gives each day's 期初/结余 as the closing booked them
+        /// (the month's first 期初 and last 结余) and the day's external transfer out at 进价 and 配送价.
+        /// </summary>
+        [Fact]
+        public void Summary_2_gives_the_closings_balances_and_the_external_transfers()
+        {
+            TestDatabase.Connect();
+            DateTime day = new DateTime(2001, 7, 1);
+            foreach (var c in new[] { (day, 10m, 20m), (day.AddDays(1), 20m, 26m) })
+                Assert.True(biz_DayReport_Lib.Add(new o_DayReport_Lib { 门店ID = 1, 仓库ID = 5, 日期 = c.Item1, 期初金额 = c.Item2, 结余金额 = c.Item3 }), base_db.dbFunction.sErrMsg);
+            int to = 0;
+            Assert.True(biz_Piao_To.Add(new o_Piao_To { 从门店ID = 1, 到门店ID = 2, 日期 = day, 审核状态 = "已调出" }, ref to), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_To.Add(new o_Zhang_To { 调库票ID = to, 数量 = 3m, 进价 = 2m, 配送价 = 2.5m }), base_db.dbFunction.sErrMsg);
+            string cond = " 营业日期>='2001-07-01' and 营业日期<='2001-07-02' ";
+            Func<DataSet, string> rows = ds => string.Join(";", ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["日期"] + string.Concat(
+                new[] { "期初金额", "外部调入金额", "外部调出成本金额", "外部调出配送金额", "结余金额" }.Select(f => " " + Convert.ToDecimal(r[f]).ToString("0.#")))));
+            Assert.Equal("2001-07-01 10 0 6 7.5 20;2001-07-02 20 0 0 0 26", rows(new db_NowLib().Select_汇总统计_Day(cond, "")));
+            Assert.Equal("2001-07 10 0 6 7.5 26", rows(new db_NowLib().Select_汇总统计_Month(cond, "", "", "")));
+        }
     }
 }

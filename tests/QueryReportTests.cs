@@ -305,6 +305,10 @@ namespace Pharmacy.Tests
                 Assert.Contains(d.Please.ToString(), Column(piao, "票号_请货单"));
                 DataGridView all = Find<DataGridView>(frm, "dgv_全部明细");
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(all, "品名").Where(n => n.EndsWith(tag)));
+                // Each line's quantity sent by the transfers against the requisition and its share; the share of its goods sent.
+                Assert.Equal(new[] { "5 100", "8 80" }, all.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["品名"].Value).EndsWith(tag))
+                    .Select(r => $"{r.Cells["调库数量_明细"].Value:0} {r.Cells["配送率_明细"].Value:0}"));
+                Assert.Equal("100", piao.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["请货票ID"].Value) == d.Please.ToString()).Select(r => $"{r.Cells["品种配送率"].Value:0}").Single());
 
                 Find<TextBox>(frm, "txt_输入码_明细").Text = "VC" + tag;
                 Call(frm, "RefreshData_AllMingXi");

@@ -110,12 +110,14 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 选择请货票: 请货票(a)及门店名称 (店号 为到门店ID, 货票状态 0 为尚未调出); cond 以 and 开头或不带 and
+        /// 选择请货票: 请货票(a)及门店名称 (店号 为到门店ID, 货票状态 0 为尚未调出, 品种配送率 为有调出的商品占其帐的百分比); cond 以 and 开头或不带 and
         /// </summary>
         public DataSet SelectByCond_选择请货票(string cond)
         {
             string strSql = "select * from (select p.*,p.到门店ID as 店号,b.名称 as 从门店,c.名称 as 到门店,"
-                + "case when exists (select 1 from Piao_To t where t.请货票ID=p.请货票ID) then 1 else 0 end as 货票状态 from Piao_To_Please p"
+                + "case when exists (select 1 from Piao_To t where t.请货票ID=p.请货票ID) then 1 else 0 end as 货票状态,"
+                + "(select count(*) from Zhang_To_Please z where z.请货票ID=p.请货票ID and exists (select 1 from Zhang_To d inner join Piao_To t on d.调库票ID=t.调库票ID"
+                + " where t.请货票ID=p.请货票ID and d.商品ID=z.商品ID))*100.0/NULLIF((select count(*) from Zhang_To_Please z where z.请货票ID=p.请货票ID),0) as 品种配送率 from Piao_To_Please p"
                 + " left join 门店 b on p.从门店ID=b.门店ID left join 门店 c on p.到门店ID=c.门店ID) a where 1=1 "
                 + (cond.TrimStart().StartsWith("and", StringComparison.OrdinalIgnoreCase) ? "" : " and ") + cond + " order by a.日期,a.请货票ID";
             return dbParam.GetDataSet(strSql);
