@@ -175,7 +175,7 @@ namespace Pharmacy.Tests
             Assert.Equal("", Pay(frm, "60", new Script()));
             Assert.Equal(1, Convert.ToInt32(base_db.dbFunction.GetDataSet("select 门店ID from tb_YingSF where 付款记录ID = @ID", new SqlParameter("@ID", frm._oYingFuRec.付款记录ID)).Tables[0].Rows[0][0]));
             global_Set.sNowOperatorID = "1";
-            base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 = 'RM测试" + _tag + "'");
+            base_db.dbFunction.ExecuteSQL("delete from 操作员 where 姓名 = @n", new SqlParameter("@n", "RM测试" + _tag));
         }
 
         [Fact]
