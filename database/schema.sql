@@ -2894,6 +2894,8 @@ INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单�
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2319, N'按钮', 2, 19, N'开票查询_批发顾客', 2300, N'Finance.dll', N'Finance.FrmQ_开票查询', N'批发顾客', 0)
 GO
+INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, DLL名称, 程序访问名称, 附加信息, 是否MDI窗口) VALUES (2320, N'按钮', 2, 20, N'新增财务停用', 2300, N'Finance.dll', N'Finance.Frm_财管_新增停用', NULL, 0)
+GO
 -- The closing windows that the forced daily closing opens for operators holding these rights (Program.checkHave_窗口打开权).
 INSERT INTO 权限 (权限ID, 权限类别, 菜单层次, 菜单顺序, 菜单标题, 上级菜单ID, 功能说明) VALUES (2901, N'按钮', 1, 0, N'英文_窗口_日结账窗口', 0, N'强制日结账时的日结账窗口')
 GO
@@ -4126,12 +4128,14 @@ SELECT 销售票ID, 顾客ID AS 主ID, 票号 AS 主CODE, 日期 AS 主日期, �
 FROM 销售票 WHERE 批发or零售 = N'批发'
 GO
 
--- The wholesale tickets' receivables (V_批发核销结果: 欠款5 what is still owed, 拼音助记码 the customer's pinyin code) and
--- every sales ticket as the receivables check reads it (V_回款销售核查表, 单据类型 零售票: overdue past the customer's
--- payment warning days).
+-- The wholesale tickets' receivables (V_批发核销结果: 欠款5 what is still owed, 拼音助记码 the customer's pinyin code,
+-- 部门ID the ticket's, 主表顾客ID its customer, 销售最后日期 his last wholesale ticket's date) and every sales ticket as
+-- the receivables check reads it (V_回款销售核查表, 单据类型 零售票: overdue past the customer's payment warning days;
+-- 最后回款日期 the last receipt against his tickets of the kind).
 CREATE VIEW V_批发核销结果 AS
 SELECT p.销售票ID AS 主表ID, p.票号 AS 主表CODE, p.票号, p.日期 AS 主表日期, p.销售总额 AS 总金额, p.已收款额 AS 应收回款,
-    p.欠款金额 AS 欠款5, p.顾客ID AS 主表, c.拼音码 AS 拼音助记码
+    p.欠款金额 AS 欠款5, p.顾客ID AS 主表, c.拼音码 AS 拼音助记码, p.部门ID, p.顾客ID AS 主表顾客ID,
+    (SELECT MAX(q.日期) FROM 销售票 q WHERE q.顾客ID = p.顾客ID AND q.批发or零售 = N'批发') AS 销售最后日期
 FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
 WHERE p.批发or零售 = N'批发'
 GO
@@ -4139,7 +4143,9 @@ CREATE VIEW V_回款销售核查表 AS
 SELECT p.销售票ID AS 票ID, p.顾客ID AS 客户ID, N'零售票' AS 单据类型, p.日期 AS 日期1,
     CASE WHEN DATEDIFF(day, p.日期, GETDATE()) > ISNULL(c.付款预警天数, 0) THEN 1 ELSE 0 END AS 是否超期,
     DATEDIFF(day, p.日期, GETDATE()) - ISNULL(c.付款预警天数, 0) AS 超期天数, p.品种数, p.销售总额, p.已收款额, p.欠款金额,
-    p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注
+    p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注,
+    (SELECT MAX(f.日期) FROM tb_YingSF f JOIN YingSF_rec_detail d ON d.付款记录ID = f.付款记录ID JOIN 销售票 q ON q.销售票ID = d.关联票ID
+     WHERE q.顾客ID = p.顾客ID AND q.批发or零售 = p.批发or零售 AND f.收款或付款 = N'收款' AND f.已作废 = 0) AS 最后回款日期
 FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
 GO
 

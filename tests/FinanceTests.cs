@@ -719,13 +719,21 @@ namespace Pharmacy.Tests
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
-        /// <summary>新增财务停用's 财务停用 (db_Customer_P.Update_财务停用, UPDATE B … FROM Customer B) stops a customer; 预收管理_批发 lists him stopped.</summary>
+        /// <summary>新增财务停用 lists a customer owing on a wholesale ticket; ticked and OK'd, he is stopped (db_Customer_P.Update_财务停用,
+        /// UPDATE B … FROM Customer B) and 预收管理_批发 lists him stopped.</summary>
         [Fact]
         public void A_customer_stopped_by_finance_is_listed_stopped()
         {
             Assert.True(global_Set.LoadAll_ServerSetting());
             o_Customer_P c = NewCustomer("仁和大药房", 0m);
-            Assert.True(new db_Customer_P().Update_财务停用(c.顾客ID.ToString(), 1), base_db.dbFunction.sErrMsg);
+            int id = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 顾客ID = c.顾客ID, 门店ID = 1, 批发or零售 = "批发", 票号 = "XS" + _tag, 日期 = DateTime.Today, 销售总额 = 90m, 欠款金额 = 90m }, ref id), base_db.dbFunction.sErrMsg);
+            Finance.Frm_财管_新增停用 stop = new Finance.Frm_财管_新增停用();
+            Assert.Equal(DialogResult.OK, new Script().Step(() =>
+            {
+                Find<DataGridView>(stop, "dgv_Main").Rows.Cast<DataGridViewRow>().Single(r => ((string)r.Cells["顾客名称"].Value).EndsWith(_tag)).Cells["选中"].Value = 1;
+                Click(stop, "btn_Ok");
+            }).Run(stop));
             Finance.Frm_预收管理_批发 frm = new Finance.Frm_预收管理_批发();
             object stopped = null;
             new Script().Step(() =>
