@@ -509,6 +509,24 @@ namespace Pharmacy.Tests
             Assert.Equal("华北医药" + _tag + " 12", Convert.ToString(dt.Rows.Cast<DataRow>().Single()["供应商"]) + " " + Convert.ToDecimal(dt.Rows[0]["总退补金额"]).ToString("0"));
         }
 
+        /// <summary>An outgoing transfer's history line keeps its draft line's 配送价, which the audit reads back and writes again.</summary>
+        [Fact]
+        public void An_outgoing_transfer_keeps_its_lines_delivery_price()
+        {
+            TestDatabase.Connect();
+            int g = NewGoods("板蓝根颗粒", 15m), lib = InStock(g, 10m), tid = 0;
+            o_Piao_To_Edit t = new o_Piao_To_Edit { 从门店ID = 1, 到门店ID = 2, 调库方式 = "外部调拨", 审核状态 = PiaoState.草稿.ToString(), 品种数 = 1, 调库金额 = 8m };
+            Assert.True(biz_Piao_To_Edit.Add(t, ref tid), base_db.dbFunction.sErrMsg);
+            t.调库票ID = tid;
+            Assert.True(biz_Zhang_To_Edit.Add(new o_Zhang_To_Edit { 调库票ID = tid, 商品ID = g, 库存ID = lib, 从仓库ID = 1, 到仓库ID = 1, 临时仓库ID = 1, 数量 = 4m, 进价 = 2m, 金额 = 8m, 配送价 = 3m, 配送金额 = 12m }), base_db.dbFunction.sErrMsg);
+            int id;
+            base_db.dbFunction.BeginTransaction();
+            biz_Piao_To_Edit.do_外部调拨_调出_throwException(t, out id, false);
+            base_db.dbFunction.Commit();
+            o_Zhang_To z = biz_Zhang_To.Query_osByCond("调库票ID=" + id).objs.Single();
+            Assert.Equal("3 12 3", z.配送价.ToString("0") + " " + z.配送金额.ToString("0") + " " + biz_NowLib.Query_oByID(z.临时库存ID.ToString()).实际进价.ToString("0"));
+        }
+
         /// <summary>
         /// 日报表/月报表's 汇总统计2 (db_NowLib.Select_汇总统计_Day/_Month) gives each day's 期初/结余 as the closing booked them
         /// (the month's first 期初 and last 结余) and the day's external transfer out at 进价 and 配送价.
