@@ -193,9 +193,10 @@ namespace Parameters
         public DataSet SelectTop1000CustomerByCond(string cond, string str_行数)
         {
             int int_行数;
-            // cond starts with and, as 会员客户查询 (FrmQ_会员客户查询) gives it; its grid names the card 编号, the birthday 出生日期, the address 地址, the note 说明, the level's name 客户类型
+            // cond starts with and, as 会员客户查询 (FrmQ_会员客户查询) gives it; its grid names the card 编号, the birthday 出生日期, the address 地址, the note 说明, the level's name 客户类型, the card's shop 开户门店
             string strSql = "select " + (int.TryParse(str_行数, out int_行数) ? "top (@行数) " : "") + "*, 条码 as 编号, 会员生日 as 出生日期, 顾客地址 as 地址, 顾客备注 as 说明,"
-                + " (select 类型名称 from t_CustomerType where 顾客类型ID=Customer_L.会员等级) as 客户类型 from Customer_L where 1=1 " + cond + " order by 顾客ID";
+                + " (select 类型名称 from t_CustomerType where 顾客类型ID=Customer_L.会员等级) as 客户类型,"
+                + " (select 名称 from 门店 where 门店ID=Customer_L.开户门店ID) as 开户门店 from Customer_L where 1=1 " + cond + " order by 顾客ID";
             return dbParam.GetDataSet(strSql, new SqlParameter("@行数", int_行数));
         }
 
