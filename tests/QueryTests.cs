@@ -252,9 +252,6 @@ namespace Pharmacy.Tests
             FrmQ_快速销售查询 frm = new FrmQ_快速销售查询();
             Open(frm, () =>
             {
-                // The range ends tomorrow: the stand-in compares the window's end-day test (a date at
-                // midnight against the text 'yyyy-MM-dd') as text, where SQL Server compares dates.
-                Find<Common.DateInterval>(frm, "dtp_日期")._EndDate = DateTime.Today.AddDays(1);
                 Call(frm, "RefreshDgv");
                 DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
                 var mine = grid.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["票号"].Value) == "XS" + _tag).ToList();

@@ -336,7 +336,11 @@ namespace SqlServerStandIn
                             if (parts.Count < 2) break;
                             var a = new List<Node>(parts[1]) { Node.Leaf(TK.Op, ","), Node.Leaf(TK.Str, Render(parts[0], null)) };
                             if (parts.Count > 2) { a.Add(Node.Leaf(TK.Op, ",")); a.AddRange(parts[2]); }
-                            r.Add(Call("tconvert", a)); i++; continue;
+                            // a date compared with a text compares by the date, as CAST's does
+                            if (new[] { "date", "datetime", "smalldatetime", "datetime2" }.Contains(System.Text.RegularExpressions.Regex.Match(Render(parts[0], null).Trim().ToLowerInvariant(), @"^\w+").Value))
+                                r.Add(Node.Group(new List<Node> { Call("tconvert", a), Node.Leaf(TK.Word, "COLLATE"), Node.Leaf(TK.Word, "TDATE") }));
+                            else r.Add(Call("tconvert", a));
+                            i++; continue;
                         }
                     case "CAST":
                         {
