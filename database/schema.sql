@@ -4150,7 +4150,7 @@ GO
 -- The wholesale tickets' receivables (V_批发核销结果: 欠款5 what is still owed, 拼音助记码 the customer's pinyin code,
 -- 部门ID the ticket's, 主表顾客ID its customer, 销售最后日期 his last wholesale ticket's date) and every sales ticket as
 -- the receivables check reads it (V_回款销售核查表, 单据类型 零售票: overdue past the customer's payment warning days;
--- 最后回款日期 the last receipt against his tickets of the kind).
+-- 最后回款日期 the last receipt against his tickets).
 CREATE VIEW V_批发核销结果 AS
 SELECT p.销售票ID AS 主表ID, p.票号 AS 主表CODE, p.票号, p.日期 AS 主表日期, p.销售总额 AS 总金额, p.已收款额 AS 应收回款,
     p.欠款金额 AS 欠款5, p.顾客ID AS 主表, c.拼音码 AS 拼音助记码, p.部门ID, p.顾客ID AS 主表顾客ID,
@@ -4164,7 +4164,7 @@ SELECT p.销售票ID AS 票ID, p.顾客ID AS 客户ID, N'零售票' AS 单据类
     DATEDIFF(day, p.日期, GETDATE()) - ISNULL(c.付款预警天数, 0) AS 超期天数, p.品种数, p.销售总额, p.已收款额, p.欠款金额,
     p.业务员, p.操作员, p.付款方式, p.出库方式 AS 销售方式, p.备注,
     (SELECT MAX(f.日期) FROM tb_YingSF f JOIN YingSF_rec_detail d ON d.付款记录ID = f.付款记录ID JOIN 销售票 q ON q.销售票ID = d.关联票ID
-     WHERE q.顾客ID = p.顾客ID AND q.批发or零售 = p.批发or零售 AND f.收款或付款 = N'收款' AND f.已作废 = 0) AS 最后回款日期
+     WHERE q.顾客ID = p.顾客ID AND f.收款或付款 = N'收款' AND f.已作废 = 0) AS 最后回款日期
 FROM 销售票 p LEFT JOIN Customer c ON p.顾客ID = c.顾客ID
 GO
 

@@ -553,8 +553,8 @@ WHERE G.部门ID<>1 AND G.主表顾客ID<>200211
 GROUP BY C.顾客ID,C.顾客名称,ISNULL(G2.最后回款日期,G.销售最后日期),ISNULL(G2.最后回款日期,GetDate())
 HAVING SUM(G.欠款5)>0.01
 ORDER BY DATEDIFF(D,ISNULL(G2.最后回款日期, GetDate()),GetDate()) desc;"; 
-        // 新增财务停用 gives a whole statement over customers' quality states (Tv_OC_GroupInfo_P), which the program keeps nowhere,
-        // and its not-in range is empty (before the month's first day and after its last): it narrows nothing
+        // 新增财务停用 gives a whole statement over customers' quality states (Tv_OC_GroupInfo_P), which the program keeps nowhere:
+        // it is taken as no condition
         if (cond.TrimStart().StartsWith("select", StringComparison.OrdinalIgnoreCase)) cond = "";
         str33 = str33.Replace("/* WHERE_HERE */", cond);
 	return dbFunction.GetDataSet(str33);

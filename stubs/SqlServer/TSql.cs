@@ -334,6 +334,8 @@ namespace SqlServerStandIn
                         {
                             var parts = SplitCommas(args);
                             if (parts.Count < 2) break;
+                            // a text made from a date compares as text again
+                            if (parts[1].Count == 1 && parts[1][0].Paren && parts[1][0].Kids.Count == 3 && parts[1][0].Kids[2].Is("TDATE")) parts[1] = new List<Node> { parts[1][0].Kids[0] };
                             var a = new List<Node>(parts[1]) { Node.Leaf(TK.Op, ","), Node.Leaf(TK.Str, Render(parts[0], null)) };
                             if (parts.Count > 2) { a.Add(Node.Leaf(TK.Op, ",")); a.AddRange(parts[2]); }
                             // a date compared with a text compares by the date, as CAST's does
