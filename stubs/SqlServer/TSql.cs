@@ -233,6 +233,11 @@ namespace SqlServerStandIn
 
         static Node Call(string name, List<Node> args) => new Node { Kids = new List<Node> { Node.Leaf(TK.Word, name), Node.Group(args) } };
 
+        static bool IsDateType(string type) => new[] { "date", "datetime", "smalldatetime", "datetime2" }.Contains(System.Text.RegularExpressions.Regex.Match(type.Trim().ToLowerInvariant(), @"^\w+").Value);
+
+        /// <summary>A converted date compares with a text by the date, as SQL Server converts the text.</summary>
+        static Node DateCompared(Node call) => Node.Group(new List<Node> { call, Node.Leaf(TK.Word, "COLLATE"), Node.Leaf(TK.Word, "TDATE") });
+
         /// <summary>Rewrites one level of T-SQL expression nodes (and, recursively, its groups) into SQLite.</summary>
         public static List<Node> Xlate(List<Node> list)
         {
@@ -338,10 +343,7 @@ namespace SqlServerStandIn
                             if (parts[1].Count == 1 && parts[1][0].Paren && parts[1][0].Kids.Count == 3 && parts[1][0].Kids[2].Is("TDATE")) parts[1] = new List<Node> { parts[1][0].Kids[0] };
                             var a = new List<Node>(parts[1]) { Node.Leaf(TK.Op, ","), Node.Leaf(TK.Str, Render(parts[0], null)) };
                             if (parts.Count > 2) { a.Add(Node.Leaf(TK.Op, ",")); a.AddRange(parts[2]); }
-                            // a date compared with a text compares by the date, as CAST's does
-                            if (new[] { "date", "datetime", "smalldatetime", "datetime2" }.Contains(System.Text.RegularExpressions.Regex.Match(Render(parts[0], null).Trim().ToLowerInvariant(), @"^\w+").Value))
-                                r.Add(Node.Group(new List<Node> { Call("tconvert", a), Node.Leaf(TK.Word, "COLLATE"), Node.Leaf(TK.Word, "TDATE") }));
-                            else r.Add(Call("tconvert", a));
+                            r.Add(IsDateType(Render(parts[0], null)) ? DateCompared(Call("tconvert", a)) : Call("tconvert", a));
                             i++; continue;
                         }
                     case "CAST":
@@ -357,8 +359,8 @@ namespace SqlServerStandIn
                             string kind = System.Text.RegularExpressions.Regex.Match(type.Trim().ToLowerInvariant(), @"^\w+").Value;
                             if (new[] { "int", "bigint", "smallint", "tinyint" }.Contains(kind))
                                 r.Add(Call("CAST", new List<Node> { Call("tcast", a), Node.Leaf(TK.Word, "AS"), Node.Leaf(TK.Word, "INTEGER") }));
-                            else if (new[] { "date", "datetime", "smalldatetime", "datetime2" }.Contains(kind))
-                                r.Add(Node.Group(new List<Node> { Call("tcast", a), Node.Leaf(TK.Word, "COLLATE"), Node.Leaf(TK.Word, "TDATE") }));
+                            else if (IsDateType(type))
+                                r.Add(DateCompared(Call("tcast", a)));
                             else r.Add(Call("tcast", a));
                             i++; continue;
                         }
