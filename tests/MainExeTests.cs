@@ -65,6 +65,8 @@ namespace Pharmacy.Tests
             global_Set.xml_ConnectMsg = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ConnectMsg.xml");
             Assert.True((bool)Step("ini_数据库连接"));
             Assert.True(global_Set.LoadAll_ServerSetting());
+            // The program's start makes the log folder (global_Set.LoadAll_LocalSetting); 接口工具 writes its log there.
+            Directory.CreateDirectory(global_Set.save_log_Path);
         }
 
         static void Click(Form frm)

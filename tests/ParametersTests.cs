@@ -509,11 +509,9 @@ namespace Pharmacy.Tests
             Assert.Equal("华北医药" + _tag + " 12", Convert.ToString(dt.Rows.Cast<DataRow>().Single()["供应商"]) + " " + Convert.ToDecimal(dt.Rows[0]["总退补金额"]).ToString("0"));
         }
 
-        /// <summary>An outgoing transfer's history line keeps its draft line's 配送价, which the audit reads back and writes again.</summary>
-        [Fact]
-        public void An_outgoing_transfer_keeps_its_lines_delivery_price()
+        /// <summary>Sends 4 of new goods from shop 1 to shop 2 (进价 2, 配送价 3) and gives the sent ticket's ID.</summary>
+        int SendTransfer()
         {
-            TestDatabase.Connect();
             int g = NewGoods("板蓝根颗粒", 15m), lib = InStock(g, 10m), tid = 0;
             o_Piao_To_Edit t = new o_Piao_To_Edit { 从门店ID = 1, 到门店ID = 2, 调库方式 = "外部调拨", 审核状态 = PiaoState.草稿.ToString(), 品种数 = 1, 调库金额 = 8m };
             Assert.True(biz_Piao_To_Edit.Add(t, ref tid), base_db.dbFunction.sErrMsg);
@@ -523,8 +521,36 @@ namespace Pharmacy.Tests
             base_db.dbFunction.BeginTransaction();
             biz_Piao_To_Edit.do_外部调拨_调出_throwException(t, out id, false);
             base_db.dbFunction.Commit();
-            o_Zhang_To z = biz_Zhang_To.Query_osByCond("调库票ID=" + id).objs.Single();
+            return id;
+        }
+
+        /// <summary>An outgoing transfer's history line keeps its draft line's 配送价, which the audit reads back and writes again.</summary>
+        [Fact]
+        public void An_outgoing_transfer_keeps_its_lines_delivery_price()
+        {
+            TestDatabase.Connect();
+            o_Zhang_To z = biz_Zhang_To.Query_osByCond("调库票ID=" + SendTransfer()).objs.Single();
             Assert.Equal("3 12 3", z.配送价.ToString("0") + " " + z.配送金额.ToString("0") + " " + biz_NowLib.Query_oByID(z.临时库存ID.ToString()).实际进价.ToString("0"));
+        }
+
+        /// <summary>
+        /// Receiving a sent transfer, all accepted, puts its quantity in the receiving shop's stock, which the line points
+        /// at (the caller's Modify hands a reason, not column names), and marks the ticket received.
+        /// </summary>
+        [Fact]
+        public void A_received_transfer_puts_its_goods_in_the_receiving_shops_stock()
+        {
+            TestDatabase.Connect();
+            int id = SendTransfer(), none;
+            o_Zhang_To z = biz_Zhang_To.Query_osByCond("调库票ID=" + id).objs.Single();
+            z.验收合格数量 = z.数量;
+            Assert.True(biz_Zhang_To.Modify(z));
+            base_db.dbFunction.BeginTransaction();
+            biz_Piao_To_Edit.do_外部调拨_调入_throwException(biz_Piao_To.Query_oByID(id.ToString()), out none);
+            base_db.dbFunction.Commit();
+            o_NowLib lib = biz_NowLib.Query_oByID(biz_Zhang_To.Query_osByCond("调库票ID=" + id).objs.Single().到库库存ID.ToString());
+            o_Piao_To t = biz_Piao_To.Query_oByID(id.ToString());
+            Assert.Equal("2 4 已审核 1", lib.门店ID + " " + lib.数量.ToString("0") + " " + t.审核状态 + " " + t.收货审核);
         }
 
         /// <summary>

@@ -110,15 +110,8 @@ namespace Parameters
         /// </summary>
         public bool Update(o_Operator obj1, string fieldList)
         {
-            foreach (string f in fieldList.Split(','))
-            {
-                if (typeof(o_Operator).GetProperty(f.Trim()) == null)
-                {
-                    bool r = Update(obj1);
-                    Frame.SaveLog.Write_App("操作员 " + obj1.操作员ID + " " + obj1.姓名 + " " + fieldList + (r ? "" : " 失败"));
-                    return r;
-                }
-            }
+            bool? byReason = dbParam.UpdateForReason<o_Operator>(fieldList, () => Update(obj1), "操作员 " + obj1.操作员ID + " " + obj1.姓名);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("操作员");
             string[] fields = fieldList.Split(',');

@@ -196,6 +196,8 @@ namespace Parameters
 
         public bool Update(o_Piao_To obj1, string fieldList)
         {
+            bool? byReason = dbParam.UpdateForReason<o_Piao_To>(fieldList, () => Update(obj1), "调库票 " + obj1.调库票ID);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Piao_To");
             string[] fields = fieldList.Split(',');

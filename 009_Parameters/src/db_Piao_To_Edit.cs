@@ -169,6 +169,8 @@ namespace Parameters
 
         public bool Update(o_Piao_To_Edit obj1, string fieldList)
         {
+            bool? byReason = dbParam.UpdateForReason<o_Piao_To_Edit>(fieldList, () => Update(obj1), "调库票草稿 " + obj1.调库票ID);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Piao_To_Edit");
             string[] fields = fieldList.Split(',');

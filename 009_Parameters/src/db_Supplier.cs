@@ -181,6 +181,8 @@ namespace Parameters
 
         public bool Update(o_Supplier obj1, string fieldList)
         {
+            bool? byReason = dbParam.UpdateForReason<o_Supplier>(fieldList, () => Update(obj1), "供应商 " + obj1.供应商ID);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Supplier");
             string[] fields = fieldList.Split(',');

@@ -70,6 +70,8 @@ namespace Parameters
 
         public bool Update(o_Transport obj1, string fieldList)
         {
+            bool? byReason = dbParam.UpdateForReason<o_Transport>(fieldList, () => Update(obj1), "药品运输记录 " + obj1.药品运输记录ID);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Transport");
             string[] fields = fieldList.Split(',');

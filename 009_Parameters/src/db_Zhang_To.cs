@@ -172,6 +172,8 @@ namespace Parameters
 
         public bool Update(o_Zhang_To obj1, string fieldList)
         {
+            bool? byReason = dbParam.UpdateForReason<o_Zhang_To>(fieldList, () => Update(obj1), "调库帐 " + obj1.调库帐ID);
+            if (byReason != null) return byReason.Value;
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Zhang_To");
             string[] fields = fieldList.Split(',');

@@ -59,5 +59,23 @@ namespace Parameters
         {
             return (int)GetDecimal(strSql, pars);
         }
+
+        /// <summary>
+        /// db_ 类的 Update(obj, fieldList)：调用者传的不是 T 的字段名而是修改事由(如 "复核信息")时，
+        /// 用 updateAll 改全部字段并把事由记入程序日志，返回其结果；是字段名时返回 null
+        /// </summary>
+        public static bool? UpdateForReason<T>(string fieldList, System.Func<bool> updateAll, string row)
+        {
+            foreach (string f in fieldList.Split(','))
+            {
+                if (typeof(T).GetProperty(f.Trim()) == null)
+                {
+                    bool r = updateAll();
+                    Frame.SaveLog.Write_App(row + " " + fieldList + (r ? "" : " 失败"));
+                    return r;
+                }
+            }
+            return null;
+        }
     }
 }
