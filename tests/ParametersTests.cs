@@ -516,7 +516,7 @@ namespace Pharmacy.Tests
             o_Piao_To_Edit t = new o_Piao_To_Edit { 从门店ID = 1, 到门店ID = 2, 调库方式 = "外部调拨", 审核状态 = PiaoState.草稿.ToString(), 品种数 = 1, 调库金额 = 8m };
             Assert.True(biz_Piao_To_Edit.Add(t, ref tid), base_db.dbFunction.sErrMsg);
             t.调库票ID = tid;
-            Assert.True(biz_Zhang_To_Edit.Add(new o_Zhang_To_Edit { 调库票ID = tid, 商品ID = g, 库存ID = lib, 从仓库ID = 1, 到仓库ID = 1, 临时仓库ID = 1, 数量 = 4m, 进价 = 2m, 金额 = 8m, 配送价 = 3m, 配送金额 = 12m }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_To_Edit.Add(new o_Zhang_To_Edit { 调库票ID = tid, 商品ID = g, 库存ID = lib, 从仓库ID = 1, 到仓库ID = 1, 临时仓库ID = 2, 数量 = 4m, 进价 = 2m, 金额 = 8m, 配送价 = 3m, 配送金额 = 12m }), base_db.dbFunction.sErrMsg);
             int id;
             base_db.dbFunction.BeginTransaction();
             biz_Piao_To_Edit.do_外部调拨_调出_throwException(t, out id, false);
@@ -550,7 +550,7 @@ namespace Pharmacy.Tests
             base_db.dbFunction.Commit();
             o_NowLib lib = biz_NowLib.Query_oByID(biz_Zhang_To.Query_osByCond("调库票ID=" + id).objs.Single().到库库存ID.ToString());
             o_Piao_To t = biz_Piao_To.Query_oByID(id.ToString());
-            Assert.Equal("2 4 已审核 1", lib.门店ID + " " + lib.数量.ToString("0") + " " + t.审核状态 + " " + t.收货审核);
+            Assert.Equal("2 1 4 已审核 1", lib.门店ID + " " + lib.仓库ID + " " + lib.数量.ToString("0") + " " + t.审核状态 + " " + t.收货审核);
         }
 
         /// <summary>
