@@ -139,6 +139,28 @@ namespace Pharmacy.Tests
             }
         }
 
+        // 选择门店: the current shop heads the list when it is found; when it isn't, no empty row stands in for
+        // it, and 确定 returns no shop.
+        [Fact]
+        public void Shop_picker_lists_no_empty_row_for_a_current_shop_it_cannot_find()
+        {
+            Connect();
+            int shop = global_Set.iShopID;
+            global_Set.iShopID = 999999;
+            try
+            {
+                using (FrmD_选择门店 frm = new FrmD_选择门店())
+                {
+                    Assert.Null(Do(() => frm.Show()));
+                    Assert.Equal(0, Field<DataGridView>(frm, "dgv_Main").Rows.Count);
+                    Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                    Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                    Assert.Null(frm._shop);
+                }
+            }
+            finally { global_Set.iShopID = shop; }
+        }
+
         [Fact]
         public void Small_dictionary_editor_adds_an_item_and_lists_its_dictionary_in_order()
         {

@@ -136,8 +136,8 @@ namespace Common
                 // The row shows this label instead of the store's real name, so in batch mode
                 // _str_门店名称 also carries the label for this store.
                 os_czz.名称 = "(当前门店)";
+                L.Add(os_czz);
             }
-            L.Add(os_czz);
 
             //如果允许查询所有门店就添加
             if (isAdd_所有门店 && 当前操作员.是否跨店查询所有门店 == 1)
