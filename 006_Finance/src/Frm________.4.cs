@@ -115,7 +115,7 @@ namespace Finance
             // Always limited to this supplier, so _oSupplier must be set before any refresh.
             cond += " and 一般采购入库记录.供应商ID =" + this._oSupplier.供应商ID.ToString();
 
-            if (cb_开票状态.SelectedItem.ToString() == "未开票") cond += " and 开票表.开票ID not in(select 开票ID from 开票表 ) ";
+            if (cb_开票状态.SelectedItem.ToString() == "未开票") cond += " and 开票表.开票ID is null ";
             if (cb_开票状态.SelectedItem.ToString() == "已开票") cond += " and 开票表.开票ID in(select 开票ID from 开票表 ) ";
 
             Parameters.os_Piao_In os = Parameters.biz_Piao_In.Query_osByCond(cond);
