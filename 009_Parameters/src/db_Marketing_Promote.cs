@@ -37,8 +37,8 @@ namespace Parameters
         {
             string strSql;
             strSql = "delete from  ";
-            strSql += "促销项 ";
-            strSql += " where  促销项.促销项ID='" + (str_促销项ID == null ? null : str_促销项ID.Replace("'", "''")) + "'";
+            strSql += "Marketing_Promote ";
+            strSql += " where  促销项ID='" + (str_促销项ID == null ? null : str_促销项ID.Replace("'", "''")) + "'";
 
             return dbFunction.ExecuteSQL(strSql);
         }
@@ -221,7 +221,7 @@ namespace Parameters
         {
             string strSql;
             strSql = "delete from  ";
-            strSql += "促销项 ";
+            strSql += "Marketing_Promote ";
             strSql += " where 特价单品ID='" + (str_特价单品ID == null ? null : str_特价单品ID.Replace("'", "''")) + "'";
             return dbFunction.ExecuteSQL(strSql);
         }
@@ -232,7 +232,7 @@ namespace Parameters
         {
             string strSql;
             strSql = "delete from  ";
-            strSql += "促销项 ";
+            strSql += "Marketing_Promote ";
             strSql += " where 特价单品ID='" + (str_特价单品ID == null ? null : str_特价单品ID.Replace("'", "''")) + "'";
             return strSql;
 
