@@ -224,10 +224,10 @@ namespace service_Manage
                 string str = stream.ReadToEnd();
                 string r = @"[\d]{1,3}\.[\d]{1,3}\.[\d]{1,3}\.[\d]{1,3}";
                 IP = Regex.Match(str, r).ToString();
-                // This overwrites the regex match with the text between the "IP:" marker and the
-                // last "您的"; if the page layout changes, Substring throws and the result becomes
-                // empty.
-                IP = str.Substring(str.IndexOf("IP:") + 1, str.LastIndexOf("您的") - str.IndexOf("IP:") - 1);
+                // On a page with the "IP:" marker this overwrites the regex match with the text
+                // between the marker and the last "您的"; if the page layout changes, Substring
+                // throws and the result becomes empty.
+                if (str.IndexOf("IP:") >= 0) IP = str.Substring(str.IndexOf("IP:") + "IP:".Length, str.LastIndexOf("您的") - str.IndexOf("IP:") - "IP:".Length).Trim();
             }
             catch
             { IP = ""; }
@@ -248,7 +248,7 @@ namespace service_Manage
                 string str = stream.ReadToEnd();
                 string r = @"[\d]{1,3}\.[\d]{1,3}\.[\d]{1,3}\.[\d]{1,3}";
                 IP = Regex.Match(str, r).ToString();
-                IP = str.Substring(str.IndexOf("IP:") + 1, str.LastIndexOf("您的") - str.IndexOf("IP:") - 1);
+                if (str.IndexOf("IP:") >= 0) IP = str.Substring(str.IndexOf("IP:") + "IP:".Length, str.LastIndexOf("您的") - str.IndexOf("IP:") - "IP:".Length).Trim();
             }
             catch
             { IP = ""; }
@@ -263,7 +263,7 @@ namespace service_Manage
 
             try
             {
-                p.StartInfo.FileName = @"netstat.exe";
+                p.StartInfo.FileName = @"cmd.exe";
                 p.StartInfo.UseShellExecute = false;  // 不许启动外部应用程序
                 p.StartInfo.RedirectStandardInput = true;//接受来自调用程序的输入信息
                 p.StartInfo.RedirectStandardOutput = true;//由调用程序获取输出信息
@@ -322,6 +322,10 @@ namespace service_Manage
             {
                 return ex.Message;
             }
+            finally
+            {
+                TcpClientClient?.Close();
+            }
             // An empty string means the connection succeeded; otherwise the socket error message
             // is returned.
             return "";
@@ -338,10 +342,11 @@ namespace service_Manage
         static public bool SaveReg(string groupMain, string groupSub, string itemName, string itemValue)
         {
             RegistryKey localMachine = Registry.LocalMachine;
-            // OpenSubKey with write access on HKLM\software returns null without administrator
-            // rights, and the next line then throws before the try, so the caller gets an
-            // exception instead of false.
-            RegistryKey software = localMachine.OpenSubKey(@"software", true);
+            // OpenSubKey with write access on HKLM\software throws a SecurityException without
+            // administrator rights, and false is then returned.
+            RegistryKey software;
+            try { software = localMachine.OpenSubKey(@"software", true); }
+            catch (System.Security.SecurityException) { return false; }
             // CreateSubKey opens the key if it already exists, so every level is built on the
             // first save and reused after that.
             RegistryKey companyName = software.CreateSubKey(Regist_AppName);
@@ -425,7 +430,9 @@ namespace service_Manage
         static public bool SaveReg(string groupMain, string groupSub, string itemName, int itemValue)
         {
             RegistryKey localMachine = Registry.LocalMachine;
-            RegistryKey software = localMachine.OpenSubKey(@"software", true);
+            RegistryKey software;
+            try { software = localMachine.OpenSubKey(@"software", true); }
+            catch (System.Security.SecurityException) { return false; }
             RegistryKey companyName = software.CreateSubKey(Regist_AppName);
             RegistryKey group_1 = companyName.CreateSubKey(groupMain);
             RegistryKey group_2 = group_1.CreateSubKey(groupSub);
@@ -758,9 +765,9 @@ namespace service_Manage
         static public string Do_还原数据库(string sServerName, string sLoginName, string sPassword, string DBName, string FullBackFileName)
         {
 
-            // Initial Catalog is the database being restored; the session stays connected to it,
-            // which can block a restore that replaces it.
-            string connectionString = "Persist Security Info=False;PWD=" + sPassword + ";User ID=" + sLoginName + ";Data Source=" + sServerName + ";Initial Catalog=" + DBName + ";Connect Timeout=30";
+            // Initial Catalog is master, so the session does not hold the database being
+            // restored.
+            string connectionString = "Persist Security Info=False;PWD=" + sPassword + ";User ID=" + sLoginName + ";Data Source=" + sServerName + ";Initial Catalog=master;Connect Timeout=30";
             string Strsql1 = @"restore database A1 from disk='B1' with replace";
             Strsql1 = Strsql1.Replace("B1", (FullBackFileName ?? "").Replace("'", "''"));
             Strsql1 = Strsql1.Replace("A1", "[" + (DBName ?? "").Replace("]", "]]") + "]");
@@ -783,7 +790,7 @@ namespace service_Manage
         // 终止指定数据库名称的连接
         static public string Do_终止所有的数据库连接(string sServerName, string sLoginName, string sPassword, string DBName)
         {
-            string connectionString = "Persist Security Info=False;PWD=" + sPassword + ";User ID=" + sLoginName + ";Data Source=" + sServerName + ";Initial Catalog=" + DBName + ";Connect Timeout=30";
+            string connectionString = "Persist Security Info=False;PWD=" + sPassword + ";User ID=" + sLoginName + ";Data Source=" + sServerName + ";Initial Catalog=master;Connect Timeout=30";
             // Rollback immediate ends open transactions so the database can go offline at once; it
             // stays offline until it is brought back online or restored.
             string strShutDown = @"alter database A1 set offline with rollback immediate"; //先禁止连接到该数据库
