@@ -344,6 +344,7 @@ namespace service_Manage
                 // Returns an empty string when the connection is made, otherwise the exception
                 // message. The result only tells whether the host accepted a connection.
                 tcp.Connect(str_IP, int_端口号);
+                tcp.Close();
                 
             }
             catch (Exception ex)
@@ -358,7 +359,9 @@ namespace service_Manage
         {
             // Values go under HKLM\SOFTWARE\<Regist_AppName>\groupMain\groupSub. CreateSubKey
             // opens an existing key or makes a new one, so repeated saves overwrite the value.
-            RegistryKey local_machine = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+            RegistryKey local_machine;
+            try { local_machine = Registry.LocalMachine.OpenSubKey("SOFTWARE", true); }
+            catch (System.Security.SecurityException) { return false; }
             RegistryKey main = local_machine.CreateSubKey(Regist_AppName);
             RegistryKey grp = main.CreateSubKey(groupMain);
             RegistryKey sub = grp.CreateSubKey(groupSub);
@@ -415,7 +418,9 @@ namespace service_Manage
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool SaveReg(string groupMain, string groupSub, string itemName, int itemValue)
         {
-            RegistryKey local_machine = Registry.LocalMachine.OpenSubKey("SOFTWARE", true);
+            RegistryKey local_machine;
+            try { local_machine = Registry.LocalMachine.OpenSubKey("SOFTWARE", true); }
+            catch (System.Security.SecurityException) { return false; }
             RegistryKey main = local_machine.CreateSubKey(Regist_AppName);
             RegistryKey grp = main.CreateSubKey(groupMain);
             RegistryKey sub = grp.CreateSubKey(groupSub);
@@ -732,7 +737,7 @@ namespace service_Manage
             String str_sql;
             String str_SQLExpress连接数据库是否成功;
             str_sql = "Persist Security Info=true;Password=" + sPassword + ";User ID=" + sLoginName + ";data source=" + sServerName + ";";
-            str_sql = str_sql + "Connect Timeout=60;Initial Catalog=" + DBName;
+            str_sql = str_sql + "Connect Timeout=60;Initial Catalog=master";
             str_sql = str_sql + ";Pooling=true;Min Pool Size=10;Max Pool Size=500;Enlist=true;";
             string str_备份的sql;
             str_备份的sql = "restore database @DataBaseName from disk=@FullBackFileName with replace";
