@@ -1,7 +1,7 @@
 namespace Query
 {
     // The Designer part of this window is missing from the tree: written here, plainly laid out, with the
-    // controls, grid columns and events that FrmQ_______.2.cs uses, and its Ctrl-key flag.
+    // controls, grid columns and events that FrmQ_采购开票查询.cs uses, and its Ctrl-key flag.
     partial class FrmQ_采购开票查询
     {
         private System.ComponentModel.IContainer components = null;
