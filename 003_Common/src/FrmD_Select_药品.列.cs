@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace Common
 {
     /// <summary>
-    /// Other names under which FrmD_Select___.3.cs and .4.cs read the grid columns declared in
-    /// FrmDialog_Select___.cs.
+    /// Other names under which FrmD_Select_药品.确定与商品菜单.cs and .按键与焦点.cs read the grid columns declared in
+    /// FrmD_Select_药品.控件.cs.
     /// </summary>
     public partial class FrmD_Select_药品
     {

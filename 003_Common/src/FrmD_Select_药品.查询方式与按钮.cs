@@ -9,7 +9,7 @@ namespace Common
 {
     public partial class FrmD_Select_药品 : FrmBaseDialog
     {
-        // NowControl and KeyEnterNumber: declared in FrmD_Select___.2.cs
+        // NowControl and KeyEnterNumber: declared in FrmD_Select_药品.cs
 
         /// <summary>
         /// Builds an SQL condition fragment from the search text for the current query mode. A mode
