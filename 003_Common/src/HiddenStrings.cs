@@ -1,4 +1,4 @@
-// The string helper of the code protector used by ToPrint.9.cs. The texts it stands for are not in the
+// The string helper of the code protector used by ToPrint.外部调库.cs. The texts it stands for are not in the
 // code, so it returns only a neutral placeholder built from its arguments, never the text.
 
 namespace msEncode
