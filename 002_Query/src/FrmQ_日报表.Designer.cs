@@ -2,11 +2,11 @@ using System.Windows.Forms;
 
 namespace Query
 {
-    // FrmQ____.cs declares this window's controls, FrmQ____.3.cs its Dispose; the InitializeComponent that
+    // FrmQ_日报表.cs declares this window's controls, FrmQ_日报表.报表分页.cs its Dispose; the InitializeComponent that
     // creates and places them is missing from the tree. Written here, plainly laid out: the report page,
     // the stock-movement (分库/汇总) and takings (前台/后台) pages with their switches, the second summary
     // and the non-conforming goods page, with the events the code handles. The columns whose sums the total
-    // lines read carry the names those lines read (_COL_进项 …, FrmQ____.2.cs); the columns FrmQ____.cs
+    // lines read carry the names those lines read (_COL_进项 …, FrmQ_日报表.汇总与收付款统计.cs); the columns FrmQ_日报表.cs
     // lacks for them, 简明统计's 移库, 详细统计's 零售数量 and 会员卡消费, and 汇总统计's hidden profit and
     // margin (毛利率), are declared here.
     partial class FrmQ_日报表
