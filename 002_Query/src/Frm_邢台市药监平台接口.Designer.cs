@@ -1,6 +1,6 @@
 namespace Query
 {
-    // _________.cs declares this window's controls and its Dispose; the InitializeComponent that creates and
+    // Frm_邢台市药监平台接口.Fields.cs declares this window's controls and its Dispose; the InitializeComponent that creates and
     // places them is missing from the tree. Written here, plainly laid out: the purchase and sales tabs
     // (tickets above, lines below) and the upload-settings tab, with the events the code handles.
     partial class Frm_邢台市药监平台接口
