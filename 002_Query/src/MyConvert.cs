@@ -2,7 +2,7 @@ namespace Query
 {
     /// <summary>
     /// 销售查询(FrmQ_销售查询)用的常量：顾客类型(传给 FrmD_ChooseCustomer._strType 和 db_Piao_Out 的销售查询)、标题文字和明细条件，
-    /// 以及求合计(CommFun.GetSumFrom_Dgv)所用的表格列名。列名取自 Form1.cs 中三个表格的列；
+    /// 以及求合计(CommFun.GetSumFrom_Dgv)所用的表格列名。列名取自 FrmQ_销售查询.Designer.cs 中三个表格的列；
     /// 表格里没有的列(批发、零售金额)，GetSumFrom_Dgv 按它自己的规则得 -1。
     /// </summary>
     public static class MyConvert
