@@ -32,7 +32,7 @@ namespace Query
             // Setting the tab texts, hiding tabs and raising the alert run once per form instance.
             if (is加载过一次 == false)
             {
-                // The grids' column setup and the first query (FrmQ_____.11.cs) come before the counts.
+                // The grids' column setup and the first query (FrmQ_预警中心.刷新数据.cs) come before the counts.
                 FrmQ_预警中心_Load_查询(sender, e);
                 // Only the selected tab stays visible, and the constructor selects index 0.
                 foreach (TabItem item in this.tabControl1.Tabs)
