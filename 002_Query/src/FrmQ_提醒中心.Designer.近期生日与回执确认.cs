@@ -929,7 +929,7 @@ namespace Query
 
 // Another version of this window's 出库复核/回执确认/近期生日 tabs (the 复核系统 with BLL/Advance,
 // User_mdiMain, Frm复核中心), with a second constructor. It is kept here but not built: the built version
-// is the constructor in FrmQ_____.2.cs and the tabs' code in FrmQ_____.2.cs, .3.cs and .4.cs.
+// is the constructor in FrmQ_提醒中心.cs and the tabs' code in FrmQ_提醒中心.cs, FrmQ_提醒中心.运输验收复核与锁定商品.cs and FrmQ_提醒中心.请货未收款与养护计划.cs.
 #if 提醒中心_复核系统版
         #region 初始化数据列表控件
         // 初始化  近期生日会员
