@@ -16,6 +16,7 @@ namespace SoltaLix.Api
         /// Hides the base Input, so code holding a Root_Base_In reference reaches the base member,
         /// not this one.
         /// </summary>
+        [XmlElement("input")]
         public new Input_PrintInvoice Input
         {
             get
