@@ -145,7 +145,7 @@ namespace Query
             // The base filter fixes the result to split (拆零) lines that are not voided and not
             // hidden from the manufacturer view. The placeholders are replaced with quoted
             // yyyy-MM-dd dates just below.
-            string strsql = "%BeginDate%<=日期 and 日期<=%EndDate% and 是否拆零标记_明细=1 and 是否拆零售货单标记_明细 = 0 and 带出_明细=0 and 作废标记=0 and 厂家查看权_明细=0";
+            string strsql = "%BeginDate%<=日期 and 日期<=%EndDate% and 是否拆零标记_明细=1 and 是否拆零售货单标记_明细 = 0 and 作废标记=0 and 厂家查看权_明细=0";
             strsql = strsql.Replace("%BeginDate%", "'" + dtp_日期_销售明细._BeginDate.ToString("yyyy-MM-dd") + "'");
             strsql = strsql.Replace("%EndDate%", "'" + dtp_日期_销售明细._EndDate.ToString("yyyy-MM-dd") + "'");
             // The customer filter applies only when the box is checked and a name is shown. The
