@@ -1321,7 +1321,7 @@ namespace Query
             // 
             this.折扣_明细.DataPropertyName = "折扣";
             dataGridViewCellStyle61.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle61.Format = "f0";
+            dataGridViewCellStyle61.Format = "f4";
             this.折扣_明细.DefaultCellStyle = dataGridViewCellStyle61;
             this.折扣_明细.HeaderText = "折扣比例";
             this.折扣_明细.Name = "折扣_明细";
