@@ -94,7 +94,7 @@ namespace Query
                 this.dtp_日期2._BeginDate = this.dt_开始;
                 this.dtp_日期2._EndDate = this.dt_结束;
                 // Runs the first query only after the date range has been copied into the picker.
-                this.btn_统计表查询.PerformClick();      
+                btn_统计表查询_Click(this.btn_统计表查询, EventArgs.Empty);
             }
         }
 
