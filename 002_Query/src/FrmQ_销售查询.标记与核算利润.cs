@@ -265,12 +265,12 @@ namespace Query
                 dgv_详细明细.Columns["绝对利润"].Visible = true;
                 this.txt_明细合计.Text = "";
                 Decimal a带票进价;
-                // These are declared outside the loop and are not reset for each row. A row that
-                // matches no branch, or whose 税点 option is none of 增点/减点/加点, keeps the previous
-                // row's values, and the first such row gets 0.
+                // These are declared outside the loop and reset to 0 for each row. A row that
+                // matches no branch, or whose 税点 option is none of 增点/减点/加点, gets 0.
                 decimal a标准成本 = 0, a绝对进价并含税价 = 0;
                 for (int i = 0; i <= dgv_详细明细.RowCount - 1; i++)
                 {
+                    a标准成本 = 0; a绝对进价并含税价 = 0;
                     string a有无票 = DataType.string_from_obj(dgv_详细明细.Rows[i].Cells["有无票"].Value);
                     string a有无成本 = DataType.string_from_obj(dgv_详细明细.Rows[i].Cells["有无成本"].Value);
                     decimal a税点 = DataType.decimal_from_obj(dgv_详细明细.Rows[i].Cells["税点"].Value);
