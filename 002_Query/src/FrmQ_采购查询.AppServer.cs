@@ -29,12 +29,12 @@ namespace Query
                 m_appServer.tCode_try("select  a.item_code,a.item_name from B_item_class a where a.type=2 and   isnull(a.enable,0)=1 and   left(a.item_code,1)=1  order by item_code ", ref m_dataSet);
                 cb_条件.DataSource = m_dataSet.Tables[0];
                 cb_明细条件.DataSource = m_dataSet.Tables[0];
-                // Find looks for "D93"/"D113" by the DefaultView sort key. Both lookups run on the
-                // second table, so the D93 lookup is made against the condition table.
-                cb_直调类型.SelectedItem = m_dataSet.Tables[0].DefaultView.Find("D93");
-                cb_条件.SelectedItem = m_dataSet.Tables[0].DefaultView.Find("D113");
-                cb_明细条件.SelectedItem = m_dataSet.Tables[0].DefaultView.Find("D113");
-                cb_直调类型_明细.SelectedItem = m_dataSet.Tables[0].DefaultView.Find("D93");
+                // The default entries "D93"/"D113" are chosen by item_code through SelectedValue,
+                // each in the list bound to the table that holds it.
+                cb_直调类型.SelectedValue = "D93";
+                cb_条件.SelectedValue = "D113";
+                cb_明细条件.SelectedValue = "D113";
+                cb_直调类型_明细.SelectedValue = "D93";
                 Query_采购票.bool_PopColumn = true;
                 Query_采购票.Init_Query_CondQuickHanlder();
                 Query_采购票明细.bool_PopColumn = true;
@@ -239,7 +239,7 @@ cast(isnull(d.金额,0) as numeric (18,2)) 入库金额_采购单,
 cast(isnull(d.金额,0) as numeric (18,2)) 付款额_采购单, 
 cast(0.00 as numeric (18,2)) 欠款额_采购单, 
 2 flag_review,0 isyjbh,
-d.审核 as 审核,case OPERATetYPE when '正常移库操作' then '不需审核' else '不需审核' end  经理审核,
+case OPERATetYPE when '正常移库操作' then '不需审核' else '不需审核' end  经理审核,
 case OPERATetYPE when '正常移库操作' then '门店无需审核' else '门店无需审核' end  经理签字,d.审核日期 as 经理审核时间,
 '' as 财务审核,'' as 财务签字,
 '无需强制复核' as 强制复核时间,   
@@ -320,7 +320,7 @@ where 1=1 AND
                         else if (m_int_stockID != -1)//退货单
                         {
                             int int_storageID = Convert.ToInt32(m_appServer.get_field("t_bill_k_d", new MyList() { "入库票ID" }, "库存ID", m_int_stockID)[0]);
-                            this.Query_采购票.SearchByCondition("入库票ID='" + int_storageID + "'");
+                            this.Query_采购票.SearchByCondition("入库票ID_采购单='" + int_storageID + "'");
                         }
                         else
                             this.Query_采购票.SearchByCondition(null);
@@ -356,9 +356,8 @@ where 1=1 AND
 
                 DateTime dat_begin = Convert.ToDateTime(dtp_日期_采购明细.Begin.ToShortDateString() + " " + "00:00:00");
                 DateTime dat_end = Convert.ToDateTime(dtp_日期_采购明细.End.ToShortDateString() + " " + "23:59:59");
-                // orgstr goes in front of "join t_bill_k2" and in front of the 机构ID column passed
-                // to GetQueryText. When it is empty the join is a plain inner join and the column
-                // becomes ".机构ID"; with the database "ps-dzwjd" it becomes "a join" and "a.机构ID".
+                // orgstr goes in front of "join t_bill_k2". When it is empty the join is a plain
+                // inner join; with the database "ps-dzwjd" it becomes "a join".
                 string orgstr = string.Empty;
                 //解决非本机构查看上级门店数据问题
                 if (Global.Odbc_dbName.ToLower() == "ps-dzwjd")
@@ -487,9 +486,8 @@ d.是否外来=1 and
                 }
 
 
-                // Replace swaps every "a" in "a.机构ID" for orgstr, so an empty orgstr leaves
-                // ".机构ID".
-                str_sql = Query_采购票明细.GetQueryText(str_sql, "a.机构ID".Replace("a", orgstr));
+                // The organisation filter is applied to a.机构ID.
+                str_sql = Query_采购票明细.GetQueryText(str_sql, "a.机构ID");
                 str_sql += " group by e.入库帐ID,e.商品ID,d.入库票ID,a.ID,e.门店ID,e.部门ID,  c.名称 , [日期],e.票号,  e.品名,e.通用名, e.生产厂家, e.规格,  e.单位,e.数量,e.件数, e.显示进价,  e.实际进价,e.金额,e.零售价," +
                     "e.批号, s.[生产日期],e.有效期,e.仓库名称,e.货位,A.名称,e.批准文号, e.剂型,e.分类, e.特殊药品类型,  k.是否含麻黄碱,t2.pdtname,s.自编码, k.分类编号, k.产地,e.条形码,  k.通用名编码,alex.selfidF1,alex.selfidF2,  s.灭菌批号,s.到货温度,  k.采购税率,st2.激活规则,d.[价格类型], e.是否带票,d.采购员,  d.供货方人员,  d.操作员, d.审核人,e.验收人,e.验收人2,  d.入库方式,  d.付款方式,  d.单据号,  [时间],[utilityF2],k.工业复核结论,k.工业复核人,k.经营复核人  ,k. 工业复核日期, k.电子检验报告查验码,d.随货同行单,adjust_indicator,s.是否处方 ";
 
@@ -726,18 +724,15 @@ d.是否外来=1 and
                     {
                         if (Array.IndexOf(hzA,hzB[0])<0 || Array.IndexOf(hzA, hzB[1]) < 0)
                         {
-                        if (b != 0)
-                        {
-                            ls.Add("S");
-                        }
-                            // b is set to 1 and never increased, so the variety figure shown is 0
-                            // or 1, while ls counts each later change of approval number or unit.
-                            b = 1;
+                            // b is increased on each change of approval number or unit, so it
+                            // is the variety figure shown.
+                            b += 1;
                         }
                         
                     }
 
                     lastno = dv.Cells["批准文号_明细"].Value.ToString() + dv.Cells["单位"].Value.ToString();
+                    ls.Add("S");
                 }
             }
 
