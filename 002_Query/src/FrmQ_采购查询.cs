@@ -344,7 +344,14 @@ namespace Query
                 if (dataSet != null)
                 {
                     this.dgv_明细.DataSource = dataSet.Tables[0];
-                    this.txt_采购单_明细.Text = StringPool.Get(16212) + CommFun.GetSumFrom_Dgv(this.dgv_明细, "批发金额1").ToString(StringPool.Get(532)) + StringPool.Get(16226) + CommFun.GetSumFrom_Dgv(this.dgv_明细, "批发价1").ToString();
+                    if (this._IsHave_金额查询权 && this._IsHave_进价利润查看权)
+                    {
+                        this.txt_采购单_明细.Text = StringPool.Get(16212) + CommFun.GetSumFrom_Dgv(this.dgv_明细, "批发金额1").ToString(StringPool.Get(532)) + StringPool.Get(16226) + CommFun.GetSumFrom_Dgv(this.dgv_明细, "批发价1").ToString();
+                    }
+                    else
+                    {
+                        this.txt_采购单_明细.Text = "";
+                    }
                 }
                 else
                 {
