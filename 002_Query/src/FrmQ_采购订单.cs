@@ -180,7 +180,7 @@ namespace Query
 
                 if (_IsHave_金额查询权)
                 {
-                    txt_票合计.Text = txt_票合计.Text + "    预付款金额： " + CommFun.GetSumFrom_Dgv(dgv_票, "订单金额").ToString("F2") + " ]";
+                    txt_票合计.Text = txt_票合计.Text + "    预付款金额： " + CommFun.GetSumFrom_Dgv(dgv_票, "预付款金额").ToString("F2") + " ]";
                 }
             }
             else
