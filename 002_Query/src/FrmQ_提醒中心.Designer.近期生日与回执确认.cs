@@ -1393,7 +1393,8 @@ namespace Query
             // With all three filters empty, the grid is cleared and no query runs.
             if (string.IsNullOrEmpty(ControlHelper.GetControlText(this.txt_近期生日会员_会员名称)) && string.IsNullOrEmpty(ControlHelper.GetControlText(this.txt_近期生日会员_拼音码)) && string.IsNullOrEmpty(ControlHelper.GetControlText(this.txt_近期生日会员_条码)))
             {
-                ((DataTable)dgv_近期生日会员.DataSource).Clear();
+                DataTable 近期生日会员表 = dgv_近期生日会员.DataSource as DataTable;
+                if (近期生日会员表 != null) 近期生日会员表.Clear();
                 return;
             }
                 object[] 条件 = 查询条件();
