@@ -162,9 +162,11 @@ namespace Query
             }
             DataView dv = new DataView(dt);
             // Builds the filter from the chosen operator and the threshold, for example
-            // "预计销售天数<=30". It runs only after every row has its estimate. The rows then sort by
-            // days, ascending.
-            dv.RowFilter = "预计销售天数" + cb_库存数量过滤.SelectedItem.ToString() + txt_预计销售天数.Text.Trim();
+            // "预计销售天数<=30"; an empty or non-numeric threshold filters nothing. It runs only after
+            // every row has its estimate. The rows then sort by days, ascending.
+            decimal 天数阈值;
+            if (decimal.TryParse(txt_预计销售天数.Text.Trim(), out 天数阈值))
+                dv.RowFilter = "预计销售天数" + cb_库存数量过滤.SelectedItem.ToString() + 天数阈值.ToString(System.Globalization.CultureInfo.InvariantCulture);
             dv.Sort = "预计销售天数";
             return dv.ToTable();
         }
