@@ -691,6 +691,8 @@ namespace Query
 			// with no match leaves the string unchanged.
 			sqlstr = sqlstr.Replace( "[$beginTime]", dtp_日期1._BeginDate.ToString( "yyyy-MM-dd" ) );
 			sqlstr = sqlstr.Replace( "[$endTime]", dtp_日期1._EndDate.ToString( "yyyy-MM-dd" ) );
+			sqlstr = sqlstr.Replace( "[$beginPeriod]", dtp_日期1._BeginDate.ToString( "yyyyMM" ) );
+			sqlstr = sqlstr.Replace( "[$endPeriod]", dtp_日期1._EndDate.ToString( "yyyyMM" ) );
 			sqlstr = sqlstr.Replace( "[$nosql]", mygoodstype.Getstrcond );
 			// In the chain edition a chosen branch condition takes priority. Otherwise the local
 			// zt_id/fgs_id pair is used.
