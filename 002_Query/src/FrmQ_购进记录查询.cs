@@ -129,7 +129,7 @@ namespace Query
             if (global_Set.is_连锁版 && btn_shop._GetStrcond != "")
                 cond = cond + " and " + btn_shop.GetStrcond;
             //选择绑定的供应商
-            if (this.chk_供应商.Checked && this.txt_供应商.Text.Trim() != "")
+            if (this.chk_供应商.Checked && this.txt_供应商.Text.Trim() != "" && this._oSupplier_采购单 != null)
                 cond = cond + " and 供应商ID=" + this._oSupplier_采购单.供应商ID.ToString();
             // "全部" covers both 已验收 and 已质管审核, "未通过" covers only 已验收; the caption is also rewritten
             // here as a side effect.
@@ -163,7 +163,7 @@ namespace Query
                 this.dgv_票.DataSource = ds.Tables[0];
                 // The record count comes from the grid rows, so it matches what is shown after
                 // columns were removed.
-                txt_票合计.Text = "共：" + this.dgv_票.RowCount + "条记录 票总金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "品种数").ToString() + " 元";
+                txt_票合计.Text = "共：" + this.dgv_票.RowCount + "条记录 总品种数：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "品种数").ToString();
                 if (_IsHave_金额查询权)
                 {
                     txt_票合计.Text += ",合计订单金额：" + CommFun.GetSumFrom_Dgv(this.dgv_票, "订单金额").ToString("N") + " 元";
