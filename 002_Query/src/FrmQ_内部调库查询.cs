@@ -154,10 +154,9 @@ namespace Query
             {
                 this.dgv_票.DataSource = ds.Tables[0];
                 txt_票合计.Text = "记录数:" + dgv_票.RowCount + " 品种合计:" + CommFun.GetSumFrom_Dgv(this.dgv_票, "品种数_票");
-                // The slip total shows the amount only with the amount right. Without the price
-                // right that column has already been removed at load, so this line would then ask
-                // for a sum from a column that is gone.
-                if (_IsHave_金额查询权)
+                // The slip total shows the amount only when both rights are held, the same
+                // condition under which load keeps the 调库金额_票 column.
+                if (_IsHave_金额查询权 && _IsHave_进价利润查看权)
                     txt_票合计.Text += " 调库金额合计:" + CommFun.GetSumFrom_Dgv(this.dgv_票, "调库金额_票").ToString("########0.00");
             }
             else
