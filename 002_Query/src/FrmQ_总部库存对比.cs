@@ -80,7 +80,7 @@ namespace Query
                     string[] sz = txt_拼音码.Text.Split(',');
                     if (sz.Length == 2)
                     {
-                        cond商品输入码_通用名编码_条码 = " (商品.输入码 like '" + sz[0].Replace(":", "").Replace("'", "''") + "%' or 商品.通用名编码 like '" + sz[0].Replace(":", "").Replace("'", "''") + "%')";
+                        cond商品输入码_通用名编码_条码 = " and (商品.输入码 like '" + sz[0].Replace(":", "").Replace("'", "''") + "%' or 商品.通用名编码 like '" + sz[0].Replace(":", "").Replace("'", "''") + "%')";
                         cond商品输入码_通用名编码_条码 += " and (商品.ID like '%" + sz[1].Replace("'", "''") + "%')";
                     }
                 }
