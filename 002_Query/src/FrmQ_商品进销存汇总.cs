@@ -139,7 +139,7 @@ namespace Query
             // The period as a condition over the statement's sales day (年月日, yyyy-mm-dd)
             string strd = " 年月日 between '" + dtp_日期._BeginDate.ToString("yyyy-MM-dd") + "' and '" + dtp_日期._EndDate.ToString("yyyy-MM-dd") + "' ";
 
-            string cond = " 1=1 and 状态 not in ('录入','中间','删除','完成' )";
+            string cond = " 1=1 and 状态 not in ('录入','中间','删除' )";
 
             if (cb_营销分类.SelectedValue != null && cb_营销分类.SelectedValue.ToString() != "")
             {
@@ -178,7 +178,7 @@ namespace Query
                 // RowCount is read after binding. AllowUserToAddRows is off, so it counts data
                 // rows only.
                 string str合计 = "行数:" + dgv_汇总.RowCount.ToString() + "  ";
-                str合计 += "区间:";
+                str合计 += "入库数量 销售数量 调入数量 调出数量 当前库存 销售金额 成本金额 利润 调入金额 调出金额 库存零售金额 入库金额 库存金额 ";
                 if (dgv_汇总.Columns.Contains("入库数量")) str合计 = str合计.Replace("入库数量", "入库数量:" + Frame.CommFun.GetSumFrom_Dgv(dgv_汇总, "入库数量").ToString("N2") + " ");
                 if (dgv_汇总.Columns.Contains("销售数量")) str合计 = str合计.Replace("销售数量", "销售数量:" + Frame.CommFun.GetSumFrom_Dgv(dgv_汇总, "销售数量").ToString("N2") + " ");
                 if (dgv_汇总.Columns.Contains("调入数量")) str合计 = str合计.Replace("调入数量", "调入数量:" + Frame.CommFun.GetSumFrom_Dgv(dgv_汇总, "调入数量").ToString("N2") + " ");
@@ -200,14 +200,19 @@ namespace Query
                 }
                 // Any total name not replaced with a figure is stripped here, so the line never
                 // shows a label without a value.
-                str合计 = str合计.Replace("销售金额", "");
-                str合计 = str合计.Replace("成本金额", "");
-                str合计 = str合计.Replace("利润", "");
-                str合计 = str合计.Replace("调入金额", "");
-                str合计 = str合计.Replace("调出金额", "");
-                str合计 = str合计.Replace("库存零售金额", "");
-                str合计 = str合计.Replace("入库金额", "");
-                str合计 = str合计.Replace("库存金额", "");
+                str合计 = str合计.Replace("入库数量 ", "");
+                str合计 = str合计.Replace("销售数量 ", "");
+                str合计 = str合计.Replace("调入数量 ", "");
+                str合计 = str合计.Replace("调出数量 ", "");
+                str合计 = str合计.Replace("当前库存 ", "");
+                str合计 = str合计.Replace("销售金额 ", "");
+                str合计 = str合计.Replace("成本金额 ", "");
+                str合计 = str合计.Replace("利润 ", "");
+                str合计 = str合计.Replace("调入金额 ", "");
+                str合计 = str合计.Replace("调出金额 ", "");
+                str合计 = str合计.Replace("库存零售金额 ", "");
+                str合计 = str合计.Replace("入库金额 ", "");
+                str合计 = str合计.Replace("库存金额 ", "");
                 txt_合计.Text = str合计;
             }
             else
