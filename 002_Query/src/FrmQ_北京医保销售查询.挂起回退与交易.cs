@@ -178,7 +178,7 @@ namespace Query
 
         /// <summary>
         /// Every key message clears the flag first, so only the combination in the case below
-        /// leaves it set. Returning false lets normal key handling continue.
+        /// leaves it set. The key is then passed on to the base handling so shortcuts still work.
         /// </summary>
         protected override bool ProcessCmdKey(ref   System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
         {
@@ -189,7 +189,7 @@ namespace Query
                     _is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void btn_shop_afterclick()
