@@ -492,7 +492,7 @@ namespace Query
             Common c = new Common();
             if (this.dgvCellDrawing2.CurrentDgvColumnName == "C_销售票")
             {
-                foreach (DataGridViewRow dr in this.dgv_销售票.Rows)
+                foreach (DataGridViewRow dr in this.dgv_销售票.SelectedRows)
                 {
                     c.SalMain.Id = dr.Cells["记录ID"].Value.ConvertNullToEmpty();
                     c.SalMain.TicketNO = Convert.ToInt32(dr.Cells["票号"].Value);
