@@ -104,7 +104,7 @@ namespace Query
         [MethodImpl(MethodImplOptions.NoInlining)]
         private string getPiaoCond()
         {
-            string qw = "a.单据状态='系统配送' and a.请调时间 >='" + this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "'  and a.请调时间 <='" + this.dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "' ";
+            string qw = "a.单据状态='系统配送' and a.请调时间 >='" + this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "'  and a.请调时间 <'" + this.dtp_日期1._EndDate.AddDays(1).ToString("yyyy-MM-dd") + "' ";
             if (global_Set.is_连锁版)
             {
                 if (this.btn_shop._GetStrcond != "")
