@@ -804,12 +804,12 @@ namespace Query
             if (ds != null)
             {
                 dgv_Main.DataSource = ds.Tables[0];
-                // Totals are summed over the bound grid rows by column name. RowCount holds only
-                // data rows because AllowUserToAddRows is false. For example, 3 rows with 数量 10, 5
-                // and 2 show 共计3条记录, 数量合计 17.00.
+                // Totals are summed over the bound grid rows by column name; the amount adds each
+                // row's 数量 × 进价. RowCount holds only data rows because AllowUserToAddRows is false.
+                // For example, 3 rows with 数量 10, 5 and 2 show 共计3条记录, 数量合计 17.00.
                 txt_票合计.Text = "共计" + dgv_Main.RowCount.ToString() + "条记录，数量合计：" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main, "数量").ToString("f2")
                     + "，件数合计：" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main, "件数").ToString("f2")
-                    + "，金额合计：" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main, "进价").ToString("f2") + "。";
+                    + "，金额合计：" + GetAmountSum().ToString("f2") + "。";
             }
             else
             {
@@ -817,6 +817,17 @@ namespace Query
                 txt_票合计.Text = "";
 
             }
+        }
+        private decimal GetAmountSum()
+        {
+            decimal sum = 0;
+            foreach (DataGridViewRow row in dgv_Main.Rows)
+            {
+                decimal qty, price;
+                if (decimal.TryParse(Convert.ToString(row.Cells["数量"].Value), out qty) && decimal.TryParse(Convert.ToString(row.Cells["进价"].Value), out price))
+                    sum += qty * price;
+            }
+            return sum;
         }
         #region 事件集锦
         /// <summary>
