@@ -468,7 +468,7 @@ namespace Query
             this.dgv_挂起销售票.RowTemplate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dgv_挂起销售票.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_挂起销售票.ShowCellToolTips = false;
-            this.dgv_挂起销售票.Size = new System.Drawing.Size(978, 212);
+            this.dgv_挂起销售票.Size = new System.Drawing.Size(978, 180);
             this.dgv_挂起销售票.TabIndex = 88;
             this.dgv_挂起销售票.SelectionChanged += new System.EventHandler(this.dgv_挂起销售票_SelectionChanged);
             // 
