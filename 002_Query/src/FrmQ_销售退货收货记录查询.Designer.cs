@@ -437,7 +437,7 @@ namespace Query {
             // 
             // 温控方式
             // 
-            this.温控方式.DataPropertyName = "运输方式";
+            this.温控方式.DataPropertyName = "温控方式";
             this.温控方式.HeaderText = "温控方式";
             this.温控方式.Name = "温控方式";
             this.温控方式.ReadOnly = true;
@@ -1142,7 +1142,7 @@ namespace Query {
             // 
             // 温控方式_明细
             // 
-            this.温控方式_明细.DataPropertyName = "运输方式";
+            this.温控方式_明细.DataPropertyName = "温控方式";
             this.温控方式_明细.HeaderText = "温控方式";
             this.温控方式_明细.Name = "温控方式_明细";
             this.温控方式_明细.ReadOnly = true;
