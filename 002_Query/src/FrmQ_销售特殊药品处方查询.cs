@@ -166,7 +166,7 @@ namespace Query
             }
             if (Frame.global_Set.Is启用隐藏某日期段内查询数据)
             {
-                _cond += " and (   日期 >= '" + global_Set.date_开始隐藏日期.ToString("d") + "' and 日期 <= '" + global_Set.date_结束隐藏日期.ToString("d") + "' )"; 
+                _cond += " and not (   日期 >= '" + global_Set.date_开始隐藏日期.ToString("d") + "' and 日期 <= '" + global_Set.date_结束隐藏日期.ToString("d") + "' )"; 
             }
             if (txt_输入码_销售明细.Text.Trim() != "")
             {
@@ -225,7 +225,7 @@ namespace Query
                     txt_明细合计.Text += "    金额：" + CommFun.GetSumFrom_Dgv(dgv_详细明细, "销售金额").ToString("F2") + "；";
                     if (_IsHave_进价利润查看权)
                     {
-                        txt_明细合计.Text += "    成本：" + CommFun.GetSumFrom_Dgv(dgv_详细明细, "利润").ToString("F2") + "；";
+                        txt_明细合计.Text += "    利润：" + CommFun.GetSumFrom_Dgv(dgv_详细明细, "利润").ToString("F2") + "；";
                         // Margin is total profit over total sales amount as a percent, e.g. 30 /
                         // 120 * 100 = 25.00. A zero sales total gives 0 instead of a
                         // divide-by-zero.
