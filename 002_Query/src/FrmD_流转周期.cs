@@ -111,13 +111,14 @@ namespace Query
                 MessageBox.Show("流转周期应大于0");
                 return;
             }
-            // An existing record is kept, so only its period is overwritten. A new record takes
-            // the chosen product's ID.
+            // An existing record is kept, so in edit mode only its period is overwritten. In add
+            // mode the record takes the chosen product's ID.
             if (this._oGoodsFlow == null)
             {
                 this._oGoodsFlow = new o_GoodsFlow();
-                this._oGoodsFlow.商品ID = _oGoods.商品ID;
             }
+            if (_statu == status.添加)
+                this._oGoodsFlow.商品ID = _oGoods.商品ID;
             this._oGoodsFlow.流转周期 = DataType.strToInt(txt_流转周期.Text);             
             if (_statu == status.添加)
             {
