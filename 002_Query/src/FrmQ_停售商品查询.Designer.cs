@@ -477,6 +477,7 @@ namespace Query
             // 
             // 批准文号
             // 
+            this.批准文号.DataPropertyName = "批准文号";
             this.批准文号.HeaderText = "批准文号";
             this.批准文号.Name = "批准文号";
             this.批准文号.ReadOnly = true;

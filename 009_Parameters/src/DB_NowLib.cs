@@ -996,7 +996,7 @@ namespace Parameters
         {
             // The caller's condition names the stock 库存 and the goods 商品 and goes on from the join (its own
             // WHERE 1=1 follows): 停用 is the goods' 暂停使用 (是), 拼音码 their input code; nothing disables goods.
-            string Sql = "SELECT 库存.*, 商品.品名, 商品.通用名, 商品.生产厂家, 商品.产地, 商品.规格, 商品.单位, 商品.剂型, 商品.条码, 商品.零售价,";
+            string Sql = "SELECT 库存.*, 商品.品名, 商品.通用名, 商品.生产厂家, 商品.产地, 商品.规格, 商品.单位, 商品.剂型, 商品.条码, 商品.零售价, 商品.批准文号,";
             Sql += " 库存.显示进价 AS 进价, 库存.数量 * 库存.显示进价 AS 金额, 库存.数量 * 商品.零售价 AS 零售金额, l.仓库名称, s.名称 AS 门店";
             Sql += " FROM NowLib 库存 LEFT JOIN 销售_仓库 l ON l.仓库ID = 库存.仓库ID LEFT JOIN 门店 s ON s.门店ID = 库存.门店ID";
             Sql += " JOIN (SELECT g.*, CASE WHEN g.暂停使用 = N'是' THEN 1 ELSE 0 END AS 停用, 0 AS 禁用, g.输入码 AS 拼音码 FROM [Parameters].[Goods] g) 商品";
