@@ -558,8 +558,8 @@ namespace Query
                     break;
             }
 
-            // Returning false lets every key go on to normal handling; this only watches for Ctrl.
-            return false;
+            // Every key goes on to the base handling; this only watches for Ctrl.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     #endregion
     }
