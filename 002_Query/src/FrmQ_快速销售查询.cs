@@ -483,6 +483,7 @@ namespace Query
             this.btn_shop.TabIndex = 21;
             this.btn_shop.Text = "门店";
             this.btn_shop.Tooltip = "选择门店";
+            this.btn_shop.afterclick += this.btn_shop_afterclick;
             // 
             // txt_品名
             // 
