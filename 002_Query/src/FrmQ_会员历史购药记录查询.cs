@@ -74,7 +74,7 @@ namespace Query
                     {
                         if (m_o_Operator.跨店查询门店范围 == "")
                         {
-                            sWhere += " and (" + global_Set.iShopID + ")";
+                            sWhere += " and (门店ID=" + global_Set.iShopID + ")";
                         }
                         else
                         {
