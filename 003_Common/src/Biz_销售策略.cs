@@ -452,7 +452,7 @@ namespace Common
                     if (str_Err != "")
                         str_错误信息 += "\r\n" + str_Err;
 
-                    if (o销售项.type_销售标示 != Parameters.Type_销售标识.赠)
+                    if (o销售项.type_销售标示 != Parameters.Type_销售标识.赠 && o销售项.oNowLib != null)
                     {
                         str_Err = IsOk_批发价限价_批次or统一(o销售项.type_售价来源, oGoods, o销售项.oNowLib.批号, o销售项.deci_进价, o销售项.deci_现价, Is_Piao);
                         if (str_Err != "")
@@ -508,7 +508,7 @@ namespace Common
 
             List<o_销售项> lso = new List<o_销售项>();
 
-            for (int i = 0; i < objsNew.Length; i++)
+            for (int i = 0; i < objslen; i++)
             {
 
                 if (objsNew[i] == null)
@@ -552,7 +552,7 @@ namespace Common
 
                 }
 
-                if (i == objsNew.Length - 1 && lso.Count > 0)
+                if (i == objslen - 1 && lso.Count > 0)
                 {
                     os_销售项 os = new os_销售项();
 
@@ -671,8 +671,8 @@ namespace Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string Check_超期销售退货(Info_销售退货 Info销售退货)
         {
-            string str_Cond = "销售日期 < '" + Frame.global_Set.Database_Date.Date.AddDays( - Frame.global_Set.i销售几天后不能退货).ToString("yyyy-MM-dd") 
-                + "' and 销售日期 >= '" + Frame.global_Set.Database_Date.Date.ToString("yyyy-MM-dd") + "'"
+            string str_Cond = "销售日期 >= '" + Frame.global_Set.Database_Date.Date.AddDays( - Frame.global_Set.i销售几天后不能退货).ToString("yyyy-MM-dd") 
+                + "' and 销售日期 < '" + Frame.global_Set.Database_Date.Date.AddDays(1).ToString("yyyy-MM-dd") + "'"
 
                 + " and 下级ID =" + Info销售退货._商品ID
 
@@ -814,7 +814,7 @@ namespace Common
 
             if (Frame.global_Set.is_连锁版)
             {
-                o_Marketing_Shop oMarketingShop = biz_Marketing_Shop.Query_oByCond("分店ID=" + Frame.global_Set.iShopID.ToString());
+                o_Marketing_Shop oMarketingShop = biz_Marketing_Shop.Query_oByCond("where 门店ID=" + Frame.global_Set.iShopID.ToString() + " and 促销项ID=" + oMarketingItem.促销项ID.ToString());
                 if (oMarketingShop == null)
                     return oMarketingItem.促销项名称 + "该店未参与促销。";
             }
@@ -846,7 +846,7 @@ namespace Common
                 foreach (o_销售项 o in os销售项.objs)
                 {
                     dv = new DataView(ds.Tables[0]);
-                    dv.RowFilter = "销标识ID = " + o.type_销售标示.ToString() + " and 商品ID = " + o.oNowLib.商品ID.ToString();
+                    dv.RowFilter = "销标识ID = " + ((int)o.type_销售标示).ToString() + " and 商品ID = " + o.oNowLib.商品ID.ToString();
                     if (dv.Count == 0)
                         return os销售项.objs[0].oMarketing_Item.促销项名称 + "买赠商品信息有误。";
 
@@ -1549,8 +1549,8 @@ namespace Common
             // are weekday names or day-of-month numbers, depending on sVipDays_Type.
             string[] vipdays = str_vipdays.Split(',');
 
-            // day stays "1" on other days and becomes "一" on an activity day. It goes straight
-            // into the 参与日 filter unquoted.
+            // day stays "1" on other days and becomes "一" on an activity day. It goes into the
+            // 参与日 filter as a quoted string.
             string day = "1";
 
             for (int i = 0; i < vipdays.Length; i++)
@@ -1607,7 +1607,7 @@ namespace Common
                 }
             }
 
-            string str_Cond = "等级 =" + oCustomer_L.会员等级 + " and 折扣分类ID =" + int_折扣等级 + " and 参与日 =" + day;
+            string str_Cond = "等级 =" + oCustomer_L.会员等级 + " and 折扣分类ID =" + int_折扣等级 + " and 参与日 ='" + day + "'";
 
             o_Rebate oRebate = biz_Rebate.Query_oByCond(str_Cond);
             return oRebate;
