@@ -91,7 +91,7 @@ namespace Common
                 int id;
                 // When modifying, the record's own ID is excluded so keeping its unchanged name is
                 // not reported as a duplicate. An unparsable ID becomes int.MinValue.
-                str = str + " AND ( 产地ID <> " + (int.TryParse(this.txt_产地ID.Text, out id) ? id.ToString() : int.MinValue.ToString());
+                str = str + " AND ( 产地ID <> " + (int.TryParse(this.txt_产地ID.Text, out id) ? id.ToString() : int.MinValue.ToString()) + " )";
             }
             os_Goods_ChanDi ediChanDi = biz_Goods_ChanDi.Query_osByCond(str);
             if (((ediChanDi != null) && (ediChanDi.objs != null)) && (ediChanDi.objs.Length > 0))
