@@ -85,11 +85,11 @@ namespace Common
             // The fraction runs up to 80/85, about 0.94, so the final frame still has some width
             // and height.
             double Xs = count / (AllCount + 5);
-            rect.Width -= int.Parse((rect.Width * Xs).ToString());
-            rect.Height -= int.Parse((rect.Height * Xs).ToString());
+            rect.Width -= (int)(rect.Width * Xs);
+            rect.Height -= (int)(rect.Height * Xs);
             // Move Y and X toward ClosePoint by the same fraction the size shrinks.
-            rect.Y -= int.Parse(((rect.Y - ClosePoint.Y) * Xs).ToString());
-            rect.X += int.Parse(((ClosePoint.X - rect.X) * Xs).ToString());
+            rect.Y -= (int)((rect.Y - ClosePoint.Y) * Xs);
+            rect.X += (int)((ClosePoint.X - rect.X) * Xs);
             return rect;
         }
         #endregion
@@ -287,12 +287,14 @@ namespace Common
             frm._EditTypeID = _GoodsType.诊疗科目ID;
             // Cancel leaves both the node and the database unchanged.
             if (frm.ShowDialog() == DialogResult.Cancel) return false;
+            if (frm._oGoodsType == null) return false;
             //保存到数据库
             if (frm._oGoodsType != null)
             {
                 if (!biz_HospitalKeMu.Modify(frm._oGoodsType))
                 {
                     MessageBox.Show("保存数据失败：" + ":" + "数据操作", "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
                 }
             }
 
