@@ -321,7 +321,7 @@ namespace Common
 			this.txt_进货数量.AllowNegative = true;
 			this.txt_进货数量.allowUp = true;
 			this.txt_进货数量.Border.Class = "TextBoxBorder";
-			this.txt_进货数量.DecimalPlaces = 2;
+			this.txt_进货数量.DecimalPlaces = 0;
 			this.txt_进货数量.InputType = Frame.TextNumBox.enumInputType.OnlyNumber;
 			this.txt_进货数量.Location = new System.Drawing.Point(95, 83);
 			this.txt_进货数量.Name = "txt_进货数量";
