@@ -118,7 +118,7 @@ namespace Common
             if (e.KeyCode == Keys.Up)  //up键
             {
                 if (this.dgv_Main.CurrentCell == null) return;
-                if (this.dgv_Main.CurrentCell.RowIndex > 0) this.dgv_Main.CurrentCell = this.dgv_Main.Rows[this.dgv_Main.CurrentCell.RowIndex - 1].Cells["选择"];
+                if (this.dgv_Main.CurrentCell.RowIndex > 0) this.dgv_Main.CurrentCell = this.dgv_Main.Rows[this.dgv_Main.CurrentCell.RowIndex - 1].Cells[this.dgv_Main.CurrentCell.ColumnIndex];
                 // Marks the key as handled so the grid does not move the row a second time.
                 // KeyPreview lets the form see the key first.
                 e.Handled = true;
@@ -128,7 +128,7 @@ namespace Common
                 if (this.dgv_Main.CurrentCell == null) return;
                 if (this.dgv_Main.CurrentCell.RowIndex < this.dgv_Main.Rows.Count - 1)
                 {
-                    this.dgv_Main.CurrentCell = this.dgv_Main.Rows[this.dgv_Main.CurrentCell.RowIndex + 1].Cells["选择"];
+                    this.dgv_Main.CurrentCell = this.dgv_Main.Rows[this.dgv_Main.CurrentCell.RowIndex + 1].Cells[this.dgv_Main.CurrentCell.ColumnIndex];
                 }
                 e.Handled = true;
             }
