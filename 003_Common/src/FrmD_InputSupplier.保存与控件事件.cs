@@ -224,9 +224,9 @@ namespace Common
             {
                 string str_路径 = ofd.FileName;
                 Image my_image = new Bitmap(str_路径);
-                // The format comes from the last three characters of the file name, upper-cased.
+                // The format comes from the file name's extension, upper-cased.
                 // "JPG" is renamed to "JPEG".
-                string strTemp = Convert.ToString(Frame.MyString.RightStr(ofd.FileName, 3)).ToUpper();
+                string strTemp = System.IO.Path.GetExtension(ofd.FileName).TrimStart('.').ToUpper();
                 my_image = ImageFunction.Get_缩小后的图片(my_image, 800);
                 if (strTemp == "JPG") strTemp = "JPEG";
                 o_Supplier_Picture my_os_Supplier_Picture = new o_Supplier_Picture();
@@ -286,11 +286,15 @@ namespace Common
             if (pic_图片.Tag != null)
             {
                 o_Supplier_Picture osp = (o_Supplier_Picture)pic_图片.Tag;
-                // Only pictures with a database ID need deleting. Unsaved ones are simply dropped
-                // from view.
+                // Only pictures with a database ID need deleting. Unsaved ones are dropped
+                // from the picture list.
                 if (osp.PIC_ID > 0)
                 {
                     list_del.Add(osp);
+                }
+                else
+                {
+                    list_pic.Remove(osp);
                 }
             }
             pic_图片.Image = null;
