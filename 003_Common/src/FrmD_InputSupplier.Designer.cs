@@ -129,7 +129,6 @@ namespace Common
 					text3 = kgbOBx7BanbFa22Hp9.ol99ukmDA(58);
 				}
 				global::System.Windows.Forms.MessageBox.Show(text3);
-				base.Close();
 			}
 		}
 
