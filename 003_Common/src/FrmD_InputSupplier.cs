@@ -451,14 +451,14 @@ namespace Common
                     txt_所属门店.Tag = _oSupplier.所属门店IDs;
 
 
+                    bool b = (_oSupplier.经营方式 == Parameters.Enum_G_Supplier.生产企业.ToString()) ? true : false;
                     if (_oSupplier.首营企业ID > 0)
                     {
                         Parameters.o_G_Supplier m_g_Supplier = Parameters.biz_G_Supplier.Query_oByID(_oSupplier.首营企业ID.ToString());
                         if (m_g_Supplier != null)
                             if (m_g_Supplier.生产经营类别==Parameters.TypeMan_Supplier.生产企业.ToString())
-                            this.set_生产经营企业(true);
+                            b = true;
                     }
-                    bool b = (_oSupplier.经营方式 == Parameters.Enum_G_Supplier.生产企业.ToString()) ? true : false;
                     this.set_生产经营企业(b);
 
                 }
