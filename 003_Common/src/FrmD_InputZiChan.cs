@@ -172,6 +172,9 @@ namespace Common
                 _oFinance_ZiChan.图片编号 = ((DevComponents.Editors.ComboItem)cb_图片.SelectedItem).Text  ;
                 strJudge = "备注";
                 _oFinance_ZiChan.备注 = txt_备注.Text;
+                strJudge = "金额";
+                if (txt_金额.Text.Trim() != "")
+                    _oFinance_ZiChan.金额 = decimal.Parse(txt_金额.Text.Trim());
                 _oFinance_ZiChan.是否停用 = chk_已停用.Checked ? 1 : 0;
             }
             catch
