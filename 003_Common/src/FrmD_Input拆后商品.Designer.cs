@@ -336,7 +336,7 @@ namespace Common
             // label3
             // 
             this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.Location = new System.Drawing.Point(310, 155);
+            this.label3.Location = new System.Drawing.Point(310, 185);
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(94, 20);
             this.label3.TabIndex = 55;
@@ -356,7 +356,7 @@ namespace Common
             // label2
             // 
             this.label2.BackColor = System.Drawing.Color.Transparent;
-            this.label2.Location = new System.Drawing.Point(310, 185);
+            this.label2.Location = new System.Drawing.Point(310, 155);
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(94, 20);
             this.label2.TabIndex = 55;
