@@ -254,11 +254,11 @@ namespace Common
             {
                 string strPatentType = "0"; //默认目录
                 if (_ParentType != null)
-                    strPatentType = _ParentType.分类编号 + "0";
+                    strPatentType = _ParentType.诊疗科目ID.ToString();
 
-                // New entries are checked against the parent's number plus "0", or "0" when there
-                // is no parent.
-                object oo = biz_HospitalKeMu.Query_oByCond("诊疗科目名称 = '" + strSafeName + "' AND 分类编号 = '" + strPatentType.Replace("'", "''") + "'");
+                // New entries are checked against the other children of the same parent, or the
+                // top level when there is no parent.
+                object oo = biz_HospitalKeMu.Query_oByCond("诊疗科目名称 = '" + strSafeName + "' AND 上级ID = " + strPatentType);
                 if (oo != null)
                 {
                     MessageBox.Show("同一分类下已存在同名科目！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
