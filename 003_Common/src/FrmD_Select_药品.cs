@@ -74,6 +74,8 @@ namespace Common
 
         #region Frm - 公共操作    (控制 - 成员变量)
 
+        private string _str_药监码原文 = "";
+
         enum NowControl
         {
             Goods,
@@ -248,6 +250,7 @@ namespace Common
             // it can no longer be seen.
             string YJM_1 = biz_YJM_Tmp.return_药监码前缀(this.txt_商品名称编码.Text.Trim()); //带前缀 01 235 98 162 10
             if (YJM_1 != "") this.cb_选择商品查询方式.SelectedItem = ci_查询_药监码;
+            this._str_药监码原文 = this.txt_商品名称编码.Text;
 
             // The box itself is rewritten, not a copy, so the stripped text is what later reads of
             // this box get.
@@ -256,7 +259,7 @@ namespace Common
 
             string str_where = "goods_where_YJM0_FS1_FJY2_" + str_输入码;
             if (!this._is显示停用商品)         str_where = str_where + " and Goods_IsStopUsing = 0 ";
-            if (this._is只显示中药饮片)        str_where = str_where + " and (Goods_IsChinese = 1 ) and Goods_NeedPreparation = 0) ";
+            if (this._is只显示中药饮片)        str_where = str_where + " and (Goods_IsChinese = 1 ) and Goods_NeedPreparation = 0 ";
 
             string str3 = " and nowlib.Shop_ID = " + global_Set.iShopID.ToString();
             if (this._oLib != null) str3 = str3 + " and nowlib.Lib_ID = " + this._oLib.仓库ID.ToString();
@@ -341,10 +344,10 @@ namespace Common
             string str_bak = str3;   //备用cond
 
 
-            string str_药监码前缀 = biz_YJM_Tmp.return_药监码前缀(txt_商品名称编码.Text.Trim());
+            string str_药监码前缀 = biz_YJM_Tmp.return_药监码前缀(this._str_药监码原文.Trim());
             if (str_药监码前缀 != "")
             {
-                string str_批次 = biz_YJM_Tmp.return_批号by监管码(txt_商品名称编码.Text);
+                string str_批次 = biz_YJM_Tmp.return_批号by监管码(this._str_药监码原文);
                 str3 = str3 + " and Goods_Manufacturer like N'%" + (str_批次 ?? "").Replace("'", "''") + "%' ";
             }
 
