@@ -61,7 +61,6 @@ namespace Common
                 str_cond += temstr;
             }
 
-            str_cond += CommonBiz.SQLCond_商品输入码_通用名编码_条码(this.txt_输入码.Text);
             if (this.txt_品名.Text != "") str_cond = str_cond + " and chinesename like '%" + this.txt_品名.Text.Replace("'", "''") + "%'";
 
             DataSet ds_temp = new db_G_YH_dangAn1().Select_养护档案(str_cond);
