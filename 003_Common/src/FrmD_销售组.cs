@@ -612,6 +612,8 @@ namespace Common
                     {
                         oTmp = item;
                         oGoods = biz_Goods.Query_oByID(oTmp.商品ID.ToString());
+                        if (oGoods == null)
+                            continue;
                         addRow(oGoods , oTmp.数量 , false);
                     }
                     set_合计();
