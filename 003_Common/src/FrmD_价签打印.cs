@@ -114,9 +114,9 @@ namespace Common
             if (dgv_价签.Columns[e.ColumnIndex].Name == "btn_删除")
                 if (dgv_价签.CurrentRow != null)
                 {
-                    // Removes the row from the bound table by its grid index, and the grid drops
+                    // Removes the table row bound to the clicked grid row, and the grid drops
                     // it with it.
-                    _dt_商品.Rows.RemoveAt(e.RowIndex);//删除行  
+                    _dt_商品.Rows.Remove(((DataRowView)dgv_价签.Rows[e.RowIndex].DataBoundItem).Row);//删除行  
                     _bl_变更 = true;
                 }
         }
