@@ -125,7 +125,7 @@ namespace Common
         {
             // This keeps the read-only small-unit box in step with the input. An empty box counts
             // as 0, and the result is shown as a whole number, e.g. 2 × 12 = 24.
-            Decimal i = decimal.Parse(this.txt_大单位数量.Text.Trim() == "" ? "0" : this.txt_大单位数量.Text);
+            Decimal i = DataType.strToDecimal(this.txt_大单位数量.Text.Trim() == "" ? "0" : this.txt_大单位数量.Text);
             Decimal j = i * _oGoods_大单位.拆零比率;
             this.txt_小单位数量.Text = j.ToString("0");
         }
