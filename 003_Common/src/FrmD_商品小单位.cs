@@ -46,7 +46,8 @@ namespace Common
         private void btn_Ok_Click(object sender, EventArgs e)
         {
             // The ratio must be above 1, meaning one large unit splits into several small ones.
-            if (this.txt_小单位比率.Text.Trim() == "" || decimal.Parse(this.txt_小单位比率.Text) <= 1)
+            decimal dec_比率, dec_零售价;
+            if (this.txt_小单位比率.Text.Trim() == "" || !decimal.TryParse(this.txt_小单位比率.Text, out dec_比率) || dec_比率 <= 1)
             {
                 MessageBox.Show("【小单位比率】不能为空且必须大于 1，请检查");
             }
@@ -62,7 +63,7 @@ namespace Common
             {
                 MessageBox.Show("小单位的【规格】不能为空，请检查");
             }
-            else if (txt_零售价.Text.Trim() == "" || decimal.Parse(txt_零售价.Text) == 0)
+            else if (txt_零售价.Text.Trim() == "" || !decimal.TryParse(txt_零售价.Text, out dec_零售价) || dec_零售价 == 0)
             {
                 MessageBox.Show("小单位的【零售价】不能为空或零，请检查");
             }
@@ -79,8 +80,8 @@ namespace Common
                     _oGoods_小单位.规格 = this.txt_规格.Text.Trim();
                     _oGoods_小单位.单位 = this.cb_小单位.Text;
                     // The small unit's 包装 is the large 包装 times the ratio, for example 10 × 24 =
-                    // 240. The product must parse as a whole number.
-                    _oGoods_小单位.包装 = int.Parse((((decimal)_oGoods_大单位.包装) * decimal.Parse(this.txt_小单位比率.Text)).ToString());
+                    // 240. The product is rounded to a whole number.
+                    _oGoods_小单位.包装 = Convert.ToInt32(((decimal)_oGoods_大单位.包装) * decimal.Parse(this.txt_小单位比率.Text));
                     _oGoods_小单位.输入码 = _oGoods_大单位.输入码;
                     _oGoods_小单位.中标价 = 0;
                     _oGoods_小单位.协议售价 = 0;
