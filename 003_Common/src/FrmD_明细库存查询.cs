@@ -57,8 +57,8 @@ namespace Common
             dgv_NowLib.DataSource = null;
             Write_反应时间("进入执行刷新方法Refresh_NowLib");
 
-            string strAdd = " and 实体仓库.仓库类型 = 2 And 实体仓库.门店ID =" + int_商品ID.ToString();
-            strAdd = strAdd + " AND 商品.门店ID =" + int_门店ID.ToString();
+            string strAdd = " and 实体仓库.仓库类型 = 2 And 实体仓库.门店ID =" + int_门店ID.ToString();
+            strAdd = strAdd + " AND 商品.商品ID =" + int_商品ID.ToString();
 
 
             DataSet ds_NowLib = new db_NowLib().Get_商品及库存(strAdd, 0, Type_库存查询条件.库存数量大于0, global_Set.is_禁用库存商品显示数量);
