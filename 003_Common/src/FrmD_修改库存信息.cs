@@ -70,9 +70,9 @@ namespace Common
 
             txt_批号.Text = nowLib.批号;
             txt_灭菌批号.Text = nowLib.灭菌批号;
-            // Shown with two decimals while the box accepts four, so a stored 12.3456 appears as
-            // 12.35 and counts as a change on OK.
-            txt_显示进价.Text = nowLib.显示进价.ToString("f2");
+            // Shown at its stored precision, so an unedited price does not count as a change on
+            // OK.
+            txt_显示进价.Text = nowLib.显示进价.ToString();
             dtp_生产日期.Value = nowLib.生产日期;
             dtp_有效期.Value = nowLib.有效期;
         }
@@ -121,7 +121,7 @@ namespace Common
                 oModel.修改前生产日期 = model.生产日期;
                 oModel.修改前有效期 = model.有效期;
                 oModel.修改前显示进价 = model.显示进价;
-                oModel.修改后灭菌批号 = model.灭菌批号;
+                oModel.修改前灭菌批号 = model.灭菌批号;
 
                 oModel.修改后批号 = txt_批号.Text;
                 oModel.修改后生产日期 = dtp_生产日期.Value;
