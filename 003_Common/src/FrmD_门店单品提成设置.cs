@@ -509,6 +509,7 @@ namespace Common
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 txt_门店.Tag = frm._str_门店IDs;
+                txt_门店.Text = "";
                 string[] shopIds = (frm._str_门店IDs ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 // Each ID goes through int_from_obj before it is placed in the IN list, so the
                 // condition holds only integers, e.g. "3,5" stays "3,5".
