@@ -20,7 +20,7 @@ namespace Common
 
             this.txt_提醒中心.Text = global_Set.int_提醒中心更新时间.ToString();
 
-            if (global_Set.ShopType  == Type_Shop.批发企业)
+            if (global_Set.ShopType  != Type_Shop.批发企业)
             {            
                 this.cb_批发客户证照近效期.Visible =
                 this.cb_批发客户应收款到期.Visible =
