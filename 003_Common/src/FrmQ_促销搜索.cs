@@ -88,7 +88,11 @@ namespace Common
 
         private void RefreshDgv()
         {
-            // Needs the grid to have a row at _Index.
+            // Does nothing unless the grid has a row at _Index.
+            if (_Index >= _dgv_Query.RowCount)
+            {
+                return;
+            }
             _dgv_Query.CurrentCell = _dgv_Query.Rows[_Index].Cells["输入码"];
         }
 
