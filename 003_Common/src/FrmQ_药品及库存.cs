@@ -139,9 +139,9 @@ namespace Common
                 }
             }
 
-            string str_GoodsCond = " and 门店.门店ID=" + str_Cond;
+            string str_GoodsCond = str_Cond;
 
-            string str_ShopCond = " and 门店.门店ID=";
+            string str_ShopCond = "";
             str_ShopCond += " and 门店.门店ID=" + global_Set.iShopID.ToString();
 
             string str_WarecaseCond = CommonBiz.SQLCond_仓库属性(true, true);
