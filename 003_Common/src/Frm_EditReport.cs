@@ -380,6 +380,9 @@ namespace Common
 
             db_Files _db_Files = new db_Files();
 
+            // The current server record is kept so it can be added back if the upload fails.
+            Parameters.o_Files _oldFiles = biz_Files.Query_oByCond("关联类型 = '报表模板' and 文件名称='" + _fileName.Replace("'", "''") + "'");
+
             // Add is only attempted after this call reports success for the same type and file
             // name.
             if (!_db_Files.DeleteByCond("报表模板", _fileName))
@@ -416,6 +419,7 @@ namespace Common
             }
             catch (Exception ex)
             {
+                if (_oldFiles != null) biz_Files.Add(_oldFiles);
                 MessageBox.Show(ex.Message);
             }
         }
@@ -474,9 +478,11 @@ namespace Common
 
             try
             {
+                File.WriteAllBytes(_aimFilepath + ".tmp", _o_Files.数据);
+
                 File.Delete(_aimFilepath);
 
-                File.WriteAllBytes(_aimFilepath, _o_Files.数据);
+                File.Move(_aimFilepath + ".tmp", _aimFilepath);
             }
             catch (System.Exception)
             {
