@@ -395,7 +395,7 @@ namespace Common
         {
             if (_root.Nodes.Count < 1) return "";
             string s = GetSelectSQL递归(_root, str编号或名称,true);
-            if (s.Length > 1) s = s.Substring(1);
+            if (s.Length > 4) s = s.Substring(4);
             return s;
         }
         #region 递归函数,查找子节点中有无选定节点
