@@ -337,7 +337,7 @@ namespace Common
             // 批发或零售门店
             if (_ContentType == EnumContentType.Shop_批发或零售)
             {
-                string cond = "select * from cy_lib ";
+                string cond = "select * from cy_shop ";
                 // Single quotes in option are doubled, so the whole option is matched as one
                 // string. "a,b" matches only a ShopType equal to "a,b", not the two values.
                 if (_option != "") cond += " where ShopType in ('" + _option.Replace("'", "''") + "')";
@@ -362,7 +362,7 @@ namespace Common
                 // As with SmallDoc, an empty option becomes "商品单位" and stays stored in _option.
                 if (_option == "") _option = "商品单位";
 
-                string cond = "select * from cy_dept where 类别='" + _option.Replace("'", "''");
+                string cond = "select * from cy_dept where 类别='" + _option.Replace("'", "''") + "'";
                 os_Dept os1 = biz_Dept.Query_osByCond(cond);
                 if (os1 != null)
                 {
@@ -500,13 +500,14 @@ namespace Common
             if (_ContentType == EnumContentType.FinanceItem_银行)
             {
                 string cond = "select * from cy_finance_zichan where 1=1 ";
+                string orPart = "";
                 // The option keywords are read only when prepayment is enabled. Otherwise the
                 // option has no effect on this query.
                 if (Frame.global_Set.Is_启用预付款)
                 {
                     if (_option.Contains("预付款"))
                     {
-                        cond += " or 名称='预付款'";
+                        orPart = " or 名称='预付款'";
                     }
                     //--是否显示医保资产
                     if (_option.Contains("医保资产"))
@@ -519,7 +520,7 @@ namespace Common
                         _option = _option.Replace("医保资产", "");
                     }
                 }
-                cond += " and 项目银行否=1";
+                cond += " and (项目银行否=1" + orPart + ")";
                 DataSet ds = new db_Finance_ZiChan().SelectByCond(cond);
                 this.DataSource = ds == null ? null : ds.Tables[0];
                 this.ValueMember = "MainID";
