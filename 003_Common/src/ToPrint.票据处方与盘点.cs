@@ -187,7 +187,7 @@ namespace Common
 					// 盘点差异 is 库存数量 minus 实盘数量, so a shortfall is positive: a stock of 10 with 8
 					// counted gives 2. Each amount is quantity times 进货价格, so 8 at 3.50 gives 实盘金额
 					// 28.00.
-					string text3 = " select *, 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 = 库存数量-实盘数量   from view_P_盘点_所有盘点都用这个     where PanDianID = " + PanDianID.ToString();
+					string text3 = " select *, 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 = 库存数量-实盘数量   from view_P_盘点_所有盘点都用这个     where PanDianID = " + PanDianID.ToString() + " and 有效期>'aaa' and cond ";
 					bool flag4 = sort != "";
 					if (flag4)
 					{
@@ -231,7 +231,7 @@ namespace Common
 				string text = "报表_卫材盘点01";
 				string text2 = "报表卫材报损报溢03";
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase(text, text2, printType.prType_预览_打印);
-				string text3 = " select * , 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 =库存数量-实盘数量  from view_P_盘点_所有盘点都用这个    where PanDianID = " + PanDianID.ToString();
+				string text3 = " select * , 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 =库存数量-实盘数量  from view_P_盘点_所有盘点都用这个    where PanDianID = " + PanDianID.ToString() + " and cond ";
 				bool flag2 = sort != "";
 				if (flag2)
 				{
