@@ -433,7 +433,7 @@ namespace Common
             }
             if (Frame.global_Set.ShopType == Type_Shop.中药院内)
             {
-                sWhere = "select * from 退货入库复检单View_中药院内_草稿票帐(已审核票帐处理中) where 销售票ID=PARA87DFEECABA924D56B5E45E8CBEF073FC";
+                sWhere = "select * from [退货入库复检单View_中药院内_草稿票帐(已审核票帐处理中)] where 销售票ID=PARA87DFEECABA924D56B5E45E8CBEF073FC";
             }
 
             sWhere = sWhere.Replace("PARA87DFEECABA924D56B5E45E8CBEF073FC", PiaoOutID.ToString());
@@ -538,7 +538,7 @@ namespace Common
             }
             if (Frame.global_Set.ShopType == Type_Shop.中药院内)
             {
-                sWhere = "select * from 退货入库不合格确认单View_中药院内_草稿票帐(已审核票帐处理中) where 销售票ID=PARA87DFEECABA924D56B5E45E8CBEF073FC";
+                sWhere = "select * from [退货入库不合格确认单View_中药院内_草稿票帐(已审核票帐处理中)] where 销售票ID=PARA87DFEECABA924D56B5E45E8CBEF073FC";
             }
 
             sWhere = sWhere.Replace("PARA87DFEECABA924D56B5E45E8CBEF073FC", PiaoOutID.ToString());
