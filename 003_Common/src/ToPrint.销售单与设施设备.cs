@@ -170,8 +170,8 @@ namespace Common
                 }
 
                 str = str.Replace("你好", PiaoOutID.ToString());
-                // The shop type's ToString text is what replaces the store placeholder.
-                str = str.Replace("跃迁", global_Set.ShopType.ToString());
+                // The configured store id is what replaces the store placeholder.
+                str = str.Replace("跃迁", global_Set.iShopID.ToString());
 
                 printFrm.fill_From_SQL(str);
 
@@ -200,7 +200,7 @@ namespace Common
                     str = @"select * from View_Query_退出单_种粮 where ID in (你好) and 门店ID=跃迁";
                 }
                 str = str.Replace("你好", PiaoOutID.ToString());
-                str = str.Replace("跃迁", global_Set.ShopType.ToString());
+                str = str.Replace("跃迁", global_Set.iShopID.ToString());
 
                 printFrm.fill_From_SQL(str);
 
@@ -287,7 +287,8 @@ namespace Common
         {
             string title = @"设备管理";
             Frm_PrintBase printFrm = new Frm_PrintBase(title, "", printType.prType_预览_打印);
-            string str = @"select * from View_Query_设备维修表_种粮 where 门店ID = 跃迁";
+            string str = @"select * from View_Query_设备维修表_种粮 where 门店ID = 跃迁 and (你好)";
+            str = str.Replace("跃迁", global_Set.iShopID.ToString());
             str = str.Replace("你好", str_Cond);
             printFrm.fill_From_SQL(str);
 
@@ -354,7 +355,8 @@ namespace Common
             string title = @"设备管理";
             Frm_PrintBase printFrm = new Frm_PrintBase(title, "", printType.prType_预览_打印);
 
-            string str = @"select * from View_Query_设备使用_种粮 where 门店ID = 跃迁";
+            string str = @"select * from View_Query_设备使用_种粮 where 门店ID = 跃迁 and (你好)";
+            str = str.Replace("跃迁", global_Set.iShopID.ToString());
             str = str.Replace("你好", str_Cond);
             printFrm.fill_From_SQL(str);
 
@@ -376,7 +378,8 @@ namespace Common
         {
             string title = @"设备管理";
             Frm_PrintBase printFrm = new Frm_PrintBase(title, "", printType.prType_预览_打印);
-            string str = @"select * from View_Query_设施设备_种粮 where 门店ID = 跃迁";
+            string str = @"select * from View_Query_设施设备_种粮 where 门店ID = 跃迁 and (你好)";
+            str = str.Replace("跃迁", global_Set.iShopID.ToString());
             str = str.Replace("你好", str_Cond);
             printFrm.fill_From_SQL(str);
             printFrm.ShowDialog();
