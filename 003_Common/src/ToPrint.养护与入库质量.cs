@@ -15,7 +15,7 @@ namespace Common
             Frm_PrintBase frm = new Frm_PrintBase("CYJH01", "", printType.prType_预览_打印);
             string str_sql = "select FC_YH_JH.* from FC_YH_JH where FC_YH_JH.ID=#Jihua_ID";
 
-            str_sql = str_sql.Replace("#Jihua_ID", "'" + Jihua_ID);
+            str_sql = str_sql.Replace("#Jihua_ID", Jihua_ID.ToString());
             frm.fill_From_SQL(str_sql);
 
             o_YH_JiHua st_JiHua = biz_YH_JiHua.Query_oByID(Jihua_ID.ToString());
