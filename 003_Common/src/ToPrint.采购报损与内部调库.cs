@@ -123,7 +123,7 @@ namespace Common
 
             if (oPiaoIn != null)
             {
-                Frm_PrintBase frm_print = new Frm_PrintBase("报损报溢单", oPiaoIn.入库方式 + "_草稿", printType.prType_预览_打印);
+                Frm_PrintBase frm_print = new Frm_PrintBase("报损报溢单", oPiaoIn.入库方式, printType.prType_预览_打印);
 
                 string sql = Properties.Resources.sql_名称票号类单;
                 sql = sql.Replace("@@ID", PiaoInID.ToString());
