@@ -51,6 +51,7 @@ namespace Common.分类树
             frm.TopMost = true; frm._isNew = false;
             frm._EditTypeID = oGoodsType.分类ID;
             if (frm.ShowDialog() == DialogResult.Cancel) return false;
+            if (frm._oGoodsType == null) return false;
             if (frm._oGoodsType != null)
             {
                 if (!biz_GoodsType.Modify(frm._oGoodsType))
