@@ -242,7 +242,7 @@ namespace Common.分类树
                 if (str编号或名称 == "编号")
                     strSQL += " Or 编号 Like '" + EscapeLiteral(((o_GoodsType)node.Tag).分类编号) + "%'";
                 if (str编号或名称 == "名称")
-                    strSQL += " Or 名称 Like '%" + EscapeLiteral(((o_GoodsType)node.Tag).名称);
+                    strSQL += " Or 名称 Like '%" + EscapeLiteral(((o_GoodsType)node.Tag).名称) + "%'";
             }
 
             for (int i = 0; i < node.Nodes.Count; i++)
