@@ -91,7 +91,11 @@ namespace Common
 
         private void RefreshDgv()
         {
-            // _Index must name an existing row of _dgv_Query.
+            // Nothing is selected when _Index names no existing row of _dgv_Query.
+            if (_Index < 0 || _Index >= _dgv_Query.RowCount)
+            {
+                return;
+            }
             _dgv_Query.CurrentCell = _dgv_Query.Rows[_Index].Cells[_string_字段名称];
         }
 
