@@ -67,7 +67,7 @@ namespace Common
                         break;
                 }
 
-                if (tstrStatus != "已冻结视频显示！")
+                if (tstrStatus != "正在采集中")
                 {
                    MessageBox.Show("状态:" + tstrStatus);
                    this.Close();
