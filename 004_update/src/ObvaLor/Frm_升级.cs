@@ -186,7 +186,12 @@ namespace ObvaLor
             this.lab_当前操作.Text = "正在下载更新程序...";
             string updatePath = xml.getUpdatepath();
             rarpath = xml.getRarDownLoadName(updatePath);
-            if ((!xml.isFinishDownload()) || (System.IO.File.Exists(rarpath)))
+            if (xml.isFinishDownload() && System.IO.File.Exists(rarpath))
+            {
+                startTimer();
+                return;
+            }
+            if ((!xml.isFinishDownload()) || (!System.IO.File.Exists(rarpath)))
             {
                 this.log.writeNewLog("升级包下载", "从服务器上下载升级包,升级包地址:" + xml.getUpdatepath());       
                 if (System.IO.File.Exists(updatePath))
@@ -498,7 +503,7 @@ namespace ObvaLor
                 str1 = str1.ToLower();
                 resourcePath = resourcePath.ToLower();
 
-                if (str1 != resourcePath )
+                if (str1 != (di.FullName + "\\").ToLower())
                 {
                     string path = savePath + di.Name + "\\";
                     if (!Directory.Exists(path))
