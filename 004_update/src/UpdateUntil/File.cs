@@ -138,7 +138,11 @@ namespace UpdateUntil
                 System.IO.DirectoryInfo[] sourceDir = sourceDire.GetDirectories();
                 foreach (System.IO.DirectoryInfo myfile in sourceDir)
                 {
-                    CopyFolder(myfile.FullName, dPath + @"//" + myfile.Name);
+                    string subResult = CopyFolder(myfile.FullName, dPath + @"//" + myfile.Name);
+                    if (subResult != "success")
+                    {
+                        return subResult;
+                    }
                 }
             }
             catch (Exception ee)
