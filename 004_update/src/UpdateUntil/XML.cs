@@ -159,7 +159,7 @@ namespace UpdateUntil
         {
             string str = getValueFromDic("isfinishdownload");
             // Any text other than true or false, in any case, reads as false.
-            if (str.ToLower() != "false" && str.ToLower() != "true")
+            if (str == null || (str.ToLower() != "false" && str.ToLower() != "true"))
             {
                 str = "false";
             }
@@ -427,6 +427,7 @@ namespace UpdateUntil
                 {
                     Directory.CreateDirectory(copypath);
                 }
+                copyUpdateFile(copypath, path.FullName);
             }
         }
         
