@@ -188,7 +188,7 @@ namespace update
             }
             decimal oldValue = decimal.Parse(oldVersion);
             DataTable dt = new DataTable();
-            dt.Columns.Add("版本");
+            dt.Columns.Add("版本", typeof(decimal));
             dt.Columns.Add("xml路径");
             foreach (string f in list_file)
             {
