@@ -37,7 +37,7 @@ namespace update
         {
             string 升级包路径 = getRarPath(rarName);
             FileInfo 升级包文件 = new FileInfo(升级包路径);
-            string path = 升级包文件.Directory.FullName + rarName.ToLower().Replace(".rar", "").Replace(".zip", "");
+            string path = 升级包文件.Directory.FullName + "\\" + rarName.ToLower().Replace(".rar", "").Replace(".zip", "");
             if (System.IO.Directory.Exists(path))
             {
                 System.IO.Directory.Delete(path, true);
