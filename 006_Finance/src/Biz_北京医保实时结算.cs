@@ -65,6 +65,7 @@ namespace Finance
                     SoltaLix.Api.Data_CommitTradeState_Out data_CommitTradeState_Out = null ;
                                      
                   str_subResult = Frame.global_Set._velveVikApi.CommitTradeState_Drugstore(str_北京医保交易流水号, out data_CommitTradeState_Out);
+                   if (str_subResult != "") return str_subResult;
                    if (str_subResult == "" )
                     {
                      // Only state "01" sets b_needShow小结单. When it is set, no new breakdown or
