@@ -29,10 +29,18 @@ namespace Finance
 
         private void btn_Ok_Click(object sender, EventArgs e)
         {
-            // An empty box saves as zero. Any other text goes to decimal.Parse and int.Parse
-            // unguarded, so text they reject throws here.
-            _oCustomer.信用额度 = txt_信用额度.Text == "" ? 0 : decimal.Parse( txt_信用额度.Text );
-            _oCustomer.付款预警天数 = txt_付款预警天数.Text == "" ? 0 : int.Parse(txt_付款预警天数.Text);         
+            // An empty box saves as zero. Any other text must parse as a number, else a
+            // message is shown and nothing is saved.
+            decimal d信用额度 = 0;
+            int i付款预警天数 = 0;
+            if ((txt_信用额度.Text != "" && !decimal.TryParse(txt_信用额度.Text, out d信用额度))
+                || (txt_付款预警天数.Text != "" && !int.TryParse(txt_付款预警天数.Text, out i付款预警天数)))
+            {
+                MessageBox.Show("请输入有效的数字！");
+                return;
+            }
+            _oCustomer.信用额度 = d信用额度;
+            _oCustomer.付款预警天数 = i付款预警天数;
             if (!biz_Customer_P.Modify(_oCustomer, "信用额度,付款预警天数"))
             {
                 MessageBox.Show("修改保存失败！");
