@@ -214,9 +214,9 @@ namespace Finance
             if(dgv_Main.SelectedRows.Count>0)
                 o.MainID = (int)dgv_Main.SelectedRows[0].Cells["MainID"].Value;//基本资料源的ID
             o.类别 = _strNowType;
-            o.名称 = dgv_Main.SelectedRows[0].Cells["cl记账名称"].Value.ToString();
+            o.名称 = dgv_Main.SelectedRows[0].Cells["名称"].Value.ToString();
             o.序号 = DataType.strToInt(dgv_Main.SelectedRows[0].Cells["序号"].Value.ToString());
-            o.备注 = dgv_Main.SelectedRows[0].Cells["cl备注"].Value.ToString();
+            o.备注 = dgv_Main.SelectedRows[0].Cells["备注"].Value.ToString();
 
             FrmD_InputSmallDoc frm = new FrmD_InputSmallDoc();
             frm._strOperatorType = "修改";
