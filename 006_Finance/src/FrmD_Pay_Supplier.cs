@@ -1203,10 +1203,9 @@ namespace Finance
             // Any cell edit recalculates the actual payment as the sum of the payment column.
             txt_实际付款.Text = CommFun.GetSumFrom_Dgv(dgv_Main, "付款额").ToString(Safe.FormatString.FormatMoneyString);
             decimal d = DataType.strToDecimal(txt_金额.Text) - DataType.strToDecimal(txt_实际付款.Text);
-            // The remaining amount is formatted with one decimal place, so a two-decimal
-            // difference such as 40.05 is rounded. The equality check in CheckInput then compares
-            // against the rounded text.
-            txt_欠款额.Text = d.ToString("N1");
+            // The remaining amount uses the same money format as the total and the actual
+            // payment, so the equality check in CheckInput compares amounts of equal precision.
+            txt_欠款额.Text = d.ToString(Safe.FormatString.FormatMoneyString);
         }
 
         private void dgv_票_CellValidated(object sender, DataGridViewCellEventArgs e)
