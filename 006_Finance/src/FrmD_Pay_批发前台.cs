@@ -697,6 +697,7 @@ namespace Finance
                 // In transfer mode the whole amount due becomes debt with cash at 0, so the total
                 // check in CheckInput still balances.
                 txt_现金收银.Text = "";// 以便于录入
+                txt_找零.Text = "";
             }
         }
     }
