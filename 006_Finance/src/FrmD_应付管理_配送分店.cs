@@ -709,8 +709,8 @@ namespace Finance
             if (ds != null)
             {
                 decimal DeductMoney;
-                DeductMoney = CommFun.GetSumFrom_Dgv(dgv_PayFor, "已付款额");
                 dgv_PayFor.DataSource = ds.Tables[0];
+                DeductMoney = CommFun.GetSumFrom_Dgv(dgv_PayFor, "优惠额");
                 this.txt_合计PayFor.Text = "共计:" + (dgv_PayFor.RowCount).ToString() + " 张" +
                                            "  应收金额:" + CommFun.GetSumFrom_Dgv(dgv_PayFor, "配送金额").ToString() +
                                            "  优惠:" + DeductMoney +
