@@ -1282,11 +1282,10 @@ namespace Finance
             if (oSupplier == null) return;
             //------------------------------------------------------------
             string strWhere;
-            // The range is half-open: rows dated exactly at the end moment are excluded. With the
-            // default end of the database date, entries stamped later on that same day fall
-            // outside the range until the end date is moved forward.
+            // The range is half-open and ends at the start of the day after the end date, so every
+            // entry stamped on the end date itself is included.
             strWhere = " (采购日期 >='" + this.date_往来日期._BeginDate.ToString(global_string.LongDataFormat) + "' and 采购日期 <'" +
-                this.date_往来日期._EndDate.ToString(global_string.LongDataFormat) + "')";
+                this.date_往来日期._EndDate.Date.AddDays(1).ToString(global_string.LongDataFormat) + "')";
             // strID has already been checked to parse as a positive integer, so it is appended
             // without quoting.
             strWhere += " and 单位ID=" + strID;
