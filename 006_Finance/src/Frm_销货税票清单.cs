@@ -293,7 +293,7 @@ namespace Finance
             if (frm.ShowDialog() == DialogResult.Cancel) return;
 
             assign_base(oShuiPiaoListGoods);
-            assign_sumField(oShuiPiaoListGoods);
+            oShuiPiaoListGoods = assign_sumField(oShuiPiaoListGoods);
             if (oShuiPiaoListGoods == null) return;
             if (!Parameters.biz_ShuiPiaoList_P.Modify  (oShuiPiaoListGoods))
             {
