@@ -37,7 +37,7 @@ namespace Finance
             // The two bounds are built as strings from the shown month: the first is day 1 of that
             // month, and the second is the day before day 1 of the next month, which is the
             // month's last day (28 to 31).
-            DataSet _ds = new db_Customer_P().Query_超期应收款顾客_批发("select * from Tv_OC_GroupInfo_P where 质量状态=0 and 质量状态2=1 and 顾客经营类型<>'DaiCang' and 质保协议有效期 not in (select Max(质保协议有效期) from t_OC_GroupInfo_P where 质量状态=0 and 质量状态2=1 and 质保协议有效期 < '" + Convert.ToDateTime(_dt_月份.ToString("yyyy-M") + "-1").ToString("yyyy-M-d") + "' and 质保协议有效期 >'" + Convert.ToDateTime(_dt_月份.AddMonths(1).ToString("yyyy-M") + "-1").AddDays(-1).ToString("yyyy-M-d") + "')");
+            DataSet _ds = new db_Customer_P().Query_超期应收款顾客_批发("select * from Tv_OC_GroupInfo_P where 质量状态=0 and 质量状态2=1 and 顾客经营类型<>'DaiCang' and 质保协议有效期 not in (select Max(质保协议有效期) from t_OC_GroupInfo_P where 质量状态=0 and 质量状态2=1 and 质保协议有效期 >= '" + Convert.ToDateTime(_dt_月份.ToString("yyyy-M") + "-1").ToString("yyyy-M-d") + "' and 质保协议有效期 <='" + Convert.ToDateTime(_dt_月份.AddMonths(1).ToString("yyyy-M") + "-1").AddDays(-1).ToString("yyyy-M-d") + "')");
             // A null result leaves the grid empty, because its DataSource was cleared above.
             if (_ds != null)
             {
