@@ -748,7 +748,7 @@ namespace Finance
                 if (err.Trim() != "")
                 { System.Windows.Forms.MessageBox.Show("付款失败" + err); return; }
             }
-            catch { }
+            catch (Exception ex) { System.Windows.Forms.MessageBox.Show("付款失败" + ex.Message); return; }
             finally { Common.CommonBiz.Cancel_票忙状态(Parameters.BusyState_功能.预收单位管理); }
 
             RefreshData();
