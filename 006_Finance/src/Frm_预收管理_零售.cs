@@ -52,7 +52,7 @@ namespace Finance
             string sql = @" SELECT * FROM 顾客单位 WHERE ( (类 = 0) OR (类 = 1) )";
 
             if (txt_拼音码.Text.Trim() != "")
-                sql += @" AND ( (生效='Y') OR (拼音码 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%')  OR (名称 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%') ) ";
+                sql += @" AND ( (拼音码 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%')  OR (名称 LIKE '%" + txt_拼音码.Text.Trim().Replace("'", "''") + @"%') ) ";
 
             if (cb_全部或不为零.SelectedIndex == 1) //不包括余额为零的
                 sql += @" AND (预收款 > 0)";
@@ -124,7 +124,11 @@ namespace Finance
                     return;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("原因：" + ex.Message);
+                return;
+            }
             finally
             {
                 //<取消票忙状态>
