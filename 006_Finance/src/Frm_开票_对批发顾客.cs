@@ -45,7 +45,7 @@ namespace Finance
 
             // The first query runs last, after the status, caption and dates are set, because it
             // reads them.
-            btn_查询票.PerformClick();
+            btn_查询票_Click(btn_查询票, EventArgs.Empty);
 
 
         }
