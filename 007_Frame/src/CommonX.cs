@@ -363,6 +363,7 @@ namespace Frame
       RegistryKey R_local = Registry.LocalMachine;
       RegistryKey R_star = R_local.OpenSubKey("software", true);
       RegistryKey aimdir = R_star.OpenSubKey(Regist_AppName, true);
+      if (aimdir == null) return false;
       RegistryKey subdir11 = aimdir.OpenSubKey(groupName, true);
       try
       {
