@@ -21,9 +21,14 @@ namespace Frame
                 if (helper._IDName == conMsg1._IDName)
                     return helper;
             }
-            // The helper built here is returned without being added to _Helpers, so an unknown ID
-            // builds a new one on each call.
-            return reBuild_Helper(conMsg1);
+            // The helper built here takes the ID and is added to _Helpers, so later calls with the same ID reuse it.
+            IDatabase built = reBuild_Helper(conMsg1);
+            if (built != null)
+            {
+                built._IDName = conMsg1._IDName;
+                _Helpers.Add(built);
+            }
+            return built;
         }
         public IDatabase reBuild_Helper(DBParameters conMsg1)
         {
