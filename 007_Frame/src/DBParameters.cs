@@ -121,7 +121,7 @@ namespace Frame
             // UNION SELECT to AccessSql_Case.
             int lastindex = s.ToUpper().LastIndexOf("UNION SELECT");
             if (lastindex < 0)
-                return s;
+                return AccessSql_Case(s);
             else
             {
                 string s1 = s.Substring(0, lastindex);
@@ -142,7 +142,7 @@ namespace Frame
             // digits or a run of letters, CJK characters, digits, spaces and , ~ ( ) _ . with
             // optional single quotes.
             re = new Regex(
-                @"case\s*when\s+(.*?)\s+then\s+(\'{0,1}[\u4e00-\u9fa5\,\~\(\)_0-9a-zA-Z\.\s]+\'{0,1}|\d+)\s+else\s+(\'{0,1}[\u4e00-\u9fa5\,\~\(\)_0-9a-zA-Z\.\s]+\'{0,1}|\d+)\s+end"
+                @"case\s*when\s+(?<条件>.*?)\s+then\s+(?<当为>\'{0,1}[\u4e00-\u9fa5\,\~\(\)_0-9a-zA-Z\.\s]+\'{0,1}|\d+)\s+else\s+(?<否则>\'{0,1}[\u4e00-\u9fa5\,\~\(\)_0-9a-zA-Z\.\s]+\'{0,1}|\d+)\s+end"
             );
             // A new evaluator per call, so count, varr and flag start fresh for each union tail.
             string result = re.Replace(s, new CaseCollectorEvalutor().co);
@@ -156,6 +156,8 @@ namespace Frame
             public bool flag = false;
             public string co(R.Match m)
             {
+                if (m.Groups["否则"].Success)
+                    return "iif(" + m.Groups["条件"].Value + "," + m.Groups["当为"].Value + "," + m.Groups["否则"].Value + ")";
                 switch (m.Groups["状态"].Value.ToLower())
                 {
                     case "评估":
