@@ -180,6 +180,7 @@ namespace Frame {
 		public override int UpdateDataTable(string strSql, System.Data.DataTable dtNewData) {
 			try {
 				dbCommand1.CommandText = strSql;
+				dbCommand1.Connection = DbConnect1;
 				OleDbDataAdapter da = new OleDbDataAdapter( dbCommand1 );
 				//下句可以将系统自动生成的SQL关系加上,这样才能更新数据
 				OleDbCommandBuilder cb = new OleDbCommandBuilder( da );
@@ -200,7 +201,7 @@ namespace Frame {
 			return GetDataSet( strSql, "", true );
 		}
 		public override System.Data.DataSet GetDataSet(string strSql, string strTableName) {//查询数据库返回一个DataSet结果集
-			return GetDataSet( strSql, "", true );
+			return GetDataSet( strSql, strTableName, true );
 		}
 		/// <summary>
 		/// With SpaceIsNull, an empty first table gives null rather than an empty DataSet. Callers
