@@ -103,9 +103,13 @@ namespace Frame
         //通过生日计算年龄
         public static int getAge(DateTime birthday)
         {
-            // Dividing by 365 ignores leap days, so close to a birthday the age can come out one
-            // year high. The date is measured against the database date, not the local clock.
-            return (global_Set.Database_Date - birthday).Days / 365;
+            // The age counts whole years, less one if this year's birthday has not come yet.
+            // The date is measured against the database date, not the local clock.
+            DateTime today = global_Set.Database_Date.Date;
+            int age = today.Year - birthday.Year;
+            if (today < birthday.Date.AddYears(age))
+                age--;
+            return age;
         }
 
         //日期早于今天时确认是否继续
