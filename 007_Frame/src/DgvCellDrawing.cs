@@ -18,7 +18,16 @@ namespace Frame
         public DataGridViewX dgv_Using
         {
             get { return _dgv_Using; }
-            set { _dgv_Using = value; }
+            set
+            {
+                // Only the keyword overlay is attached. The current row's colour comes from the
+                // SelectionBackColor set when the handle is created.
+                if (_dgv_Using != null)
+                    _dgv_Using.RowPostPaint -= dgv_Using_RowPostPaint;
+                _dgv_Using = value;
+                if (_dgv_Using != null)
+                    _dgv_Using.RowPostPaint += dgv_Using_RowPostPaint;
+            }
         }
 
         private string _keyWords;
@@ -123,8 +132,8 @@ namespace Frame
             rect.Height -= 3; rect.Width -= 2;
             e.Graphics.FillRectangle(backgroundBrush, rect);
             rect.X += 1; rect.Y += 4;
-            // A null Value in the name column throws here.
-            string str_value = dgv_use.Rows[e.RowIndex].Cells[_DgvColumnName].Value.ToString();
+            // A null Value in the name column counts as an empty string, which draws no text.
+            string str_value = Convert.ToString(dgv_use.Rows[e.RowIndex].Cells[_DgvColumnName].Value);
             Draw_DgvCell关键字变色(str_value, 0, rect, Font, e);
         }
 
@@ -291,11 +300,11 @@ namespace Frame
             tmpDgv.RowPostPaint += new DataGridViewRowPostPaintEventHandler(RowPostPaint);
             _int_最大取值 = 0;
             // Only the integer part is compared: the text before the first "." is taken, so 12.9
-            // counts as 12. Every row's cell Value must be non-null, or ToString throws here.
+            // counts as 12. A null cell Value counts as an empty string.
             for (int i = 0; i < tmpDgv.Rows.Count; i++)
             {
                 //不需要排序
-                string str_cell整数 = tmpDgv.Rows[i].Cells[ColumnName].Value.ToString();
+                string str_cell整数 = Convert.ToString(tmpDgv.Rows[i].Cells[ColumnName].Value);
                 if (str_cell整数.Contains("."))
                     str_cell整数 = str_cell整数.Substring(0, str_cell整数.IndexOf("."));
                 int int_current = DataType.int_from_obj(str_cell整数);
@@ -321,6 +330,7 @@ namespace Frame
             rect.Height -= 2; rect.Width -= 2;
             e.Graphics.FillRectangle(backgroundBrush, rect);
             rect.X += 1; rect.Y += 4;
+            if (dgv_use.Rows[e.RowIndex].Cells[_str_CellName].Value == null) return;
             string str_cell整数 = dgv_use.Rows[e.RowIndex].Cells[_str_CellName].Value.ToString();
             if (str_cell整数.Contains("."))
                 str_cell整数 = str_cell整数.Substring(0, str_cell整数.IndexOf("."));
