@@ -121,7 +121,8 @@ namespace Frame
 
             strSql = Get_查询条件();                 
             //查询数据
-            DataSet ds = Database.base_db.dbFunction.GetDataSet(strSql);
+            // An empty result gives an empty data set; only a failed query gives null.
+            DataSet ds = Database.base_db.dbFunction.GetDataSet(strSql, "", false);
             //写入日志
 
             String strLog = DateTime.Now.ToString("yyyy-MM-dd") + "执行导出成功" +Data_Type;
@@ -185,16 +186,16 @@ namespace Frame
                 // text holds no placeholder, so this order does not change the result.
                 Sql_Data = Sql_Data.Replace("[@where]", global_Set.ShopType.ToString());
                 // When the chosen end date reaches the database date, the upper bound becomes the
-                // day before the database date instead, and the bound is exclusive. With the
-                // database date as day D, only rows created before D-1 are kept. An earlier end
-                // date is also exclusive, so rows on the end date itself are left out.
+                // day after the database date instead, and the bound is exclusive. With the
+                // database date as day D, rows created up to and including D are kept. An earlier end
+                // date is also moved one day on, so rows on the end date itself are kept.
                 if (dtp_EndTime.Value >= (global_Set.Database_Date))
                 {
-                    Sql_Data += "' and a.createDate <'" + global_Set.Database_Date.AddDays(-1).ToString("yyyy-MM-dd") +"'";
+                    Sql_Data += "' and a.createDate <'" + global_Set.Database_Date.AddDays(1).ToString("yyyy-MM-dd") +"'";
                 }
                 else
                 {
-                    Sql_Data += "' and a.createDate <'" + dtp_EndTime.Value.ToString("yyyy-MM-dd") + "'";
+                    Sql_Data += "' and a.createDate <'" + dtp_EndTime.Value.AddDays(1).ToString("yyyy-MM-dd") + "'";
 
                 }
                 //导出本店 连锁
@@ -213,11 +214,11 @@ namespace Frame
                 Sql_Data = Sql_Data.Replace("[@where]", global_Set.ShopType.ToString());
                 if (dtp_EndTime.Value >= (global_Set.Database_Date))
                 {
-                    Sql_Data += "' and a.createDate <'" + global_Set.Database_Date.AddDays(-1).ToString("yyyy-MM-dd") + "'";
+                    Sql_Data += "' and a.createDate <'" + global_Set.Database_Date.AddDays(1).ToString("yyyy-MM-dd") + "'";
                 }
                 else
                 {
-                    Sql_Data += "' and a.createDate <'" + dtp_EndTime.Value.ToString("yyyy-MM-dd") + "'";
+                    Sql_Data += "' and a.createDate <'" + dtp_EndTime.Value.AddDays(1).ToString("yyyy-MM-dd") + "'";
 
                 }
                 //导出本店 连锁
@@ -239,7 +240,7 @@ namespace Frame
         {
             MyFile_Write file = new MyFile_Write(FileName, false);
 
-            // A null data set writes no rows, yet the method still returns true.
+            // A null data set writes no rows, and the method returns false.
             if (dt != null)
             {
                 // The progress bar maximum equals the row count, and each row advances it by one.
@@ -286,7 +287,7 @@ namespace Frame
                 //关闭写出流
                 file.Close();
             }
-            return true;
+            return dt != null;
         }
 
         /// <summary>
