@@ -93,12 +93,12 @@ namespace Frame
             string str;
             try
             {
-                ManagementClass class2 = new ManagementClass("Win32_Processor");
+                ManagementClass class2 = new ManagementClass("Win32_DiskDrive");
                 ManagementObjectCollection instances = class2.GetInstances();
                 string str2 = "";
                 foreach (ManagementObject obj2 in instances)
                 {
-                    str2 = (string) obj2.Properties["DataWidth"].Value;
+                    str2 = (string) obj2.Properties["Model"].Value;
                     break;
                 }
                 str = str2;
