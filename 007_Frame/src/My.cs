@@ -63,9 +63,9 @@ namespace Frame
         public static int GetExceptionNum(Exception e)
         {
             System.Type type = e.GetType();
-            // An exception type with no non-public Number property leaves p null, and GetValue
+            // An exception type with no Number property leaves p null, and GetValue
             // then throws; the value must be a boxed int for the cast.
-            PropertyInfo p = type.GetProperty("Number", BindingFlags.Instance | BindingFlags.NonPublic);
+            PropertyInfo p = type.GetProperty("Number", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             object x = p.GetValue(e, null);
             int UnidentifiedIdentity = (int)x;
             return UnidentifiedIdentity;
