@@ -12,7 +12,7 @@ namespace Frame
         {
             this.tempStr = "";
             this.br = null;
-            this.br = new BinaryReader(File.Open(strFileName, FileMode.Open));
+            this.br = new BinaryReader(File.Open(strFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
         }
         
         public void Close()
