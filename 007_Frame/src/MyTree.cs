@@ -164,8 +164,12 @@ namespace Frame
                     flag = true;
                     index.Parant = parant;
                     index.Chilid = 0;
-                    this.NodePostion.Add(this.dt_Tree.Rows[i][2].ToString(), index);
-                    chilid = 1;
+                    chilid = 0;
+                    if (this.dt_Tree.Rows[i][2].ToString() != "")
+                    {
+                        this.NodePostion.Add(this.dt_Tree.Rows[i][2].ToString(), index);
+                        chilid = 1;
+                    }
                 }
                 else
                 {
