@@ -39,9 +39,9 @@ namespace Frame
             if (global_Set.sCustomerDisplayBrand == "broad")
             {
                 int cd;
-                // This branch uses port and rate as passed, and int.Parse throws on an empty or
-                // non-numeric rate.
-                cd = APIreader.ZQDeviceSDK.Dsp_ConnectF(port, int.Parse(rate), 0);
+                // This branch uses port as passed and the default for an empty rate, and int.Parse
+                // throws on a non-numeric rate.
+                cd = APIreader.ZQDeviceSDK.Dsp_ConnectF(port, rate != "" ? int.Parse(rate) : BAUD_RATE, 0);
                 if (pt==PayType.DanJia)
                     APIreader.ZQDeviceSDK.Dsp_LED_SetStatusF(cd, 49);
                 if (pt == PayType.YingShou)
