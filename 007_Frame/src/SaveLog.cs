@@ -188,13 +188,15 @@ namespace Frame
                 }
                 if (is_手工调试)
                     o工具_错误日志.异常信息 = "是手工调试的 " + o工具_错误日志.异常信息;
+                if (o工具_错误日志.异常信息 == null)
+                    o工具_错误日志.异常信息 = "";
                 // The message text is cut to 1999 characters before it is sent.
                 if (o工具_错误日志.异常信息.Length > 1999)
                     o工具_错误日志.异常信息 = o工具_错误日志.异常信息.Substring(0, 1999);
                 // Nothing is sent when both the message and the SQL text contain only dashes or
                 // are empty.
                 if (o工具_错误日志.异常信息.Replace("-", "") == ""
-                    && o工具_错误日志.sql语句.Replace("-", "") == ""
+                    && (o工具_错误日志.sql语句 ?? "").Replace("-", "") == ""
                     )
                     return;
                 com.norvovan.www.DataErrorService br = new com.norvovan.www.DataErrorService();
