@@ -247,7 +247,7 @@ namespace Parameters
 
         public DataSet SelectByID(string str_新海药品资料ID)
         {
-            string sSQL = "select top 300 [新海药品资料ID],[药品通用名称],[批准文号] from [n_goods_Miberix] ";
+            string sSQL = "select top 300 [新海药品资料ID],[药品通用名称],[批准文号],[规格],[剂型],[生产厂家] from [n_goods_Miberix] ";
             sSQL = sSQL + " where [新海药品资料ID] =" + "'" + (str_新海药品资料ID ?? "").Replace("'", "''") + "'";
             return dbFunction.GetDataSet(sSQL);
         }
