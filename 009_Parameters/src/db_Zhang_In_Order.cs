@@ -244,7 +244,7 @@ namespace Parameters
         /// </summary>
         public DataSet Select_采购帐(string cond)
         {
-            string str_sql = "SELECT [订单进货账].订单帐ID, [订单进货账].订单票ID, [订单进货账].商品ID, [订单进货账].数量, [订单进货账].件数, [订单进货账].进价, [订单进货账].显示进价, [订单进货账].帐备注, [订单进货票].采购人, [订单进货票].当前状态, [订单进货票].供应商, [订单进货票].处理人, [供应商].简称, [处理人表].负责人, [处理人表].部门 FROM ([订单进货票] LEFT JOIN [供应商] ON [订单进货票].供应商 = [供应商].[供应商ID]) INNER JOIN (处理人表 INNER JOIN [订单进货账] ON [处理人表].处理人ID = [订单进货账].处理人结账) ON [订单进货票].订单ID = [订单进货账].订单票ID ";
+            string str_sql = "SELECT [订单进货账].订单帐ID, [订单进货账].订单票ID, [订单进货账].商品ID, [订单进货账].数量, [订单进货账].件数, [订单进货账].进价, [订单进货账].显示进价, [订单进货账].帐备注, [订单进货票].采购人, [订单进货票].当前状态, [订单进货票].供应商, [订单进货票].处理人, [供应商].简称, [处理人表].负责人, [处理人表].部门 FROM ([订单进货票] LEFT JOIN [供应商] ON [订单进货票].供应商 = [供应商].[供应商ID]) INNER JOIN (处理人表 INNER JOIN [订单进货账] ON [处理人表].处理人ID = [订单进货账].处理人结账) ON [订单进货票].订单ID = [订单进货账].订单票ID @@@";
             
             str_sql = str_sql.Replace("@@@", cond);
             
@@ -267,37 +267,37 @@ namespace Parameters
             +"CASE WHEN"
             +"    ("
             +"    SELECT SUM(件数) FROM 订单进货账 WHERE 订单票ID = @@@ "
-            +"    ) IS NOT NULL"
+            +"    ) IS NOT NULL "
             +"THEN "
             +"    ("
             +"    SELECT SUM(件数) FROM 订单进货账 WHERE 订单票ID = @@@ "
             +"    ) "
             +"ELSE "
-            +"    0"
+            +"    0 "
             +"END,"
             +"借款件数合计 ="
             +"CASE WHEN"
             +"    ("
             +"    SELECT SUM(件数) FROM 订单借货账 WHERE 订单票ID = @@@ "
-            +"    ) IS NOT NULL"
+            +"    ) IS NOT NULL "
             +"THEN "
             +"    ("
             +"    SELECT SUM(件数) FROM 订单借货账 WHERE 订单票ID = @@@ "
             +"    ) "
             +"ELSE "
-            +"    0"
+            +"    0 "
             +"END,"
             +"退货件数合计 ="
             +"CASE WHEN"
             +"    ("
             +"    SELECT SUM(件数) FROM 订单退货账 WHERE 订单票ID = @@@ "
-            +"    ) IS NOT NULL"
+            +"    ) IS NOT NULL "
             +"THEN "
             +"    ("
             +"    SELECT SUM(件数) FROM 订单退货账 WHERE 订单票ID = @@@ "
             +"    ) "
             +"ELSE "
-            +"    0"
+            +"    0 "
             +"END,"
             +"订货性质.性质名称"
             +" FROM 订单进货票"
@@ -383,9 +383,9 @@ namespace Parameters
                 DataTable dt = ds.Tables[0];
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    problemStr += "{显示进价" + dt.Rows[i]["订单进货账.订单帐ID"].ToString() +
-                        "," + dt.Rows[i]["订单进货账.商品ID"].ToString() + "," +
-                        dt.Rows[i]["采购进货账.订单帐ID"].ToString();
+                    problemStr += "{显示进价" + dt.Rows[i]["订单帐ID"].ToString() +
+                        "," + dt.Rows[i]["商品ID"].ToString() + "," +
+                        dt.Rows[i]["订单帐ID1"].ToString();
                 }
                 return problemStr;
             }
