@@ -102,10 +102,6 @@ namespace Parameters
                 " and 实际进价=" + oNowLib.实际进价.ToString();
             o_NowLib onow = biz_NowLib.Query_oByCond(cond);
 
-            // The condition is rebuilt on the defective-stock table by rewriting the table name
-            // inside the condition text. This assumes the column names in the condition do not
-            // contain 库存, because each occurrence would also be replaced.
-            cond = cond.Replace("库存", "不合格库存");
             // db_Bad_NowLib.SelectByCond adds its own where, and its table keeps the price as 进价.
             cond = cond.Replace(" where ", "").Replace("实际进价", "进价");
             o_Bad_NowLib obad = Query_oByCond(cond);
