@@ -19,9 +19,12 @@ namespace Parameters
             // of day; the date is formatted from a DateTime, so it carries no quotes.
             string cond = "where dbo.fun_calcDateDiff('DD', '" + dt.ToString("yyyy-MM-dd") + "' , 检查日期 ) = 0";
 
-            // Query_osByCond returns null when Mapping fails, and the foreach below would then
-            // throw.
+            // Query_osByCond returns null when Mapping fails, for instance when the day has no
+            // records; there is then nothing to audit.
             os_ChenLieG_JianCha_JiLu oz = biz_ChenLieG_JianCha_JiLu.Query_osByCond(cond);
+
+            if (oz == null)
+                return "";
 
             foreach (o_ChenLieG_JianCha_JiLu oo in oz.objs)
             {
