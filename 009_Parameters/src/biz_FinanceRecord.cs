@@ -39,6 +39,7 @@ namespace Parameters
 
         public static void Kill_FinanceRecord(o_FinanceRecord oKillRecord, o_Finance_ZiChan oFinanceZiChan)
         {
+            if (oKillRecord.已作废 == 1) { return; }
             // Records with an empty 收入或支出 never touched the balance, so voiding them only sets the
             // flag. Example: voiding a 200 record on a 1000 balance leaves 800.
             if (oKillRecord.收入或支出 != "") //如果是支出或收入
