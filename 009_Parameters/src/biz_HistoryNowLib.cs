@@ -32,19 +32,19 @@ namespace Parameters
             {
                 //*备份实时库到历史库
                 string sql = "declare @tableName varchar ( 100 )       " +
-                             "set @tableName = '@DBName_历史库.dbo.@DestTable'   " +
+                             "set @tableName = '@HisDB.dbo.@DestTable'   " +
                              "declare @cstr varchar (1000)            " +
                              "select @cstr = isnull(@cstr+',','') + a.name from syscolumns a  " +
-                             "where ( ( select Color from sysobjects where name=@DestTable ) & 16 ) = 0 and a.id=object_id(@DestTable)  " +
-                             "--exec	( 'drop table '+ @tableName)    " +
+                             "where ( ( select Color from sysobjects where name='@DestTable' ) & 16 ) = 0 and a.id=object_id('@DestTable')  " +
+                             "--exec	( 'drop table '+ @tableName)    \n" +
                              "exec	( 'create table '+ @tableName +' ( '+ @cstr + ', 备份日期 datetime ) '  )  " +
                              "exec	( 'insert into '+ @tableName +' ( '+ @cstr + ', 备份日期 ) '" +
                              "    +  'select ' + @cstr +', ''@DateDay'''   " +
-                             "    +  'from  '+@DestTable ) ";
+                             "    +  ' from  @DestTable' ) ";
 
                 sql = sql.Replace("@DBName",DBName);
                 sql = sql.Replace("@DestTable",str_table);
-                sql = sql.Replace("@tableName",str_DB);
+                sql = sql.Replace("@HisDB",str_DB);
                 sql = sql.Replace("@DateDay",dt_备份日期.ToString("yyyyMMdd"));
                 if (!dbFunction.ExecuteSQL(sql)) throw new Exception(dbFunction.sErrMsg);
                 
@@ -124,7 +124,7 @@ namespace Parameters
             //检查是否有对应的表
             string cond = "and name='Y库存_"+dt_历史日期.ToString("yyyyMMdd")+"'";
             DataSet ds = getAll_库存数据表名称(DBName,cond);
-            if (ds == null) return false;
+            if (ds == null || ds.Tables.Count < 1 || ds.Tables[0].Rows.Count < 1) return false;
             else return true;
         }
 
@@ -200,7 +200,7 @@ namespace Parameters
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static string ExistDB(string DBName_备份库)
         {
-            string sqlmodel = "select name from @DBName..sysdatabases";
+            string sqlmodel = "select name from master..sysdatabases where name='@DBName'";
 
             sqlmodel = sqlmodel.Replace("@DBName", DBName_备份库);
 
