@@ -75,7 +75,7 @@ namespace Parameters
                     oNowLib.数量 = oZhangInEdit1.数量;
 
                     int int_库存ID = 0;
-                    if (oZhangInEdit1.验收结论 != "合格")
+                    if (oZhangInEdit1.验收结论 != "不合格")
                     {
                         str0 = biz_NowLib.SaveNowLib_允许新增库存(oNowLib, true, ref int_库存ID);
                         if (str0.Trim() != "") throw new Exception(str0);
