@@ -1128,7 +1128,7 @@ namespace Parameters
             // A positive defect count needs a reason. A zero count may have an empty one.
             if (str_不合格原因.Trim() == "" && deci_不合格数量 > 0)
                 throw new Exception("当不合格数量大于0，不合格原因不能为空！");
-            if (deci_不合格数量 < 0 && deci_不合格数量 > deci_总数量)
+            if (deci_不合格数量 < 0 || deci_不合格数量 > deci_总数量)
                 throw new Exception("[不合格数量]错误::[不合格数量]应该大于等于0小于[数量]");
             // The defect count may not exceed the total. Example: a total of 10 with 12 defective
             // throws.
