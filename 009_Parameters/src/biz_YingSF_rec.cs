@@ -982,7 +982,7 @@ namespace Parameters
                 //2) 修正单位的 预收款 金额; 
                 //预收款 = 预收款 - 本次收款
 
-                oCust.预收款 = oCust.预收款 - oRecord.金额;
+                oCust.预收款 = oCust.预收款 - oRecord.金额 - oRecord.优惠额;
                 // A negative result means the prepayment was already partly used. The void is
                 // refused before anything is written.
                 if (oCust.预收款 < 0)
