@@ -81,7 +81,7 @@ namespace Parameters
 		{
 			string strSql="Delete ";
 			strSql+="From 协议 ";
-			strSql=strSql+"Where 协议ID="+str_协议ID;
+			strSql=strSql+"Where 协议ID="+long.Parse(str_协议ID).ToString();
 			return dbFunction.ExecuteSQL(strSql);
 		}
 
@@ -96,7 +96,7 @@ namespace Parameters
 		public DataSet SelectByID(string str_协议ID)
 		{
 			string strSql="Select * From 协议 ";
-			strSql=strSql+"Where 协议ID="+str_协议ID;
+			strSql=strSql+"Where 协议ID="+long.Parse(str_协议ID).ToString();
 			return dbFunction.GetDataSet(strSql);
 		}
 
