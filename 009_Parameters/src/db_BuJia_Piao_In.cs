@@ -193,8 +193,8 @@ namespace Parameters
         {
             string strSql;
 
-            strSql = "select 1";
-            strSql = strSql + ",* from " + " BuJia_Piao_In";
+            strSql = "delete";
+            strSql = strSql + " from " + " BuJia_Piao_In";
             strSql = strSql + " where  采购退补价票ID='" + (str_采购退补价票ID ?? "").Replace("'", "''") + "'";
 
             return dbFunction.ExecuteSQL(strSql);
@@ -203,8 +203,8 @@ namespace Parameters
         {
             string strSql;
 
-            strSql = "select 1";
-            strSql = strSql + ",* from " + " BuJia_Piao_In";
+            strSql = "delete";
+            strSql = strSql + " from " + " BuJia_Piao_In";
             strSql = strSql + " where  采购退补价票ID='" + (str_采购退补价票ID ?? "").Replace("'", "''") + "'";
 
             return strSql;
