@@ -6,6 +6,8 @@ namespace Parameters
 	{
 		public bool Delete_by_票ID(string str_检查计划ID)
 		{
+			long lngID;
+			if(!long.TryParse(str_检查计划ID,out lngID)) return false;
 			string strSQL=SqlStrings.Sql_Delete_Head();
 			strSQL+=SqlStrings.Sql_Delete_Table();
 			strSQL=strSQL+SqlStrings.Sql_Where_检查计划ID()+str_检查计划ID;
@@ -138,6 +140,8 @@ namespace Parameters
 		}
 		public bool Delete(string str_检查计划明细ID)
 		{
+			long lngID;
+			if(!long.TryParse(str_检查计划明细ID,out lngID)) return false;
 			string strSQL=SqlStrings.Sql_Delete_Head();
 			strSQL+=SqlStrings.Sql_Delete_Table();
 			strSQL=strSQL+SqlStrings.Sql_Where_检查计划明细ID()+str_检查计划明细ID;
@@ -159,6 +163,8 @@ namespace Parameters
 		}
 		public DataSet SelectByID(string str_检查计划明细ID)
 		{
+			long lngID;
+			if(!long.TryParse(str_检查计划明细ID,out lngID)) return null;
 			string strSQL=SqlStrings.Sql_SelectByID();
 			strSQL=strSQL+SqlStrings.Sql_Where_检查计划明细ID()+str_检查计划明细ID;
 			return dbFunction.GetDataSet(strSQL);
