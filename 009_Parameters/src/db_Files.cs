@@ -242,7 +242,14 @@ namespace Parameters
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Insert(o_Files obj1, ref int autoID)
 		{
-			return InsertDb(obj1);
+			bool ok = InsertDb(obj1);
+			if (ok)
+			{
+				DataSet ds = Frame.Database.base_db.dbFunction.GetDataSet("SELECT MAX(FileID) FROM Files");
+				if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows[0][0] != DBNull.Value)
+					autoID = Convert.ToInt32(ds.Tables[0].Rows[0][0], CultureInfo.InvariantCulture);
+			}
+			return ok;
 		}
 
 		/// <summary>
