@@ -200,7 +200,7 @@ namespace Parameters
             }
             deziChanList=deziChanList.TrimEnd(',');
 
-            string cond = " where 是否停用='否' and 账户ID资产 in (" + deziChanList + ")";
+            string cond = " where 是否停用=0 and 名称='微信支付' and 资产分类ID in (" + deziChanList + ")";
             o_Finance_ZiChan oZiChan = Query_oByCond(cond);
             if (oZiChan == null)
                 return false;
