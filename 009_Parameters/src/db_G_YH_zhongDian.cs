@@ -21,7 +21,7 @@ namespace Parameters
 		public DataSet Select_养护重点品种(string str_输入码)
 		{
 			string sql1 = @"select  Fu.产品ID,FUC.产品重点类型ID,sum(FU.在库数量) 在库总数,pro.药品通用名 as 商品名称,pro.生产厂家,pro.批准文号
-from 表_产品进销存_汇总批号 Fu Inner Join 表_产品_产品入库 Fx On Fu.产品ID = Fx.产品ID 
+from 表_产品进销存_汇总批号 Fu Inner Join 表_产品_产品入库 FR On Fu.产品ID = FR.产品ID 
 Left Join 表_门店_重点养护品种 BP ON Fu.产品ID = BP.产品ID 
 left join V_药品综合信息 pro ON Fu.产品ID=pro.drugid
 Left Join 表_产品_重点类型首营 FX on Fu.产品ID = FX.产品ID 
