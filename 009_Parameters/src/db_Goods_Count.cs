@@ -166,7 +166,7 @@ namespace Parameters
         /// <returns>限购设置数据集</returns>
         public DataSet Select_限购设置(string cond)
         {
-            string strSQL = "SELECT * FROM V_Goods_Count --where 1=1 %others% order by 商品编码";
+            string strSQL = "SELECT * FROM V_Goods_Count where 1=1 %others% order by 商品编码";
             strSQL = strSQL.Replace("%others%", cond);
             return dbFunction.GetDataSet(strSQL);
         }
