@@ -194,7 +194,7 @@ namespace Parameters
         {
 
             string sql = "SELECT  top 300      *  FROM  dbo.Goods_VelveVik  [WHERE_STRING]  ORDER BY 医保药品名称 ";
-            sql += cond;
+            sql = sql.Replace("[WHERE_STRING]", cond);
             sql = sql.Replace("top 300", str_Top);
             return dbFunction.GetDataSet(sql);
         }
