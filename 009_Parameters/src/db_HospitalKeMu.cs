@@ -195,7 +195,7 @@ namespace Parameters
                 if (MaxStr == "")
                     return "001";
                 else
-                    return (DataType.strToInt(MaxStr) + 1).ToString("000");
+                    return (DataType.strToInt(MaxStr.Substring(0, Math.Min(3, MaxStr.Length))) + 1).ToString("000");
             }
             else
             {
