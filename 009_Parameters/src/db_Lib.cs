@@ -167,7 +167,7 @@ namespace Parameters
         {
             string mySQLstr = "select 序号,revID as 仓库ID,门店,仓库名称,图片编号,备注,仓库属性,标记,门店ID,停售,禁止外调,整货库,储存条件 "
                             + " from V_销售_仓库 WHERE " + cond;
-            mySQLstr += "order by 停售";
+            mySQLstr += " order by 停售";
             return dbFunction.GetDataSet(mySQLstr);
         }
         public bool Delete_仓库(o_Shop oShop)
@@ -187,7 +187,7 @@ namespace Parameters
                 FROM 销售_仓库
                ORDER BY 仓库ID
                 ";
-            mySQLstr += "order by 停售";
+            mySQLstr += ", 停售";
             return dbFunction.GetDataSet(mySQLstr);
 
         } 
