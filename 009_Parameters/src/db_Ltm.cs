@@ -121,7 +121,7 @@ namespace Parameters
 		{
          	string sql1 = "DELETE ";
 			sql1 += " FROM '流通码' ";
-			sql1 += " WHERE 流通码 = " + str_流通码;
+			sql1 += " WHERE 流通码 = '" + str_流通码.Replace("'", "''") + "'";
 			return dbFunction.ExecuteSQL(sql1);
 		}
 		public string GetSQL_Delete(string str_流通码)
@@ -143,7 +143,7 @@ namespace Parameters
 		public DataSet SelectByID(string str_流通码)
 		{
 			string sql1 =	"select *  from  '流通码' ";
-			sql1 +=		" WHERE 流通码 = " + str_流通码;
+			sql1 +=		" WHERE 流通码 = '" + str_流通码.Replace("'", "''") + "'";
 			
 			return dbFunction.GetDataSet(sql1); 
 		}
