@@ -46,7 +46,7 @@ namespace Parameters
                 sql = @"select DISTINCT(DrugInfo.药品ID), DrugInfo.名称 AS 通用名, DrugInfo.简称 AS 商品名, DrugInfo.规格, DrugInfo.剂型,DrugInfo.厂家 as 制造企业, DrugInfo.批准文号,DrugInfo.注册商标  as 商标, BaseDict_DrugPacking.包装说明"
                     + " from DrugInfo "
                     + " LEFT JOIN BaseDict_DrugPacking ON DrugInfo.药品ID = BaseDict_DrugPacking.药品ID "
-                    + "Where 药品档案_可用性='启用' AND 药品单位表_可用性='启用' AND  Operator_FanWei.SZMDID=1001"
+                    + "Where 药品档案_可用性='启用' AND 药品单位表_可用性='启用' "
                     + cond
                     + " ";
             }
@@ -75,7 +75,7 @@ namespace Parameters
                 sql = @"select DISTINCT(DrugInfo.药品ID), DrugInfo.名称 AS 通用名, DrugInfo.简称 AS 商品名, DrugInfo.规格, DrugInfo.剂型,DrugInfo.厂家 as 制造企业, DrugInfo.批准文号,DrugInfo.注册商标  as 商标, BaseDict_DrugPacking.包装说明"
                     + " from DrugInfo "
                     + " LEFT JOIN BaseDict_DrugPacking ON DrugInfo.药品ID = BaseDict_DrugPacking.药品ID "
-                    + "Where 药品档案_可用性='启用' AND 药品单位表_可用性='启用' AND  Operator_FanWei.SZMDID=1001"
+                    + "Where 药品档案_可用性='启用' AND 药品单位表_可用性='启用' "
                     + cond
                     + " ";
             }
