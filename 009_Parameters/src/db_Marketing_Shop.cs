@@ -133,7 +133,7 @@ namespace Parameters
         /// <returns>查询所得数据集 DataSet</returns>
         public DataSet SelectByCond(string cond)
         {
-            string str_SQL = "select * FROM Marketing_Shop" + cond;
+            string str_SQL = "select * FROM Marketing_Shop " + cond;
             return dbFunction.GetDataSet(str_SQL);
         }//SelectByCond
 
