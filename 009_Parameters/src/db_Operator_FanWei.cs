@@ -21,7 +21,7 @@ public class db_Operator_FanWei:Frame.Database.base_db
                   return null;
        if(obj_操作员经营范围.药品分类IDs.Trim(',')=="")
            return null;
-        string sql = @"SELECT 药品分类表.药品分类名称+' [' + 药品分类表.药品分类编码+']' as 药品分类,药品分类表.药品分类ID FROM 药品分类表 WHERE 药品分类表.是否末级 = 1 and 药品分类表.药品分类ID in(" + obj_操作员经营范围.药品分类IDs + ")";
+        string sql = @"SELECT 药品分类表.药品分类名称+' [' + 药品分类表.药品分类编码+']' as 药品分类,药品分类表.药品分类ID FROM 药品分类表 WHERE 药品分类表.是否末级 = 1 and 药品分类表.药品分类ID in(" + obj_操作员经营范围.药品分类IDs.Trim(',') + ")";
         return dbFunction.GetDataSet (sql);
     }
    /// <summary>
@@ -47,12 +47,12 @@ public class db_Operator_FanWei:Frame.Database.base_db
       o_Operator_FanWei o = biz_Operator_FanWei.Query_oByID(Frame.global_Set.sNowOperatorID.ToString());
       if (o == null)
           return null;
-      if (o.药品分类IDs == "")
+      if (o.药品分类IDs.Trim(',') == "")
           return null;
 
       string sql = @" SELECT dbo.药品分类表.药品分类ID, dbo.药品分类表.药品分类名称 as 药品分类  FROM   dbo.药品基本信息表 INNER JOIN
                          dbo.药品分类表 ON dbo.药品基本信息表.药品分类ID = dbo.药品分类表.药品分类ID
-                       Where  dbo.药品基本信息表.药品ID=#商品ID# and dbo.药品分类表.药品分类ID in(" + o.药品分类IDs + ")";
+                       Where  dbo.药品基本信息表.药品ID=#商品ID# and dbo.药品分类表.药品分类ID in(" + o.药品分类IDs.Trim(',') + ")";
       sql = sql.Replace("#商品ID#", int_商品ID.ToString());
       return dbFunction.GetDataSet(sql);
   }
