@@ -493,6 +493,8 @@ namespace Parameters
 			str_sql = str_sql.Replace("<#PiaoIn_Cond>", PiaoIn_Cond);
 			str_sql = str_sql.Replace("<#PiaoIn_Edit_Cond>", PiaoIn_Edit_Cond);
 			str_sql = str_sql.Replace("<#Lib_Cond>", lib_cond);
+			str_sql = str_sql.Replace("<#Lib_Cond2>", lib_cond);
+			str_sql = str_sql.Replace("<#PiaoIn_Out_Cond>", PiaoIn_Cond);
 			
 			return dbFunction.GetDataSet(str_sql);
 		}
