@@ -15,7 +15,7 @@ namespace Parameters
 		{
 			string strSQL="SELECT ";
 			strSQL=strSQL+" * ";
-			strSQL=strSQL+" ,(case 欠款额 when 0 then 0 else 欠款额 end) as 已付款额";
+			strSQL=strSQL+" ,(case 欠款额 when 0 then 入库总额 else 付款额 end) as 已付款额";
 			strSQL=strSQL+" from Piao_In_Edit_Temp ";
 			strSQL=strSQL+cond;
 			return dbFunction.GetDataSet(strSQL);
