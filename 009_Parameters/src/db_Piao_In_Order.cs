@@ -401,7 +401,7 @@ from [票入库单] where 1=1" + cond;
         public int Query_草稿票数量(string cond)
         {
             string sql = @"select count(订单票ID)
-            from [票入库单] where IfNull(是否草稿,0)=1"
+            from [票入库单] where ISNULL(是否草稿,0)=1"
             + cond;
             return dbFunction.GetIntValue(sql);
         }
@@ -434,7 +434,7 @@ LEFT JOIN cangku T4 ON T3.cwid=T4.cwid
 LEFT JOIN dict_unit T5 ON T11.unitid=T5.unitid  
 LEFT JOIN supplier T152 ON T1.供应商ID=T152.供应商ID 
 LEFT JOIN county T6 ON T152.sellerAreaID=T6.countyid 
-WHERE T1.状态=3 AND ISNULL(T1.是否草稿,0)<>1 AND IfNull(已合格入库数量,0)< 订单数量 
+WHERE T1.状态=3 AND ISNULL(T1.是否草稿,0)<>1 AND ISNULL(已合格入库数量,0)< 订单数量 
 {AND} AND (T152.是否中间商= 0 OR T152.是否中间商= 2 ) 
 GROUP BY T1.订单票ID, T1.票号, T1.订单金额, T1.交货日期, T1.品种数, 
 T1.是否有合同, T1.合同编号, T2.行数, T5.generalname, T6.县区名称, 
