@@ -144,6 +144,7 @@ where  mx.库存商品ID in (  SELECT 库存子表ID FROM YS_药库.dbo.[View_Ba
                                             and TPiaoOut.顾客ID in (select 顾客ID from YS_药库.dbo.[View_Basic$Comm_CustomerPower])
                                             and TPiaOutEdit.退货订单ID is null
                                             and [PiaoOut_Cond] 
+                                            [lib_cond]
             ";
 
             sql = sql.Replace("[PiaoOut_Cond]", PiaoOut_Cond);
@@ -224,6 +225,7 @@ where  mx.库存商品ID in (  SELECT 库存子表ID FROM YS_药库.dbo.[View_Ba
                                             and TPiaoOut.顾客ID in (select 顾客ID from YS_药库.dbo.[View_Basic$Comm_CustomerPower])
                                             and TPiaOutEdit.退货订单ID is null
                                             and [PiaoOut_Cond] 
+                                            [lib_cond]
  ";
             sql = sql.Replace("[PiaoOut_Cond]", PiaoOut_Cond);
             sql = sql.Replace("[PiaoOut_Edit_Cond]", PiaoOut_Edit_Cond);
@@ -622,7 +624,7 @@ from yaoku.dbo.基础数据_库存 where 库存子表ID in(select 库存子表ID
         public DataSet Select_北京医保票(String cond)
         {
             String sql = @"select 销售票ID,门店ID,部门ID,票号,单据号,中医医师,滞纳金发生时间,滞纳金计算结果,顾客名称,日期,时间,顾客名称,是否带票,付款方式,成本金额,销售总额,已收款额,欠款金额,初次欠款金额,优惠金额,
-找零,存零,本次积分,利润hui,现金收银,现金金额,资产分类ID,资产分类金额,操作员,业务员,收款员,开票员,退货提出方式,备注,记账日期,积分兑现记录ID,
+找零,存零,本次积分,利润,现金收银,现金金额,资产分类ID,资产分类金额,操作员,业务员,收款员,开票员,退货提出方式,备注,记账日期,积分兑现记录ID,
 是否中药票,中药付数,直调类型,客户人员ID,业务审核,业务审核人,顾客地址,提货员,提货时间,开户行,账号,北京医保交易挂起,审前总积分,
 其他收银,资产分类ID2,微信支付状态,微信单号,初次优惠金额,退货订单ID,指定配送,退款方式,退款零钱,退款定金退回,退款第三方退回,退款萌币退回,零钱ID,定金退回记录ID,是否软件订单,约定会员卡支付,约定会员卡消费金额,实际实现web收款
 
