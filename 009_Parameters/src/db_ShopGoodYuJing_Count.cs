@@ -27,13 +27,13 @@ namespace Parameters
             string datetime_bg = Frame.global_Set.Database_Date.AddDays(-30).ToString("yyyy-MM-dd");
             string dateime_end = global_Set.Database_Date.ToString("yyyy-MM-dd");
 
-            string 销售数量 = "select UsableQty from E_Qty_Change_Log where Store_Dept_ID = b.门店ID and Product_Code = c.商品编码 and BillDate between '" + datetime_bg + "'";
+            string 销售数量 = "select SUM(UsableQty) from E_Qty_Change_Log where Store_Dept_ID = b.门店ID and Product_Code = c.商品编码 and BillDate between '" + datetime_bg + "'";
             销售数量 = 销售数量 + " and '" + dateime_end + "'";
 
             string sql = @"select row_number() over(order by e.商品编码) as row_id, a.*,b.门店代码,b.门店名称,isnull(b.所属部门,'') as 所属部门,c.商品名称,c.商品编码,isnull(d.仓库数量,0) as 仓库数量,
                                                 e.FiniQty as 实时库存,isnull(f.PosRealTimeSaleQty,f.POSAdjustmentQty) as 功能修正,isnull((000销售数量),0) as 三十天销售数量 from 门店商品预警数量表 as a left join V_门店资料 as b on b.门店ID = a.门店ID left join 商品资料表 as c on c.商品ID = a.商品ID
                                                   left join 
-                                                  (select Product_Code,SUM(BeginningBalance + [IN] - OutQty) as 仓库数量,BatchNo from E_InventoryFinishGoodsRecord group by Product_Code, BatchNo having sum(BeginningBalance + [IN] - OutQty) > 0)
+                                                  (select Product_Code,SUM(BeginningBalance + [IN] - OutQty) as 仓库数量 from E_InventoryFinishGoodsRecord group by Product_Code having sum(BeginningBalance + [IN] - OutQty) > 0)
                                                   as d on d.Product_Code = c.商品编码 left join E_CalculateBalanceG as e on e.Product_Code = c.商品编码 and e.Store_Dept_ID = b.门店ID
                                                   left join E_POSCorrect as f on f.StoreCode = b.门店代码 and f.Product_Code = c.商品编码
                                                  " + cond;
