@@ -156,7 +156,7 @@ namespace Parameters
 		{
 			string sql = "update ";
 			sql += "YJM_PiaoOut";
-			sql = sql + " set 脏数据标记='" + (str_药监码出库票ID ?? "").Replace("'", "''");
+			sql = sql + " set 脏数据标记='" + (str_药监码出库票ID ?? "").Replace("'", "''") + "' where 药监码出库票ID='" + (str_药监码出库票ID ?? "").Replace("'", "''") + "'";
 			return Frame.Database.base_db.dbFunction.ExecuteSQL(sql);
 		}
 
@@ -165,7 +165,7 @@ namespace Parameters
 		{
 			string sql = "update ";
 			sql += "YJM_PiaoOut";
-			sql = sql + " set 脏数据标记='" + (str_药监码出库票ID ?? "").Replace("'", "''");
+			sql = sql + " set 脏数据标记='" + (str_药监码出库票ID ?? "").Replace("'", "''") + "' where 药监码出库票ID='" + (str_药监码出库票ID ?? "").Replace("'", "''") + "'";
 			return sql;
 		}
 
@@ -182,7 +182,7 @@ namespace Parameters
 		public DataSet SelectByID(string str_药监码出库票ID)
 		{
 			string sql = "select * from YJM_PiaoOut";
-			sql = sql + " where 药监码出库票ID='" + (str_药监码出库票ID ?? "").Replace("'", "''");
+			sql = sql + " where 药监码出库票ID='" + (str_药监码出库票ID ?? "").Replace("'", "''") + "'";
 			return Frame.Database.base_db.dbFunction.GetDataSet(sql);
 		}
 
