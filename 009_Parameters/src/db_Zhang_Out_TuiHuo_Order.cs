@@ -271,7 +271,7 @@ namespace Parameters
         {
             string sql = CS_Message_Resource.Resource.SqlKeyWord_Select + CS_Message_Resource.Resource.SqlKeyWord_All;
             sql += CS_Message_Resource.Resource.SqlKeyWord_From + CS_Message_Resource.Resource.Tablename_Zhang_Out_TuiHuo_Order_Notax;
-            sql += CS_Message_Resource.Resource.SqlKeyWord_Where + CS_Message_Resource.Resource.SqlKeyWord_All;
+            sql += CS_Message_Resource.Resource.SqlKeyWord_Where + " 1 = 1 ";
 
             return dbFunction.GetDataSet(sql);
         }
