@@ -254,7 +254,7 @@ and 调库票.调库票ID = " + str_调库票ID;
             string str_Sql = @"
 SELECT SUM(resultTable.数量)
 FROM
-   (select t1.商品ID AS 商品ID,t1.数量  AS 数量 from 单店铺_销售帐 t1 where t1.商品ID = 商品ID3 and t1.单据日期 >= dt_开始时间  and t1.门店ID = 门店ID1
+   (select t1.商品ID AS 商品ID,t1.数量  AS 数量 from 单店铺_销售帐 t1 where t1.商品ID = 商品ID3 and t1.单据日期 >= 'dt_开始时间'  and t1.门店ID = 门店ID1
 
 )resultTable";
 
