@@ -227,17 +227,17 @@ namespace Parameters
         public DataSet QueryByCond(string cond)
         {
             string sql = @"SELECT b.商品编码 as 商品编码 ,b.本位码 as 本位码 ,b.商品名 as 商品名
-                               ,b.规格 as 规格 ,b.批准文号 as 批准文号 ,zh.batch as 批号
-                               ,zh.expiry as 有效期
+                               ,b.规格 as 规格 ,b.批准文号 as 批准文号 ,zh.批号 as 批号
+                               ,zh.有效期 as 有效期
                                ,c.厂家简称 as 厂商 ,b.产地 as 产地 ,d.品牌 as 品牌
                                ,b.包装 as 包装 ,b.单位 as 单位
                                ,zh.* 
                             FROM v5_召回记录 zh
                                 LEFT JOIN s_商品 b
-                                    ON zh.ware_id=b.商品ID
+                                    ON zh.商品ID=b.商品ID
                                 LEFT JOIN s_厂家 c ON b.厂家ID = c.厂家ID
                                 LEFT JOIN s_品牌 d
-	                                ON zh.brand_id=d.品牌ID " + cond;
+	                                ON b.品牌ID=d.品牌ID " + cond;
             return dbFunction.GetDataSet(sql);
         }
 
