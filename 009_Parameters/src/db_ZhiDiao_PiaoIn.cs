@@ -240,7 +240,7 @@ namespace Parameters {
                 " LEFT JOIN (SELECT ID, MAX(日期) AS 审核时间 FROM 单据审核_HIS WHERE 表名=\'入库票\' " +
                 "GROUP BY ID) AS T1 ON T1.ID=采购收货.入库票ID   WHERE 采购收货.日期>=@StartDateXXX\r\nUNION ALL \r\n" +
                 "SELECT \"直调票\" AS 表名, 直调采购票ID AS ID, 票号, (CASE WHEN 状态=0 THEN \"草稿\" " +
-                "ELSE \"已审核\" END) AS 状态, Z.日期, Z.时间, \'\' AS 发货时间, \'\' AS 发货人员, 收货人" +
+                "ELSE \"已审核\" END) AS 状态, Z.日期, \'\' AS 发货时间, Z.时间, \'\' AS 发货人员, 收货人" +
                 "员, 验收人员, 质管员1, 审核时间 FROM ZhiDiao_PiaoIn AS Z  LEFT JOIN (SELECT ID, MAX" +
                 "(日期) AS 审核时间 FROM 单据审核_HIS WHERE 表名=\'直调票\'  GROUP BY ID ) AS T1 ON T" +
                 "1.ID=Z.直调采购票ID WHERE Z.日期>=@StartDateXXX";
