@@ -333,7 +333,7 @@ where justWhere
                 Sum(直调销售票.销售总额) as 销售总额, 
                 Sum(直调销售票.利润总额) as 利润总额 
             from dbo.ZhiDiao_PiaoOut 直调销售票 --t
-             WHERE 直调销售票.直调销售票ID>=justWhere  ---1--1  
+             WHERE 直调销售票.直调销售票ID=justWhere  ---1--1  
             GROUP BY 直调销售票.直调销售票ID
 ";
             str_SQL = str_SQL.Replace("justWhere", int_票ID.ToString());
