@@ -295,6 +295,7 @@ namespace Parameters
     {
       string sqlStr = Frame.Strings.selectStr;
       sqlStr += " TOP 10000 商品.全称,商品.规格,供应商.供应商名称,质量查询记录.批号,质量查询记录.数量,质量查询记录.查询时间,质量查询记录.查询原因,质量查询记录.质管意见,质量查询记录.处理结果,质量查询记录.经办人,质量查询记录.记录人  FROM  商品 left outer join 质量查询记录 on 商品.商品ID=质量查询记录.商品ID left outer join 供应商 on 供应商.供应商ID=质量查询记录.供应商ID";
+      sqlStr += " Where " + Frame.Strings.wheretoken;
       sqlStr = sqlStr.Replace(Frame.Strings.wheretoken, cond);
       return dbFunction.GetDataSet(sqlStr);
     }
