@@ -13,9 +13,14 @@ namespace Parameters
 
         public bool Delete(string str_装斗复核记录ID)
         {
+            long id;
+            if (!long.TryParse(str_装斗复核记录ID, out id))
+            {
+                return false;
+            }
             string strOut = "";
             strOut = (strOut + "Delete From 中药装斗复核") + " Where ";
-            strOut = strOut + "装斗复核记录ID" + "=" + str_装斗复核记录ID;
+            strOut = strOut + "装斗复核记录ID" + "=" + id.ToString();
             return base_db.dbFunction.ExecuteSQL(strOut);
         }
 
@@ -23,7 +28,7 @@ namespace Parameters
         {
             string strOut = "";
             strOut = (strOut + "Delete From 中药装斗复核") + " Where ";
-            strOut = strOut + "装斗复核记录ID" + "=" + str_装斗复核记录ID;
+            strOut = strOut + "装斗复核记录ID" + "=" + long.Parse(str_装斗复核记录ID).ToString();
             return strOut;
         }
 
@@ -121,8 +126,13 @@ namespace Parameters
 
         public DataSet SelectByID(string str_装斗复核记录ID)
         {
+            long id;
+            if (!long.TryParse(str_装斗复核记录ID, out id))
+            {
+                return null;
+            }
             string strOut = "Select * From 中药装斗复核" + " Where ";
-            strOut = strOut + "装斗复核记录ID" + "=" + str_装斗复核记录ID;
+            strOut = strOut + "装斗复核记录ID" + "=" + id.ToString();
             return base_db.dbFunction.GetDataSet(strOut);
         }
 
