@@ -355,11 +355,11 @@ namespace Parameters
                 if (dr["医保应用号"] != System.DBNull.Value)
                     this._医保应用号 = dr["医保应用号"].ToString();
             }
-            nPos = dr.Table.Columns.IndexOf("医保应用号");
+            nPos = dr.Table.Columns.IndexOf("挂起状态");
             if (nPos >= 0)
             {
-                if (dr["医保应用号"] != System.DBNull.Value)
-                    this._医保应用号 = dr["医保应用号"].ToString();
+                if (dr["挂起状态"] != System.DBNull.Value)
+                    this._挂起状态 = dr["挂起状态"].ToString();
             }
             
             #endregion 金额
