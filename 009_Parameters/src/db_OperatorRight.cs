@@ -436,7 +436,7 @@ namespace Parameters
            
             sb.SetUpdateWhere("权限ID", obj1.权限ID);
             
-            string sql = sb.GetSql_Update();
+            string sql = sb.GetSql_Update() + " and 操作员ID=" + obj1.操作员ID.ToString();
 
             return base_db.dbFunction.ExecuteSQL(sql);
         }
