@@ -892,10 +892,10 @@ namespace RightManage
                 // not found.
                 if (("," + oRightChange.删除权限IDs).Contains("," + oOperatorRight.权限ID + ","))
                 {
-                    // Counts only rows for the operator named in the request, with this right,
-                    // that are currently in force. No such row means approving would leave nobody
-                    // holding it, so the approval is refused.
-                    string str = "操作员ID=" + operators.操作员ID.ToString() + " and 权限ID=" + oOperatorRight.权限ID + " and 有效=1";
+                    // Counts only rows for operators other than the one named in the request, with
+                    // this right, that are currently in force. No such row means approving would
+                    // leave nobody holding it, so the approval is refused.
+                    string str = "操作员ID<>" + operators.操作员ID.ToString() + " and 权限ID=" + oOperatorRight.权限ID + " and 有效=1";
                     DataSet ds_有权限的操作员 = new Parameters.db_Operator().SelectByCond(str);
                     if (ds_有权限的操作员 == null || ds_有权限的操作员.Tables[0].Rows.Count == 0)
                     {
