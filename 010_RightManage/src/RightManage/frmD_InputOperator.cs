@@ -384,7 +384,7 @@ namespace RightManage
         }
         private void UpDate_部门列表()
         {
-            os_Dept objs = biz_Dept.Query_osByCond("科室是否启用<>'是' and 门店ID=" + DataType.int_from_obj(this.cb_门店.SelectedValue));
+            os_Dept objs = biz_Dept.Query_osByCond("科室是否启用='是' and 门店ID=" + DataType.int_from_obj(this.cb_门店.SelectedValue));
             if (objs != null)
             {
                 // Slot 0 holds a blank o_Dept so "no department" can be picked. The fetched
@@ -441,9 +441,9 @@ namespace RightManage
                     return;
                 }
 
-                // The query returns null when no other operator exists, so a sole operator can
+                // The query returns null when no other active operator exists, so a sole operator can
                 // never be stopped.
-                os_Operator objs操作员 = biz_Operator.Query_osByCond("操作员ID<>" + this._oOperator.操作员ID.ToString());
+                os_Operator objs操作员 = biz_Operator.Query_osByCond("是否停用='否' and 操作员ID<>" + this._oOperator.操作员ID.ToString());
                 if (objs操作员 == null)
                 {
                     MessageBox.Show("系统中只有一个员工，不能停用!");
