@@ -234,11 +234,12 @@ namespace service_Manage
             , string str_密码, string str_备份服务器IP, ref string Err_云备份)
         {
             string strErr = "";
-            // An error from the server list aborts the whole listing with null and leaves Err_云备份
-            // untouched; callers must treat null as both "nothing found" and "lookup failed".
+            // An error from the server list aborts the whole listing with null and passes its text
+            // back in Err_云备份, so callers can tell "lookup failed" from "nothing found".
             List<CloudServerInfo> list_Server = Biz_Common.Get_UserCloudServers(str_卡号, str_密码, ref strErr);
             if (strErr != "")
             {
+                Err_云备份 += strErr;
                 return null;
             }
 
@@ -286,7 +287,7 @@ namespace service_Manage
                     foreach (string item in token_Fils)
                     {
                         List<string> list_文件封装 = CommonX.return_ftp文件明细(item);
-                        if (list_文件封装.Count >= 3)
+                        if (list_文件封装.Count >= 4)
                         {
                             //ValdeDor[2015-04-06 19-31-07-024333].rar
                             DataRow drTemp = dtRe.NewRow();
