@@ -413,7 +413,9 @@ namespace FileClient
                 reqFTP.Method = WebRequestMethods.Ftp.GetFileSize;
                 // The server's reply to SIZE comes back as ContentLength, in bytes. Any failure
                 // leaves the size at 0 and returns the message.
-                long dataLength = reqFTP.GetResponse().ContentLength;
+                WebResponse response = reqFTP.GetResponse();
+                long dataLength = response.ContentLength;
+                response.Close();
                 return_文件大小 = dataLength;
                 return "";
             }
@@ -506,10 +508,10 @@ namespace FileClient
                     if (myfile.Contains("<DIR>"))
                     {
                         // Takes the fourth field of the parsed detail line as the subfolder name.
-                        // That name is appended to ftpPath with no separator, so the path format
-                        // depends on what the listing returns.
+                        // That name is appended to ftpPath followed by "/", so the recursive path
+                        // ends with a separator like the paths passed in.
                         string name子文件夹名称 = li[3];
-                        GetDirectorySize(ftpPath + name子文件夹名称, ref retrun_文件夹大小);
+                        GetDirectorySize(ftpPath + name子文件夹名称 + "/", ref retrun_文件夹大小);
                     }
                     else
                     {
