@@ -734,7 +734,7 @@ namespace service_Manage
         enum_State _stateNow_云备份 = enum_State.停止;
         /// <summary>
         /// Same as the dynamic IP state: setting it always refreshes the UI through
-        /// ChangeState_云备份.
+        /// ChangeState_云备份, on the window's thread when set from the backup worker.
         /// </summary>
         enum_State StateNow_云备份
         {
@@ -745,7 +745,8 @@ namespace service_Manage
             set
             {
                 _stateNow_云备份 = value;
-                ChangeState_云备份();
+                if (this.InvokeRequired) this.Invoke((MethodInvoker)ChangeState_云备份);
+                else ChangeState_云备份();
             }
         }
         void ChangeState_动态IP()
