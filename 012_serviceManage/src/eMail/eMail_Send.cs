@@ -103,15 +103,16 @@ namespace eMail
         }
 
         /// <summary>
-        /// Sends the configured subject and body. The port field is not applied here, so
-        /// SmtpClient's default port is used.
+        /// Sends the configured subject and body. A port of 0 or below keeps SmtpClient's
+        /// default port.
         /// </summary>
         public string Do_发送邮件()
         {
             if (str_发送邮箱账号.Trim() == "") { return ("请输入发送邮箱账号！"); }
             if (str_发送邮箱密码.Trim() == "") { return ("请输入发送邮箱的密码！"); }
-            MailAddress From = new MailAddress(str_发送邮箱账号);
-            MailAddress To = new MailAddress(str_接收邮箱账号);
+            MailAddress From, To;
+            try { From = new MailAddress(str_发送邮箱账号); To = new MailAddress(str_接收邮箱账号); }
+            catch (Exception ex) { return ex.Message; }
             MailMessage Messages = new MailMessage(From, To);
             Messages.Priority = MailPriority.High;
             Messages.Subject = str_邮件主题行;
@@ -133,6 +134,8 @@ namespace eMail
 
             SmtpClient Client = new SmtpClient();
             Client.Host = str_SMTP服务器地址;
+            if (int_SMTP端口 > 0)
+            { Client.Port = int_SMTP端口; }
             Client.Credentials = new System.Net.NetworkCredential(str_发送邮箱账号, str_发送邮箱密码);
             Client.DeliveryMethod = SmtpDeliveryMethod.Network;
             Client.Timeout = 1000000;
