@@ -420,9 +420,8 @@ namespace Query
                     this._is_ctrl = true;
                     break;
             }
-            // Returning false lets every key, including the combination above, go on to normal
-            // handling instead of being swallowed by this form.
-            return false;
+            // Every key, including the combination above, goes on to the base handling.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
     }
 }
