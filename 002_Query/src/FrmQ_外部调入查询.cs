@@ -665,8 +665,8 @@ namespace Query
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// The flag is cleared on every key so that only the most recent key counts. Returning
-			// false leaves normal key handling untouched.
+			// The flag is cleared on every key so that only the most recent key counts. Every key
+			// then goes on to the base handling.
 			_is_ctrl = false;
 			switch (keyData)
 			{
@@ -676,7 +676,7 @@ namespace Query
 				_is_ctrl = true;
 				break;
 			}
-			return false;
+			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
