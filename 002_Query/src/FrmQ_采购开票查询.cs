@@ -345,8 +345,8 @@ namespace Query
                 default: break;
             }
 
-            // Returning false lets the normal handling of each key go on.
-            return false;
+            // Every key goes on to the base handling.
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void lb_Caption_MouseDoubleClick(object sender, MouseEventArgs e)
