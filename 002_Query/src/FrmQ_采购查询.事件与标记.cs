@@ -309,9 +309,8 @@ namespace Query
         }
 
         /// <summary>
-        /// Runs for every key the form sees and always returns false, so normal key handling is
-        /// never blocked. Any key resets the flag, so it stays true only while the last key
-        /// processed was Ctrl on its own.
+        /// Runs for every key the form sees and passes it on to the base handling. Any key resets
+        /// the flag, so it stays true only while the last key processed was Ctrl on its own.
         /// </summary>
         protected override bool ProcessCmdKey(ref   Message   msg, Keys keyData)
         {
@@ -323,7 +322,7 @@ namespace Query
                     break;
             }
              
-            return   false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         
