@@ -73,8 +73,7 @@ namespace Query
         }
         /// <summary>
         /// Every command key first clears _is_ctrl, so it stays set only right after the exact
-        /// Control+Shift+LButton combination. Returning false always lets the key continue to
-        /// normal handling.
+        /// Control+Shift+LButton combination. The key then goes on to the base handling.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -87,7 +86,7 @@ namespace Query
                 default:
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
