@@ -16,8 +16,8 @@ namespace Query
         #region 系统自带函数
 
         /// <summary>
-        /// Only records whether this exact key combination was the latest key seen. Returning false
-        /// lets every key go on to normal handling.
+        /// Only records whether this exact key combination was the latest key seen; every key then
+        /// goes on to the base handling.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -36,7 +36,7 @@ namespace Query
 
             }
 
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
