@@ -320,7 +320,7 @@ namespace Query
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // The flag is cleared on every command key and set only by a bare Ctrl press.
-            // Returning false lets every key continue through normal processing.
+            // Every key then goes on to the base handling.
             _is_ctrl = false;
             switch (keyData)
             {
@@ -328,7 +328,7 @@ namespace Query
                     _is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
 
         }
     }
