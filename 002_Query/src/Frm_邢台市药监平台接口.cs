@@ -218,7 +218,7 @@ namespace Query
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // The flag is cleared on every key and set only for this exact key combination.
-            // Returning false leaves normal key handling in place.
+            // Every key then goes on to the base handling.
             _is_ctrl = false;
             switch (keyData)
             {
@@ -226,7 +226,7 @@ namespace Query
                     this._is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         #endregion
 
