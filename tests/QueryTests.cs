@@ -891,5 +891,21 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "阿莫西林胶囊" }, drugs);
             });
         }
+
+        [Fact]
+        public void Intelligent_analysis_lists_the_goods_when_the_day_box_is_cleared()
+        {
+            int g = NewGoods("板蓝根颗粒", 10m);
+            Assert.True(db.ExecuteSQL("insert into NowLib (门店ID, 仓库ID, 商品ID, 数量, 入库日期) values (1, 1, @g, 10, @day)",
+                new SqlParameter("@g", g), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            FrmQ_智能分析 frm = new FrmQ_智能分析();
+            Open(frm, () =>
+            {
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + _tag;
+                Find<Control>(frm, "txt_预计销售天数").Text = "";
+                Call(frm, "RefreshDgv");
+                Assert.Equal(new[] { "板蓝根颗粒" + _tag }, Column(Find<DataGridView>(frm, "dgv_Main"), "品名"));
+            });
+        }
     }
 }
