@@ -907,5 +907,22 @@ namespace Pharmacy.Tests
                 Assert.Equal(new[] { "板蓝根颗粒" + _tag }, Column(Find<DataGridView>(frm, "dgv_Main"), "品名"));
             });
         }
+
+        [Fact]
+        public void Paused_goods_query_shows_the_goods_approval_number()
+        {
+            int g = NewGoods("阿莫西林胶囊", 12m);
+            Assert.True(db.ExecuteSQL("update [Parameters].[Goods] set 暂停使用 = N'是', 批准文号 = @no where 商品ID = @g",
+                new SqlParameter("@no", "国药准字H" + _tag), new SqlParameter("@g", g)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into NowLib (门店ID, 仓库ID, 商品ID, 数量, 入库日期) values (1, 1, @g, 10, @day)",
+                new SqlParameter("@g", g), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            FrmQ_停售商品查询 frm = new FrmQ_停售商品查询();
+            Open(frm, () =>
+            {
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag);
+                Assert.Equal("国药准字H" + _tag, Convert.ToString(grid.Rows[row].Cells["批准文号"].Value));
+            });
+        }
     }
 }
