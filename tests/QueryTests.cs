@@ -924,5 +924,20 @@ namespace Pharmacy.Tests
                 Assert.Equal("国药准字H" + _tag, Convert.ToString(grid.Rows[row].Cells["批准文号"].Value));
             });
         }
+
+        [Fact]
+        public void Delivery_timeliness_query_lists_a_transfer_requested_today_under_its_default_dates()
+        {
+            Assert.True(db.ExecuteSQL("insert into Piao_To_Please (从门店ID, 到门店ID, 票号, 日期, 时间, 请货员) values (1, 1, @no, @day, @now, N'管理员')",
+                new SqlParameter("@no", "QH" + _tag), new SqlParameter("@day", DateTime.Today), new SqlParameter("@now", DateTime.Now)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态, 请货票ID) select 1, 1, @no, @day, @now, N'系统配送', N'已调出', 请货票ID from Piao_To_Please where 票号 = @please",
+                new SqlParameter("@no", "DB" + _tag), new SqlParameter("@day", DateTime.Today), new SqlParameter("@now", DateTime.Now), new SqlParameter("@please", "QH" + _tag)), db.sErrMsg);
+            FrmQ_配送及时情况查询 frm = new FrmQ_配送及时情况查询();
+            Open(frm, () =>
+            {
+                Call(frm, "RefreshData_Piao");
+                Assert.Contains("DB" + _tag, Column(Find<DataGridView>(frm, "dgv_票"), "票号"));
+            });
+        }
     }
 }
