@@ -939,5 +939,23 @@ namespace Pharmacy.Tests
                 Assert.Contains("DB" + _tag, Column(Find<DataGridView>(frm, "dgv_票"), "票号"));
             });
         }
+
+        [Fact]
+        public void Transfer_review_query_totals_each_lines_quantity_times_its_price()
+        {
+            int g = NewGoods("维生素C片", 3.5m);
+            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态) values (1, 1, @no, @day, @day, N'系统配送', N'已调出')",
+                new SqlParameter("@no", "DB" + _tag), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Zhang_To (调库票ID, 商品ID, 从仓库ID, 到仓库ID, 数量, 进价) select 调库票ID, @g, 1, 1, 4, 2.5 from Piao_To where 票号 = @no",
+                new SqlParameter("@g", g), new SqlParameter("@no", "DB" + _tag)), db.sErrMsg);
+            FrmQ_调拨出库复核查询 frm = new FrmQ_调拨出库复核查询();
+            Open(frm, () =>
+            {
+                Dates(frm);
+                Find<TextBox>(frm, "txt_品名").Text = "维生素C片" + _tag;
+                Call(frm, "RefreshData");
+                Assert.Contains("金额合计：10.00", Find<Control>(frm, "txt_票合计").Text);
+            });
+        }
     }
 }
