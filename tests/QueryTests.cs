@@ -941,20 +941,28 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void Transfer_review_query_totals_each_lines_quantity_times_its_price()
+        public void Transfer_review_and_incoming_transfer_queries_total_each_lines_quantity_times_its_price()
         {
             int g = NewGoods("维生素C片", 3.5m);
-            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态) values (1, 1, @no, @day, @day, N'系统配送', N'已调出')",
+            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态) values (1, 1, @no, @day, @day, N'门店调库', N'已调出')",
                 new SqlParameter("@no", "DB" + _tag), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
             Assert.True(db.ExecuteSQL("insert into Zhang_To (调库票ID, 商品ID, 从仓库ID, 到仓库ID, 数量, 进价) select 调库票ID, @g, 1, 1, 4, 2.5 from Piao_To where 票号 = @no",
                 new SqlParameter("@g", g), new SqlParameter("@no", "DB" + _tag)), db.sErrMsg);
-            FrmQ_调拨出库复核查询 frm = new FrmQ_调拨出库复核查询();
-            Open(frm, () =>
+            FrmQ_调拨出库复核查询 review = new FrmQ_调拨出库复核查询();
+            Open(review, () =>
             {
-                Dates(frm);
-                Find<TextBox>(frm, "txt_品名").Text = "维生素C片" + _tag;
-                Call(frm, "RefreshData");
-                Assert.Contains("金额合计：10.00", Find<Control>(frm, "txt_票合计").Text);
+                Dates(review);
+                Find<TextBox>(review, "txt_品名").Text = "维生素C片" + _tag;
+                Call(review, "RefreshData");
+                Assert.Contains("金额合计：10.00", Find<Control>(review, "txt_票合计").Text);
+            });
+            FrmQ_外部调入查询 incoming = new FrmQ_外部调入查询();
+            Open(incoming, () =>
+            {
+                Dates(incoming);
+                Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
+                Call(incoming, "RefreshData_AllMingXi");
+                Assert.Contains("零售额：14.00元", Find<Control>(incoming, "txt_明细合计").Text);
             });
         }
     }
