@@ -965,5 +965,36 @@ namespace Pharmacy.Tests
                 Assert.Contains("零售额：14.00元", Find<Control>(incoming, "txt_明细合计").Text);
             });
         }
+
+        [Fact]
+        public void Special_drug_sales_query_leaves_out_only_the_sales_of_the_hidden_dates()
+        {
+            int g = NewGoods("板蓝根颗粒", 10m);
+            Assert.True(db.ExecuteSQL("insert into 销售票 (门店ID, 票号, 日期, 时间, 记账日期, 批发or零售, 出库方式, 审核状态) values (1, @no, @day, @day, @day, N'零售', N'销售', N'已审核')",
+                new SqlParameter("@no", "PF" + _tag), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Zhang_Out (销售票ID, 商品ID, 仓库ID, 数量, 实际售价, 实收金额) select 销售票ID, @g, 1, 2, 10, 20 from 销售票 where 票号 = @no",
+                new SqlParameter("@g", g), new SqlParameter("@no", "PF" + _tag)), db.sErrMsg);
+            bool hide = global_Set.Is启用隐藏某日期段内查询数据;
+            DateTime from = global_Set.date_开始隐藏日期, to = global_Set.date_结束隐藏日期;
+            global_Set.Is启用隐藏某日期段内查询数据 = true;
+            global_Set.date_开始隐藏日期 = DateTime.Today.AddYears(-2);
+            global_Set.date_结束隐藏日期 = DateTime.Today.AddYears(-1);
+            try
+            {
+                FrmQ_销售特殊药品处方查询 frm = new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" };
+                Open(frm, () =>
+                {
+                    Dates(frm);
+                    Call(frm, "RefreshData_AllMingXi");
+                    Assert.Contains("板蓝根颗粒" + _tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                });
+            }
+            finally
+            {
+                global_Set.Is启用隐藏某日期段内查询数据 = hide;
+                global_Set.date_开始隐藏日期 = from;
+                global_Set.date_结束隐藏日期 = to;
+            }
+        }
     }
 }
