@@ -201,7 +201,7 @@ namespace Common
                     _is_Shift = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
