@@ -174,8 +174,8 @@ namespace Common
         }
 
         /// <summary>
-        /// Any key message clears the flag and only this exact key combination sets it. Returning
-        /// false lets every key continue through normal processing.
+        /// Any key message clears the flag and only this exact key combination sets it. Every key
+        /// then goes on to the base handling.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -186,7 +186,7 @@ namespace Common
                     _is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
     }
