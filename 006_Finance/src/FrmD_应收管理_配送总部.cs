@@ -234,7 +234,7 @@ namespace Finance
                     _is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void Frm_CustomerPiaoPay_FormClosed(object sender, FormClosedEventArgs e)
