@@ -198,8 +198,8 @@ namespace Finance
                     _is_ctrl = true;
                     break;
             }
-            // Returning false lets every key continue to its normal handling.
-            return false;
+            // Every key goes on to the base handling.
+            return base.ProcessCmdKey(ref msg, keyData);
 
         }
 
