@@ -1929,7 +1929,7 @@ namespace Finance
             {
                 _is_ctrl = true;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         #endregion
 
