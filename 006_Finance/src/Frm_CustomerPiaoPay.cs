@@ -418,7 +418,7 @@ namespace Finance
                     break;
             }
 
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void Frm_CustomerPiaoPay_FormClosed(object sender, FormClosedEventArgs e)
