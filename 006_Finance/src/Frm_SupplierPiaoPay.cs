@@ -429,7 +429,7 @@ namespace Finance
                 default:
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         private void SetSupplierInfo()
