@@ -496,12 +496,12 @@ namespace RightManage
                 // The pattern matched is Control plus ShiftKey plus LButton, the combined value
                 // WinForms reports while Ctrl and Shift are held; any other key clears the flag,
                 // so only a caption double-click made with that combination held reveals the edit
-                // and delete buttons. Returning false leaves every key to normal processing.
+                // and delete buttons. Every key then goes on to the base handling.
                 case Keys.Control | Keys.ShiftKey | Keys.LButton:
                     _is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         Parameters.o_Shop _oShop = null;
