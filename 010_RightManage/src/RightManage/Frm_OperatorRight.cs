@@ -726,7 +726,7 @@ namespace RightManage
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // Cleared on every key. The flag survives only if the latest key was exactly this
-            // combination. Returning false lets normal key handling continue.
+            // combination. Every key then goes on to the base handling.
             this._is_ctrl = false;
             switch (keyData)
             {
@@ -734,7 +734,7 @@ namespace RightManage
                     this._is_ctrl = true;
                     break;
             }
-            return false;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
