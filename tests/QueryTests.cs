@@ -996,5 +996,22 @@ namespace Pharmacy.Tests
                 global_Set.date_结束隐藏日期 = to;
             }
         }
+
+        [Fact]
+        public void Purchase_order_query_totals_the_orders_prepayment()
+        {
+            DateTime day = new DateTime(2001, 2, 3);
+            Assert.True(db.ExecuteSQL("insert into 票入库单 (门店ID, 供应商ID, 票号, 录入日期, 订单金额, 预付款金额, 状态) values (1, 1, @no, @at, 100, 30, 0)",
+                new SqlParameter("@no", "DD" + _tag), new SqlParameter("@at", day.AddHours(10))), db.sErrMsg);
+            FrmQ_采购订单 frm = new FrmQ_采购订单();
+            Open(frm, () =>
+            {
+                Common.DateInterval dates = Find<Common.DateInterval>(frm, "dtp_日期");
+                dates._BeginDate = day;
+                dates._EndDate = day.AddDays(1).AddSeconds(-1);
+                Call(frm, "RefreshData_Piao");
+                Assert.Contains("预付款金额： 30.00", Find<Control>(frm, "txt_票合计").Text);
+            });
+        }
     }
 }
