@@ -161,6 +161,27 @@ namespace Pharmacy.Tests
             finally { global_Set.iShopID = shop; }
         }
 
+        // 价签打印: a row's delete button takes that row's goods off the list, also after the grid was sorted.
+        [Fact]
+        public void Price_label_list_removes_the_goods_of_the_row_deleted_in_the_sorted_grid()
+        {
+            DataTable dt = new DataTable();
+            dt.Columns.Add("商品ID", typeof(int));
+            dt.Columns.Add("品名");
+            dt.Rows.Add(1, "阿莫西林胶囊");
+            dt.Rows.Add(2, "板蓝根颗粒");
+            using (FrmD_价签打印 frm = new FrmD_价签打印 { _dt_商品 = dt })
+            {
+                Do(() => frm.Show());
+                DataGridView dgv = Field<DataGridView>(frm, "dgv_价签");
+                dgv.Sort(dgv.Columns["商品ID"], System.ComponentModel.ListSortDirection.Descending);
+                Assert.Equal("板蓝根颗粒", dgv.Rows[0].Cells["品名"].Value);
+                frm.GetType().GetMethod("Delete_行", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { dgv,
+                    new DataGridViewCellMouseEventArgs(dgv.Columns["btn_删除"].Index, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Assert.Equal(new object[] { 1 }, dt.Rows.Cast<DataRow>().Select(r => r["商品ID"]));
+            }
+        }
+
         [Fact]
         public void Small_dictionary_editor_adds_an_item_and_lists_its_dictionary_in_order()
         {
