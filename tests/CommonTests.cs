@@ -161,6 +161,34 @@ namespace Pharmacy.Tests
             finally { global_Set.iShopID = shop; }
         }
 
+        // In a chain, a shop may run a promotion it takes part in and none other.
+        [Fact]
+        public void Chain_shop_passes_the_promotion_it_takes_part_in_and_no_other()
+        {
+            Connect();
+            bool chain = global_Set.is_连锁版;
+            DateTime date = global_Set.Database_Date;
+            global_Set.is_连锁版 = true;
+            global_Set.Database_Date = DateTime.Today;
+            int joined = 0, other = 0;
+            try
+            {
+                Assert.True(new db_Marketing_Item().Insert(new o_Marketing_Item { 促销项名称 = "店庆" + _tag, 开始时段 = DateTime.Today, 结束时段 = DateTime.Today.AddSeconds(86399), 是否启用 = "是", 会员等级 = -1 }, ref joined));
+                Assert.True(new db_Marketing_Item().Insert(new o_Marketing_Item { 促销项名称 = "周年" + _tag, 开始时段 = DateTime.Today, 结束时段 = DateTime.Today.AddSeconds(86399), 是否启用 = "是", 会员等级 = -1 }, ref other));
+                Assert.True(new db_Marketing_Shop().Insert(new o_Marketing_Shop { 促销项ID = joined, 门店ID = global_Set.iShopID }));
+                o_Piao_Out_Edit ticket = new o_Piao_Out_Edit();
+                Assert.Equal("", Biz_销售策略.Check_PiaoOut_满减(biz_Marketing_Item.Query_oByID(joined.ToString()), ticket));
+                Assert.Equal("周年" + _tag + "该店未参与促销。", Biz_销售策略.Check_PiaoOut_满减(biz_Marketing_Item.Query_oByID(other.ToString()), ticket));
+            }
+            finally
+            {
+                global_Set.is_连锁版 = chain;
+                global_Set.Database_Date = date;
+                base_db.dbFunction.ExecuteSQL("delete from Marketing_Shop where 促销项ID in (@a, @b)", new SqlParameter("@a", joined), new SqlParameter("@b", other));
+                base_db.dbFunction.ExecuteSQL("delete from Marketing_Item where 促销项名称 like @tag", new SqlParameter("@tag", "%" + _tag));
+            }
+        }
+
         // 价签打印: a row's delete button takes that row's goods off the list, also after the grid was sorted.
         [Fact]
         public void Price_label_list_removes_the_goods_of_the_row_deleted_in_the_sorted_grid()
