@@ -270,8 +270,8 @@ namespace Common.分类树
                 return "";
 
             string str = GetSelectSQL递归(_root, str编号或名称, true);
-            if (str.Length > 1)
-                str = str.Substring(1);
+            if (str.Length > 4)
+                str = str.Substring(4);
             return str;
         }
 
