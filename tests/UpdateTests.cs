@@ -210,6 +210,19 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { Path.Combine(upd, "新软件文件", "1.1", "Copy", "UpdateCopy.exe") }, copierStarts());
         }
 
+        // A later update, with the earlier package's download still marked finished, fetches its own package and goes on.
+        [Fact]
+        public void Frm_升级_downloads_a_new_package_though_an_earlier_download_is_marked_finished()
+        {
+            settings(package("1.2"), "1.2");
+            new XML("\\Update\\update.xml").isFinishDownload(true);
+
+            run(updater("1.0"), f => { });
+
+            Assert.True(System.IO.File.Exists(Path.Combine(upd, "升级包", "1.2.rar")));
+            Assert.Equal(new[] { Path.Combine(upd, "新软件文件", "1.2", "Copy", "UpdateCopy.exe") }, copierStarts());
+        }
+
         // 恢复: the copier of the unpacked package goes into the highest backup, and is started from there.
         [Fact]
         public void Frm_升级_restores_the_highest_backup()
