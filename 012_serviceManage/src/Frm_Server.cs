@@ -717,7 +717,7 @@ namespace service_Manage
         enum_State _stateNow_动态IP = enum_State.停止;
         /// <summary>
         /// Setting the state always refreshes labels, buttons, tray icon and tab visibility through
-        /// ChangeState_动态IP.
+        /// ChangeState_动态IP, on the window's thread when set from the address worker.
         /// </summary>
         enum_State StateNow_动态IP
         {
@@ -728,7 +728,8 @@ namespace service_Manage
             set
             {
                 _stateNow_动态IP = value;
-                ChangeState_动态IP();
+                if (this.InvokeRequired) this.Invoke((MethodInvoker)ChangeState_动态IP);
+                else ChangeState_动态IP();
             }
         }
         enum_State _stateNow_云备份 = enum_State.停止;
