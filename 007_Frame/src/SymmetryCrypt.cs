@@ -161,8 +161,9 @@ namespace Frame
             {
 
                 Code1 = (char)(oldCode[i] + 3);
-                char Key = (char)((int)(keyStr[i] - 48) * 10
-                               + (int)(keyStr[i + 1] - 48));
+                int k = i % (keyStr.Length - 1);
+                char Key = (char)((int)(keyStr[k] - 48) * 10
+                               + (int)(keyStr[k + 1] - 48));
                 Code2 = Code1 ^ Key;
 
                 string Code3 = Code2.ToString("x");
@@ -191,8 +192,9 @@ namespace Frame
             {
                 Code2 = int.Parse(oldCode.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
 
-                char Key = (char)((int)(keyStr[i] - 48) * 10
-                              + (int)(keyStr[i + 1] - 48));
+                int k = i % (keyStr.Length - 1);
+                char Key = (char)((int)(keyStr[k] - 48) * 10
+                              + (int)(keyStr[k + 1] - 48));
                 Code2 = (Code2 ^ Key) - 3;
 
                 Code1 = (char)((int)Code2);
