@@ -43,10 +43,10 @@ namespace eMail
             if (!CommonX.IsEmail(str_发送邮箱账号))
             { return ("请输入正确的邮箱账号！"); }
 
-            // An empty or malformed receiver address throws here, outside the try, so it reaches
-            // the caller as an exception instead of as text.
-            MailAddress From = new MailAddress(str_发送邮箱账号);
-            MailAddress To = new MailAddress(str_接收邮箱账号);
+            // An empty or malformed receiver address is returned as text.
+            MailAddress From, To;
+            try { From = new MailAddress(str_发送邮箱账号); To = new MailAddress(str_接收邮箱账号); }
+            catch (Exception ex) { return ex.Message; }
             MailMessage Messages = new MailMessage(From, To);
             Messages.Priority = MailPriority.High;
             Messages.Subject = "口令设置发送一条测试邮件";
@@ -191,8 +191,9 @@ namespace eMail
             if (str_发送邮箱账号.Trim() == "") { return ("请输入发送邮箱账号！"); }
             if (str_发送邮箱密码.Trim() == "") { return ("请输入发送邮箱的密码！"); }
 
-            MailAddress From = new MailAddress(str_发送邮箱账号);
-            MailAddress To = new MailAddress(str_接收邮箱账号);
+            MailAddress From, To;
+            try { From = new MailAddress(str_发送邮箱账号); To = new MailAddress(str_接收邮箱账号); }
+            catch (Exception ex) { return ex.Message; }
             MailMessage Messages = new MailMessage(From, To);
             Messages.Priority = MailPriority.High;
             Messages.Subject = "口令设置发送一条测试邮件";
