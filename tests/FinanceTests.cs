@@ -399,6 +399,40 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { items[1] + " 420" }, one);
         }
 
+        /// <summary>编辑常用费用: 修改 on an item's row opens it with its name, and OK renames it in the list.</summary>
+        [Fact]
+        public void An_expense_item_is_renamed_in_the_item_editor()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            Finance.FrmD_Edit费用项目 frm = new Finance.FrmD_Edit费用项目();
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            string shown = null;
+            string[] listed = null;
+            new Script().Step(() => Click(frm, "btn_新增")).Step(() =>
+            {
+                Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                Find<TextBox>(input, "txt_Name").Text = "房租" + _tag;
+                Find<TextBox>(input, "txt_Order").Text = "1";
+                Click(input, "btn_Ok");
+            }).Step(() =>
+            {
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["名称"].Value == "房租" + _tag).Cells["名称"];
+                Click(frm, "btn_修改");
+            }).Step(() =>
+            {
+                Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                shown = Find<TextBox>(input, "txt_Name").Text;
+                Find<TextBox>(input, "txt_Name").Text = "租金" + _tag;
+                Click(input, "btn_Ok");
+            }).Step(() =>
+            {
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["名称"].Value).Where(n => n.EndsWith(_tag)).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal("房租" + _tag, shown);
+            Assert.Equal(new[] { "租金" + _tag }, listed);
+        }
+
         /// <summary>The accounts 资产 holds are the payment methods 用户收款 and 应付款确认 filter their records by.</summary>
         [Fact]
         public void Receipt_and_payment_windows_offer_the_accounts_as_payment_methods()
