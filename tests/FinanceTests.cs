@@ -753,6 +753,32 @@ namespace Pharmacy.Tests
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
+        /// <summary>对票付款 (退补价): 59.95 paid on an adjustment of 100 leaves 40.05 owing, and the payment is saved.</summary>
+        [Fact]
+        public void A_ticket_paid_in_part_to_the_cent_is_saved()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 100m);
+            int id = 0;
+            Assert.True(biz_BuJia_Piao_In.Add(new o_BuJia_Piao_In { 门店ID = 1, 日期 = DateTime.Today, 供应商ID = s.供应商ID, 总退补金额 = 100m, 结余退补金额 = 100m }, ref id), base_db.dbFunction.sErrMsg);
+            // As 对票付款's 付款 (退补价) opens it for the adjustment ticked.
+            Finance.FrmD_Pay_Supplier pay = new Finance.FrmD_Pay_Supplier { _JinE_总应付金额 = 100m, _oSupplier = s, _strPiaoIDs = id.ToString(), _is_退补价申请票 = true };
+            string owing = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                Find<DataGridView>(pay, "dgv_Main").Rows[0].Cells["付款额"].Value = "59.95";
+                owing = Find<Control>(pay, "txt_欠款额").Text;
+                Find<CheckBox>(pay, "chk_收付款后打印").Checked = false;
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() => pay.Close());
+            Assert.Equal(DialogResult.OK, script.Run(pay));
+            Assert.Equal("40.05", owing);
+            Assert.Equal(new[] { "确定开始付款?" }, script.Messages);
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(pay._oYingFuRec, pay._oYingFuDetails));
+            Assert.Equal(40.05m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+        }
+
         /// <summary>新增财务停用 lists a customer owing on a wholesale ticket; ticked and OK'd, he is stopped (db_Customer_P.Update_财务停用,
         /// UPDATE B … FROM Customer B) and 预收管理_批发 lists him stopped.</summary>
         [Fact]
