@@ -841,6 +841,17 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { s.名称 + " 付款 300", s.名称 + " 采购 0" }, History(confirm, "dgv_Main", s.名称, () => confirm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(confirm, null)));
         }
 
+        /// <summary>供应商付款's 往来 page, its end date today as the window opens it, shows a purchase audited later that day.</summary>
+        [Fact]
+        public void A_purchase_stamped_later_today_shows_in_the_suppliers_history()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("康泰药业", 500m);
+            Assert.True(biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG" + _tag, 日期 = DateTime.Now, 入库总额 = 500m, 欠款额 = 500m, 审核状态 = PiaoState.已审核.ToString() }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_SupplierPay frm = new Finance.Frm_SupplierPay();
+            Assert.Equal(new[] { s.名称 + " 采购 0" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+        }
+
         /// <summary>
         /// 用户收款's 往来 page (批发 edition) shows a wholesale customer's direct receipt, his receipt against a ticket and
         /// his advance (预收管理_批发's dialog writes its edition as 1), and no other unit's record; its total counts the
