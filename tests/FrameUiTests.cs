@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -329,6 +331,63 @@ namespace Pharmacy.Tests
             {
                 global_Set.Database_Date = oldDate;
                 File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void InterfaceTool_lists_the_stock_in_lines_up_to_and_including_the_end_date()
+        {
+            TestDatabase.Connect();
+            DBConnect db = base_db.dbFunction;
+            DateTime oldDate = global_Set.Database_Date;
+            Type_Shop oldType = global_Set.ShopType;
+            string tag = "JK" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var pids = new List<int>();
+            try
+            {
+                DateTime day = new DateTime(2024, 3, 15);
+                foreach (DateTime made in new[] { day.AddHours(10), day.AddDays(-1).AddHours(10) })
+                {
+                    int pid = 0;
+                    Assert.True(db.ExecuteSQL("insert into Piao_In (门店ID, 日期, 票号) values (@店, @日, @号)", ref pid,
+                        new SqlParameter("@店", global_Set.iShopID), new SqlParameter("@日", made),
+                        new SqlParameter("@号", tag + made.Day)), db.sErrMsg);
+                    pids.Add(pid);
+                    Assert.True(db.ExecuteSQL("insert into Zhang_In (入库票ID, 数量) values (@票, 5)", new SqlParameter("@票", pid)), db.sErrMsg);
+                }
+                global_Set.Database_Date = day;
+                global_Set.ShopType = Type_Shop.零售;
+                using (Frm_接口工具 frm = new Frm_接口工具())
+                {
+                    frm.Show();
+                    Find<RadioButton>(frm, "rb_入库记录").Checked = true;
+                    var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
+                    DevComponents.DotNetBar.TabItem[] tabs = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().ToArray();
+                    Func<string, int> lines = pzh =>
+                    {
+                        tab.SelectedTab = tabs.Single(t => t.Text == "导出日志");
+                        tab.SelectedTab = tabs.Single(t => t.Text == "查看数据");
+                        DataTable dt = (DataTable)Find<DataGridView>(frm, "dgv_Record").DataSource;
+                        return dt == null ? 0 : dt.Select("pzh = '" + pzh + "'").Length;
+                    };
+                    // The end date defaults to the database date: that day's lines and the day before's are listed.
+                    Assert.Equal(1, lines(tag + 15));
+                    Assert.Equal(1, lines(tag + 14));
+                    // An earlier end date lists the lines made on that date.
+                    Find<DateTimePicker>(frm, "dtp_EndTime").Value = day.AddDays(-1);
+                    Assert.Equal(1, lines(tag + 14));
+                    Assert.Equal(0, lines(tag + 15));
+                }
+            }
+            finally
+            {
+                global_Set.Database_Date = oldDate;
+                global_Set.ShopType = oldType;
+                foreach (int pid in pids)
+                {
+                    db.ExecuteSQL("delete from Zhang_In where 入库票ID = @票", new SqlParameter("@票", pid));
+                    db.ExecuteSQL("delete from Piao_In where 入库票ID = @票", new SqlParameter("@票", pid));
+                }
             }
         }
 
