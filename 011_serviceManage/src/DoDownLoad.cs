@@ -124,7 +124,7 @@ namespace service_Manage
         public MyFile_read_Binary(string strFileName)
         {
             tempStr = "";
-            br = new BinaryReader(File.Open(strFileName, FileMode.Open));
+            br = new BinaryReader(File.Open(strFileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
         }
         public void Close()
         {
