@@ -221,18 +221,20 @@ namespace Pharmacy.Tests
             Assert.Equal(6m, biz_NowLib.Query_oByID(lib.库存ID.ToString()).数量);
         }
 
-        /// <summary>A stock-in line carrying 验收结论 合格 goes, by the audit's branch, to the unqualified stock.</summary>
+        /// <summary>A stock-in line carrying 验收结论 不合格 goes to the unqualified stock, one carrying 合格 into stock.</summary>
         [Fact]
         public void Auditing_a_stock_in_line_with_its_acceptance_conclusion_puts_it_into_the_unqualified_stock()
         {
             TestDatabase.Connect();
             int gid = NewGoods("板蓝根颗粒", 15m);
+            int gid2 = NewGoods("维生素C片", 3.5m);
             o_Piao_In_Edit p = new o_Piao_In_Edit { 门店ID = 1, 供应商ID = NewSupplier("华润医药"), 入库方式 = PiaoType_采购.采购入库.ToString(), 票号 = "YS" + _tag };
             int pid = 0;
             Assert.True(biz_Piao_In_Edit.Add(p, ref pid), base_db.dbFunction.sErrMsg);
             p.入库票ID = pid;
-            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 4m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "合格" }), base_db.dbFunction.sErrMsg);
-            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 3m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "合格" }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 4m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "不合格" }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid, 仓库ID = 1, 数量 = 3m, 实际进价 = 11m, 显示进价 = 11m, 批号 = "B02", 验收结论 = "不合格" }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_In_Edit.Add(new o_Zhang_In_Edit { 入库票ID = pid, 商品ID = gid2, 仓库ID = 1, 数量 = 5m, 实际进价 = 2.5m, 显示进价 = 2.5m, 批号 = "C07", 验收结论 = "合格" }), base_db.dbFunction.sErrMsg);
             base_db.dbFunction.BeginTransaction();
             try
             {
@@ -250,6 +252,8 @@ namespace Pharmacy.Tests
             Assert.Equal(7m, bad.数量);
             Assert.Equal("B02", bad.批号);
             Assert.Null(biz_NowLib.Query_oByCond(" where 商品ID=" + gid));
+            Assert.Equal(5m, biz_NowLib.Query_oByCond(" where 商品ID=" + gid2).数量);
+            Assert.Null(biz_Bad_NowLib.Query_oByCond("商品ID=" + gid2));
         }
             /// <summary>
         /// A wholesale customer's payment against a sales slip lowers the slip's debt and the
