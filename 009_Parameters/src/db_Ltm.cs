@@ -128,7 +128,7 @@ namespace Parameters
 		{
          	string sql1 = "DELETE ";
 			sql1 += " FROM '流通码' ";
-			sql1 += " WHERE 流通码 = " + str_流通码;
+			sql1 += " WHERE 流通码 = '" + str_流通码.Replace("'", "''") + "'";
 			return sql1;
 		}
 		#endregion
