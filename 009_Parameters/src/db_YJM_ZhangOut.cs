@@ -12,7 +12,7 @@ namespace Parameters
 
         public DataSet query_出库记录(string str_药监码出库票ID)
         {
-            string str_sql = "select * from YJM_ZhangOut where 出库票ID=" + str_药监码出库票ID;
+            string str_sql = "select * from YJM_ZhangOut where 药监码出库票ID=" + str_药监码出库票ID;
 
             return dbFunction.GetDataSet(str_sql);
         }
@@ -20,7 +20,7 @@ namespace Parameters
 
         public int queryCount(string str_药监码入库票ID)
         {
-            string str_sql = "select count(*) from YJM_ZhangIn where 入库票ID=" + str_药监码入库票ID;
+            string str_sql = "select count(*) from YJM_ZhangIn where 药监码入库票ID=" + str_药监码入库票ID;
 
             return dbFunction.GetIntValue(str_sql);
         }
