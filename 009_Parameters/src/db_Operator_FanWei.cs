@@ -68,12 +68,12 @@ public class db_Operator_FanWei:Frame.Database.base_db
       o_Operator_FanWei o = biz_Operator_FanWei.Query_oByID(Frame.global_Set.sNowOperatorID.ToString());
       if (o == null)
           return null;
-      if (o.药品分类IDs == "")
+      if (o.药品分类IDs.Trim(',') == "")
           return null;
 
       string sql = @" SELECT dbo.药品分类表.药品分类ID, dbo.药品分类表.药品分类名称 as 药品分类  FROM   dbo.药品基本信息表 INNER JOIN
                          dbo.药品分类表 ON dbo.药品基本信息表.药品分类ID = dbo.药品分类表.药品分类ID left join  首营品种表 on 药品基本信息表.药品ID=首营品种表.药品ID
-                       Where  首营品种表.ID=#首营品种ID# and dbo.药品分类表.药品分类ID in(" + o.药品分类IDs + ")";
+                       Where  首营品种表.ID=#首营品种ID# and dbo.药品分类表.药品分类ID in(" + o.药品分类IDs.Trim(',') + ")";
       sql = sql.Replace("#首营品种ID#", int_首营品种ID.ToString());
       return dbFunction.GetDataSet(sql);
   }
