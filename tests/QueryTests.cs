@@ -555,6 +555,45 @@ namespace Pharmacy.Tests
             });
         }
 
+        /// <summary>
+        /// 各门店库存预警 gives a goods one row, with its last 30 days' quantity log summed (三十天销售数量) and its warehouse
+        /// stock summed over its batches (仓库数量).
+        /// </summary>
+        [Fact]
+        public void Shop_stock_warning_sums_the_goods_month_of_sales_and_its_warehouse_batches_in_one_row()
+        {
+            int a = NewGoods("阿莫西林胶囊", 12m);
+            o_Goods g = biz_Goods.Query_oByID(a.ToString());
+            g.自编码字段 = "ZB" + _tag;
+            Assert.True(biz_Goods.Modify(g, "自编码字段"), db.sErrMsg);
+            Assert.True(biz_ShopGoodYuJing_Count.Add(new o_ShopGoodYuJing_Count { 门店ID = 1, 商品ID = a, 预警数量 = 50m }), db.sErrMsg);
+            DateTime today = global_Set.refresh_数据库日期().Date;
+            SqlParameter Code() => new SqlParameter("@code", "ZB" + _tag);
+            try
+            {
+                foreach (var l in new[] { (3, 2m), (1, 5m) })
+                    Assert.True(db.ExecuteSQL("insert into E_Qty_Change_Log (Store_Dept_ID, Product_Code, BillDate, UsableQty) values (1, @code, @day, @qty)",
+                        Code(), new SqlParameter("@day", today.AddDays(-l.Item1)), new SqlParameter("@qty", l.Item2)), db.sErrMsg);
+                foreach (var l in new[] { ("B1", 10m), ("B2", 30m) })
+                    Assert.True(db.ExecuteSQL("insert into E_InventoryFinishGoodsRecord (Product_Code, BatchNo, BeginningBalance, [IN], OutQty) values (@code, @batch, 0, @qty, 0)",
+                        Code(), new SqlParameter("@batch", l.Item1), new SqlParameter("@qty", l.Item2)), db.sErrMsg);
+                FrmQ_库存不足预警 warning = new FrmQ_库存不足预警();
+                Open(warning, () =>
+                {
+                    Call(warning, "btn_各门店查询_MagicQuery查询事件");
+                    System.Data.DataTable shops = (System.Data.DataTable)Find<DataGridView>(warning, "dgv_各门店").DataSource;
+                    Assert.NotNull(shops);
+                    Assert.Equal(new[] { "7 40" }, shops.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == a)
+                        .Select(r => Convert.ToDecimal(r["三十天销售数量"]).ToString("0") + " " + Convert.ToDecimal(r["仓库数量"]).ToString("0")));
+                });
+            }
+            finally
+            {
+                db.ExecuteSQL("delete from E_Qty_Change_Log where Product_Code = @code", Code());
+                db.ExecuteSQL("delete from E_InventoryFinishGoodsRecord where Product_Code = @code", Code());
+            }
+        }
+
         [Fact]
         public void Sales_queries_list_the_audited_sale_its_moves_prices_split_packs_and_the_salesmans_commission()
         {
