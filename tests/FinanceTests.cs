@@ -399,6 +399,40 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { items[1] + " 420" }, one);
         }
 
+        /// <summary>编辑常用费用: 修改 on an item's row opens it with its name, and OK renames it in the list.</summary>
+        [Fact]
+        public void An_expense_item_is_renamed_in_the_item_editor()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            Finance.FrmD_Edit费用项目 frm = new Finance.FrmD_Edit费用项目();
+            DataGridView dgv = Find<DataGridView>(frm, "dgv_Main");
+            string shown = null;
+            string[] listed = null;
+            new Script().Step(() => Click(frm, "btn_新增")).Step(() =>
+            {
+                Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                Find<TextBox>(input, "txt_Name").Text = "房租" + _tag;
+                Find<TextBox>(input, "txt_Order").Text = "1";
+                Click(input, "btn_Ok");
+            }).Step(() =>
+            {
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["名称"].Value == "房租" + _tag).Cells["名称"];
+                Click(frm, "btn_修改");
+            }).Step(() =>
+            {
+                Common.FrmD_InputSmallDoc input = Application.OpenForms.OfType<Common.FrmD_InputSmallDoc>().Single();
+                shown = Find<TextBox>(input, "txt_Name").Text;
+                Find<TextBox>(input, "txt_Name").Text = "租金" + _tag;
+                Click(input, "btn_Ok");
+            }).Step(() =>
+            {
+                listed = dgv.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["名称"].Value).Where(n => n.EndsWith(_tag)).ToArray();
+                frm.Close();
+            }).Run(frm);
+            Assert.Equal("房租" + _tag, shown);
+            Assert.Equal(new[] { "租金" + _tag }, listed);
+        }
+
         /// <summary>The accounts 资产 holds are the payment methods 用户收款 and 应付款确认 filter their records by.</summary>
         [Fact]
         public void Receipt_and_payment_windows_offer_the_accounts_as_payment_methods()
@@ -719,6 +753,32 @@ namespace Pharmacy.Tests
             Assert.Equal(480m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
         }
 
+        /// <summary>对票付款 (退补价): 59.95 paid on an adjustment of 100 leaves 40.05 owing, and the payment is saved.</summary>
+        [Fact]
+        public void A_ticket_paid_in_part_to_the_cent_is_saved()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("华北医药", 100m);
+            int id = 0;
+            Assert.True(biz_BuJia_Piao_In.Add(new o_BuJia_Piao_In { 门店ID = 1, 日期 = DateTime.Today, 供应商ID = s.供应商ID, 总退补金额 = 100m, 结余退补金额 = 100m }, ref id), base_db.dbFunction.sErrMsg);
+            // As 对票付款's 付款 (退补价) opens it for the adjustment ticked.
+            Finance.FrmD_Pay_Supplier pay = new Finance.FrmD_Pay_Supplier { _JinE_总应付金额 = 100m, _oSupplier = s, _strPiaoIDs = id.ToString(), _is_退补价申请票 = true };
+            string owing = null;
+            Script script = new Script();
+            script.Step(() =>
+            {
+                Find<DataGridView>(pay, "dgv_Main").Rows[0].Cells["付款额"].Value = "59.95";
+                owing = Find<Control>(pay, "txt_欠款额").Text;
+                Find<CheckBox>(pay, "chk_收付款后打印").Checked = false;
+                Click(pay, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() => pay.Close());
+            Assert.Equal(DialogResult.OK, script.Run(pay));
+            Assert.Equal("40.05", owing);
+            Assert.Equal(new[] { "确定开始付款?" }, script.Messages);
+            Assert.Equal("", Biz_Transact.Save_YingSF_财务(pay._oYingFuRec, pay._oYingFuDetails));
+            Assert.Equal(40.05m, biz_Supplier.Query_oByID(s.供应商ID.ToString()).应付额);
+        }
+
         /// <summary>新增财务停用 lists a customer owing on a wholesale ticket; ticked and OK'd, he is stopped (db_Customer_P.Update_财务停用,
         /// UPDATE B … FROM Customer B) and 预收管理_批发 lists him stopped.</summary>
         [Fact]
@@ -779,6 +839,17 @@ namespace Pharmacy.Tests
             Assert.StartsWith("总共采购金额:500.00  总共付款金额:300.00  差额:200.00", Find<TextBox>(frm, "txt_往来").Text);
             Finance.Frm_SupplierPay confirm = new Finance.Frm_SupplierPay { FunctionName = "应收款确认" };
             Assert.Equal(new[] { s.名称 + " 付款 300", s.名称 + " 采购 0" }, History(confirm, "dgv_Main", s.名称, () => confirm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(confirm, null)));
+        }
+
+        /// <summary>供应商付款's 往来 page, its end date today as the window opens it, shows a purchase audited later that day.</summary>
+        [Fact]
+        public void A_purchase_stamped_later_today_shows_in_the_suppliers_history()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            o_Supplier s = NewSupplier("康泰药业", 500m);
+            Assert.True(biz_Piao_In.Add(new o_Piao_In { 供应商ID = s.供应商ID, 门店ID = 1, 票号 = "CG" + _tag, 日期 = DateTime.Now, 入库总额 = 500m, 欠款额 = 500m, 审核状态 = PiaoState.已审核.ToString() }), base_db.dbFunction.sErrMsg);
+            Finance.Frm_SupplierPay frm = new Finance.Frm_SupplierPay();
+            Assert.Equal(new[] { s.名称 + " 采购 0" }, History(frm, "dgv_Main", s.名称, () => frm.GetType().GetMethod("RefreshData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
         }
 
         /// <summary>

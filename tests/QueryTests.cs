@@ -555,6 +555,45 @@ namespace Pharmacy.Tests
             });
         }
 
+        /// <summary>
+        /// 各门店库存预警 gives a goods one row, with its last 30 days' quantity log summed (三十天销售数量) and its warehouse
+        /// stock summed over its batches (仓库数量).
+        /// </summary>
+        [Fact]
+        public void Shop_stock_warning_sums_the_goods_month_of_sales_and_its_warehouse_batches_in_one_row()
+        {
+            int a = NewGoods("阿莫西林胶囊", 12m);
+            o_Goods g = biz_Goods.Query_oByID(a.ToString());
+            g.自编码字段 = "ZB" + _tag;
+            Assert.True(biz_Goods.Modify(g, "自编码字段"), db.sErrMsg);
+            Assert.True(biz_ShopGoodYuJing_Count.Add(new o_ShopGoodYuJing_Count { 门店ID = 1, 商品ID = a, 预警数量 = 50m }), db.sErrMsg);
+            DateTime today = global_Set.refresh_数据库日期().Date;
+            SqlParameter Code() => new SqlParameter("@code", "ZB" + _tag);
+            try
+            {
+                foreach (var l in new[] { (3, 2m), (1, 5m) })
+                    Assert.True(db.ExecuteSQL("insert into E_Qty_Change_Log (Store_Dept_ID, Product_Code, BillDate, UsableQty) values (1, @code, @day, @qty)",
+                        Code(), new SqlParameter("@day", today.AddDays(-l.Item1)), new SqlParameter("@qty", l.Item2)), db.sErrMsg);
+                foreach (var l in new[] { ("B1", 10m), ("B2", 30m) })
+                    Assert.True(db.ExecuteSQL("insert into E_InventoryFinishGoodsRecord (Product_Code, BatchNo, BeginningBalance, [IN], OutQty) values (@code, @batch, 0, @qty, 0)",
+                        Code(), new SqlParameter("@batch", l.Item1), new SqlParameter("@qty", l.Item2)), db.sErrMsg);
+                FrmQ_库存不足预警 warning = new FrmQ_库存不足预警();
+                Open(warning, () =>
+                {
+                    Call(warning, "btn_各门店查询_MagicQuery查询事件");
+                    System.Data.DataTable shops = (System.Data.DataTable)Find<DataGridView>(warning, "dgv_各门店").DataSource;
+                    Assert.NotNull(shops);
+                    Assert.Equal(new[] { "7 40" }, shops.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == a)
+                        .Select(r => Convert.ToDecimal(r["三十天销售数量"]).ToString("0") + " " + Convert.ToDecimal(r["仓库数量"]).ToString("0")));
+                });
+            }
+            finally
+            {
+                db.ExecuteSQL("delete from E_Qty_Change_Log where Product_Code = @code", Code());
+                db.ExecuteSQL("delete from E_InventoryFinishGoodsRecord where Product_Code = @code", Code());
+            }
+        }
+
         [Fact]
         public void Sales_queries_list_the_audited_sale_its_moves_prices_split_packs_and_the_salesmans_commission()
         {
@@ -889,6 +928,128 @@ namespace Pharmacy.Tests
                     Handler(frm, "btn_销售票_查看处方_Click");
                 Assert.Equal(new[] { "刘医生" }, shown);
                 Assert.Equal(new[] { "阿莫西林胶囊" }, drugs);
+            });
+        }
+
+        [Fact]
+        public void Intelligent_analysis_lists_the_goods_when_the_day_box_is_cleared()
+        {
+            int g = NewGoods("板蓝根颗粒", 10m);
+            Assert.True(db.ExecuteSQL("insert into NowLib (门店ID, 仓库ID, 商品ID, 数量, 入库日期) values (1, 1, @g, 10, @day)",
+                new SqlParameter("@g", g), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            FrmQ_智能分析 frm = new FrmQ_智能分析();
+            Open(frm, () =>
+            {
+                Find<TextBox>(frm, "txt_品名").Text = "板蓝根颗粒" + _tag;
+                Find<Control>(frm, "txt_预计销售天数").Text = "";
+                Call(frm, "RefreshDgv");
+                Assert.Equal(new[] { "板蓝根颗粒" + _tag }, Column(Find<DataGridView>(frm, "dgv_Main"), "品名"));
+            });
+        }
+
+        [Fact]
+        public void Paused_goods_query_shows_the_goods_approval_number()
+        {
+            int g = NewGoods("阿莫西林胶囊", 12m);
+            Assert.True(db.ExecuteSQL("update [Parameters].[Goods] set 暂停使用 = N'是', 批准文号 = @no where 商品ID = @g",
+                new SqlParameter("@no", "国药准字H" + _tag), new SqlParameter("@g", g)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into NowLib (门店ID, 仓库ID, 商品ID, 数量, 入库日期) values (1, 1, @g, 10, @day)",
+                new SqlParameter("@g", g), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            FrmQ_停售商品查询 frm = new FrmQ_停售商品查询();
+            Open(frm, () =>
+            {
+                DataGridView grid = Find<DataGridView>(frm, "dgv_Main");
+                int row = Array.IndexOf(Column(grid, "品名"), "阿莫西林胶囊" + _tag);
+                Assert.Equal("国药准字H" + _tag, Convert.ToString(grid.Rows[row].Cells["批准文号"].Value));
+            });
+        }
+
+        [Fact]
+        public void Delivery_timeliness_query_lists_a_transfer_requested_today_under_its_default_dates()
+        {
+            Assert.True(db.ExecuteSQL("insert into Piao_To_Please (从门店ID, 到门店ID, 票号, 日期, 时间, 请货员) values (1, 1, @no, @day, @now, N'管理员')",
+                new SqlParameter("@no", "QH" + _tag), new SqlParameter("@day", DateTime.Today), new SqlParameter("@now", DateTime.Now)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态, 请货票ID) select 1, 1, @no, @day, @now, N'系统配送', N'已调出', 请货票ID from Piao_To_Please where 票号 = @please",
+                new SqlParameter("@no", "DB" + _tag), new SqlParameter("@day", DateTime.Today), new SqlParameter("@now", DateTime.Now), new SqlParameter("@please", "QH" + _tag)), db.sErrMsg);
+            FrmQ_配送及时情况查询 frm = new FrmQ_配送及时情况查询();
+            Open(frm, () =>
+            {
+                Call(frm, "RefreshData_Piao");
+                Assert.Contains("DB" + _tag, Column(Find<DataGridView>(frm, "dgv_票"), "票号"));
+            });
+        }
+
+        [Fact]
+        public void Transfer_review_and_incoming_transfer_queries_total_each_lines_quantity_times_its_price()
+        {
+            int g = NewGoods("维生素C片", 3.5m);
+            Assert.True(db.ExecuteSQL("insert into Piao_To (从门店ID, 到门店ID, 票号, 日期, 时间, 调库方式, 审核状态) values (1, 1, @no, @day, @day, N'门店调库', N'已调出')",
+                new SqlParameter("@no", "DB" + _tag), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Zhang_To (调库票ID, 商品ID, 从仓库ID, 到仓库ID, 数量, 进价) select 调库票ID, @g, 1, 1, 4, 2.5 from Piao_To where 票号 = @no",
+                new SqlParameter("@g", g), new SqlParameter("@no", "DB" + _tag)), db.sErrMsg);
+            FrmQ_调拨出库复核查询 review = new FrmQ_调拨出库复核查询();
+            Open(review, () =>
+            {
+                Dates(review);
+                Find<TextBox>(review, "txt_品名").Text = "维生素C片" + _tag;
+                Call(review, "RefreshData");
+                Assert.Contains("金额合计：10.00", Find<Control>(review, "txt_票合计").Text);
+            });
+            FrmQ_外部调入查询 incoming = new FrmQ_外部调入查询();
+            Open(incoming, () =>
+            {
+                Dates(incoming);
+                Find<TextBox>(incoming, "txt_拼音码_明细").Text = "PY5" + _tag;
+                Call(incoming, "RefreshData_AllMingXi");
+                Assert.Contains("零售额：14.00元", Find<Control>(incoming, "txt_明细合计").Text);
+            });
+        }
+
+        [Fact]
+        public void Special_drug_sales_query_leaves_out_only_the_sales_of_the_hidden_dates()
+        {
+            int g = NewGoods("板蓝根颗粒", 10m);
+            Assert.True(db.ExecuteSQL("insert into 销售票 (门店ID, 票号, 日期, 时间, 记账日期, 批发or零售, 出库方式, 审核状态) values (1, @no, @day, @day, @day, N'零售', N'销售', N'已审核')",
+                new SqlParameter("@no", "PF" + _tag), new SqlParameter("@day", DateTime.Today)), db.sErrMsg);
+            Assert.True(db.ExecuteSQL("insert into Zhang_Out (销售票ID, 商品ID, 仓库ID, 数量, 实际售价, 实收金额) select 销售票ID, @g, 1, 2, 10, 20 from 销售票 where 票号 = @no",
+                new SqlParameter("@g", g), new SqlParameter("@no", "PF" + _tag)), db.sErrMsg);
+            bool hide = global_Set.Is启用隐藏某日期段内查询数据;
+            DateTime from = global_Set.date_开始隐藏日期, to = global_Set.date_结束隐藏日期;
+            global_Set.Is启用隐藏某日期段内查询数据 = true;
+            global_Set.date_开始隐藏日期 = DateTime.Today.AddYears(-2);
+            global_Set.date_结束隐藏日期 = DateTime.Today.AddYears(-1);
+            try
+            {
+                FrmQ_销售特殊药品处方查询 frm = new FrmQ_销售特殊药品处方查询 { FunctionName = "销售药品汇总" };
+                Open(frm, () =>
+                {
+                    Dates(frm);
+                    Call(frm, "RefreshData_AllMingXi");
+                    Assert.Contains("板蓝根颗粒" + _tag, Column(Find<DataGridView>(frm, "dgv_详细明细"), "品名"));
+                });
+            }
+            finally
+            {
+                global_Set.Is启用隐藏某日期段内查询数据 = hide;
+                global_Set.date_开始隐藏日期 = from;
+                global_Set.date_结束隐藏日期 = to;
+            }
+        }
+
+        [Fact]
+        public void Purchase_order_query_totals_the_orders_prepayment()
+        {
+            DateTime day = new DateTime(2001, 2, 3);
+            Assert.True(db.ExecuteSQL("insert into 票入库单 (门店ID, 供应商ID, 票号, 录入日期, 订单金额, 预付款金额, 状态) values (1, 1, @no, @at, 100, 30, 0)",
+                new SqlParameter("@no", "DD" + _tag), new SqlParameter("@at", day.AddHours(10))), db.sErrMsg);
+            FrmQ_采购订单 frm = new FrmQ_采购订单();
+            Open(frm, () =>
+            {
+                Common.DateInterval dates = Find<Common.DateInterval>(frm, "dtp_日期");
+                dates._BeginDate = day;
+                dates._EndDate = day.AddDays(1).AddSeconds(-1);
+                Call(frm, "RefreshData_Piao");
+                Assert.Contains("预付款金额： 30.00", Find<Control>(frm, "txt_票合计").Text);
             });
         }
     }

@@ -717,7 +717,7 @@ namespace service_Manage
         enum_State _stateNow_动态IP = enum_State.停止;
         /// <summary>
         /// Setting the state always refreshes labels, buttons, tray icon and tab visibility through
-        /// ChangeState_动态IP.
+        /// ChangeState_动态IP, on the window's thread when set from the address worker.
         /// </summary>
         enum_State StateNow_动态IP
         {
@@ -728,13 +728,14 @@ namespace service_Manage
             set
             {
                 _stateNow_动态IP = value;
-                ChangeState_动态IP();
+                if (this.InvokeRequired) this.Invoke((MethodInvoker)ChangeState_动态IP);
+                else ChangeState_动态IP();
             }
         }
         enum_State _stateNow_云备份 = enum_State.停止;
         /// <summary>
         /// Same as the dynamic IP state: setting it always refreshes the UI through
-        /// ChangeState_云备份.
+        /// ChangeState_云备份, on the window's thread when set from the backup worker.
         /// </summary>
         enum_State StateNow_云备份
         {
@@ -745,7 +746,8 @@ namespace service_Manage
             set
             {
                 _stateNow_云备份 = value;
-                ChangeState_云备份();
+                if (this.InvokeRequired) this.Invoke((MethodInvoker)ChangeState_云备份);
+                else ChangeState_云备份();
             }
         }
         void ChangeState_动态IP()

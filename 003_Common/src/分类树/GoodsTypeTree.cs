@@ -242,7 +242,7 @@ namespace Common.分类树
                 if (str编号或名称 == "编号")
                     strSQL += " Or 编号 Like '" + EscapeLiteral(((o_GoodsType)node.Tag).分类编号) + "%'";
                 if (str编号或名称 == "名称")
-                    strSQL += " Or 名称 Like '%" + EscapeLiteral(((o_GoodsType)node.Tag).名称);
+                    strSQL += " Or 名称 Like '%" + EscapeLiteral(((o_GoodsType)node.Tag).名称) + "%'";
             }
 
             for (int i = 0; i < node.Nodes.Count; i++)
@@ -270,8 +270,8 @@ namespace Common.分类树
                 return "";
 
             string str = GetSelectSQL递归(_root, str编号或名称, true);
-            if (str.Length > 1)
-                str = str.Substring(1);
+            if (str.Length > 4)
+                str = str.Substring(4);
             return str;
         }
 
