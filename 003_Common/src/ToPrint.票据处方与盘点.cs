@@ -41,30 +41,26 @@ namespace Common
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("报表_登记簿05_图片", "", printType.prType_预览_打印);
 				DataSet dataSet = new db_Rec_Recipe().Select_处方购买记录打印(int_处方药品购买记录ID);
 				// With no data set the report still opens, showing only the photo.
-				bool flag = dataSet != null;
-				if (flag)
+				if (dataSet != null)
 				{
 					// Rows[0] needs at least one row. Here an empty result throws, and the catch
 					// below shows the message.
 					frm_PrintBase.Set_报表参数值(dataSet.Tables[0]);
 					// When 用户选择打印处方 is 1, Shape2 and Shape3 are swapped. A 销售单号 containing "xz"
 					// also shows Text018 and Shape4.
-					bool flag3 = DataType.int_from_obj(dataSet.Tables[0].Rows[0]["用户选择打印处方"]) == 1;
-					if (flag3)
+					if (DataType.int_from_obj(dataSet.Tables[0].Rows[0]["用户选择打印处方"]) == 1)
 					{
 						frm_PrintBase.set_隐藏或显示控件("Shape2", false);
 						frm_PrintBase.set_隐藏或显示控件("Shape3", true);
 						string text = DataType.string_from_obj(dataSet.Tables[0].Rows[0]["销售单号"]);
-						bool flag4 = text.Contains("xz");
-						if (flag4)
+						if (text.Contains("xz"))
 						{
 							frm_PrintBase.set_隐藏或显示控件("Text018", true);
 							frm_PrintBase.set_隐藏或显示控件("Shape4", true);
 						}
 					}
 					// Any nonzero 已打印处方 swaps Text015 for Text021.
-					bool flag2 = DataType.int_from_obj(dataSet.Tables[0].Rows[0]["已打印处方"]) > 0;
-					if (flag2)
+					if (DataType.int_from_obj(dataSet.Tables[0].Rows[0]["已打印处方"]) > 0)
 					{
 						frm_PrintBase.set_隐藏或显示控件("Text015", false);
 						frm_PrintBase.set_隐藏或显示控件("Text021", true);
@@ -92,26 +88,22 @@ namespace Common
 		public static void print_处方药品购买记录(int int_处方药品购买记录ID)
 		{
 			DataSet dataSet = new db_Rec_Recipe().Select_处方购买记录打印(int_处方药品购买记录ID);
-			bool flag = dataSet == null;
-			if (!flag)
+			if (dataSet != null)
 			{
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("报表_登记簿05", "", printType.prType_预览_打印);
 				frm_PrintBase.Set_报表参数值(dataSet.Tables[0]);
-				bool flag2 = DataType.int_from_obj(dataSet.Tables[0].Rows[0]["用户选择打印处方"]) == 1;
-				if (flag2)
+				if (DataType.int_from_obj(dataSet.Tables[0].Rows[0]["用户选择打印处方"]) == 1)
 				{
 					frm_PrintBase.set_隐藏或显示控件("Shape2", false);
 					frm_PrintBase.set_隐藏或显示控件("Shape3", true);
 					string text = DataType.string_from_obj(dataSet.Tables[0].Rows[0]["销售单号"]);
-					bool flag3 = text.Contains("xz");
-					if (flag3)
+					if (text.Contains("xz"))
 					{
 						frm_PrintBase.set_隐藏或显示控件("Text018", true);
 						frm_PrintBase.set_隐藏或显示控件("Shape4", true);
 					}
 				}
-				bool flag4 = DataType.int_from_obj(dataSet.Tables[0].Rows[0]["已打印处方"]) > 0;
-				if (flag4)
+				if (DataType.int_from_obj(dataSet.Tables[0].Rows[0]["已打印处方"]) > 0)
 				{
 					frm_PrintBase.set_隐藏或显示控件("Text015", false);
 					frm_PrintBase.set_隐藏或显示控件("Text021", true);
@@ -138,15 +130,13 @@ namespace Common
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("报表_登记簿05电子处方签", "", printType);
 				frm_PrintBase.Set_报表参数值(dataSet.Tables[0]);
 				// 处方状态 "3" gets the same Text015/Text021 swap as an already printed prescription.
-				bool flag2 = DataType.string_from_obj(dataSet.Tables[0].Rows[0]["处方状态"]) == "3";
-				if (flag2)
+				if (DataType.string_from_obj(dataSet.Tables[0].Rows[0]["处方状态"]) == "3")
 				{
 					frm_PrintBase.set_隐藏或显示控件("Text015", false);
 					frm_PrintBase.set_隐藏或显示控件("Text021", true);
 				}
 				// The image control is shown only when a picture name is stored.
-				bool flag3 = DataType.string_from_obj(dataSet.Tables[0].Rows[0]["处方笺图片名"]) != "";
-				if (flag3)
+				if (DataType.string_from_obj(dataSet.Tables[0].Rows[0]["处方笺图片名"]) != "")
 				{
 					frm_PrintBase.set_隐藏或显示控件("Image", true);
 				}
@@ -167,16 +157,13 @@ namespace Common
 		{
 			// A negative ID, or an empty or null 盘点方式, returns without showing anything or a
 			// message.
-			bool flag = PanDianID < 0;
-			if (!flag)
+			if (PanDianID >= 0)
 			{
-				bool flag2 = type_盘点方式 == "" || type_盘点方式 == null;
-				if (!flag2)
+				if (type_盘点方式 != "" && type_盘点方式 != null)
 				{
 					string text = type_盘点方式.ToString();
 					string text2 = "报表_盘点单";
-					bool flag3 = str_盘点or复盘 == "复盘";
-					if (flag3)
+					if (str_盘点or复盘 == "复盘")
 					{
 						text2 = "报表_人工盘点复盘";
 						// The second form argument is 盘点方式 in both cases; only the template name
@@ -188,8 +175,7 @@ namespace Common
 					// counted gives 2. Each amount is quantity times 进货价格, so 8 at 3.50 gives 实盘金额
 					// 28.00.
 					string text3 = " select *, 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 = 库存数量-实盘数量   from view_P_盘点_所有盘点都用这个     where PanDianID = " + PanDianID.ToString() + " and 有效期>'aaa' and cond ";
-					bool flag4 = sort != "";
-					if (flag4)
+					if (sort != "")
 					{
 						sort = sort.Replace(" ", " , ");
 						text3 += sort;
@@ -205,15 +191,13 @@ namespace Common
 					text3 = text3.Replace(" and cond", SQLcond);
 					frm_PrintBase.fill_From_SQL(text3);
 					o_PanDian o_PanDian = biz_PanDian.Query_oByID(PanDianID.ToString());
-					bool flag6 = o_PanDian != null;
-					if (flag6)
+					if (o_PanDian != null)
 					{
 						frm_PrintBase.set_控件赋值("盘点日期", o_PanDian.开始日期.ToString("yyyy-MM-dd"));
 					}
 					frm_PrintBase.set_隐藏或显示列("有效期", flag5);
 					// Wholesale shops never show the retail price column.
-					bool flag7 = global_Set.ShopType == Type_Shop.国药批发;
-					if (flag7)
+					if (global_Set.ShopType == Type_Shop.国药批发)
 					{
 						frm_PrintBase.set_隐藏或显示列("title零售价", false);
 					}
@@ -225,15 +209,13 @@ namespace Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void print_报损报溢参考单(int PanDianID, string SQLcond, string sort)
 		{
-			bool flag = PanDianID < 0;
-			if (!flag)
+			if (PanDianID >= 0)
 			{
 				string text = "报表_卫材盘点01";
 				string text2 = "报表卫材报损报溢03";
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase(text, text2, printType.prType_预览_打印);
 				string text3 = " select * , 库存金额=库存数量*进货价格,实盘金额=实盘数量*进货价格,盘点差异 =库存数量-实盘数量  from view_P_盘点_所有盘点都用这个    where PanDianID = " + PanDianID.ToString() + " and cond ";
-				bool flag2 = sort != "";
-				if (flag2)
+				if (sort != "")
 				{
 					sort = sort.Replace(" ", " , ");
 					text3 += sort;
@@ -245,8 +227,7 @@ namespace Common
 				text3 = text3.Replace(" and cond", SQLcond);
 				frm_PrintBase.fill_From_SQL(text3);
 				o_PanDian o_PanDian = biz_PanDian.Query_oByID(PanDianID.ToString());
-				bool flag3 = o_PanDian != null;
-				if (flag3)
+				if (o_PanDian != null)
 				{
 					// The maker date and operator are filled only when the 盘点 record exists.
 					frm_PrintBase.set_控件赋值("制单日期", global_Set.Database_strDate);
@@ -256,8 +237,7 @@ namespace Common
 					frm_PrintBase.set_控件赋值("差异金额", o_PanDian.差异金额.ToString("#,##0.00"));
 					frm_PrintBase.set_控件赋值("差异数量", o_PanDian.差异数量.ToString("#,##0"));
 				}
-				bool flag4 = global_Set.ShopType == Type_Shop.国药批发;
-				if (flag4)
+				if (global_Set.ShopType == Type_Shop.国药批发)
 				{
 					frm_PrintBase.set_隐藏或显示列("title零售价", false);
 				}
@@ -268,8 +248,7 @@ namespace Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void print_合格供货方(int SupplierID)
 		{
-			bool flag = SupplierID < 0;
-			if (!flag)
+			if (SupplierID >= 0)
 			{
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("报表_供货单位资质", "", printType.prType_预览_打印);
 				string text = " Select * from view_Cer_Supplier_详细资料报表子集 where 供货单位ID = cond ";
@@ -282,8 +261,7 @@ namespace Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void print_客户资质(int Customer_ID)
 		{
-			bool flag = Customer_ID < 0;
-			if (!flag)
+			if (Customer_ID >= 0)
 			{
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("报表_顾客购物香烟专卖3", "", printType.prType_预览_打印);
 				// These fixed literal columns are added to every customer row sent to the
@@ -298,18 +276,15 @@ namespace Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void print_开票打印(int FaPiaoID, string FaPiaoType)
 		{
-			bool flag = FaPiaoID < 0;
-			if (!flag)
+			if (FaPiaoID >= 0)
 			{
 				o_FaPiaoRecord o_FaPiaoRecord = biz_FaPiaoRecord.Query_oByID(FaPiaoID.ToString());
-				bool flag2 = o_FaPiaoRecord == null;
-				if (!flag2)
+				if (o_FaPiaoRecord != null)
 				{
 					string str = "";
 					// A FaPiaoType other than 销售 or 退货 shows nothing. The exact comparisons mean
 					// at most one branch runs.
-					bool flag3 = FaPiaoType == "销售";
-					if (flag3)
+					if (FaPiaoType == "销售")
 					{
 						Frm_PrintBase frm_PrintBase = new Frm_PrintBase("出库发票(微机报表)", "", printType.prType_预览_打印);
 						// These literal columns supply blank values for the template's total
@@ -327,8 +302,7 @@ namespace Common
 						frm_PrintBase.set_控件赋值("备注", o_FaPiaoRecord.备注.ToString());
 						frm_PrintBase.ShowDialog();
 					}
-					bool flag4 = FaPiaoType == "退货";
-					if (flag4)
+					if (FaPiaoType == "退货")
 					{
 						Frm_PrintBase frm_PrintBase2 = new Frm_PrintBase("退货发票(微机报表)", "", printType.prType_预览_打印);
 						str = " Select *,'' as 批发价格,'' as 批发金额,发票金额 as 票面金额,'' as 合计进价金额,'' as 合计批发价金额,'' as 合计批发金额,'' as 合计税额,'' as 发票总金额, '0'as 合计零售价金额,'' as 发票数量,'' as 发票金额  from view_Rec_FaPiao_Return where  CasRecordID = cond";
@@ -349,13 +323,11 @@ namespace Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void print_退补价_入库(int PiaoInID, string 已审核or草稿)
 		{
-			bool flag = PiaoInID < 0;
-			if (!flag)
+			if (PiaoInID >= 0)
 			{
 				Frm_PrintBase frm_PrintBase = new Frm_PrintBase("采购退补价_入库", "公章", printType.prType_预览_打印);
 				string text = "";
-				bool flag2 = 已审核or草稿 == "已审核";
-				if (flag2)
+				if (已审核or草稿 == "已审核")
 				{
 					// 采购差价率 is printed as text; an unchanged price gives '0.00%'. Otherwise, for
 					// example, 退补价 9.50, OldPrice 10.00 and 原采购价格 10.00 give (9.50-10.00)/10.00 =
@@ -365,8 +337,7 @@ namespace Common
 					text = text.Replace("cond", PiaoInID.ToString());
 					frm_PrintBase.fill_From_SQL(text);
 					o_BuJia_Piao_In o_BuJia_Piao_In = biz_BuJia_Piao_In.Query_oByID(PiaoInID.ToString());
-					bool flag3 = o_BuJia_Piao_In != null;
-					if (flag3)
+					if (o_BuJia_Piao_In != null)
 					{
 						frm_PrintBase.set_控件赋值("采购退补价票ID", o_BuJia_Piao_In.采购退补价票ID.ToString());
 						frm_PrintBase.set_控件赋值("日期", o_BuJia_Piao_In.日期.ToString("yyyy-MM-dd"));
@@ -383,16 +354,14 @@ namespace Common
 				}
 				// If 已审核or草稿 is neither value, the dialog below still opens, but with no data
 				// filled.
-				bool flag4 = 已审核or草稿 == "草稿";
-				if (flag4)
+				if (已审核or草稿 == "草稿")
 				{
 					// Drafts come from the InEdit view, keyed by 草稿采购退补价ID instead of 采购退补价ID.
 					text = " select *,入库单价 as 采购价格,通用名称 [商品名称简写],批号,零售差价率 as profitRate,退补价-退补前价格 as 单品差价,abs(退补前库存数量) as 发生变更前数量, (case when 单价=价格变更后 then convert(nvarchar(1000),0.00)+'%' else convert(nvarchar(1000),round((退补价-价格变更后)/采购价格,4)*100)+'%' end) as 采购差价率 from view_Rec_BuJia_Piao_InEdit_退补价商品子集 where 草稿采购退补价ID=cond ";
 					text = text.Replace("cond", PiaoInID.ToString());
 					frm_PrintBase.fill_From_SQL(text);
 					o_BuJia_Piao_In_Edit o_BuJia_Piao_In_Edit = biz_BuJia_Piao_In_Edit.Query_oByID(PiaoInID.ToString());
-					bool flag5 = o_BuJia_Piao_In_Edit != null;
-					if (flag5)
+					if (o_BuJia_Piao_In_Edit != null)
 					{
 						frm_PrintBase.set_控件赋值("采购退补价票ID", o_BuJia_Piao_In_Edit.采购退补价票ID.ToString());
 						frm_PrintBase.set_控件赋值("日期", o_BuJia_Piao_In_Edit.日期.ToString("yyyy-MM-dd"));
