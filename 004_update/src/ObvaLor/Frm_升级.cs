@@ -217,9 +217,8 @@ namespace ObvaLor
             this.lab_当前操作.Text = "正在检查升级包...";
             log.writeNewLog("升级包检查", "升级包路径" + rarpath);
             string str = xml.getShortPath(rarpath);
-            bool flag = myRar.TestRAR(str, "");
 
-            if (!flag)
+            if (!myRar.TestRAR(str, ""))
             {
                 DialogResult dr = MessageBox.Show("压缩文件损坏，是否重新下载", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (dr == DialogResult.OK)
