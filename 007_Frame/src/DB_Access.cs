@@ -316,7 +316,7 @@ namespace Frame {
 			return ret;
 		}
 		public override decimal GetDecimalValue(string strSql) {//查询数据库返回浮点值
-			decimal ret = (decimal)0;
+			decimal ret = 0;
 			strSql = DBParameters.AutoConvertSql( strSql );
 			dbCommand1.CommandText = strSql;
 			dbCommand1.CommandType = CommandType.Text;
@@ -330,7 +330,7 @@ namespace Frame {
 				if( obj != null && obj.GetType() != Type.GetType( "System.DBNull" ) )
 					ret = decimal.Parse( obj.ToString() );
 			} catch( System.Exception ex ) {
-				ret = (decimal)0;
+				ret = 0;
 				try {
 					SaveSqlThrow( dbCommand1.CommandText, ex.Message );
 				} catch { }
