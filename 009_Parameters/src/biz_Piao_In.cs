@@ -62,8 +62,7 @@ namespace Parameters
 			db_Piao_In p = new db_Piao_In();
 			DataSet ds = p.SelectAll();
 			os_Piao_In os1 = new os_Piao_In();
-			bool flag = os1.Mapping(ds);
-			if(flag == true)
+			if(os1.Mapping(ds))
 				return(os1);
 			else
 				return(null);
@@ -77,8 +76,7 @@ namespace Parameters
 			db_Piao_In p = new db_Piao_In();
 			DataSet ds = p.SelectByID(str_入库票ID);
 			os_Piao_In os1 = new os_Piao_In();
-			bool flag = os1.Mapping(ds);
-			if(flag == true)
+			if(os1.Mapping(ds))
 				return(os1.objs[0]);
 			else
 				return(null);
@@ -93,8 +91,7 @@ namespace Parameters
 			db_Piao_In p = new db_Piao_In();
 			DataSet ds = p.SelectByCond(cond);
 			os_Piao_In os1 = new os_Piao_In();
-			bool flag = os1.Mapping(ds);
-			if(flag == true)
+			if(os1.Mapping(ds))
 				return(os1.objs[0]);
 			else
 				return(null);
@@ -109,8 +106,7 @@ namespace Parameters
 			db_Piao_In p = new db_Piao_In();
 			DataSet ds = p.SelectByCond(cond);
 			os_Piao_In os1 = new os_Piao_In();
-			bool flag = os1.Mapping(ds);
-			if(flag == true)
+			if(os1.Mapping(ds))
 				return(os1);
 			else
 				return(null);

@@ -138,8 +138,7 @@ namespace Parameters
 			for (int i = 0; i < array.Length; i++)
 			{
 				string text = array[i];
-				bool flag = !sb.AddField(text.Trim(), Frame.CommonX.ReturnPropertyResult(obj1, text.Trim()));
-				if (flag)
+				if (!sb.AddField(text.Trim(), Frame.CommonX.ReturnPropertyResult(obj1, text.Trim())))
 				{
 					result = false;
 					return result;

@@ -41,7 +41,7 @@ namespace Parameters
         {
             限购记录ID = 0;
             商品ID = 0;
-            批发限购数量 = (decimal)0;
+            批发限购数量 = 0;
             操作员 = "";
             填写日期 = DateTime.MinValue;
         }

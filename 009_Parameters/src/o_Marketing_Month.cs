@@ -140,19 +140,19 @@ public o_Marketing_Month()
 		{
 			_记录ID = 0 ;
 			_会员等级 = 0 ;
-			_满额金额 = (decimal)0 ;
-			_一月 = (decimal)0 ;
-			_二月 = (decimal)0 ;
-			_三月 = (decimal)0 ;
-			_四月 = (decimal)0 ;
-			_五月 = (decimal)0 ;
-			_六月 = (decimal)0 ;
-			_七月 = (decimal)0 ;
-			_八月 = (decimal)0 ;
-			_九月 = (decimal)0 ;
-			_十月 = (decimal)0 ;
-			_十一月 = (decimal)0 ;
-			_十二月 = (decimal)0 ;
+			_满额金额 = 0;
+			_一月 = 0;
+			_二月 = 0;
+			_三月 = 0;
+			_四月 = 0;
+			_五月 = 0;
+			_六月 = 0;
+			_七月 = 0;
+			_八月 = 0;
+			_九月 = 0;
+			_十月 = 0;
+			_十一月 = 0;
+			_十二月 = 0;
 			_备注 = "" ;
 		}
         [MethodImpl(MethodImplOptions.NoInlining)]
