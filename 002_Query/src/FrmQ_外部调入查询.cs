@@ -445,7 +445,7 @@ namespace Query
 				// columns were kept for this user.
 				if (dgv_全部明细.Columns["零售价_明细"] != null)
 				{
-					txt_明细合计.Text = txt_明细合计.Text + "\r零售额：" + GetSum_零售额().ToString("F2") + "元";
+					txt_明细合计.Text = txt_明细合计.Text + "\r零售额：" + CommFun.GetSumFrom_Dgv_乘积(dgv_全部明细, "数量", "零售价_明细").ToString("F2") + "元";
 				}
 				if (dgv_全部明细.Columns["配送金额_明细"] != null)
 				{
@@ -457,22 +457,6 @@ namespace Query
 				dgv_全部明细.DataSource = null;
 				txt_明细合计.Text = "";
 			}
-		}
-
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		private decimal GetSum_零售额()
-		{
-			decimal num = 0m;
-			foreach (DataGridViewRow row in dgv_全部明细.Rows)
-			{
-				object qty = row.Cells["数量"].Value;
-				object price = row.Cells["零售价_明细"].Value;
-				if (qty != null && qty != DBNull.Value && price != null && price != DBNull.Value)
-				{
-					num += Convert.ToDecimal(qty) * Convert.ToDecimal(price);
-				}
-			}
-			return num;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

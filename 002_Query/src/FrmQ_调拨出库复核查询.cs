@@ -809,7 +809,7 @@ namespace Query
                 // For example, 3 rows with 数量 10, 5 and 2 show 共计3条记录, 数量合计 17.00.
                 txt_票合计.Text = "共计" + dgv_Main.RowCount.ToString() + "条记录，数量合计：" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main, "数量").ToString("f2")
                     + "，件数合计：" + Frame.CommFun.GetSumFrom_Dgv(dgv_Main, "件数").ToString("f2")
-                    + "，金额合计：" + GetAmountSum().ToString("f2") + "。";
+                    + "，金额合计：" + Frame.CommFun.GetSumFrom_Dgv_乘积(dgv_Main, "数量", "进价").ToString("f2") + "。";
             }
             else
             {
@@ -817,17 +817,6 @@ namespace Query
                 txt_票合计.Text = "";
 
             }
-        }
-        private decimal GetAmountSum()
-        {
-            decimal sum = 0;
-            foreach (DataGridViewRow row in dgv_Main.Rows)
-            {
-                decimal qty, price;
-                if (decimal.TryParse(Convert.ToString(row.Cells["数量"].Value), out qty) && decimal.TryParse(Convert.ToString(row.Cells["进价"].Value), out price))
-                    sum += qty * price;
-            }
-            return sum;
         }
         #region 事件集锦
         /// <summary>

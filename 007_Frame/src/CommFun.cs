@@ -163,6 +163,22 @@ namespace Frame
             }
             return ret;
         }
+
+        /// <summary>
+        /// 从Dgv中取得两列乘积的和,如每行 数量×单价 的合计;空值或非数字按0计
+        /// </summary>
+        /// <param name="dgv_Main">dgv控件</param>
+        /// <param name="ColumnName1">列名</param>
+        /// <param name="ColumnName2">列名</param>
+        public static decimal GetSumFrom_Dgv_乘积(DataGridView dgv_Main, string ColumnName1, string ColumnName2)
+        {
+            decimal ret = 0;
+            foreach (DataGridViewRow row in dgv_Main.Rows)
+            {
+                ret += DataType.decimal_from_obj(row.Cells[ColumnName1].Value) * DataType.decimal_from_obj(row.Cells[ColumnName2].Value);
+            }
+            return ret;
+        }
       
         /// <summary>
         /// 从Dgv中取得指定条件下的列的和
