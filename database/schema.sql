@@ -4722,8 +4722,7 @@ GO
 -- Query's rights (002_Query: HaveRight(权限类别, 业务权限名称) by plain text, or through RightNames.cs, DB_RightCode,
 -- db_Right.const_Menu_…, RightCode…, global_Var.ModuleNum/ModuleFunction (as numbers) and E_权限点 (f_权限编码: its name)),
 -- one row for each pair the schema had none for; 功能说明 names the window and what the right shows there. The first
--- operator holds them all but 采购查询 / 查看自己组采购的记录, which by its name narrows its holder to his group's
--- purchases (采购订单 reads it as its cost right: 进价 and 帐金额 show to its holder), and the two that open nothing
+-- operator holds them all (采购查询 / 进价利润查看权: 采购订单's 进价 and 帐金额 show to its holder) but the two that open nothing
 -- (进销存 / 查看所有门店信息: 促销活动查询 takes its own shop either way; 显示礼金收入合计: 日报表 reads it unused).
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2501, N'直调查询', N'允许查询金额', 0, N'直调采购查询可以查看金额')
 GO
@@ -4747,7 +4746,7 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2511, N'采购查询', N'金额查询权', 0, N'采购订单可以查看订单金额和预付款金额')
 GO
-INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2512, N'采购查询', N'查看自己组采购的记录', 0, N'采购订单可以查看进价和帐金额')
+INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2512, N'采购查询', N'进价利润查看权', 0, N'采购订单可以查看进价和帐金额')
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2513, N'标记:采购查询', N'金额权查询', 0, N'关联查询采购票可以查看金额')
 GO
@@ -4809,7 +4808,7 @@ INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 
 GO
 INSERT INTO 权限 (权限ID, 权限类别, 业务权限名称, 上级菜单ID, 功能说明) VALUES (2542, N'f_RightCode_显示礼金收入合计_on', N'显示礼金收入合计', 0, N'日报表读取此权限，但不据此显示任何列')
 GO
-INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542 AND 权限ID NOT IN (2512, 2541, 2542)
+INSERT INTO 操作员权限 (操作员ID, 权限ID, 权限值) SELECT 1, 权限ID, N'1' FROM 权限 WHERE 权限ID BETWEEN 2501 AND 2542 AND 权限ID NOT IN (2541, 2542)
 GO
 -- ===== end of the first operator's business rights =====
 

@@ -1050,6 +1050,8 @@ namespace Pharmacy.Tests
                 dates._EndDate = day.AddDays(1).AddSeconds(-1);
                 Call(frm, "RefreshData_Piao");
                 Assert.Contains("预付款金额： 30.00", Find<Control>(frm, "txt_票合计").Text);
+                // The operator holds 采购查询 / 进价利润查看权: the lines keep their cost price.
+                Assert.NotNull(Find<DataGridView>(frm, "dgv_明细").Columns["进价"]);
             });
         }
     }

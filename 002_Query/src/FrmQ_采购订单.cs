@@ -30,7 +30,7 @@ namespace Query
             this.dgv_全部明细.AutoGenerateColumns = false;
 
             //进价利润查看权
-            _IsHave_进价利润查看权 = biz_Right.os_NowOperatorRights.HaveRight("采购查询", "查看自己组采购的记录");
+            _IsHave_进价利润查看权 = biz_Right.os_NowOperatorRights.HaveRight("采购查询", "进价利润查看权");
             _IsHave_金额查询权 = biz_Right.os_NowOperatorRights.HaveRight("采购查询", "金额查询权");
 
             // With the amount right but not the cost right, only the cost-price and line-amount
