@@ -132,12 +132,13 @@ namespace Query
 
                decimal 每日销售量 = 0;
                // Products stocked more than 25 days ago use the weighted rate. Products stocked 1
-               // to 25 days ago divide three-month sales by those days. Products with no stock-in
+               // to 25 days ago divide the last 30 days' sales by those days. Products with no stock-in
                // date, or one dated today, get a rate of zero.
                if (days > 25) //有销售时间
                {
-                   // Blends both sales windows with a 0.4/0.6 weighting. For example, 90 sold in
-                   // three months and 14 in thirty days gives 90*0.4/30 + 14*0.6/7 = 1.2 + 1.2 =
+                   // Blends both sales windows with a 0.4/0.6 weighting. 近3个月销售量 holds the last 30 days'
+                   // sales and 近30天销售量 the last 7 (Get_商品销售数量's dates). For example, 90 sold in
+                   // thirty days and 14 in seven gives 90*0.4/30 + 14*0.6/7 = 1.2 + 1.2 =
                    // 2.4 a day, so a stock of 24 lasts 10 days.
                    每日销售量 = ((近3个月销售量 * 最近权重) / 30) + (近30天销售量 * 长期权重 / 7);
                }
