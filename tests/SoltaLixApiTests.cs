@@ -109,6 +109,15 @@ namespace Pharmacy.Tests
             Assert.Null(divided);
         }
 
+        // The trade details go out as <tradeinfo>, lower-case like the other request elements.
+        [Fact]
+        public void Divide_Drugstore_request_names_the_trade_details_tradeinfo()
+        {
+            string xml = Util_Xml.XmlSerialize<Data_Divide_In>(Request());
+            Assert.Contains("<tradeinfo>", xml);
+            Assert.DoesNotContain("<Tradeinfo>", xml);
+        }
+
         [Fact]
         public void Trade_Drugstore_confirms_the_split_and_reports_the_balance()
         {

@@ -64,9 +64,10 @@ namespace SoltaLix.Api
         public List<FeeItem_In> FeeItemArray;
 
         /// <summary>
-        /// There is no XmlElement here, so the element is named "Tradeinfo" after the property. The
-        /// XmlType "tradeinfo" on the class does not rename it.
+        /// The XmlElement names the element "tradeinfo"; the XmlType "tradeinfo" on the class alone
+        /// would not rename it.
         /// </summary>
+        [XmlElement("tradeinfo")]
         public Tradeinfo_In Tradeinfo
         {
             get

@@ -241,8 +241,8 @@ namespace DrugComLib
             return XDocument.Parse((xml ?? "").TrimStart('\uFEFF')).Root;
         }
 
-        // Element names are matched without regard to case: the requests spell some of them
-        // capitalised (<Input>, <Tradeinfo>).
+        // Element names are matched without regard to case: requests from earlier versions spell
+        // <Tradeinfo> capitalised.
         private static XElement Child(XElement parent, string name)
         {
             return parent?.Elements().FirstOrDefault(e => string.Equals(e.Name.LocalName, name, StringComparison.OrdinalIgnoreCase));
