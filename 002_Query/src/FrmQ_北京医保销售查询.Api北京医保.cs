@@ -143,8 +143,7 @@ namespace Query
 
             BeginInvoke(new MethodInvoker(delegate
             {
-                //查询待确认的交易
-                test_QueryTransaction_已经确认的交易();
+                EndWait(dgvCellDrawing2.dgvRow单);
             }));
         }
 
