@@ -783,7 +783,7 @@ namespace Pharmacy.Tests
                 Assert.Contains("总进项：" + sum(brief, "采购金额") + ",总销项：" + sum(brief, "销售金额") + "，总利润：" + sum(brief, "利润") + "，总移库：" + sum(brief, "调库金额"),
                     Find<Control>(frm, "txt_汇总统计").Text);
                 Assert.Contains(DateTime.Today.ToString("yyyy-MM-dd"), Column(summary, "汇总_日期"));
-                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润") + "总毛利率：" + sum(summary, "毛利率"), Find<Control>(frm, "txt_汇总统计2").Text);
+                Assert.Contains("总进项：" + sum(summary, "采购金额") + ",总销项：" + sum(summary, "销售金额") + "，总利润：" + sum(summary, "利润") + "总毛利率：" + (Total(summary, "利润") * 100 / Total(summary, "销售金额")).ToString(global_Set._金额小数), Find<Control>(frm, "txt_汇总统计2").Text);
                 Assert.Contains("收款合计：" + sum(desk, "收款合计"), Find<Control>(frm, "txt_前台收款统计").Text);
                 Range(frm, "dtp_不合格品查询");
                 Call(frm, "Refresh_不合格商品");
@@ -809,6 +809,34 @@ namespace Pharmacy.Tests
                 Assert.Contains(DateTime.Today.ToString("yyyy-MM"), Column(summary, "汇总_日期"));
                 Assert.Contains("总进项：" + Total(summary, "采购金额").ToString(global_Set._金额小数) + ",总销项：" + Total(summary, "销售金额").ToString(global_Set._金额小数),
                     Find<Control>(frm, "txt_汇总统计2").Text);
+            }
+            finally
+            {
+                frm.Close();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Daily_report_summary_gives_the_margin_of_the_range_not_the_days_margins_added()
+        {
+            // Two days: 50 profit on 100 sold (50%), 30 on 300 (10%); the range's margin is 80 on 400.
+            DateTime day = new DateTime(1998, 6, 1);
+            foreach (var s in new[] { (day, 100m, 50m), (day.AddDays(1), 300m, 30m) })
+            {
+                int sale = 0, line = 0;
+                Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "ML" + tag, 日期 = s.Item1, 时间 = s.Item1, 批发or零售 = "零售", 出库方式 = "销售", 销售总额 = s.Item2 }, ref sale));
+                Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = sale, 商品ID = d.GoodsA, 数量 = 1m, 实际售价 = s.Item2, 实收金额 = s.Item2, 成本金额 = s.Item2 - s.Item3, 利润 = s.Item3, 仓库ID = 1 }, ref line));
+            }
+            FrmQ_日报表 frm = new FrmQ_日报表 { FunctionName = "日报表" };
+            try
+            {
+                Assert.Throws<NullReferenceException>(() => frm.Show()); // the report page, as the daily report's test says
+                Common.DateInterval dtp = Find<Common.DateInterval>(frm, "dtp_汇总统计2");
+                dtp._BeginDate = day;
+                dtp._EndDate = day.AddDays(1);
+                Call(frm, "Refresh_汇总统计分页2");
+                Assert.Contains("总毛利率：" + 20m.ToString(global_Set._金额小数) + "，", Find<Control>(frm, "txt_汇总统计2").Text);
             }
             finally
             {

@@ -136,11 +136,13 @@ namespace Query
                                                 CommFun.GetSumFrom_Dgv(dgv_汇总统计2, "_COL_利润").ToString(Help.NumberDecimalDigits)
                                                 ;
                 // Margin and hardware profit rate are shown only to users allowed to see cost
-                // prices. Each figure is the column summed over all rows.
+                // prices. The margin is the total profit × 100 over the total sales, as each row's is; the
+                // hardware profit rate is its column summed over all rows.
                 if (_IsHave_进价利润查看权)
                 {
+                    decimal a销项 = CommFun.GetSumFrom_Dgv(dgv_汇总统计2, "_COL_销项");
                     txt_汇总统计2.Text += "总毛利率：" +
-                                    CommFun.GetSumFrom_Dgv(dgv_汇总统计2, "_COL_毛利率").ToString(Help.NumberDecimalDigits) +
+                                    (a销项 == 0 ? 0 : CommFun.GetSumFrom_Dgv(dgv_汇总统计2, "_COL_利润") * 100 / a销项).ToString(Help.NumberDecimalDigits) +
                                     "，总硬件利润率：" +
                                     CommFun.GetSumFrom_Dgv(dgv_汇总统计2, "_COL_硬件利润率").ToString(Help.NumberDecimalDigits) +
                                     "";
