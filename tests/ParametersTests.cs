@@ -365,6 +365,25 @@ namespace Pharmacy.Tests
             }
         }
 
+        /// <summary>
+        /// A customer's price history of a goods is deleted by its goods, customer and sale kind.
+        /// </summary>
+        [Fact]
+        public void A_history_price_is_deleted_by_its_keys()
+        {
+            TestDatabase.Connect();
+            o_HistoryPrice h = new o_HistoryPrice();
+            h.商品ID = NewGoods("阿莫西林胶囊", 12m);
+            h.顾客ID = NewCustomer_P();
+            h.批发or零售 = "批发";
+            h.购买价格 = 11m;
+            h.购买时间 = new DateTime(2024, 3, 1);
+            Assert.True(biz_HistoryPrice.Add(h), base_db.dbFunction.sErrMsg);
+            string cond = "商品ID=" + h.商品ID + " and 顾客ID=" + h.顾客ID;
+            Assert.True(biz_HistoryPrice.Delete(h.商品ID.ToString(), h.顾客ID.ToString(), "批发"), base_db.dbFunction.sErrMsg);
+            Assert.Null(biz_HistoryPrice.Query_oByCond(cond));
+        }
+
         [Fact]
         public void A_sale_of_more_than_the_stock_is_refused_and_rolled_back()
         {

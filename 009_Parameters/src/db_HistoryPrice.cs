@@ -1,6 +1,7 @@
 using System;
 using Frame;
 using Frame.Database;
+using System.Data.SqlClient;
 
 namespace Parameters
 {
@@ -158,10 +159,10 @@ namespace Parameters
         {
             string sql = "";
             sql += "Delete from 历史售价 where ";
-            sql += " 商品ID="+str_商品ID;
-            sql += " and 顾客ID="+str_顾客ID;
-            sql += " and 批发or零售="+str_批发or零售;        
-            return dbFunction.ExecuteSQL(sql);
+            sql += " 商品ID=@商品ID";
+            sql += " and 顾客ID=@顾客ID";
+            sql += " and 批发or零售=@批发or零售";        
+            return dbFunction.ExecuteSQL(sql, new SqlParameter("@商品ID", str_商品ID), new SqlParameter("@顾客ID", str_顾客ID), new SqlParameter("@批发or零售", str_批发or零售));
         }		
 
         public string GetSQL_Delete(string  str_商品ID, string  str_顾客ID, string  str_批发or零售)
