@@ -366,7 +366,8 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// A customer's price history of a goods is deleted by its goods, customer and sale kind.
+        /// A customer's price history of a goods is deleted by its goods, customer and sale kind, directly or
+        /// through the DELETE text that GetSQL_Delete builds.
         /// </summary>
         [Fact]
         public void A_history_price_is_deleted_by_its_keys()
@@ -379,8 +380,13 @@ namespace Pharmacy.Tests
             h.购买价格 = 11m;
             h.购买时间 = new DateTime(2024, 3, 1);
             Assert.True(biz_HistoryPrice.Add(h), base_db.dbFunction.sErrMsg);
+            h.批发or零售 = "零售";
+            Assert.True(biz_HistoryPrice.Add(h), base_db.dbFunction.sErrMsg);
             string cond = "商品ID=" + h.商品ID + " and 顾客ID=" + h.顾客ID;
             Assert.True(biz_HistoryPrice.Delete(h.商品ID.ToString(), h.顾客ID.ToString(), "批发"), base_db.dbFunction.sErrMsg);
+            Assert.Equal("零售", biz_HistoryPrice.Query_oByCond(cond).批发or零售);
+            string sql = new db_HistoryPrice().GetSQL_Delete(h.商品ID.ToString(), h.顾客ID.ToString(), "零售");
+            Assert.True(base_db.dbFunction.ExecuteSQL(sql), base_db.dbFunction.sErrMsg);
             Assert.Null(biz_HistoryPrice.Query_oByCond(cond));
         }
 

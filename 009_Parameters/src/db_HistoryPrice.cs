@@ -169,9 +169,9 @@ namespace Parameters
         {
             string sql = "";
             sql += "Delete from 历史售价 where ";
-            sql += " 商品ID="+str_商品ID;
-            sql += " and 顾客ID="+str_顾客ID;
-            sql += " and 批发or零售="+str_批发or零售;        
+            sql += " 商品ID='"+(str_商品ID ?? "").Replace("'", "''")+"'";
+            sql += " and 顾客ID='"+(str_顾客ID ?? "").Replace("'", "''")+"'";
+            sql += " and 批发or零售='"+(str_批发or零售 ?? "").Replace("'", "''")+"'";        
             return sql;
         }		
         public System.Data.DataSet SelectAll()
