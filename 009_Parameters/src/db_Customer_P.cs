@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Data.SqlClient;
 using Frame.Database;
 namespace Parameters
 {
@@ -442,14 +443,14 @@ namespace Parameters
         public bool Delete(string str_顾客ID)
         {
         String str33 = "Delete  From Customer" ;
-        str33 = str33 + " Where 顾客ID=" + str_顾客ID;
-			return dbFunction.ExecuteSQL(str33);
+        str33 = str33 + " Where 顾客ID=@顾客ID";
+			return dbFunction.ExecuteSQL(str33, new SqlParameter("@顾客ID", str_顾客ID));
         }
 
         public String GetSQL_Delete(string str_顾客ID)
         {
         String str33 = "Delete  From Customer" ;
-        str33 = str33 + " Where 顾客ID=" + str_顾客ID;
+        str33 = str33 + " Where 顾客ID='" + (str_顾客ID ?? "").Replace("'", "''") + "'";
 			return str33;
         }
 
