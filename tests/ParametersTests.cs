@@ -366,11 +366,11 @@ namespace Pharmacy.Tests
         }
 
         /// <summary>
-        /// A customer's price history of a goods is deleted by its goods, customer and sale kind, directly or
-        /// through the DELETE text that GetSQL_Delete builds.
+        /// A customer's price history of a goods is read and deleted by its goods, customer and sale kind,
+        /// directly or through the DELETE text that GetSQL_Delete builds.
         /// </summary>
         [Fact]
-        public void A_history_price_is_deleted_by_its_keys()
+        public void A_history_price_is_read_and_deleted_by_its_keys()
         {
             TestDatabase.Connect();
             o_HistoryPrice h = new o_HistoryPrice();
@@ -385,6 +385,7 @@ namespace Pharmacy.Tests
             string cond = "商品ID=" + h.商品ID + " and 顾客ID=" + h.顾客ID;
             Assert.True(biz_HistoryPrice.Delete(h.商品ID.ToString(), h.顾客ID.ToString(), "批发"), base_db.dbFunction.sErrMsg);
             Assert.Equal("零售", biz_HistoryPrice.Query_oByCond(cond).批发or零售);
+            Assert.Equal(11m, biz_HistoryPrice.Query_oByID(h.商品ID.ToString(), h.顾客ID.ToString(), "零售").购买价格);
             string sql = new db_HistoryPrice().GetSQL_Delete(h.商品ID.ToString(), h.顾客ID.ToString(), "零售");
             Assert.True(base_db.dbFunction.ExecuteSQL(sql), base_db.dbFunction.sErrMsg);
             Assert.Null(biz_HistoryPrice.Query_oByCond(cond));

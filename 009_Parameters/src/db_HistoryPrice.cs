@@ -185,10 +185,10 @@ namespace Parameters
         {
             string sql = "";
             sql += "Select 商品ID,顾客ID,批发or零售,商品类型,存货数量,购买价格,进货日期,购买时间,购买数量,图片地址,学名别名,批准文号 from 历史售价 where "; 
-            sql += " 商品ID="+str_商品ID;
-            sql += " and 顾客ID="+str_顾客ID;
-            sql += " and 批发or零售="+str_批发or零售;        
-            return dbFunction.GetDataSet(sql);
+            sql += " 商品ID=@商品ID";
+            sql += " and 顾客ID=@顾客ID";
+            sql += " and 批发or零售=@批发or零售";        
+            return dbFunction.GetDataSet(sql, new SqlParameter("@商品ID", str_商品ID), new SqlParameter("@顾客ID", str_顾客ID), new SqlParameter("@批发or零售", str_批发or零售));
         }
         /// <summary>
         /// 根据WHERE获取集合
