@@ -241,8 +241,7 @@ namespace DrugComLib
             return XDocument.Parse((xml ?? "").TrimStart('\uFEFF')).Root;
         }
 
-        // Element names are matched without regard to case: requests from earlier versions spell
-        // <Tradeinfo> capitalised.
+        // Element names are matched without regard to case.
         private static XElement Child(XElement parent, string name)
         {
             return parent?.Elements().FirstOrDefault(e => string.Equals(e.Name.LocalName, name, StringComparison.OrdinalIgnoreCase));
