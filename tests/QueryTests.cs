@@ -881,7 +881,9 @@ namespace Pharmacy.Tests
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["统计项目名称"].Value) == "907");
                 Assert.Equal(new[] { 2, 2 }, new[] { Convert.ToInt32(row.Cells["会员个数"].Value), Convert.ToInt32(row.Cells["新会员个数"].Value) });
                 grproLib.GRChart chart = Find<grproLib.GridppReport>(frm, "gReport").ControlByName("Chart1").AsChart;
-                Assert.Equal(2, chart.get_Value(1, row.Index));
+                // the chart's series are the counts, the name column (0) left out
+                Assert.Equal(new[] { "会员个数", "新会员个数" }, new[] { chart.get_SeriesLabel(0), chart.get_SeriesLabel(1) });
+                Assert.Equal(new[] { 2d, 2d }, new[] { chart.get_Value(0, row.Index), chart.get_Value(1, row.Index) });
             });
         }
 

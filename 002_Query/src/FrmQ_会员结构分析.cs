@@ -101,16 +101,15 @@ namespace Query
             {
                 dgv_Main.DataSource = ds.Tables[0];
                 groupCounts = (short)ds.Tables[0].Rows.Count;
-                // One column is reserved for the item name, so 3 columns give 2 series. The series
-                // loop still starts at column 0, so labels and values take the first seriesCounts
-                // columns, name column included.
+                // One column is reserved for the item name, so 3 columns give 2 series. Column 0
+                // holds the name, so labels and values are taken from column 1 on.
                 seriesCounts = (short)(ds.Tables[0].Columns.Count - 1);
                 gReport.ControlByName("Chart1").AsChart.GroupCount = groupCounts;
                 gReport.ControlByName("Chart1").AsChart.SeriesCount = seriesCounts;
                 gReport.ControlByName("Chart1").AsChart.ValueVisible = _IsShowValue;
                 for (short i = 0; i < seriesCounts; i++)
                 {
-                    gReport.ControlByName("Chart1").AsChart.set_SeriesLabel(i, ds.Tables[0].Columns[i].ColumnName.ToString());
+                    gReport.ControlByName("Chart1").AsChart.set_SeriesLabel(i, ds.Tables[0].Columns[i + 1].ColumnName.ToString());
                 }
                 // A legend only helps tell series apart, so a single series hides it.
                 if (seriesCounts <= 1)
@@ -129,7 +128,7 @@ namespace Query
 
                     for (short j = 0; j < seriesCounts; j++)
                     {
-                        string ddddmoney = ds.Tables[0].Rows[i][j].ToString();
+                        string ddddmoney = ds.Tables[0].Rows[i][j + 1].ToString();
                         gReport.ControlByName("Chart1").AsChart.set_Value(j, i, Math.Round(Convert.ToDouble(ddddmoney == "" ? "0" : ddddmoney), 0));
                     }
                 }
