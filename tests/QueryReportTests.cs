@@ -1178,6 +1178,9 @@ namespace Pharmacy.Tests
                 Assert.Contains(d.GoodsB.ToString(), Column(grid, "商品ID_统计"));
                 DataRow[] rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == d.GoodsA || Convert.ToInt32(r["商品ID"]) == d.GoodsB).ToArray();
                 Assert.Equal(new[] { "0/3", "0/12" }, rows.Select(r => $"{r["折扣率"]:0.##}/{r["近1年销售"]:0.##}"));
+                // the totals line names each total with its sum (the statement returns none of these columns)
+                Assert.Equal(grid.RowCount + "条； 入库数量：'0.00'； 入库金额：'0.00'； 销售数量：'0.00'； 销售金额：'0.00'； 调入数量：'0.00'； 调入金额：'0.00'； 调出数量：'0.00'； 调出金额：'0.00'； 当前库存：'0.00'； 库存金额：'0.00'； 库存零售金额：'0.00'",
+                    Find<Control>(frm, "txt_合计").Text);
             }, messages);
         }
 

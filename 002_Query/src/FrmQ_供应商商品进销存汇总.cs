@@ -148,7 +148,7 @@ namespace Query
 			{
 				this.dgv_汇总.DataSource = ds.Tables[0];
 				string s = "" + this.dgv_汇总.RowCount.ToString() + "条； ";
-				s += "'";
+				s += "入库数量：'[入库数量]； 入库金额：'[入库金额]； 销售数量：'[销售数量]； 销售金额：'[销售金额]； 调入数量：'[调入数量]； 调入金额：'[调入金额]； 调出数量：'[调出数量]； 调出金额：'[调出金额]； 当前库存：'[当前库存]； 库存金额：'[库存金额]； 库存零售金额：'[库存零售金额]";
 				s = s.Replace("[入库数量]", "" + Frame.CommFun.GetSumFrom_Dgv(this.dgv_汇总, "入库数量").ToString("N2") + "'");
 				s = s.Replace("[销售数量]", "" + Frame.CommFun.GetSumFrom_Dgv(this.dgv_汇总, "销售数量").ToString("N2") + "'");
 				s = s.Replace("[调入数量]", "" + Frame.CommFun.GetSumFrom_Dgv(this.dgv_汇总, "调入数量").ToString("N2") + "'");
@@ -169,6 +169,8 @@ namespace Query
 
 				s = s.Replace("[入库金额]", "");
 				s = s.Replace("[销售金额]", "");
+				s = s.Replace("[调入金额]", "");
+				s = s.Replace("[调出金额]", "");
 				s = s.Replace("[成本金额]", "");
 				s = s.Replace("[利润]", "");
 				s = s.Replace("[库存金额]", "");
