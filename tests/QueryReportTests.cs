@@ -1143,6 +1143,13 @@ namespace Pharmacy.Tests
                 var mine = buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).ToList();
                 Assert.Equal(new[] { "维生素C片" + tag + "赠品", "板蓝根颗粒" + tag + "买品" }, mine.Select(r => r.Cells["品名_买赠"].Value + "" + r.Cells["买品或赠品_查询"].Value));
                 Assert.Equal("1", mine[1].Cells["门店_买赠"].Value);
+                // a condition of its query box (买品或赠品 = 赠品) narrows the buy-and-gift lines
+                Common.MagicCond gift = new Common.MagicCond { columnMsg = new Common.columnMsg { db_name = "买品或赠品", other_name = "", data_Type = typeof(string) } };
+                gift.cb_符号.Text = "=";
+                gift.txt_条件值.Text = "赠品";
+                Find<Common.MagicQuery>(frm, "magicQuery1_买赠").Panel_Conds.Controls.Add(gift);
+                Call(frm, "Get_data_买赠");
+                Assert.Equal(new[] { "维生素C片" + tag }, buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).Select(r => r.Cells["品名_买赠"].Value));
             });
         }
         [Fact]
