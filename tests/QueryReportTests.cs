@@ -1171,6 +1171,13 @@ namespace Pharmacy.Tests
                 var mine = buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).ToList();
                 Assert.Equal(new[] { "维生素C片" + tag + "赠品", "板蓝根颗粒" + tag + "买品" }, mine.Select(r => r.Cells["品名_买赠"].Value + "" + r.Cells["买品或赠品_查询"].Value));
                 Assert.Equal("1", mine[1].Cells["门店_买赠"].Value);
+                // a condition of its query box (买品或赠品 = 赠品) narrows the buy-and-gift lines
+                Common.MagicCond gift = new Common.MagicCond { columnMsg = new Common.columnMsg { db_name = "买品或赠品", other_name = "", data_Type = typeof(string) } };
+                gift.cb_符号.Text = "=";
+                gift.txt_条件值.Text = "赠品";
+                Find<Common.MagicQuery>(frm, "magicQuery1_买赠").Panel_Conds.Controls.Add(gift);
+                Call(frm, "Get_data_买赠");
+                Assert.Equal(new[] { "维生素C片" + tag }, buyGive.Rows.Cast<DataGridViewRow>().Where(r => Convert.ToString(r.Cells["促销项名称"].Value) == "店庆" + tag).Select(r => r.Cells["品名_买赠"].Value));
             });
         }
         [Fact]
@@ -1206,6 +1213,9 @@ namespace Pharmacy.Tests
                 Assert.Contains(d.GoodsB.ToString(), Column(grid, "商品ID_统计"));
                 DataRow[] rows = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["商品ID"]) == d.GoodsA || Convert.ToInt32(r["商品ID"]) == d.GoodsB).ToArray();
                 Assert.Equal(new[] { "0/3", "0/12" }, rows.Select(r => $"{r["折扣率"]:0.##}/{r["近1年销售"]:0.##}"));
+                // the totals line names each total with its sum (the statement returns none of these columns)
+                Assert.Equal(grid.RowCount + "条； 入库数量：'0.00'； 入库金额：'0.00'； 销售数量：'0.00'； 销售金额：'0.00'； 调入数量：'0.00'； 调入金额：'0.00'； 调出数量：'0.00'； 调出金额：'0.00'； 当前库存：'0.00'； 库存金额：'0.00'； 库存零售金额：'0.00'",
+                    Find<Control>(frm, "txt_合计").Text);
             }, messages);
         }
 
