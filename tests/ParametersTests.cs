@@ -603,5 +603,20 @@ namespace Pharmacy.Tests
             Assert.Equal("2001-07-01 10 0 6 7.5 20;2001-07-02 20 0 0 0 26", rows(new db_NowLib().Select_汇总统计_Day(cond, "")));
             Assert.Equal("2001-07 10 0 6 7.5 26", rows(new db_NowLib().Select_汇总统计_Month(cond, "", "", "")));
         }
+
+        /// <summary>
+        /// The shops' stock warning takes the warehouse condition (its second argument) besides the first.
+        /// </summary>
+        [Fact]
+        public void Shop_stock_warning_applies_the_warehouse_condition()
+        {
+            TestDatabase.Connect();
+            int a = NewGoods("阿莫西林胶囊", 12m), b = NewGoods("布洛芬缓释胶囊", 18m);
+            foreach (int g in new[] { a, b })
+                Assert.True(biz_ShopGoodYuJing_Count.Add(new o_ShopGoodYuJing_Count { 门店ID = 1, 商品ID = g, 预警数量 = 5m }), base_db.dbFunction.sErrMsg);
+            DataSet ds = new db_ShopGoodYuJing_Count().select_库存预警(" where c.商品名称 like '%" + _tag + "'", " and a.商品ID=" + b);
+            Assert.True(ds != null, base_db.dbFunction.sErrMsg);
+            Assert.Equal(new[] { b }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["商品ID"])));
+        }
     }
 }

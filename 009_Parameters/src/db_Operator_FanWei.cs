@@ -31,7 +31,7 @@ public class db_Operator_FanWei:Frame.Database.base_db
    /// <returns></returns>
   public DataSet Select_操作员经营范围(string cond)
    {
-       string sql ="select * from 门店表_操作员表_审核视图" ;
+       string sql ="select * from 门店表_操作员表_审核视图 #条件#" ;
        sql = sql.Replace ("#条件#" , cond);
        return  dbFunction.GetDataSet (sql);
    } 

@@ -949,7 +949,7 @@ namespace Parameters
         public System.Data.DataSet Select_各门店经营(DateTime dt日期, int 门店ID, bool is分门店)
         {
             string sql = Frame.BillFunction.getSql("销售出库票管理", "按月统计");
-            sql = sql.Replace("[cond]", dt日期.ToString("D"));
+            sql = sql.Replace("[cond1]", dt日期.ToString("D"));
 
             if (is分门店)
             {

@@ -36,7 +36,7 @@ namespace Parameters
                                                   (select Product_Code,SUM(BeginningBalance + [IN] - OutQty) as 仓库数量 from E_InventoryFinishGoodsRecord group by Product_Code having sum(BeginningBalance + [IN] - OutQty) > 0)
                                                   as d on d.Product_Code = c.商品编码 left join E_CalculateBalanceG as e on e.Product_Code = c.商品编码 and e.Store_Dept_ID = b.门店ID
                                                   left join E_POSCorrect as f on f.StoreCode = b.门店代码 and f.Product_Code = c.商品编码
-                                                 " + cond;
+                                                 " + cond + " 000扩展1";
 
             sql = sql.Replace("000销售数量", 销售数量);
             sql = sql.Replace("000扩展1", 仓库条件);

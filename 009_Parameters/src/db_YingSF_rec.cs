@@ -149,13 +149,13 @@ namespace Parameters
 				
                     order by a.ID  " ;
 
-            sql = sql.Replace("[$COND$]", strCond);
             sql = sql.Replace("[$是否付款过票]", is_显示所有票 ? "" : @" and (ISNULL(d.金额,d.优惠额)  - ISNUll( (select sum(ISNULL(r.金额,0)-ISNUll(r.优惠额,0))
 	                from tb_YingSF_rec  as r 
                     [$COND$] and r.门店ID = a.门店ID  
                      and r.PiaoOutID = d.配送票据ID
 			         and r.已作废=0  and r.display=0	
                      and r.PiaoType = 1 ) ,0) ) >0 ");
+            sql = sql.Replace("[$COND$]", strCond);
             return dbFunction.GetDataSet(sql);
 
         }
