@@ -651,7 +651,7 @@ namespace Common
                 if (os1 != null)
                 {
                     this.DataSource = os1.objs;
-                    this.ValueMember = "code";
+                    this.ValueMember = "操作员ID";
                     this.DisplayMember = "姓名";
                 }
                 else
