@@ -344,10 +344,9 @@ namespace Common
             // category.
             if (!HasCheckedChild(_root)) return "";
             string s=GetSelectSQL递归(_root, str编号或名称或科目ID,false);
-            // Every clause starts with " OR ", and only the first character, the space, is
-            // removed. For example, " OR 诊疗科目ID = 5 OR 诊疗科目ID = 7" becomes "OR 诊疗科目ID = 5 OR
-            // 诊疗科目ID = 7".
-            if (s.Length > 1) s = s.Substring(1);
+            // Every clause starts with " OR ", and the first one is removed. For example,
+            // " OR 诊疗科目ID = 5 OR 诊疗科目ID = 7" becomes "诊疗科目ID = 5 OR 诊疗科目ID = 7".
+            if (s.Length > 4) s = s.Substring(4);
             if (is优化) s = biz_HospitalKeMu.get优化的列表(s, str编号或名称或科目ID);
             return s;
         }
