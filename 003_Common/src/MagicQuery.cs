@@ -629,7 +629,7 @@ namespace Common
                     DataGridViewCellStyle myDataStyle = _dgv_Using.Columns[i].DefaultCellStyle;
                     if (myDataStyle != null)
                     {
-                        if (myDataStyle.Format.Contains("N") || myDataStyle.Format.Contains("f") || myDataStyle.Format.Contains(".") || myDataStyle.Format.Contains("yyyy-MM-dd"))
+                        if (myDataStyle.Format.Contains("yyyy-MM-dd"))
                         {
                             newColMsg.data_Type = typeof(DateTime);
                         }
