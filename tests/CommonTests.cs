@@ -253,6 +253,50 @@ namespace Pharmacy.Tests
             }
         }
 
+        // 密码签字 as 商品拆分 opens it: no business right, the current operator signs with his password.
+        [Fact]
+        public void Password_signing_without_a_right_name_accepts_the_current_operators_password()
+        {
+            Connect();
+            global_Set.sNowOperatorName = "管理员";
+            using (FrmD_密码签字 frm = new FrmD_密码签字 { _is_允许选择操作员 = true })
+            {
+                Do(() => frm.Show());
+                Field<TextBox>(frm, "txt_密码").Text = "123";
+                Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal("管理员", frm._Operator.姓名);
+            }
+        }
+
+        [Fact]
+        public void Subject_tree_filter_of_ticked_subjects_is_a_plain_or_list()
+        {
+            using (GoodsTree tree = new GoodsTree(new System.ComponentModel.Container()))
+            {
+                foreach (int id in new[] { 5, 7 })
+                    tree.Nodes[0].Nodes.Add(new TreeNode { Tag = new o_HospitalKeMu { 诊疗科目ID = id }, Checked = true });
+                Assert.Equal("诊疗科目ID = 5 OR 诊疗科目ID = 7", tree.GetSelectSQL("科目ID"));
+            }
+        }
+
+        // 添加条件 guesses the type of an untyped column from its format: N2 is a number, yyyy-MM-dd a date.
+        [Fact]
+        public void Magic_query_types_untyped_columns_by_their_number_or_date_format()
+        {
+            using (DataGridView dgv = new DataGridView())
+            using (MagicQuery mq = new MagicQuery { dgv_Using = dgv })
+            {
+                dgv.Columns.Add("金额", "金额");
+                dgv.Columns.Add("日期", "日期");
+                dgv.Columns[0].DefaultCellStyle.Format = "N2";
+                dgv.Columns[1].DefaultCellStyle.Format = "yyyy-MM-dd";
+                mq.refresh_Dgv所有列();
+                Assert.Equal(new[] { typeof(decimal), typeof(DateTime) }, Field<ContextMenuStrip>(mq, "menu_增加条件").Items.OfType<ToolStripMenuItem>()
+                    .Take(2).Select(m => (Type)m.Tag.GetType().GetField("data_Type").GetValue(m.Tag)));
+            }
+        }
+
         [Fact]
         public void PrintBase_loads_the_shipped_report_file_and_prints_the_rows_and_texts_it_was_given()
         {
