@@ -4935,6 +4935,10 @@ CREATE TABLE G_Supplier (
 GO
 CREATE TABLE Doc_Shop (门店审批ID int NULL, 药品分类IDs nvarchar(2000) NULL)
 GO
+-- The own enterprise's drug categories (db_BusinessScope.Select_药品分类列表_本企业, whose rows 药品分类经营范围控制_本企业
+-- reads by 药品分类); no window enters them.
+CREATE TABLE pub_药品分类 (药品分类ID int NULL, 药品分类 nvarchar(50) NULL)
+GO
 -- 操作员权限 (Frm_OperatorRight) taking 删除操作员权限 from an operator: his rights (操作员权限) as its check reads them,
 -- the right under 父结点ID, none deleted.
 CREATE VIEW 操作员表 AS SELECT 操作员ID, 权限ID AS 父结点ID, 0 AS 是否删除 FROM 操作员权限

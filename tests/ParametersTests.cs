@@ -539,6 +539,16 @@ namespace Pharmacy.Tests
             Assert.Equal("华北医药" + _tag + " 12", Convert.ToString(dt.Rows.Cast<DataRow>().Single()["供应商"]) + " " + Convert.ToDecimal(dt.Rows[0]["总退补金额"]).ToString("0"));
         }
 
+        /// <summary>The own enterprise's drug categories (db_BusinessScope.Select_药品分类列表_本企业) carry each one's name in jsonpara.</summary>
+        [Fact]
+        public void The_own_enterprises_drug_categories_carry_their_name_in_jsonpara()
+        {
+            TestDatabase.Connect();
+            Assert.True(base_db.dbFunction.ExecuteSQL("insert into pub_药品分类 (药品分类ID, 药品分类) values (1, @名称)", new System.Data.SqlClient.SqlParameter("@名称", "中成药" + _tag)), base_db.dbFunction.sErrMsg);
+            DataRow r = new db_BusinessScope().Select_药品分类列表_本企业().Tables[0].Rows.Cast<DataRow>().Single(x => x["药品分类"].ToString() == "中成药" + _tag);
+            Assert.Equal("{\"药品分类\":\"中成药" + _tag + "\",\"selected\":\"0\"}", r["jsonpara"]);
+        }
+
         /// <summary>Sends 4 of new goods from shop 1 to shop 2 (进价 2, 配送价 3) and gives the sent ticket's ID.</summary>
         int SendTransfer()
         {

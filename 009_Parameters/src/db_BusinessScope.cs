@@ -226,7 +226,7 @@ namespace Parameters
 
         public DataSet Select_药品分类列表_本企业( )
         {
-            string strSQL ="select pub_药品分类.*,'0' as selected,'{\"药品分类\":,\"selected\":\"0\"}' as jsonpara from pub_药品分类 ";
+            string strSQL ="select pub_药品分类.*,'0' as selected,'{\"药品分类\":\"'+pub_药品分类.药品分类+'\",\"selected\":\"0\"}' as jsonpara from pub_药品分类 ";
             return dbFunction.GetDataSet ( strSQL ) ;
 
         } 
