@@ -709,7 +709,6 @@ WHERE A.部门ID=61690 AND A.预收额>0 AND A.客户ID>0 AND A.日结日期 BET
             str33 = str33 + @"UNION ALL  SELECT 7 AS 序号,'销售补差单' AS 业务类型,-4-4 AS 顾客ID,ABS(ROUND(ISNULL(SUM(金额),0),2)) AS 金额,CONVERT(bit,0) AS 入账
 FROM V_批发补差单 AS B WHERE 部门ID=61690 AND 业务日期  BETWEEN  '3412' AND  '3419' GROUP BY 部门ID";
         str33 = str33 + ") T ORDER BY T.入账,T.序号";
-        str33 = str33.Replace("3412", 日期);
         str33 = str33.Replace("61690", ((int)typeShop).ToString());
         str33 = str33.Replace("/* TYPE_SHOP */", typeShop.ToString());
         if (typeShop == Frame.Type_Shop.批发) {
@@ -717,6 +716,8 @@ FROM V_批发补差单 AS B WHERE 部门ID=61690 AND 业务日期  BETWEEN  '341
         } else {
             str33 = str33.Replace("AND 业务日期  BETWEEN  '3412' AND  '3419'", "AND 业务日期 = '3412'");
         }
+        str33 = str33.Replace("3412", 日期);
+        str33 = str33.Replace("3419", 日期);
 	    return dbFunction.GetDataSet(str33);
         }
         public DataSet Query_批发顾客开票查询(string str_cond) 
