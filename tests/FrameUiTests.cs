@@ -293,6 +293,7 @@ namespace Pharmacy.Tests
                     Assert.Contains("阿莫西林", xls);
                     Assert.Contains("数量", xls);
                     Assert.DoesNotContain("商品ID", xls);
+                    Assert.Contains("<Row><Cell><Data ss:Type=\"String\">阿莫西林</Data></Cell><Cell><Data ss:Type=\"Number\">12.5</Data></Cell></Row>", xls);
                     Assert.True(dgv.Columns["商品ID"].Visible);
                 }
                 finally
@@ -331,6 +332,32 @@ namespace Pharmacy.Tests
             {
                 global_Set.Database_Date = oldDate;
                 File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void InterfaceTool_writes_a_sales_line_ending_in_its_quantity()
+        {
+            DataSet ds = new DataSet();
+            DataTable t = ds.Tables.Add();
+            foreach (string c in "Lsid createDate Title ShopID ShopName InUnion ggxh yyzz yclx PH pc gysmc barcode dtMade sl".Split(' ')) t.Columns.Add(c);
+            t.Rows.Add("9", "2024-03-15", "LS1", "1", "本店", "盒", "10g", "甲厂", "板蓝根颗粒", "P1", "3", "甲公司", "690", "2024-01-02", "5");
+            string file = Path.GetTempFileName();
+            try
+            {
+                Directory.CreateDirectory(global_Set.save_log_Path);
+                using (Frm_接口工具 frm = new Frm_接口工具())
+                {
+                    frm.Show();
+                    Find<RadioButton>(frm, "rb_销售记录").Checked = true;
+                    Assert.True((bool)typeof(Frm_接口工具).GetMethod("SaveToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { ds, file }));
+                }
+                Assert.EndsWith("\t2024-01-02\t5", File.ReadAllLines(file)[0]);
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 

@@ -449,7 +449,7 @@ namespace Frame
             strLine = strLine + NoNull(gysmc, "") + "\t";
             strLine = strLine + barcode + "\t";
             strLine = strLine + dtMade.ToString("yyyy-MM-dd") + "\t";
-            strLine = strLine + NoNull(sl.ToString("0.##"), "0") + "1\r\n";
+            strLine = strLine + NoNull(sl.ToString("0.##"), "0") + "\r\n";
             return strLine;
         }
 
