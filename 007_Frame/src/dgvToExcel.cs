@@ -67,27 +67,19 @@ namespace Frame
                         ++i;
                         continue;
                     }
-                    string strTH = "<th style='width:60px";
-                    strTH += " mso-number-format:\\@'";
-                    // number_cols is a list of column Names, each wrapped in pipes, such as
-                    // "|Price|Qty|". A column is matched only with pipes on both sides, so "Price"
-                    // does not match "|UnitPrice|".
-                    if (number_cols.IndexOf("|" + dgv_Main.Columns[i].Name + "|") < 0)
-                        strTH += " mso-number-format:\\@'";
-                    else
-                        strTH += " mso-number-format:\"0.##\"";
-                    strTH += ">";
+                    // A cell opens like a header cell, which the tag conversion turns into a text cell.
+                    string strTH = "<th>";
                     if (dgv_Main.Rows[j].Cells[i].Value != null)
                     {
                         string strValue = dgv_Main.Rows[j].Cells[i].Value.ToString();
                         Type t = dgv_Main.Rows[j].Cells[i].Value.GetType();
-                        // Double and Decimal cell values get the "0.##" format even when their
-                        // column is not listed in number_cols.
-                        if (t == typeof(System.Double) || t == typeof(System.Decimal))
+                        // Double and Decimal cell values, and the filled cells of the columns in
+                        // number_cols, are number cells. number_cols is a list of column Names,
+                        // each wrapped in pipes, such as "|Price|Qty|". A column is matched only
+                        // with pipes on both sides, so "Price" does not match "|UnitPrice|".
+                        if (t == typeof(System.Double) || t == typeof(System.Decimal) || strValue != "" && number_cols.IndexOf("|" + dgv_Main.Columns[i].Name + "|") >= 0)
                         {
-                            // Replace swaps every text-format occurrence in the style, including
-                            // the one added unconditionally above.
-                            strTH = strTH.Replace("mso-number-format:\\@", "mso-number-format:\"0.##\"");
+                            strTH = "<Cell><Data ss:Type=\"Number\">";
                         }
                         // Ampersands and spaces are removed from the value, so "A & B" is written
                         // as "AB".
@@ -95,9 +87,6 @@ namespace Frame
                         strValue = strValue.Replace(" ", "");
                         strTH += strValue;
                     }
-                    // ConvertHTMLToExcelXML rewrites only the exact lowercase tags "<th>" and
-                    // "</th>". The "<th style=..." opener and this "</Th>" pass through unchanged.
-                    strTH += "</Th>";
                     strTH += "</th>";
                     strHtml += strTH;
                     ++i;
@@ -166,26 +155,19 @@ namespace Frame
                         ++i;
                         continue;
                     }
-                    string strTH = "<th style='width:60px";
-                    strTH += " mso-number-format:\\@'";
-                    if (number_cols.IndexOf("|" + dgv_Main.Columns[i].Name + "|") < 0)
-                        strTH += " mso-number-format:\\@'";
-                    else
-                        strTH += " mso-number-format:\"0.##\"";
-                    strTH += ">";
+                    string strTH = "<th>";
                     if (dgv_Main.Rows[j].Cells[i].Value != null)
                     {
                         string strValue = dgv_Main.Rows[j].Cells[i].Value.ToString();
                         Type t = dgv_Main.Rows[j].Cells[i].Value.GetType();
-                        if (t == typeof(System.Double) || t == typeof(System.Decimal))
+                        if (t == typeof(System.Double) || t == typeof(System.Decimal) || strValue != "" && number_cols.IndexOf("|" + dgv_Main.Columns[i].Name + "|") >= 0)
                         {
-                            strTH = strTH.Replace("mso-number-format:\\@", "mso-number-format:\"0.##\"");
+                            strTH = "<Cell><Data ss:Type=\"Number\">";
                         }
                         strValue = strValue.Replace("&", "");
                         strValue = strValue.Replace(" ", "");
                         strTH += strValue;
                     }
-                    strTH += "</Th>";
                     strTH += "</th>";
                     strHtml += strTH;
                     ++i;
