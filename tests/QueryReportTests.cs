@@ -506,6 +506,10 @@ namespace Pharmacy.Tests
                 int row = Column(functions, "功能分类").IndexOf("清热解毒" + tag);
                 Assert.Equal(48m, Convert.ToDecimal(functions.Rows[row].Cells["金额"].Value)); // 30 + 36 sold, 18 returned
                 Assert.Equal(new[] { "板蓝根颗粒" + tag, "维生素C片" + tag }, Column(Find<DataGridView>(frm, "dgv_商品分类查询"), "品名").Where(n => n.EndsWith(tag)));
+                // The summary names each column it sums.
+                DataGridView goods = Find<DataGridView>(frm, "dgv_商品分类查询");
+                Assert.Equal("数量：" + Total(goods, "数量").ToString("F2") + "。件数：" + Total(goods, "件数").ToString("F2") + "。金额：" + Total(goods, "实收金额").ToString("F2")
+                    + "。成本额：" + Total(goods, "成本金额").ToString("F2") + "。利润：" + Total(goods, "利润").ToString("F2") + "。", Find<Control>(frm, "txt_商品分类合计").Text);
             });
         }
 

@@ -106,11 +106,11 @@ namespace Query
             if (query_ds != null)
             {
                 this.dgv_商品分类查询.DataSource = query_ds.Tables[0];
-                this.txt_商品分类合计.Text += "成本额：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "数量")).ToString("F2")+"。";
-                this.txt_商品分类合计.Text += "利润：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "件数_销售明细")).ToString("F2")+"。";
+                this.txt_商品分类合计.Text += "数量：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "数量")).ToString("F2")+"。";
+                this.txt_商品分类合计.Text += "件数：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "件数_销售明细")).ToString("F2")+"。";
                 this.txt_商品分类合计.Text += "金额：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "金额_明细")).ToString("F2")+"。";
-                this.txt_商品分类合计.Text += "费用：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "成本金额_销售明细")).ToString("F2")+"。";
-                this.txt_商品分类合计.Text += "入库：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "利润_明细")).ToString("F2")+"。";
+                this.txt_商品分类合计.Text += "成本额：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "成本金额_销售明细")).ToString("F2")+"。";
+                this.txt_商品分类合计.Text += "利润：" + (CommFun.GetSumFrom_Dgv(this.dgv_商品分类查询, "利润_明细")).ToString("F2")+"。";
             }
         }
 
