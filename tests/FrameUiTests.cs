@@ -336,27 +336,40 @@ namespace Pharmacy.Tests
         }
 
         [Fact]
-        public void InterfaceTool_writes_a_sales_line_ending_in_its_quantity()
+        public void InterfaceTool_writes_each_sales_line_ending_in_its_quantity()
         {
-            DataSet ds = new DataSet();
-            DataTable t = ds.Tables.Add();
-            foreach (string c in "Lsid createDate Title ShopID ShopName InUnion ggxh yyzz yclx PH pc gysmc barcode dtMade sl".Split(' ')) t.Columns.Add(c);
-            t.Rows.Add("9", "2024-03-15", "LS1", "1", "本店", "盒", "10g", "甲厂", "板蓝根颗粒", "P1", "3", "甲公司", "690", "2024-01-02", "5");
-            string file = Path.GetTempFileName();
+            TestDatabase.Connect();
+            DBConnect db = base_db.dbFunction;
+            DateTime oldDate = global_Set.Database_Date;
+            Type_Shop oldType = global_Set.ShopType;
+            string tag = "JX" + Guid.NewGuid().ToString("N").Substring(0, 8), file = Path.GetTempFileName();
+            int pid = 0;
             try
             {
+                Assert.True(db.ExecuteSQL("insert into 销售票 (门店ID, 日期, 票号) values (@店, @日, @号)", ref pid,
+                    new SqlParameter("@店", global_Set.iShopID), new SqlParameter("@日", DateTime.Today), new SqlParameter("@号", tag)), db.sErrMsg);
+                Assert.True(db.ExecuteSQL("insert into Zhang_Out (销售票ID, 数量) values (@票, 5)", new SqlParameter("@票", pid)), db.sErrMsg);
+                global_Set.Database_Date = DateTime.Today;
+                global_Set.ShopType = Type_Shop.零售;
                 Directory.CreateDirectory(global_Set.save_log_Path);
                 using (Frm_接口工具 frm = new Frm_接口工具())
                 {
                     frm.Show();
                     Find<RadioButton>(frm, "rb_销售记录").Checked = true;
+                    var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
+                    tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().Single(t => t.Text == "查看数据");
+                    DataTable dt = (DataTable)Find<DataGridView>(frm, "dgv_Record").DataSource;
                     Assert.True((bool)typeof(Frm_接口工具).GetMethod("SaveToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(frm, new object[] { ds, file }));
+                        .Invoke(frm, new object[] { dt.DataSet, file }));
                 }
-                Assert.EndsWith("\t2024-01-02\t5", File.ReadAllLines(file)[0]);
+                Assert.EndsWith("\t5", File.ReadAllLines(file).Single(l => l.Contains("\t" + tag + "\t")));
             }
             finally
             {
+                global_Set.Database_Date = oldDate;
+                global_Set.ShopType = oldType;
+                db.ExecuteSQL("delete from Zhang_Out where 销售票ID = @票", new SqlParameter("@票", pid));
+                db.ExecuteSQL("delete from 销售票 where 销售票ID = @票", new SqlParameter("@票", pid));
                 File.Delete(file);
             }
         }

@@ -40,7 +40,7 @@ namespace Frame
             + " po.门店ID as iShopID, po.门店ID as ShopID, s.名称 as ShopName, g.单位 as InUnion, g.规格 as ggxh, g.生产厂家 as yyzz,"
             + " g.品名 as yclx, z.批号 as PH, z.库存ID as pc, p.名称 as gysmc, g.条码 as barcode, k.生产日期 as dtMade,"
             + " z.数量 as sl"
-            + " from Zhang_Out z inner join Piao_Out po on z.销售票ID = po.销售票ID left join Goods g on z.商品ID = g.商品ID"
+            + " from Zhang_Out z inner join 销售票 po on z.销售票ID = po.销售票ID left join Goods g on z.商品ID = g.商品ID"
             + " left join 门店 s on po.门店ID = s.门店ID left join NowLib k on z.库存ID = k.库存ID"
             + " left join Supplier p on k.供应商ID = p.供应商ID) a, (select N'[@where]' as ShopType) t where a.sl <> 0";
     }
