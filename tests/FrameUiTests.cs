@@ -293,6 +293,7 @@ namespace Pharmacy.Tests
                     Assert.Contains("阿莫西林", xls);
                     Assert.Contains("数量", xls);
                     Assert.DoesNotContain("商品ID", xls);
+                    Assert.Contains("<Row><Cell><Data ss:Type=\"String\">阿莫西林</Data></Cell><Cell><Data ss:Type=\"Number\">12.5</Data></Cell></Row>", xls);
                     Assert.True(dgv.Columns["商品ID"].Visible);
                 }
                 finally
@@ -331,6 +332,45 @@ namespace Pharmacy.Tests
             {
                 global_Set.Database_Date = oldDate;
                 File.Delete(log);
+            }
+        }
+
+        [Fact]
+        public void InterfaceTool_writes_each_sales_line_ending_in_its_quantity()
+        {
+            TestDatabase.Connect();
+            DBConnect db = base_db.dbFunction;
+            DateTime oldDate = global_Set.Database_Date;
+            Type_Shop oldType = global_Set.ShopType;
+            string tag = "JX" + Guid.NewGuid().ToString("N").Substring(0, 8), file = Path.GetTempFileName();
+            int pid = 0;
+            try
+            {
+                Assert.True(db.ExecuteSQL("insert into 销售票 (门店ID, 日期, 票号) values (@店, @日, @号)", ref pid,
+                    new SqlParameter("@店", global_Set.iShopID), new SqlParameter("@日", DateTime.Today), new SqlParameter("@号", tag)), db.sErrMsg);
+                Assert.True(db.ExecuteSQL("insert into Zhang_Out (销售票ID, 数量) values (@票, 5)", new SqlParameter("@票", pid)), db.sErrMsg);
+                global_Set.Database_Date = DateTime.Today;
+                global_Set.ShopType = Type_Shop.零售;
+                Directory.CreateDirectory(global_Set.save_log_Path);
+                using (Frm_接口工具 frm = new Frm_接口工具())
+                {
+                    frm.Show();
+                    Find<RadioButton>(frm, "rb_销售记录").Checked = true;
+                    var tab = Find<DevComponents.DotNetBar.TabControl>(frm, "tab_连接信息");
+                    tab.SelectedTab = tab.Tabs.Cast<DevComponents.DotNetBar.TabItem>().Single(t => t.Text == "查看数据");
+                    DataTable dt = (DataTable)Find<DataGridView>(frm, "dgv_Record").DataSource;
+                    Assert.True((bool)typeof(Frm_接口工具).GetMethod("SaveToFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { dt.DataSet, file }));
+                }
+                Assert.EndsWith("\t5", File.ReadAllLines(file).Single(l => l.Contains("\t" + tag + "\t")));
+            }
+            finally
+            {
+                global_Set.Database_Date = oldDate;
+                global_Set.ShopType = oldType;
+                db.ExecuteSQL("delete from Zhang_Out where 销售票ID = @票", new SqlParameter("@票", pid));
+                db.ExecuteSQL("delete from 销售票 where 销售票ID = @票", new SqlParameter("@票", pid));
+                File.Delete(file);
             }
         }
 
