@@ -1198,5 +1198,22 @@ namespace Pharmacy.Tests
             Assert.Equal(new[] { "阿莫西林胶囊" + _tag + " 10 150" }, sold);
             Assert.Equal(1, biz_Zhang_Out.Query_osByCond("销售票ID=" + saleID).objs[0].已付款);
         }
+
+        /// <summary>
+        /// 北京医保's refund copy (Trans_根据销售票生成新草稿票和草稿帐明细_只北京医保用) finds the settled ticket's insurance record
+        /// by its history ticket and copies it, its total negated, to the new draft.
+        /// </summary>
+        [Fact]
+        public void A_settled_insurance_ticket_is_copied_into_a_refund_draft()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            int pid = 0, zid = 0;
+            Assert.True(biz_Piao_Out.Add(new o_Piao_Out { 门店ID = 1, 票号 = "YB" + _tag, 出库方式 = "销售", 顾客名称 = "零售", 审核状态 = "已审核" }, ref pid), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Zhang_Out.Add(new o_Zhang_Out { 销售票ID = pid, 商品ID = 1, 仓库ID = 1, 批号 = "B" + _tag, 有效期 = DateTime.Today.AddYears(1), 数量 = 2m, 实际售价 = 10m, 实收金额 = 20m }, ref zid), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Piao_Out_velvevik.Add(new o_Piao_Out_velvevik { 销售票ID_历史 = pid, 北京医保交易流水号 = "LS" + _tag, 费用总金额 = 20m }), base_db.dbFunction.sErrMsg);
+            Assert.Equal("", Finance.Biz_北京医保实时结算.Trans_根据销售票生成新草稿票和草稿帐明细_只北京医保用(pid, out int draft));
+            Assert.Equal(-20m, biz_Piao_Out_velvevik.Query_oByCond_ThrowException("销售票ID_草稿=" + draft).费用总金额);
+            Assert.Equal(draft.ToString("0000000"), biz_Piao_Out_Edit.Query_oByID(draft.ToString()).票号);
+        }
     }
 }

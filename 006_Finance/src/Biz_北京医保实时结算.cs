@@ -239,7 +239,7 @@ namespace Finance
                         // The ticket is marked suspended only after every save above has
                         // succeeded. Any earlier return leaves the flag unchanged.
                         o_Piao_Out_Edit.北京医保交易挂起 = 1 ;
-                        if (! Parameters.biz_Piao_Out_Edit.Modify(o_Piao_Out_Edit , ""))
+                        if (! Parameters.biz_Piao_Out_Edit.Modify(o_Piao_Out_Edit , "北京医保交易挂起"))
                         {
                             return "修改票"; 
                         }
@@ -710,7 +710,7 @@ namespace Finance
 
             #region 新增给 医保对照表
             {
-                Parameters.o_Piao_Out_velvevik o_velvevik = Parameters.biz_Piao_Out_velvevik.Query_oByCond_ThrowException("销售票ID="+int_销售票ID_历史票);
+                Parameters.o_Piao_Out_velvevik o_velvevik = Parameters.biz_Piao_Out_velvevik.Query_oByCond_ThrowException("销售票ID_历史="+int_销售票ID_历史票);
                 if (o_velvevik == null) return "根据销售票生成新的草稿票 失败 1";
 
                 // The insurance record of the settled ticket is copied, relinked to the new draft,
@@ -734,9 +734,9 @@ namespace Finance
 
             
 
-            // The ticket is written a second time so that the ID and number, which are known only
-            // after the insert, are stored.
-            if (!Parameters.biz_Piao_Out_Edit.Modify(o_Piao_Out_Edit_New, " 草稿发生变化了"))
+            // The ticket is written a second time so that its number, which is known only after
+            // the insert, is stored.
+            if (!Parameters.biz_Piao_Out_Edit.Modify(o_Piao_Out_Edit_New, "票号"))
                 return "根据销售票生成新的草稿票 失败 3"; 
 
 

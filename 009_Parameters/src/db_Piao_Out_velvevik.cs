@@ -167,11 +167,11 @@ namespace Parameters
         }
 
         /// <summary>
-        /// 同 SelectByCond, 出错时抛出异常
+        /// 同 SelectByCond, 出错时抛出异常; cond 为整个条件 (不以 and 开头)
         /// </summary>
         public DataSet SelectByCond_throwException(string cond)
         {
-            string strSql = "select * from Piao_Out_velvevik where 1=1 " + cond;
+            string strSql = "select * from Piao_Out_velvevik where " + cond;
             return dbFunction.GetDataSet_throw(strSql);
         }
 
