@@ -189,8 +189,8 @@ namespace Finance
                 return;
             }
 
-            // The row loop stays unchanged, but a failed payment save for a row skips that row's
-            // invoice update, because continue jumps to the next row.
+            // A failed save stops the loop with a message and keeps the dialog open, so the edits
+            // are not lost; rows saved before it stay saved.
             for (int i = 0; i < dgv_明细.Rows.Count; i++)
             {
                 if (!dgv_明细.Rows[i].IsNewRow)
@@ -217,7 +217,9 @@ namespace Finance
 
                             if (!Parameters.biz_Zhang_In.Modify(o_in, "付款"))
                             {
-                                continue;
+                                MessageBox.Show("保存失败！");
+                                e.Cancel = true;
+                                return;
                             }
                         }
                         if (_票类型 == PiaoType.销售票)
@@ -231,7 +233,9 @@ namespace Finance
 
                             if (!Parameters.biz_Zhang_Out.Modify(o_out, "付款"))
                             {
-                                continue;
+                                MessageBox.Show("保存失败！");
+                                e.Cancel = true;
+                                return;
                             }
                         }
                     }
@@ -249,7 +253,9 @@ namespace Finance
 
                             if (!Parameters.biz_Zhang_In.Modify(o_in, "是否开票"))
                             {
-                                continue;
+                                MessageBox.Show("保存失败！");
+                                e.Cancel = true;
+                                return;
                             }
                         }
                         if (_票类型 == PiaoType.销售票)
@@ -262,7 +268,9 @@ namespace Finance
 
                             if (!Parameters.biz_Zhang_Out.Modify(o_out, "是否开票"))
                             {
-                                continue;
+                                MessageBox.Show("保存失败！");
+                                e.Cancel = true;
+                                return;
                             }
                         }
                     }
