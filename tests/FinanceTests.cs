@@ -1215,5 +1215,32 @@ namespace Pharmacy.Tests
             Assert.Equal(-20m, biz_Piao_Out_velvevik.Query_oByCond_ThrowException("销售票ID_草稿=" + draft).费用总金额);
             Assert.Equal(draft.ToString("0000000"), biz_Piao_Out_Edit.Query_oByID(draft.ToString()).票号);
         }
+
+        /// <summary>
+        /// The wholesale checkout (FrmD_Pay_批发前台): cash typed above the amount due gives change; switching to transfer
+        /// makes the whole amount a debt, and collecting asks to confirm that debt.
+        /// </summary>
+        [Fact]
+        public void A_wholesale_checkout_switched_to_transfer_after_change_collects_the_debt()
+        {
+            Assert.True(global_Set.LoadAll_ServerSetting());
+            Finance.FrmD_Pay_批发前台 frm = new Finance.FrmD_Pay_批发前台 { _deci_应收金额 = 100m, _oCustomer_P = NewCustomer("仁和大药房", 0m), _IsPrint = global_Set.iPrintPiaoWithPay };
+            string change = null;
+            Script script = new Script().Step(() =>
+            {
+                TextBox cash = Find<TextBox>(frm, "txt_现金收银");
+                cash.Focus();
+                cash.Text = "120";
+                change = Find<Control>(frm, "txt_找零").Text;
+                RadioButton transfer = Find<RadioButton>(frm, "rb_银行转账");
+                transfer.Focus();
+                transfer.Checked = true;
+                Click(frm, "btn_Ok");
+            }).Answer(DialogResult.OK).Step(() => frm.Close());
+            Assert.Equal(DialogResult.OK, script.Run(frm));
+            Assert.Equal("20", change);
+            Assert.Equal(new[] { "本次欠款：100。\n你确实要进行收款吗？" }, script.Messages);
+            Assert.Equal(100m, frm._deci_欠款金额);
+        }
     }
 }
