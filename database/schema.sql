@@ -844,6 +844,17 @@ CREATE TABLE Goods_TeShu (
 )
 GO
 
+-- o_HospitalKeMu (db_HospitalKeMu)
+CREATE TABLE HospitalKeMu (
+    [诊疗科目ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [上级ID] int NULL,
+    [分类编号] nvarchar(200) NULL,
+    [诊疗科目名称] nvarchar(200) NULL,
+    [诊疗科目代码] nvarchar(200) NULL,
+    [序号] int NULL
+)
+GO
+
 -- o_HospitalKeMu_Goods (db_HospitalKeMu_Goods)
 CREATE TABLE HospitalKeMu_Goods (
     [商品ID] int NOT NULL,

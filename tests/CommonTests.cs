@@ -36,6 +36,7 @@ namespace Pharmacy.Tests
             SqlParameter Tag() => new SqlParameter("@tag", "%" + _tag);
             base_db.dbFunction.ExecuteSQL("delete from Customer_L where 顾客名称 like @tag", Tag());
             base_db.dbFunction.ExecuteSQL("delete from Customer where 顾客名称 like @tag", Tag());
+            base_db.dbFunction.ExecuteSQL("delete from HospitalKeMu where 诊疗科目名称 like @tag", Tag());
             global_Set.sNowOperatorID = "1";
             base_db.dbFunction.CloseConnect();
         }
@@ -269,15 +270,26 @@ namespace Pharmacy.Tests
             }
         }
 
+        // 医疗机构诊疗科目 as the customer dialog picks it: the ticked subjects come back as lists of names and of IDs,
+        // and the IDs, handed in again, tick the same subjects.
         [Fact]
-        public void Subject_tree_filter_of_ticked_subjects_is_a_plain_or_list()
+        public void Subject_picker_returns_the_ticked_subjects_as_name_and_id_lists_the_customer_dialog_reads()
         {
-            using (GoodsTree tree = new GoodsTree(new System.ComponentModel.Container()))
-            {
-                foreach (int id in new[] { 5, 7 })
-                    tree.Nodes[0].Nodes.Add(new TreeNode { Tag = new o_HospitalKeMu { 诊疗科目ID = id }, Checked = true });
-                Assert.Equal("诊疗科目ID = 5 OR 诊疗科目ID = 7", tree.GetSelectSQL("科目ID"));
-            }
+            Connect();
+            int a, b;
+            Assert.True(biz_HospitalKeMu.Add(new o_HospitalKeMu { 诊疗科目名称 = "内科" + _tag, 诊疗科目代码 = "01", 分类编号 = "901" }, out a), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_HospitalKeMu.Add(new o_HospitalKeMu { 诊疗科目名称 = "外科" + _tag, 诊疗科目代码 = "02", 分类编号 = "902" }, out b), base_db.dbFunction.sErrMsg);
+            foreach (string ids in new[] { "", a + "," + b })
+                using (FrmD_Select_医疗科目 frm = new FrmD_Select_医疗科目 { _str_科目IDs = ids })
+                {
+                    Do(() => frm.Show());
+                    var mine = Field<GoodsTree>(frm, "tree_医疗科目").Nodes[0].Nodes.Cast<TreeNode>().Where(n => n.Text.EndsWith(_tag)).ToList();
+                    Assert.Equal(new[] { ids != "", ids != "" }, mine.Select(n => n.Checked));
+                    mine.ForEach(n => n.Checked = true);
+                    Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                    Assert.Equal("内科" + _tag + ",外科" + _tag, frm._str_科目名称s);
+                    Assert.Equal(a + "," + b, frm._str_科目IDs);
+                }
         }
 
         // 添加条件 guesses the type of an untyped column from its format: N2 is a number, yyyy-MM-dd a date.

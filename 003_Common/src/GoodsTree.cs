@@ -258,7 +258,7 @@ namespace Common
             else
             {
                 _root.Nodes.Clear();
-                // "0" is the ParentID of top-level categories.
+                // "0" is the 上级ID of top-level categories.
                 CreateTreeNode(ds.Tables[0].DefaultView, "0", this._root);
                 _root.Expand();
             }
@@ -305,9 +305,9 @@ namespace Common
         #region 根据DataView创建整颗树
         private void CreateTreeNode(DataView dv, string sTypeID, TreeNode tnParent)
         {
-            // The same DataView is refiltered at each level. ParentID "0" selects the top-level
+            // The same DataView is refiltered at each level. 上级ID "0" selects the top-level
             // categories, and siblings are ordered by 诊疗科目代码.
-            dv.RowFilter = "ParentID = " + sTypeID;
+            dv.RowFilter = "上级ID = " + sTypeID;
             dv.Sort = "诊疗科目代码 ASC";
             os_HospitalKeMu osTemp = biz_HospitalKeMu.Query_osByDataView(dv);
             if (osTemp == null || osTemp.objs == null || osTemp.objs.Length < 1) return;
@@ -344,9 +344,10 @@ namespace Common
             // category.
             if (!HasCheckedChild(_root)) return "";
             string s=GetSelectSQL递归(_root, str编号或名称或科目ID,false);
-            // Every clause starts with " OR ", and the first one is removed. For example,
-            // " OR 诊疗科目ID = 5 OR 诊疗科目ID = 7" becomes "诊疗科目ID = 5 OR 诊疗科目ID = 7".
-            if (s.Length > 4) s = s.Substring(4);
+            // Every clause starts with " OR " and every list item with ",", and the first one is
+            // removed. For example, " OR 分类编号 = '001' OR 分类编号 = '002'" becomes
+            // "分类编号 = '001' OR 分类编号 = '002'", and ",5,7" becomes "5,7".
+            if (s.Length > 1) s = s.Substring(s.StartsWith(" OR ") ? 4 : 1);
             if (is优化) s = biz_HospitalKeMu.get优化的列表(s, str编号或名称或科目ID);
             return s;
         }
@@ -365,12 +366,14 @@ namespace Common
             if (((node.Checked && node.Level > 0) || isAllType) && node.Tag != null)
             {
                 o_HospitalKeMu tempObj = (o_HospitalKeMu)(node.Tag);
-                // Only the modes "名称", "类别" and "科目ID" produce clauses. Any other mode string
-                // yields an empty result. "名称" filters on 分类编号.
+                // The modes "名称" and "类别" produce OR clauses, "科目名称" and "科目ID" comma lists.
+                // Any other mode string yields an empty result. "名称" filters on 分类编号.
                 if (str编号或名称或科目ID == "名称") str += " OR 分类编号 = '" + SqlText(tempObj.分类编号) + "'";
                 if (str编号或名称或科目ID == "类别") str += " OR 诊疗科目代码 = '" + SqlText(tempObj.诊疗科目代码) + "' OR 诊疗科目名称 = '" + SqlText(tempObj.诊疗科目名称) + "'";
-                // The ID is numeric and goes in unquoted. Text values pass through SqlText.
-                if (str编号或名称或科目ID == "科目ID") str += " OR 诊疗科目ID = " + ((o_HospitalKeMu)(node.Tag)).诊疗科目ID;
+                // The lists are the picker's names and IDs, plain and unquoted. Clause text values
+                // pass through SqlText.
+                if (str编号或名称或科目ID == "科目名称") str += "," + tempObj.诊疗科目名称;
+                if (str编号或名称或科目ID == "科目ID") str += "," + ((o_HospitalKeMu)(node.Tag)).诊疗科目ID;
             }
             for (int i = 0; i < node.Nodes.Count; i++)
             {
@@ -394,7 +397,7 @@ namespace Common
         {
             if (_root.Nodes.Count < 1) return "";
             string s = GetSelectSQL递归(_root, str编号或名称,true);
-            if (s.Length > 4) s = s.Substring(4);
+            if (s.Length > 1) s = s.Substring(s.StartsWith(" OR ") ? 4 : 1);
             return s;
         }
         #region 递归函数,查找子节点中有无选定节点

@@ -148,7 +148,7 @@ namespace Parameters
         }
         public DataSet SelectByCond( string cond )
         {
-            string sql = "select HospitalKeMu.*          from HospitalKeMu " + cond;
+            string sql = "select HospitalKeMu.*          from HospitalKeMu where " + cond;
 
             return base_db.dbFunction.GetDataSet(sql);
         }
