@@ -292,6 +292,24 @@ namespace Pharmacy.Tests
                 }
         }
 
+        // 商品分类 as the goods dialog picks it: the category tree lists the categories, and OK returns the one selected.
+        [Fact]
+        public void Goods_category_picker_lists_the_categories_and_returns_the_selected_one()
+        {
+            Connect();
+            int id = 0;
+            Assert.True(biz_GoodsType.Add(new o_GoodsType { 名称 = "中成药" + _tag, 分类编号 = "9" + _tag }, ref id), base_db.dbFunction.sErrMsg);
+            using (FrmD_SelectGoodsType frm = new FrmD_SelectGoodsType { _CheckBoxes = false })
+            {
+                Do(() => frm.Show());
+                TreeView tree = Field<TreeView>(frm, "tree_Menu");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "中成药" + _tag);
+                Do(() => Field<Button>(frm, "btn_Ok").PerformClick());
+                Assert.Equal(id, frm._oGoodsType.分类ID);
+            }
+            base_db.dbFunction.ExecuteSQL("delete from GoodsType where 分类ID = @id", new SqlParameter("@id", id));
+        }
+
         // 添加条件 guesses the type of an untyped column from its format: N2 is a number, yyyy-MM-dd a date.
         [Fact]
         public void Magic_query_types_untyped_columns_by_their_number_or_date_format()

@@ -180,8 +180,8 @@ namespace Common.分类树
         {
             // The same view is refiltered by every recursive call, so osChild must already hold
             // this level's rows before the loop descends. Top-level categories are the rows whose
-            // 父ID is 0.
-            dv.RowFilter = "父ID = " + sTypeID;
+            // 上级ID is 0.
+            dv.RowFilter = "上级ID = " + sTypeID;
             dv.Sort = "名称";
             os_GoodsType osChild = biz_GoodsType.Query_osByDataView(dv);
             if (osChild == null ||
