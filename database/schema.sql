@@ -501,7 +501,7 @@ GO
 
 -- o_Customer_P_HospitalMu (db_Customer_P_HospitalMu)
 CREATE TABLE Customer_P_HospitalMu (
-    [批发客户ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [批发客户ID] int NOT NULL,
     [科目分类ID] int NULL
 )
 GO

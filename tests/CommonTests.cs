@@ -292,6 +292,36 @@ namespace Pharmacy.Tests
                 }
         }
 
+        // 医疗机构诊疗科目 as the customer dialog keeps them: a 医院 customer's two subjects, saved, are shown again when he is reopened.
+        [Fact]
+        public void Customer_dialog_shows_a_hospitals_two_saved_subjects_again_when_reopened()
+        {
+            Connect();
+            int a, b, id = 0;
+            Assert.True(biz_Small_Items.Add(new o_Small_Items { 类别 = "客户机构", 名称 = "医院" }), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_HospitalKeMu.Add(new o_HospitalKeMu { 诊疗科目名称 = "内科" + _tag, 诊疗科目代码 = "01" }, out a), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_HospitalKeMu.Add(new o_HospitalKeMu { 诊疗科目名称 = "外科" + _tag, 诊疗科目代码 = "02" }, out b), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Customer_P.Add(new o_Customer_P { 顾客名称 = "仁和医院" + _tag, 客户机构 = "医院" }, ref id), base_db.dbFunction.sErrMsg);
+            foreach (bool save in new[] { true, false })
+                using (FrmD_InputCustomer_P frm = new FrmD_InputCustomer_P { _enum_窗口状态 = Enum_窗口状态.修改, _oCustomer = biz_Customer_P.Query_oByID(id.ToString()) })
+                {
+                    Do(() => frm.Show());
+                    TextBox txt = Field<TextBox>(frm, "txt_医疗机构诊疗科目");
+                    if (save)
+                    {
+                        // licence dates left empty (Mono's DateTime.Parse takes no "yyyyMMdd 23:59:59", as the save writes them);
+                        // the save's result is not read: it is the customer row's own update, the subjects are written after it
+                        foreach (FieldInfo f in typeof(FrmD_InputCustomer_P).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(DevComponents.Editors.DateTimeAdv.DateTimeInput)))
+                            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)f.GetValue(frm)).Value = DateTime.MinValue;
+                        txt.Tag = a + "," + b;
+                        Assert.Null(Do(() => typeof(FrmD_InputCustomer_P).GetMethod("Save_客户信息", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
+                    }
+                    else Assert.Equal(new object[] { "," + a + "," + b, "01-内科" + _tag + ",02-外科" + _tag + "," }, new object[] { txt.Tag, txt.Text });
+                }
+            base_db.dbFunction.ExecuteSQL("delete from contracts where 类别 = '客户机构' and 名称 = '医院'");
+            base_db.dbFunction.ExecuteSQL("delete from Customer_P_HospitalMu where 批发客户ID = @id", new SqlParameter("@id", id));
+        }
+
         // 商品分类 as the goods dialog picks it: the category tree lists the categories, and OK returns the one selected.
         [Fact]
         public void Goods_category_picker_lists_the_categories_and_returns_the_selected_one()

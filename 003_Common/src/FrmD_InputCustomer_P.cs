@@ -407,7 +407,7 @@ namespace Common
             {
                 // Single quotes in the ID are doubled because the ID is concatenated into the
                 // condition string. Prefixing "" turns a null ID into an empty string.
-                string sql = "顾客ID='" + ("" + this._oCustomer.顾客ID).Replace("'", "''") + "'";
+                string sql = "诊疗科目ID in (select 科目分类ID from Customer_P_HospitalMu where 批发客户ID='" + ("" + this._oCustomer.顾客ID).Replace("'", "''") + "')";
                 Parameters.os_HospitalKeMu os = Parameters.biz_HospitalKeMu.Query_osByCond(sql);
                 if (os != null)
                 {

@@ -14,6 +14,7 @@ namespace Parameters
         {
             Frame.Database.SqlBuilder sb = new Frame.Database.SqlBuilder();
             sb.SetTableName("Customer_P_HospitalMu");
+            sb.AddField("批发客户ID", obj1.批发客户ID);
             sb.AddField("科目分类ID", obj1.科目分类ID);
             string strSql = sb.GetSql_Insert(out SqlParameter[] pars);
             return dbFunction.ExecuteSQL(strSql, pars);
