@@ -309,10 +309,7 @@ namespace Pharmacy.Tests
                     TextBox txt = Field<TextBox>(frm, "txt_医疗机构诊疗科目");
                     if (save)
                     {
-                        // licence dates left empty (Mono's DateTime.Parse takes no "yyyyMMdd 23:59:59", as the save writes them);
                         // the save's result is not read: it is the customer row's own update, the subjects are written after it
-                        foreach (FieldInfo f in typeof(FrmD_InputCustomer_P).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(DevComponents.Editors.DateTimeAdv.DateTimeInput)))
-                            ((DevComponents.Editors.DateTimeAdv.DateTimeInput)f.GetValue(frm)).Value = DateTime.MinValue;
                         txt.Tag = a + "," + b;
                         Assert.Null(Do(() => typeof(FrmD_InputCustomer_P).GetMethod("Save_客户信息", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, null)));
                     }
