@@ -209,7 +209,7 @@ namespace Common
             {
                 if (_str_功能 == "销售" || _str_功能 == "退货")
                 {
-                    str_cmd += "  and ((isnull(启用电子监管,0)=1 and ISNULL(停用电子监管,0)=0) or len(电子监管网企业ID) > 1)";
+                    str_cmd += (str_cmd.Contains(" where ") ? " and" : " where") + " ((isnull(启用电子监管,0)=1 and ISNULL(停用电子监管,0)=0) or len(电子监管网企业ID) > 1)";
                 }
                 ds = new db_Customer_P().SelectCustomerByCond(str_cmd, " 顾客名称 ");
             }
