@@ -104,7 +104,7 @@ namespace Query {
             if (chk_顾客.Checked && txt_顾客.Text.Trim() != "") {
                 strCustomerType = _str_顾客类型销售单;
             }
-            string strZhangWindowCond = "and 销售XS.T >= '" + dtp_日期_销售单._BeginDate.ToString("yyyy-MM-dd HH:mm:ss") + "' and < '" + dtp_日期_销售单._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            string strZhangWindowCond = "and 销售XS.T >= '" + dtp_日期_销售单._BeginDate.ToString("yyyy-MM-dd HH:mm:ss") + "' and 销售XS.T < '" + dtp_日期_销售单._EndDate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
             db_Piao_Out o_db_piao = new db_Piao_Out();
             // The two branches test opposite values of the same flag, so exactly one query runs.
             // Only the hidden-marks variant receives the date window.
