@@ -337,6 +337,23 @@ namespace Pharmacy.Tests
             base_db.dbFunction.ExecuteSQL("delete from GoodsType where 分类ID = @id", new SqlParameter("@id", id));
         }
 
+        // 商品拆分: 1.5 boxes of a goods split 5 to the box make 7.5 pieces, the quantity OK records from the pieces' box.
+        [Fact]
+        public void Goods_split_shows_the_exact_pieces_of_a_fractional_number_of_boxes()
+        {
+            Connect();
+            int piece = 0, box = 0;
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "片" + _tag, 单位 = "片" }, ref piece), base_db.dbFunction.sErrMsg);
+            Assert.True(biz_Goods.Add(new o_Goods { 品名 = "盒" + _tag, 单位 = "盒", 拆后ID = piece, 拆零比率 = 5m }, ref box), base_db.dbFunction.sErrMsg);
+            using (FrmD_商品拆分 frm = new FrmD_商品拆分 { _oGoods_大单位 = biz_Goods.Query_oByID(box.ToString()) })
+            {
+                Do(() => frm.Show());
+                Field<TextBox>(frm, "txt_大单位数量").Text = "1.5";
+                Assert.Equal("7.5", Field<TextBox>(frm, "txt_小单位数量").Text);
+            }
+            base_db.dbFunction.ExecuteSQL("delete from Goods where 品名 like @tag", new SqlParameter("@tag", "%" + _tag));
+        }
+
         // 添加条件 guesses the type of an untyped column from its format: N2 is a number, yyyy-MM-dd a date.
         [Fact]
         public void Magic_query_types_untyped_columns_by_their_number_or_date_format()

@@ -124,10 +124,10 @@ namespace Common
         private void txt_大单位数量_TextChanged(object sender, EventArgs e)
         {
             // This keeps the read-only small-unit box in step with the input. An empty box counts
-            // as 0, and the result is shown as a whole number, e.g. 2 × 12 = 24.
+            // as 0, and the product is shown exactly (4 places, as stored), e.g. 2 × 12 = 24, 1.5 × 5 = 7.5.
             Decimal i = DataType.strToDecimal(this.txt_大单位数量.Text.Trim() == "" ? "0" : this.txt_大单位数量.Text);
             Decimal j = i * _oGoods_大单位.拆零比率;
-            this.txt_小单位数量.Text = j.ToString("0");
+            this.txt_小单位数量.Text = j.ToString("0.####");
         }
 
         private void txt_大单位数量_KeyDown(object sender, KeyEventArgs e)
