@@ -261,7 +261,7 @@ namespace Query
         /// </summary>
         private void RefreshData_Piao()
         {
-            string cond_tongji = " 1>0 and (调入日期 >='" + this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 日期 <='" + this.dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "') ";
+            string cond_tongji = " 1>0 and (调入日期 >='" + this.dtp_日期1._BeginDate.ToString("yyyy-MM-dd") + "' and 调入日期 <='" + this.dtp_日期1._EndDate.ToString("yyyy-MM-dd") + "') ";
 
             // The slip query takes two conditions: the slip filter and a second range starting
             // from 调入日期.
